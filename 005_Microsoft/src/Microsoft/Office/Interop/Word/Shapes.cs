@@ -1,0 +1,31 @@
+namespace Microsoft.Office.Interop.Word
+{
+    using System;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Collections;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.InteropServices;
+    using System.ComponentModel.Design.Serialization;
+
+    /// <summary>
+    /// The CoClass Shapes.
+    /// </summary>
+    [ComImport]
+    [Guid("0002099F-0000-0000-C000-000000000046")]
+    [TypeIdentifier]
+    [DefaultMember("Item")]
+    public interface Shapes: IEnumerable
+    {
+        /// <summary>
+        /// The GetEnumerator method.
+        /// </summary>
+        /// <returns>
+        /// GetEnumerator().
+        /// </returns>
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler
+            , MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+    }
+}

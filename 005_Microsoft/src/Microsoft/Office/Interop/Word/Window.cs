@@ -1,0 +1,29 @@
+namespace Microsoft.Office.Interop.Word
+{
+    using System;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// The CoClass Window.
+    /// </summary>
+    [ComImport]
+    [Guid("00020962-0000-0000-C000-000000000046")]
+    [TypeIdentifier]
+    [DefaultMember("Caption")]
+    public interface Window
+    {
+        #region IWindow members
+
+        /// <summary>
+        /// Gets the selection object that represents the active window or pane.
+        /// </summary>
+        /// <returns>
+        /// Selection of the window.
+        /// </returns>
+        Selection Selection { [DispId(4)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        #endregion IWindow members
+    }
+}

@@ -1,0 +1,3968 @@
+using System;
+using System.Xml;
+using System.Collections;
+using Altova;
+using Altova.Types;
+
+namespace Fenneza.DitaStudio.Dita.Map
+{
+	public class topichead_class : Altova.Xml.Node
+	{
+
+		/// <summary>
+		/// Stores nothing but the parent binding. Each GetEnumerator call returns a new enumerator
+		/// over the live DOM, so nothing is cached and an empty attribute set yields no items.
+		/// </summary>
+		public class navtitleCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public navtitleEnumerator GetEnumerator() { return new navtitleEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		/// <summary>
+		/// The pattern here is shared by every enumerator below. The index starts at -1, so the
+		/// first MoveNext moves to 0. Each step reads the count again from the DOM, so removing or
+		/// adding nodes while looping changes how many items are returned.
+		/// </summary>
+		public class navtitleEnumerator: System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public navtitleEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			/// <summary>
+			/// With no navtitle attribute the count is 0, so the first call returns false.
+			/// </summary>
+			public bool MoveNext() { nIndex++;return(nIndex < parent.navtitleCount); }
+			/// <summary>
+			/// Reading Current before the first MoveNext, or after MoveNext has returned false,
+			/// asks GetnavtitleAt for an index that does not exist.
+			/// </summary>
+			public Altova.Types.SchemaString Current { get { return(parent.GetnavtitleAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class idCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public idEnumerator GetEnumerator() { return new idEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class idEnumerator: System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public idEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.idCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetidAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class conrefCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public conrefEnumerator GetEnumerator() { return new conrefEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class conrefEnumerator: System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public conrefEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.conrefCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetconrefAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class collection_typeCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+            public collection_typeEnumerator GetEnumerator() { return new collection_typeEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+        /// <summary>
+        /// Reads the attribute named collection-type; the underscore in the member names stands for
+        /// the hyphen in the XML name.
+        /// </summary>
+        public class collection_typeEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+            public collection_typeEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.collection_typeCount); }
+            public collection_type_class Current { get { return (parent.Getcollection_typeAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class type2Collection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+            public type2Enumerator GetEnumerator() { return new type2Enumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+        /// <summary>
+        /// Bound to the attribute named type.
+        /// </summary>
+        public class type2Enumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+            public type2Enumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.type2Count); }
+			public Altova.Types.SchemaString Current { get { return(parent.Gettype2At(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class scopeCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public scopeEnumerator GetEnumerator() { return new scopeEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class scopeEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public scopeEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.scopeCount); }
+			public scope_att_class Current { get { return(parent.GetscopeAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class locktitleCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public locktitleEnumerator GetEnumerator() { return new locktitleEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class locktitleEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public locktitleEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.locktitleCount); }
+			public yesno_att_class Current { get { return(parent.GetlocktitleAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class formatCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public formatEnumerator GetEnumerator() { return new formatEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class formatEnumerator: System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public formatEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.formatCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetformatAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class linkingCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public linkingEnumerator GetEnumerator() { return new linkingEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class linkingEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public linkingEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.linkingCount); }
+			public linkingtypes_class Current { get { return(parent.GetlinkingAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class tocCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public tocEnumerator GetEnumerator() { return new tocEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class tocEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public tocEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.tocCount); }
+			public yesno_att_class Current { get { return(parent.GettocAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class printCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public printEnumerator GetEnumerator() { return new printEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class printEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public printEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.printCount); }
+			public yesno_att_class Current { get { return(parent.GetprintAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class searchCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public searchEnumerator GetEnumerator() { return new searchEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class searchEnumerator: System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public searchEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.searchCount); }
+			public yesno_att_class Current { get { return(parent.GetsearchAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class chunkCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public chunkEnumerator GetEnumerator() { return new chunkEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class chunkEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public chunkEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.chunkCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetchunkAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class platformCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public platformEnumerator GetEnumerator() { return new platformEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class platformEnumerator: System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public platformEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.platformCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetplatformAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class productCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public productEnumerator GetEnumerator() { return new productEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class productEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public productEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.productCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetproductAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class audienceCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public audienceEnumerator GetEnumerator() { return new audienceEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class audienceEnumerator: System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public audienceEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.audienceCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetaudienceAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class otherpropsCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public otherpropsEnumerator GetEnumerator() { return new otherpropsEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class otherpropsEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public otherpropsEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.otherpropsCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetotherpropsAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class revCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public revEnumerator GetEnumerator() { return new revEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class revEnumerator: System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public revEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.revCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetrevAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class importanceCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public importanceEnumerator GetEnumerator() { return new importanceEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class importanceEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public importanceEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.importanceCount); }
+			public importance_atts_class Current { get { return(parent.GetimportanceAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class statusCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public statusEnumerator GetEnumerator() { return new statusEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class statusEnumerator: System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public statusEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.statusCount); }
+			public status_atts_class Current { get { return(parent.GetstatusAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class xtrcCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public xtrcEnumerator GetEnumerator() { return new xtrcEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class xtrcEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public xtrcEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.xtrcCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetxtrcAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class xtrfCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public xtrfEnumerator GetEnumerator() { return new xtrfEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class xtrfEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public xtrfEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.xtrfCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetxtrfAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+        public class class2Collection : System.Collections.IEnumerable
+        {
+            topichead_class parent;
+            public topichead_class Parent { set { parent = value; } }
+			public class2Enumerator GetEnumerator() { return new class2Enumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		/// <summary>
+		/// Bound to the attribute named class.
+		/// </summary>
+		public class class2Enumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public class2Enumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.class2Count); }
+			public Altova.Types.SchemaString Current { get { return(parent.Getclass2At(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class topicmetaCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public topicmetaEnumerator GetEnumerator() { return new topicmetaEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class topicmetaEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public topicmetaEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.topicmetaCount); }
+            public topicmeta_class Current { get { return (parent.GettopicmetaAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class navrefCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public navrefEnumerator GetEnumerator() { return new navrefEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class navrefEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public navrefEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.navrefCount); }
+            public navref_class Current { get { return (parent.GetnavrefAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class anchorCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public anchorEnumerator GetEnumerator() { return new anchorEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class anchorEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public anchorEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.anchorCount); }
+            public anchor_class Current { get { return (parent.GetanchorAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class topicrefCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public topicrefEnumerator GetEnumerator() { return new topicrefEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class topicrefEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public topicrefEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.topicrefCount); }
+            public topicref_class Current { get { return (parent.GettopicrefAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class topicheadCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public topicheadEnumerator GetEnumerator() { return new topicheadEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		/// <summary>
+		/// Enumerates nested topichead child elements of this heading, each wrapped in a new
+		/// topichead_class.
+		/// </summary>
+		public class topicheadEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public topicheadEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.topicheadCount); }
+            public topichead_class Current { get { return (parent.GettopicheadAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		public class topicgroupCollection : System.Collections.IEnumerable
+		{
+			topichead_class parent;
+			public topichead_class Parent { set { parent = value; } }
+			public topicgroupEnumerator GetEnumerator() { return new topicgroupEnumerator(parent);}
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }	
+		}
+
+		public class topicgroupEnumerator : System.Collections.IEnumerator
+		{
+			int nIndex;
+			topichead_class parent;
+			public topicgroupEnumerator(topichead_class par)
+			{
+				parent = par;
+				nIndex = -1;
+			}
+			public void Reset() { nIndex = -1; }	
+			public bool MoveNext() { nIndex++;return(nIndex < parent.topicgroupCount); }
+            public topicgroup_class Current { get { return (parent.GettopicgroupAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // Enumerator
+
+		// Constructors
+
+		public topichead_class(XmlDocument doc) : base(doc) { SetCollectionParents(); }
+		/// <summary>
+		/// Every constructor ends with SetCollectionParents so the enumerators can reach this node.
+		/// </summary>
+		public topichead_class(XmlNode node) : base(node) { SetCollectionParents(); }
+		public topichead_class(Altova.Xml.Node node) : base(node) { SetCollectionParents(); }
+		public topichead_class(Altova.Xml.Document doc, string namespaceURI, string prefix, string name) : base(doc, namespaceURI, prefix, name) { SetCollectionParents(); }
+
+
+		/// <summary>
+		/// Walks every attribute and child element this class binds and passes each to
+		/// InternalAdjustPrefix, so the prefixes under this heading are brought in line in one
+		/// call.
+		/// </summary>
+		public override void AdjustPrefix()
+		{
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "navtitle" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "navtitle", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "id" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "id", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "conref" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "conref", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+                for (XmlNode DOMNode = GetDomFirstChild(NodeType.Attribute, "", "collection-type");
+                        DOMNode != null;
+                        DOMNode = GetDomNextChild(NodeType.Attribute, "", "collection-type", DOMNode))
+                {
+                    InternalAdjustPrefix(DOMNode, false);
+                }
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "type" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "type", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "scope" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "scope", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "locktitle" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "locktitle", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "format" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "format", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "linking" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "linking", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "toc" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "toc", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "print" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "print", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "search" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "search", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "chunk" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "chunk", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "platform" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "platform", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "product" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "product", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "audience" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "audience", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "otherprops" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "otherprops", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "rev" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "rev", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "importance" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "importance", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "status" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "status", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "xtrc" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "xtrc", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "xtrf" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "xtrf", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, false);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "class" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Attribute, "", "class", DOMNode ) )
+				{
+					// The class attribute is the only attribute passed true; all the other
+					// attributes above pass false.
+					InternalAdjustPrefix(DOMNode, true);
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Element, "", "topicmeta" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Element, "", "topicmeta", DOMNode ) )
+				{
+					// Each child element is passed true and then wrapped in its own binding class,
+					// so AdjustPrefix recurses through the whole subtree.
+					InternalAdjustPrefix(DOMNode, true);
+					new topicmeta_class(DOMNode).AdjustPrefix();
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Element, "", "navref" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Element, "", "navref", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, true);
+					new navref_class(DOMNode).AdjustPrefix();
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Element, "", "anchor" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Element, "", "anchor", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, true);
+					new anchor_class(DOMNode).AdjustPrefix();
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Element, "", "topicref" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Element, "", "topicref", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, true);
+					new topicref_class(DOMNode).AdjustPrefix();
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Element, "", "topichead" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Element, "", "topichead", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, true);
+					// Nested headings get a new topichead_class over the child node, so this
+					// recursion runs as deep as the headings are nested.
+					new topichead_class(DOMNode).AdjustPrefix();
+				}
+
+				for ( XmlNode DOMNode = GetDomFirstChild( NodeType.Element, "", "topicgroup" );
+						DOMNode != null;
+						DOMNode = GetDomNextChild( NodeType.Element, "", "topicgroup", DOMNode ) )
+				{
+					InternalAdjustPrefix(DOMNode, true);
+					new topicgroup_class(DOMNode).AdjustPrefix();
+				}
+
+		}
+
+		/// <summary>
+		/// The cast throws InvalidCastException when this binding wraps anything other than an
+		/// element, for example a document node.
+		/// </summary>
+		public void SetXsiType()
+		{
+			// cast DOM node to an element, so we can set its xsi:type attribute
+			XmlElement elem = (XmlElement)domNode;
+			// Writes type="topichead.class" in the XML Schema instance namespace, so a
+			// schema-aware reader can resolve this element's type.
+			elem.SetAttribute("type", "http://www.w3.org/2001/XMLSchema-instance", "topichead.class");
+		}
+
+		// Exactly 1 occurrences
+
+		public static int GetnavtitleMinCount()
+		{
+			return (1);
+		}
+
+		public static int navtitleMinCount { get { return (1); } }
+
+		public static int GetnavtitleMaxCount()
+		{
+			return (1);
+		}
+
+		public static int navtitleMaxCount { get { return (1); } }
+
+		/// <summary>
+		/// Counts live DOM attributes each call, so the value is never stored and always reflects
+		/// the current node.
+		/// </summary>
+		public int GetnavtitleCount()
+		{
+			return DomChildCount(NodeType.Attribute, "", "navtitle");
+		}
+
+		public int navtitleCount { get { return DomChildCount(NodeType.Attribute, "", "navtitle"); } }
+
+		public bool Hasnavtitle()
+		{
+			return HasDomChild(NodeType.Attribute, "", "navtitle");
+		}
+
+		/// <summary>
+		/// Returns an empty value that is not attached to the DOM; it has to be passed to
+		/// Addnavtitle or InsertnavtitleAt before it shows up in the node.
+		/// </summary>
+		public Altova.Types.SchemaString Newnavtitle()
+		{
+			return new Altova.Types.SchemaString();
+		}
+
+		// Mandatory attribute, has one or more elements
+		// Get element by index 
+		public Altova.Types.SchemaString GetnavtitleAt(int index)
+		{
+			// A new wrapper is built on every call, so changes to the returned value do not write
+			// back to the attribute; use ReplacenavtitleAt for that.
+			return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "navtitle", index)));
+		}
+
+
+		/// <summary>
+		/// Returns null when the attribute is absent; pass that result to GetnavtitleValueAtCursor
+		/// and it throws.
+		/// </summary>
+		public System.Xml.XmlNode GetStartingnavtitleCursor()
+		{
+			return GetDomFirstChild(NodeType.Attribute, "", "navtitle");
+		}
+
+		// use before first call to get_navtitleValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancednavtitleCursor(System.Xml.XmlNode curNode)
+		{
+			// Steps to the next sibling with the same name, returning null at the end, which ends
+			// a cursor loop.
+			return GetDomNextChild(NodeType.Attribute, "", "navtitle", curNode);
+		}
+
+		public Altova.Types.SchemaString GetnavtitleValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			// A null cursor means the walk has run past the last match, so it is reported as out
+			// of range rather than read.
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new Altova.Types.SchemaString(curNode.Value);
+		}
+
+		/// <summary>
+		/// Reads index 0, so it relies on the attribute being present.
+		/// </summary>
+		public Altova.Types.SchemaString Getnavtitle()
+		{
+			return GetnavtitleAt(0);
+		}
+
+		public Altova.Types.SchemaString navtitle { get { return GetnavtitleAt(0); } }
+
+		public void RemovenavtitleAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Attribute, "", "navtitle", index);
+		}
+
+		/// <summary>
+		/// Removes index 0, the only position allowed by the max count of 1.
+		/// </summary>
+		public void Removenavtitle()
+		{
+			RemovenavtitleAt(0);
+		}
+
+		/// <summary>
+		/// A null value adds nothing and returns null, so callers must check the result before
+		/// using the node.
+		/// </summary>
+		public XmlNode Addnavtitle(Altova.Types.SchemaString newValue)
+		{	if (!newValue.IsNull())
+				return AppendDomChild(NodeType.Attribute, "", "navtitle", newValue.ToString());
+			return null;
+		}
+
+		/// <summary>
+		/// A null value is skipped without any error, so the call may leave the DOM unchanged.
+		/// </summary>
+		public void InsertnavtitleAt(Altova.Types.SchemaString newValue, int index)
+		{	if (!newValue.IsNull())
+				InsertDomChildAt(NodeType.Attribute, "", "navtitle", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// Unlike Add and Insert there is no IsNull check here; the value is written through
+		/// ToString as it stands.
+		/// </summary>
+		public void ReplacenavtitleAt(Altova.Types.SchemaString newValue, int index)
+		{
+			ReplaceDomChildAt(NodeType.Attribute, "", "navtitle", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// Zero minimum: the id attribute may be absent, so check Hasid or idCount before Getid.
+		/// </summary>
+		public static int GetidMinCount()
+		{
+			return (0);
+		}
+
+		public static int idMinCount { get { return (0); } }
+
+		public static int GetidMaxCount()
+		{
+			return (1);
+		}
+
+		public static int idMaxCount { get { return (1); } }
+
+		public int GetidCount()
+		{
+			return DomChildCount(NodeType.Attribute, "", "id");
+		}
+
+		public int idCount { get { return DomChildCount(NodeType.Attribute, "", "id"); } }
+
+		public bool Hasid()
+		{
+			return HasDomChild(NodeType.Attribute, "", "id");
+		}
+
+		public Altova.Types.SchemaString Newid()
+		{
+			return new Altova.Types.SchemaString();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+		public Altova.Types.SchemaString GetidAt(int index)
+		{
+			return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "id", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingidCursor()
+		{
+			return GetDomFirstChild(NodeType.Attribute, "", "id");
+		}
+
+		// use before first call to get_idValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedidCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Attribute, "", "id", curNode);
+		}
+
+		public Altova.Types.SchemaString GetidValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new Altova.Types.SchemaString(curNode.Value);
+		}
+
+		/// <summary>
+		/// Reads index 0; with no id attribute present, this has nothing to read.
+		/// </summary>
+		public Altova.Types.SchemaString Getid()
+		{
+			return GetidAt(0);
+		}
+
+		public Altova.Types.SchemaString id { get { return GetidAt(0); } }
+
+		public void RemoveidAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Attribute, "", "id", index);
+		}
+
+		public void Removeid()
+		{
+			RemoveidAt(0);
+		}
+
+		/// <summary>
+		/// Returns null instead of a node when the value is null.
+		/// </summary>
+		public XmlNode Addid(Altova.Types.SchemaString newValue)
+		{	if (!newValue.IsNull())
+				return AppendDomChild(NodeType.Attribute, "", "id", newValue.ToString());
+			return null;
+		}
+
+		/// <summary>
+		/// A null value leaves the DOM unchanged without any signal to the caller.
+		/// </summary>
+		public void InsertidAt(Altova.Types.SchemaString newValue, int index)
+		{	if (!newValue.IsNull())
+				InsertDomChildAt(NodeType.Attribute, "", "id", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// No IsNull check here; the value's ToString is written as it stands.
+		/// </summary>
+		public void ReplaceidAt(Altova.Types.SchemaString newValue, int index)
+		{
+			ReplaceDomChildAt(NodeType.Attribute, "", "id", index, newValue.ToString());
+		}
+
+		public static int GetconrefMinCount()
+		{
+			return (0);
+		}
+
+		public static int conrefMinCount { get { return (0); } }
+
+		public static int GetconrefMaxCount()
+		{
+			return (1);
+		}
+
+		public static int conrefMaxCount { get { return (1); } }
+
+		public int GetconrefCount()
+		{
+			return DomChildCount(NodeType.Attribute, "", "conref");
+		}
+
+		public int conrefCount { get { return DomChildCount(NodeType.Attribute, "", "conref"); } }
+
+		public bool Hasconref()
+		{
+			return HasDomChild(NodeType.Attribute, "", "conref");
+		}
+
+		public Altova.Types.SchemaString Newconref()
+		{
+			return new Altova.Types.SchemaString();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+		public Altova.Types.SchemaString GetconrefAt(int index)
+		{
+			return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "conref", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingconrefCursor()
+		{
+			return GetDomFirstChild(NodeType.Attribute, "", "conref");
+		}
+
+		// use before first call to get_conrefValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedconrefCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Attribute, "", "conref", curNode);
+		}
+
+		public Altova.Types.SchemaString GetconrefValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new Altova.Types.SchemaString(curNode.Value);
+		}
+
+		public Altova.Types.SchemaString Getconref()
+		{
+			return GetconrefAt(0);
+		}
+
+		public Altova.Types.SchemaString conref { get { return GetconrefAt(0); } }
+
+		public void RemoveconrefAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Attribute, "", "conref", index);
+		}
+
+		public void Removeconref()
+		{
+			RemoveconrefAt(0);
+		}
+
+		/// <summary>
+		/// Returns null instead of a node when the value is null.
+		/// </summary>
+		public XmlNode Addconref(Altova.Types.SchemaString newValue)
+		{	if (!newValue.IsNull())
+				return AppendDomChild(NodeType.Attribute, "", "conref", newValue.ToString());
+			return null;
+		}
+
+		public void InsertconrefAt(Altova.Types.SchemaString newValue, int index)
+		{	if (!newValue.IsNull())
+				InsertDomChildAt(NodeType.Attribute, "", "conref", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// No IsNull check, unlike Addconref and InsertconrefAt.
+		/// </summary>
+		public void ReplaceconrefAt(Altova.Types.SchemaString newValue, int index)
+		{
+			ReplaceDomChildAt(NodeType.Attribute, "", "conref", index, newValue.ToString());
+		}
+
+		public static int Getcollection_typeMinCount()
+		{
+			return (0);
+		}
+
+        public static int collection_typeMinCount { get { return (0); } }
+
+		public static int Getcollection_typeMaxCount()
+		{
+			return (1);
+		}
+
+        public static int collection_typeMaxCount { get { return (1); } }
+
+		public int Getcollection_typeCount()
+		{
+            // The XML attribute name is collection-type even though the member names use an
+            // underscore.
+            return DomChildCount(NodeType.Attribute, "", "collection-type");
+		}
+
+        public int collection_typeCount { get { return DomChildCount(NodeType.Attribute, "", "collection-type"); } }
+
+		public bool Hascollection_type()
+		{
+            return HasDomChild(NodeType.Attribute, "", "collection-type");
+		}
+
+        /// <summary>
+        /// Returns an unattached value; it reaches the DOM only through Add or Insert.
+        /// </summary>
+        public collection_type_class Newcollection_type()
+		{
+            return new collection_type_class();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+        public collection_type_class Getcollection_typeAt(int index)
+		{
+            // The raw attribute text is wrapped in collection_type_class; this class does no check
+            // of its own on the value.
+            return new collection_type_class(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "collection-type", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingcollection_typeCursor()
+		{
+            return GetDomFirstChild(NodeType.Attribute, "", "collection-type");
+		}
+
+		// use before first call to get_collection_typeValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedcollection_typeCursor(System.Xml.XmlNode curNode)
+		{
+            return GetDomNextChild(NodeType.Attribute, "", "collection-type", curNode);
+		}
+
+        public collection_type_class Getcollection_typeValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+            return new collection_type_class(curNode.Value);
+		}
+
+        public collection_type_class Getcollection_type()
+		{
+            return Getcollection_typeAt(0);
+		}
+
+        public collection_type_class collection_type { get { return Getcollection_typeAt(0); } }
+
+        public void Removecollection_typeAt(int index)
+		{
+            RemoveDomChildAt(NodeType.Attribute, "", "collection-type", index);
+		}
+
+        public void Removecollection_type()
+		{
+            Removecollection_typeAt(0);
+		}
+
+        /// <summary>
+        /// Returns null when the value is null, so no attribute is created.
+        /// </summary>
+        public XmlNode Addcollection_type(collection_type_class newValue)
+		{
+			if (!newValue.IsNull())
+                return AppendDomChild(NodeType.Attribute, "", "collection-type", newValue.ToString());
+			return null;
+		}
+
+        public void Insertcollection_typeAt(collection_type_class newValue, int index)
+		{
+			if (!newValue.IsNull())
+                InsertDomChildAt(NodeType.Attribute, "", "collection-type", index, newValue.ToString());
+		}
+
+        /// <summary>
+        /// No IsNull check on this path.
+        /// </summary>
+        public void Replacecollection_typeAt(collection_type_class newValue, int index)
+		{
+            ReplaceDomChildAt(NodeType.Attribute, "", "collection-type", index, newValue.ToString());
+		}
+
+		public static int Gettype2MinCount()
+		{
+			return (0);
+		}
+
+		public static int type2MinCount { get { return (0); } }
+
+		public static int Gettype2MaxCount()
+		{
+			return (1);
+		}
+
+		public static int type2MaxCount { get { return (1); } }
+
+		public int Gettype2Count()
+		{
+			// Counts the attribute named type, not type2.
+			return DomChildCount(NodeType.Attribute, "", "type");
+		}
+
+		public int type2Count { get { return DomChildCount(NodeType.Attribute, "", "type"); } }
+
+		public bool Hastype2()
+		{
+			return HasDomChild(NodeType.Attribute, "", "type");
+		}
+
+		public Altova.Types.SchemaString Newtype2()
+		{
+			return new Altova.Types.SchemaString();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+		public Altova.Types.SchemaString Gettype2At(int index)
+		{
+			return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "type", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingtype2Cursor()
+		{
+			return GetDomFirstChild(NodeType.Attribute, "", "type");
+		}
+
+		// use before first call to get_type2ValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedtype2Cursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Attribute, "", "type", curNode);
+		}
+
+		public Altova.Types.SchemaString Gettype2ValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new Altova.Types.SchemaString(curNode.Value);
+		}
+
+		public Altova.Types.SchemaString Gettype2()
+		{
+			return Gettype2At(0);
+		}
+
+		public Altova.Types.SchemaString type2 { get { return Gettype2At(0); } }
+
+		public void Removetype2At(int index)
+		{
+			RemoveDomChildAt(NodeType.Attribute, "", "type", index);
+		}
+
+		public void Removetype2()
+		{
+			Removetype2At(0);
+		}
+
+		/// <summary>
+		/// Writes the attribute named type; returns null when the value is null.
+		/// </summary>
+		public XmlNode Addtype2(Altova.Types.SchemaString newValue)
+		{	if (!newValue.IsNull())
+				return AppendDomChild(NodeType.Attribute, "", "type", newValue.ToString());
+			return null;
+		}
+
+		public void Inserttype2At(Altova.Types.SchemaString newValue, int index)
+		{	if (!newValue.IsNull())
+				InsertDomChildAt(NodeType.Attribute, "", "type", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// No IsNull check on this path.
+		/// </summary>
+		public void Replacetype2At(Altova.Types.SchemaString newValue, int index)
+		{
+			ReplaceDomChildAt(NodeType.Attribute, "", "type", index, newValue.ToString());
+		}
+
+		public static int GetscopeMinCount()
+		{
+			return (0);
+		}
+
+        public static int scopeMinCount { get { return (0); } }
+
+		public static int GetscopeMaxCount()
+		{
+			return (1);
+		}
+
+        public static int scopeMaxCount { get { return (1); } }
+
+		public int GetscopeCount()
+		{
+            return DomChildCount(NodeType.Attribute, "", "scope");
+		}
+
+        public int scopeCount { get { return DomChildCount(NodeType.Attribute, "", "scope"); } }
+
+		public bool Hasscope()
+		{
+            return HasDomChild(NodeType.Attribute, "", "scope");
+		}
+
+        public scope_att_class Newscope()
+		{
+            return new scope_att_class();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+        public scope_att_class GetscopeAt(int index)
+		{
+            // The attribute text is wrapped in scope_att_class on every read.
+            return new scope_att_class(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "scope", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingscopeCursor()
+		{
+            return GetDomFirstChild(NodeType.Attribute, "", "scope");
+		}
+
+		// use before first call to get_scopeValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedscopeCursor(System.Xml.XmlNode curNode)
+		{
+            return GetDomNextChild(NodeType.Attribute, "", "scope", curNode);
+		}
+
+        public scope_att_class GetscopeValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+            return new scope_att_class(curNode.Value);
+		}
+
+        public scope_att_class Getscope()
+		{
+            return GetscopeAt(0);
+		}
+
+        public scope_att_class scope { get { return GetscopeAt(0); } }
+
+        public void RemovescopeAt(int index)
+		{
+            RemoveDomChildAt(NodeType.Attribute, "", "scope", index);
+		}
+
+        public void Removescope()
+		{
+            RemovescopeAt(0);
+		}
+
+        /// <summary>
+        /// Returns null when the value is null, so no attribute is created.
+        /// </summary>
+        public XmlNode Addscope(scope_att_class newValue)
+		{
+			if (!newValue.IsNull())
+                return AppendDomChild(NodeType.Attribute, "", "scope", newValue.ToString());
+			return null;
+		}
+
+        public void InsertscopeAt(scope_att_class newValue, int index)
+		{
+			if (!newValue.IsNull())
+                InsertDomChildAt(NodeType.Attribute, "", "scope", index, newValue.ToString());
+		}
+
+        /// <summary>
+        /// No IsNull check on this path.
+        /// </summary>
+        public void ReplacescopeAt(scope_att_class newValue, int index)
+		{
+            ReplaceDomChildAt(NodeType.Attribute, "", "scope", index, newValue.ToString());
+		}
+
+		public static int GetlocktitleMinCount()
+		{
+			return (0);
+		}
+
+        public static int locktitleMinCount { get { return (0); } }
+
+		public static int GetlocktitleMaxCount()
+		{
+			return (1);
+		}
+
+        public static int locktitleMaxCount { get { return (1); } }
+
+		public int GetlocktitleCount()
+		{
+            return DomChildCount(NodeType.Attribute, "", "locktitle");
+		}
+
+        public int locktitleCount { get { return DomChildCount(NodeType.Attribute, "", "locktitle"); } }
+
+		public bool Haslocktitle()
+		{
+            return HasDomChild(NodeType.Attribute, "", "locktitle");
+		}
+
+        public yesno_att_class Newlocktitle()
+		{
+            return new yesno_att_class();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+        public yesno_att_class GetlocktitleAt(int index)
+		{
+            // The attribute text is wrapped in yesno_att_class; the same wrapper type is used for
+            // toc, print and search.
+            return new yesno_att_class(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "locktitle", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartinglocktitleCursor()
+		{
+            return GetDomFirstChild(NodeType.Attribute, "", "locktitle");
+		}
+
+		// use before first call to get_locktitleValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedlocktitleCursor(System.Xml.XmlNode curNode)
+		{
+            return GetDomNextChild(NodeType.Attribute, "", "locktitle", curNode);
+		}
+
+        public yesno_att_class GetlocktitleValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+            return new yesno_att_class(curNode.Value);
+		}
+
+        public yesno_att_class Getlocktitle()
+		{
+            return GetlocktitleAt(0);
+		}
+
+        public yesno_att_class locktitle { get { return GetlocktitleAt(0); } }
+
+        public void RemovelocktitleAt(int index)
+		{
+            RemoveDomChildAt(NodeType.Attribute, "", "locktitle", index);
+		}
+
+        public void Removelocktitle()
+		{
+            RemovelocktitleAt(0);
+		}
+
+        /// <summary>
+        /// Returns null when the value is null.
+        /// </summary>
+        public XmlNode Addlocktitle(yesno_att_class newValue)
+		{
+			if (!newValue.IsNull())
+                return AppendDomChild(NodeType.Attribute, "", "locktitle", newValue.ToString());
+			return null;
+		}
+
+        public void InsertlocktitleAt(yesno_att_class newValue, int index)
+		{
+			if (!newValue.IsNull())
+                InsertDomChildAt(NodeType.Attribute, "", "locktitle", index, newValue.ToString());
+		}
+
+        /// <summary>
+        /// No IsNull check on this path.
+        /// </summary>
+        public void ReplacelocktitleAt(yesno_att_class newValue, int index)
+		{
+            ReplaceDomChildAt(NodeType.Attribute, "", "locktitle", index, newValue.ToString());
+		}
+
+		public static int GetformatMinCount()
+		{
+			return (0);
+		}
+
+		public static int formatMinCount { get { return (0); } }
+
+		public static int GetformatMaxCount()
+		{
+			return (1);
+		}
+
+		public static int formatMaxCount { get { return (1); } }
+
+		public int GetformatCount()
+		{
+			return DomChildCount(NodeType.Attribute, "", "format");
+		}
+
+		public int formatCount { get { return DomChildCount(NodeType.Attribute, "", "format"); } }
+
+		public bool Hasformat()
+		{
+			return HasDomChild(NodeType.Attribute, "", "format");
+		}
+
+		public Altova.Types.SchemaString Newformat()
+		{
+			return new Altova.Types.SchemaString();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+		public Altova.Types.SchemaString GetformatAt(int index)
+		{
+			return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "format", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingformatCursor()
+		{
+			return GetDomFirstChild(NodeType.Attribute, "", "format");
+		}
+
+		// use before first call to get_formatValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedformatCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Attribute, "", "format", curNode);
+		}
+
+		public Altova.Types.SchemaString GetformatValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new Altova.Types.SchemaString(curNode.Value);
+		}
+
+		public Altova.Types.SchemaString Getformat()
+		{
+			return GetformatAt(0);
+		}
+
+		public Altova.Types.SchemaString format { get { return GetformatAt(0); } }
+
+		public void RemoveformatAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Attribute, "", "format", index);
+		}
+
+		public void Removeformat()
+		{
+			RemoveformatAt(0);
+		}
+
+		/// <summary>
+		/// Returns null when the value is null.
+		/// </summary>
+		public XmlNode Addformat(Altova.Types.SchemaString newValue)
+		{	if (!newValue.IsNull())
+				return AppendDomChild(NodeType.Attribute, "", "format", newValue.ToString());
+			return null;
+		}
+
+		public void InsertformatAt(Altova.Types.SchemaString newValue, int index)
+		{	if (!newValue.IsNull())
+				InsertDomChildAt(NodeType.Attribute, "", "format", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// No IsNull check on this path.
+		/// </summary>
+		public void ReplaceformatAt(Altova.Types.SchemaString newValue, int index)
+		{
+			ReplaceDomChildAt(NodeType.Attribute, "", "format", index, newValue.ToString());
+		}
+
+		public static int GetlinkingMinCount()
+		{
+			return (0);
+		}
+
+		public static int linkingMinCount { get { return (0); } }
+
+		public static int GetlinkingMaxCount()
+		{
+			return (1);
+		}
+
+		public static int linkingMaxCount { get { return (1); } }
+
+		public int GetlinkingCount()
+		{
+			return DomChildCount(NodeType.Attribute, "", "linking");
+		}
+
+		public int linkingCount { get { return DomChildCount(NodeType.Attribute, "", "linking"); } }
+
+		public bool Haslinking()
+		{
+			return HasDomChild(NodeType.Attribute, "", "linking");
+		}
+
+		public linkingtypes_class Newlinking()
+		{
+			return new linkingtypes_class();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+		public linkingtypes_class GetlinkingAt(int index)
+		{
+			// The attribute text is wrapped in linkingtypes_class on every read.
+			return new linkingtypes_class(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "linking", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartinglinkingCursor()
+		{
+			return GetDomFirstChild(NodeType.Attribute, "", "linking");
+		}
+
+		// use before first call to get_linkingValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedlinkingCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Attribute, "", "linking", curNode);
+		}
+
+		public linkingtypes_class GetlinkingValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new linkingtypes_class(curNode.Value);
+		}
+
+		public linkingtypes_class Getlinking()
+		{
+			return GetlinkingAt(0);
+		}
+
+		public linkingtypes_class linking { get { return GetlinkingAt(0); } }
+
+		public void RemovelinkingAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Attribute, "", "linking", index);
+		}
+
+		public void Removelinking()
+		{
+			RemovelinkingAt(0);
+		}
+
+		/// <summary>
+		/// Returns null when the value is null.
+		/// </summary>
+		public XmlNode Addlinking(linkingtypes_class newValue)
+		{	if (!newValue.IsNull())
+				return AppendDomChild(NodeType.Attribute, "", "linking", newValue.ToString());
+			return null;
+		}
+
+		public void InsertlinkingAt(linkingtypes_class newValue, int index)
+		{	if (!newValue.IsNull())
+				InsertDomChildAt(NodeType.Attribute, "", "linking", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// No IsNull check on this path.
+		/// </summary>
+		public void ReplacelinkingAt(linkingtypes_class newValue, int index)
+		{
+			ReplaceDomChildAt(NodeType.Attribute, "", "linking", index, newValue.ToString());
+		}
+
+		public static int GettocMinCount()
+		{
+			return (0);
+		}
+
+        public static int tocMinCount { get { return (0); } }
+
+		public static int GettocMaxCount()
+		{
+			return (1);
+		}
+
+        public static int tocMaxCount { get { return (1); } }
+
+		public int GettocCount()
+		{
+            return DomChildCount(NodeType.Attribute, "", "toc");
+		}
+
+        public int tocCount { get { return DomChildCount(NodeType.Attribute, "", "toc"); } }
+
+		public bool Hastoc()
+		{
+            return HasDomChild(NodeType.Attribute, "", "toc");
+		}
+
+        public yesno_att_class Newtoc()
+		{
+            return new yesno_att_class();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+        public yesno_att_class GettocAt(int index)
+		{
+            return new yesno_att_class(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "toc", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingtocCursor()
+		{
+            return GetDomFirstChild(NodeType.Attribute, "", "toc");
+		}
+
+		// use before first call to get_tocValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedtocCursor(System.Xml.XmlNode curNode)
+		{
+            return GetDomNextChild(NodeType.Attribute, "", "toc", curNode);
+		}
+
+        public yesno_att_class GettocValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+            return new yesno_att_class(curNode.Value);
+		}
+
+        public yesno_att_class Gettoc()
+		{
+            return GettocAt(0);
+		}
+
+        public yesno_att_class toc { get { return GettocAt(0); } }
+
+        public void RemovetocAt(int index)
+		{
+            RemoveDomChildAt(NodeType.Attribute, "", "toc", index);
+		}
+
+        public void Removetoc()
+		{
+            RemovetocAt(0);
+		}
+
+        /// <summary>
+        /// Returns null when the value is null.
+        /// </summary>
+        public XmlNode Addtoc(yesno_att_class newValue)
+		{
+			if (!newValue.IsNull())
+                return AppendDomChild(NodeType.Attribute, "", "toc", newValue.ToString());
+			return null;
+		}
+
+        public void InserttocAt(yesno_att_class newValue, int index)
+		{
+			if (!newValue.IsNull())
+                InsertDomChildAt(NodeType.Attribute, "", "toc", index, newValue.ToString());
+		}
+
+        /// <summary>
+        /// No IsNull check on this path.
+        /// </summary>
+        public void ReplacetocAt(yesno_att_class newValue, int index)
+		{
+            ReplaceDomChildAt(NodeType.Attribute, "", "toc", index, newValue.ToString());
+		}
+
+		public static int GetprintMinCount()
+		{
+			return (0);
+		}
+
+        public static int printMinCount { get { return (0); } }
+
+		public static int GetprintMaxCount()
+		{
+			return (1);
+		}
+
+        public static int printMaxCount { get { return (1); } }
+
+		public int GetprintCount()
+		{
+            return DomChildCount(NodeType.Attribute, "", "print");
+		}
+
+        public int printCount { get { return DomChildCount(NodeType.Attribute, "", "print"); } }
+
+		public bool Hasprint()
+		{
+            return HasDomChild(NodeType.Attribute, "", "print");
+		}
+
+        public yesno_att_class Newprint()
+		{
+            return new yesno_att_class();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+        public yesno_att_class GetprintAt(int index)
+		{
+            return new yesno_att_class(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "print", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingprintCursor()
+		{
+            return GetDomFirstChild(NodeType.Attribute, "", "print");
+		}
+
+		// use before first call to get_printValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedprintCursor(System.Xml.XmlNode curNode)
+		{
+            return GetDomNextChild(NodeType.Attribute, "", "print", curNode);
+		}
+
+        public yesno_att_class GetprintValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+            return new yesno_att_class(curNode.Value);
+		}
+
+        public yesno_att_class Getprint()
+		{
+            return GetprintAt(0);
+		}
+
+        public yesno_att_class print { get { return GetprintAt(0); } }
+
+        public void RemoveprintAt(int index)
+		{
+            RemoveDomChildAt(NodeType.Attribute, "", "print", index);
+		}
+
+        public void Removeprint()
+		{
+            RemoveprintAt(0);
+		}
+
+        /// <summary>
+        /// Returns null when the value is null.
+        /// </summary>
+        public XmlNode Addprint(yesno_att_class newValue)
+		{
+			if (!newValue.IsNull())
+                return AppendDomChild(NodeType.Attribute, "", "print", newValue.ToString());
+			return null;
+		}
+
+        public void InsertprintAt(yesno_att_class newValue, int index)
+		{
+			if (!newValue.IsNull())
+                InsertDomChildAt(NodeType.Attribute, "", "print", index, newValue.ToString());
+		}
+
+        /// <summary>
+        /// No IsNull check on this path.
+        /// </summary>
+        public void ReplaceprintAt(yesno_att_class newValue, int index)
+		{
+            ReplaceDomChildAt(NodeType.Attribute, "", "print", index, newValue.ToString());
+		}
+
+		public static int GetsearchMinCount()
+		{
+			return (0);
+		}
+
+        public static int searchMinCount { get { return (0); } }
+
+		public static int GetsearchMaxCount()
+		{
+			return (1);
+		}
+
+        public static int searchMaxCount { get { return (1); } }
+
+		public int GetsearchCount()
+		{
+            return DomChildCount(NodeType.Attribute, "", "search");
+		}
+
+        public int searchCount { get { return DomChildCount(NodeType.Attribute, "", "search"); } }
+
+		public bool Hassearch()
+		{
+            return HasDomChild(NodeType.Attribute, "", "search");
+		}
+
+        public yesno_att_class Newsearch()
+		{
+            return new yesno_att_class();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+        public yesno_att_class GetsearchAt(int index)
+		{
+            return new yesno_att_class(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "search", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingsearchCursor()
+		{
+            return GetDomFirstChild(NodeType.Attribute, "", "search");
+		}
+
+		// use before first call to get_searchValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedsearchCursor(System.Xml.XmlNode curNode)
+		{
+            return GetDomNextChild(NodeType.Attribute, "", "search", curNode);
+		}
+
+        public yesno_att_class GetsearchValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+            return new yesno_att_class(curNode.Value);
+		}
+
+        public yesno_att_class Getsearch()
+		{
+            return GetsearchAt(0);
+		}
+
+        public yesno_att_class search { get { return GetsearchAt(0); } }
+
+        public void RemovesearchAt(int index)
+		{
+            RemoveDomChildAt(NodeType.Attribute, "", "search", index);
+		}
+
+        public void Removesearch()
+		{
+            RemovesearchAt(0);
+		}
+
+        /// <summary>
+        /// Returns null when the value is null.
+        /// </summary>
+        public XmlNode Addsearch(yesno_att_class newValue)
+		{
+			if (!newValue.IsNull())
+                return AppendDomChild(NodeType.Attribute, "", "search", newValue.ToString());
+			return null;
+		}
+
+        public void InsertsearchAt(yesno_att_class newValue, int index)
+		{
+			if (!newValue.IsNull())
+                InsertDomChildAt(NodeType.Attribute, "", "search", index, newValue.ToString());
+		}
+
+        /// <summary>
+        /// No IsNull check on this path.
+        /// </summary>
+        public void ReplacesearchAt(yesno_att_class newValue, int index)
+		{
+            ReplaceDomChildAt(NodeType.Attribute, "", "search", index, newValue.ToString());
+		}
+
+		public static int GetchunkMinCount()
+		{
+			return (0);
+		}
+
+		public static int chunkMinCount { get { return (0); } }
+
+		public static int GetchunkMaxCount()
+		{
+			return (1);
+		}
+
+		public static int chunkMaxCount { get { return (1); } }
+
+		public int GetchunkCount()
+		{
+			return DomChildCount(NodeType.Attribute, "", "chunk");
+		}
+
+		public int chunkCount { get { return DomChildCount(NodeType.Attribute, "", "chunk"); } }
+
+		public bool Haschunk()
+		{
+			return HasDomChild(NodeType.Attribute, "", "chunk");
+		}
+
+		public Altova.Types.SchemaString Newchunk()
+		{
+			return new Altova.Types.SchemaString();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+		public Altova.Types.SchemaString GetchunkAt(int index)
+		{
+			return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "chunk", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingchunkCursor()
+		{
+			return GetDomFirstChild(NodeType.Attribute, "", "chunk");
+		}
+
+		// use before first call to get_chunkValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedchunkCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Attribute, "", "chunk", curNode);
+		}
+
+		public Altova.Types.SchemaString GetchunkValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new Altova.Types.SchemaString(curNode.Value);
+		}
+
+		public Altova.Types.SchemaString Getchunk()
+		{
+			return GetchunkAt(0);
+		}
+
+		public Altova.Types.SchemaString chunk { get { return GetchunkAt(0); } }
+
+		public void RemovechunkAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Attribute, "", "chunk", index);
+		}
+
+		public void Removechunk()
+		{
+			RemovechunkAt(0);
+		}
+
+		/// <summary>
+		/// Returns null when the value is null.
+		/// </summary>
+		public XmlNode Addchunk(Altova.Types.SchemaString newValue)
+		{	if (!newValue.IsNull())
+				return AppendDomChild(NodeType.Attribute, "", "chunk", newValue.ToString());
+			return null;
+		}
+
+		public void InsertchunkAt(Altova.Types.SchemaString newValue, int index)
+		{	if (!newValue.IsNull())
+				InsertDomChildAt(NodeType.Attribute, "", "chunk", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// No IsNull check on this path.
+		/// </summary>
+		public void ReplacechunkAt(Altova.Types.SchemaString newValue, int index)
+		{
+			ReplaceDomChildAt(NodeType.Attribute, "", "chunk", index, newValue.ToString());
+		}
+
+		public static int GetplatformMinCount()
+		{
+			return (0);
+		}
+
+		public static int platformMinCount { get { return (0); } }
+
+		public static int GetplatformMaxCount()
+		{
+			return (1);
+		}
+
+		public static int platformMaxCount { get { return (1); } }
+
+		public int GetplatformCount()
+		{
+			return DomChildCount(NodeType.Attribute, "", "platform");
+		}
+
+		public int platformCount { get { return DomChildCount(NodeType.Attribute, "", "platform"); } }
+
+		public bool Hasplatform()
+		{
+			return HasDomChild(NodeType.Attribute, "", "platform");
+		}
+
+		public Altova.Types.SchemaString Newplatform()
+		{
+			return new Altova.Types.SchemaString();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+		public Altova.Types.SchemaString GetplatformAt(int index)
+		{
+			return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "platform", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingplatformCursor()
+		{
+			return GetDomFirstChild(NodeType.Attribute, "", "platform");
+		}
+
+		// use before first call to get_platformValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedplatformCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Attribute, "", "platform", curNode);
+		}
+
+		public Altova.Types.SchemaString GetplatformValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new Altova.Types.SchemaString(curNode.Value);
+		}
+
+		public Altova.Types.SchemaString Getplatform()
+		{
+			return GetplatformAt(0);
+		}
+
+		public Altova.Types.SchemaString platform { get { return GetplatformAt(0); } }
+
+		public void RemoveplatformAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Attribute, "", "platform", index);
+		}
+
+		public void Removeplatform()
+		{
+			RemoveplatformAt(0);
+		}
+
+		/// <summary>
+		/// Returns null when the value is null.
+		/// </summary>
+		public XmlNode Addplatform(Altova.Types.SchemaString newValue)
+		{	if (!newValue.IsNull())
+				return AppendDomChild(NodeType.Attribute, "", "platform", newValue.ToString());
+			return null;
+		}
+
+		public void InsertplatformAt(Altova.Types.SchemaString newValue, int index)
+		{	if (!newValue.IsNull())
+				InsertDomChildAt(NodeType.Attribute, "", "platform", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// No IsNull check on this path.
+		/// </summary>
+		public void ReplaceplatformAt(Altova.Types.SchemaString newValue, int index)
+		{
+			ReplaceDomChildAt(NodeType.Attribute, "", "platform", index, newValue.ToString());
+		}
+
+		public static int GetproductMinCount()
+		{
+			return (0);
+		}
+
+		public static int productMinCount { get { return (0); } }
+
+		public static int GetproductMaxCount()
+		{
+			return (1);
+		}
+
+		public static int productMaxCount { get { return (1); } }
+
+		public int GetproductCount()
+		{
+			return DomChildCount(NodeType.Attribute, "", "product");
+		}
+
+		public int productCount { get { return DomChildCount(NodeType.Attribute, "", "product"); } }
+
+		public bool Hasproduct()
+		{
+			return HasDomChild(NodeType.Attribute, "", "product");
+		}
+
+		public Altova.Types.SchemaString Newproduct()
+		{
+			return new Altova.Types.SchemaString();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+		public Altova.Types.SchemaString GetproductAt(int index)
+		{
+			return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "product", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingproductCursor()
+		{
+			return GetDomFirstChild(NodeType.Attribute, "", "product");
+		}
+
+		// use before first call to get_productValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedproductCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Attribute, "", "product", curNode);
+		}
+
+		public Altova.Types.SchemaString GetproductValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new Altova.Types.SchemaString(curNode.Value);
+		}
+
+		public Altova.Types.SchemaString Getproduct()
+		{
+			return GetproductAt(0);
+		}
+
+		public Altova.Types.SchemaString product { get { return GetproductAt(0); } }
+
+		public void RemoveproductAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Attribute, "", "product", index);
+		}
+
+		public void Removeproduct()
+		{
+			RemoveproductAt(0);
+		}
+
+		/// <summary>
+		/// Returns null when the value is null.
+		/// </summary>
+		public XmlNode Addproduct(Altova.Types.SchemaString newValue)
+		{	if (!newValue.IsNull())
+				return AppendDomChild(NodeType.Attribute, "", "product", newValue.ToString());
+			return null;
+		}
+
+		public void InsertproductAt(Altova.Types.SchemaString newValue, int index)
+		{	if (!newValue.IsNull())
+				InsertDomChildAt(NodeType.Attribute, "", "product", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// No IsNull check on this path.
+		/// </summary>
+		public void ReplaceproductAt(Altova.Types.SchemaString newValue, int index)
+		{
+			ReplaceDomChildAt(NodeType.Attribute, "", "product", index, newValue.ToString());
+		}
+
+		public static int GetaudienceMinCount()
+		{
+			return (0);
+		}
+
+		public static int audienceMinCount { get { return (0); } }
+
+		public static int GetaudienceMaxCount()
+		{
+			return (1);
+		}
+
+		public static int audienceMaxCount { get { return (1); } }
+
+		public int GetaudienceCount()
+		{
+			return DomChildCount(NodeType.Attribute, "", "audience");
+		}
+
+		public int audienceCount { get { return DomChildCount(NodeType.Attribute, "", "audience"); } }
+
+		public bool Hasaudience()
+		{
+			return HasDomChild(NodeType.Attribute, "", "audience");
+		}
+
+		public Altova.Types.SchemaString Newaudience()
+		{
+			return new Altova.Types.SchemaString();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+		public Altova.Types.SchemaString GetaudienceAt(int index)
+		{
+			return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "audience", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingaudienceCursor()
+		{
+			return GetDomFirstChild(NodeType.Attribute, "", "audience");
+		}
+
+		// use before first call to get_audienceValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedaudienceCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Attribute, "", "audience", curNode);
+		}
+
+		public Altova.Types.SchemaString GetaudienceValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new Altova.Types.SchemaString(curNode.Value);
+		}
+
+		public Altova.Types.SchemaString Getaudience()
+		{
+			return GetaudienceAt(0);
+		}
+
+		public Altova.Types.SchemaString audience { get { return GetaudienceAt(0); } }
+
+		public void RemoveaudienceAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Attribute, "", "audience", index);
+		}
+
+		public void Removeaudience()
+		{
+			RemoveaudienceAt(0);
+		}
+
+		/// <summary>
+		/// Returns null when the value is null.
+		/// </summary>
+		public XmlNode Addaudience(Altova.Types.SchemaString newValue)
+		{	if (!newValue.IsNull())
+				return AppendDomChild(NodeType.Attribute, "", "audience", newValue.ToString());
+			return null;
+		}
+
+		public void InsertaudienceAt(Altova.Types.SchemaString newValue, int index)
+		{	if (!newValue.IsNull())
+				InsertDomChildAt(NodeType.Attribute, "", "audience", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// No IsNull check on this path.
+		/// </summary>
+		public void ReplaceaudienceAt(Altova.Types.SchemaString newValue, int index)
+		{
+			ReplaceDomChildAt(NodeType.Attribute, "", "audience", index, newValue.ToString());
+		}
+
+		public static int GetotherpropsMinCount()
+		{
+			return (0);
+		}
+
+		public static int otherpropsMinCount { get { return (0); } }
+
+		public static int GetotherpropsMaxCount()
+		{
+			return (1);
+		}
+
+		public static int otherpropsMaxCount { get { return (1); } }
+
+		public int GetotherpropsCount()
+		{
+			return DomChildCount(NodeType.Attribute, "", "otherprops");
+		}
+
+		public int otherpropsCount { get { return DomChildCount(NodeType.Attribute, "", "otherprops"); } }
+
+		public bool Hasotherprops()
+		{
+			return HasDomChild(NodeType.Attribute, "", "otherprops");
+		}
+
+		public Altova.Types.SchemaString Newotherprops()
+		{
+			return new Altova.Types.SchemaString();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+		public Altova.Types.SchemaString GetotherpropsAt(int index)
+		{
+			return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "otherprops", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingotherpropsCursor()
+		{
+			return GetDomFirstChild(NodeType.Attribute, "", "otherprops");
+		}
+
+		// use before first call to get_otherpropsValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedotherpropsCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Attribute, "", "otherprops", curNode);
+		}
+
+		public Altova.Types.SchemaString GetotherpropsValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new Altova.Types.SchemaString(curNode.Value);
+		}
+
+		public Altova.Types.SchemaString Getotherprops()
+		{
+			return GetotherpropsAt(0);
+		}
+
+		public Altova.Types.SchemaString otherprops { get { return GetotherpropsAt(0); } }
+
+		public void RemoveotherpropsAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Attribute, "", "otherprops", index);
+		}
+
+		public void Removeotherprops()
+		{
+			RemoveotherpropsAt(0);
+		}
+
+		/// <summary>
+		/// Returns null when the value is null.
+		/// </summary>
+		public XmlNode Addotherprops(Altova.Types.SchemaString newValue)
+		{	if (!newValue.IsNull())
+				return AppendDomChild(NodeType.Attribute, "", "otherprops", newValue.ToString());
+			return null;
+		}
+
+		public void InsertotherpropsAt(Altova.Types.SchemaString newValue, int index)
+		{	if (!newValue.IsNull())
+				InsertDomChildAt(NodeType.Attribute, "", "otherprops", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// No IsNull check on this path.
+		/// </summary>
+		public void ReplaceotherpropsAt(Altova.Types.SchemaString newValue, int index)
+		{
+			ReplaceDomChildAt(NodeType.Attribute, "", "otherprops", index, newValue.ToString());
+		}
+
+		public static int GetrevMinCount()
+		{
+			return (0);
+		}
+
+		public static int revMinCount { get { return (0); } }
+
+		public static int GetrevMaxCount()
+		{
+			return (1);
+		}
+
+		public static int revMaxCount { get { return (1); } }
+
+		public int GetrevCount()
+		{
+			return DomChildCount(NodeType.Attribute, "", "rev");
+		}
+
+		public int revCount { get { return DomChildCount(NodeType.Attribute, "", "rev"); } }
+
+		public bool Hasrev()
+		{
+			return HasDomChild(NodeType.Attribute, "", "rev");
+		}
+
+		public Altova.Types.SchemaString Newrev()
+		{
+			return new Altova.Types.SchemaString();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+		public Altova.Types.SchemaString GetrevAt(int index)
+		{
+			return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "rev", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingrevCursor()
+		{
+			return GetDomFirstChild(NodeType.Attribute, "", "rev");
+		}
+
+		// use before first call to get_revValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedrevCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Attribute, "", "rev", curNode);
+		}
+
+		public Altova.Types.SchemaString GetrevValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new Altova.Types.SchemaString(curNode.Value);
+		}
+
+		public Altova.Types.SchemaString Getrev()
+		{
+			return GetrevAt(0);
+		}
+
+		public Altova.Types.SchemaString rev { get { return GetrevAt(0); } }
+
+		public void RemoverevAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Attribute, "", "rev", index);
+		}
+
+		public void Removerev()
+		{
+			RemoverevAt(0);
+		}
+
+		/// <summary>
+		/// Returns null when the value is null.
+		/// </summary>
+		public XmlNode Addrev(Altova.Types.SchemaString newValue)
+		{	if (!newValue.IsNull())
+				return AppendDomChild(NodeType.Attribute, "", "rev", newValue.ToString());
+			return null;
+		}
+
+		public void InsertrevAt(Altova.Types.SchemaString newValue, int index)
+		{	if (!newValue.IsNull())
+				InsertDomChildAt(NodeType.Attribute, "", "rev", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// No IsNull check on this path.
+		/// </summary>
+		public void ReplacerevAt(Altova.Types.SchemaString newValue, int index)
+		{
+			ReplaceDomChildAt(NodeType.Attribute, "", "rev", index, newValue.ToString());
+		}
+
+		public static int GetimportanceMinCount()
+		{
+			return (0);
+		}
+
+        public static int importanceMinCount { get { return (0); } }
+
+		public static int GetimportanceMaxCount()
+		{
+			return (1);
+		}
+
+        public static int importanceMaxCount { get { return (1); } }
+
+		public int GetimportanceCount()
+		{
+            return DomChildCount(NodeType.Attribute, "", "importance");
+		}
+
+        public int importanceCount { get { return DomChildCount(NodeType.Attribute, "", "importance"); } }
+
+		public bool Hasimportance()
+		{
+            return HasDomChild(NodeType.Attribute, "", "importance");
+		}
+
+        public importance_atts_class Newimportance()
+		{
+            return new importance_atts_class();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+        public importance_atts_class GetimportanceAt(int index)
+		{
+            // The attribute text is wrapped in importance_atts_class on every read.
+            return new importance_atts_class(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "importance", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingimportanceCursor()
+		{
+            return GetDomFirstChild(NodeType.Attribute, "", "importance");
+		}
+
+		// use before first call to get_importanceValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedimportanceCursor(System.Xml.XmlNode curNode)
+		{
+            return GetDomNextChild(NodeType.Attribute, "", "importance", curNode);
+		}
+
+        public importance_atts_class GetimportanceValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+            return new importance_atts_class(curNode.Value);
+		}
+
+        public importance_atts_class Getimportance()
+		{
+            return GetimportanceAt(0);
+		}
+
+        public importance_atts_class importance { get { return GetimportanceAt(0); } }
+
+        public void RemoveimportanceAt(int index)
+		{
+            RemoveDomChildAt(NodeType.Attribute, "", "importance", index);
+		}
+
+        public void Removeimportance()
+		{
+            RemoveimportanceAt(0);
+		}
+
+        /// <summary>
+        /// Returns null when the value is null.
+        /// </summary>
+        public XmlNode Addimportance(importance_atts_class newValue)
+		{
+			if (!newValue.IsNull())
+                return AppendDomChild(NodeType.Attribute, "", "importance", newValue.ToString());
+			return null;
+		}
+
+        public void InsertimportanceAt(importance_atts_class newValue, int index)
+		{
+			if (!newValue.IsNull())
+                InsertDomChildAt(NodeType.Attribute, "", "importance", index, newValue.ToString());
+		}
+
+        /// <summary>
+        /// No IsNull check on this path.
+        /// </summary>
+        public void ReplaceimportanceAt(importance_atts_class newValue, int index)
+		{
+            ReplaceDomChildAt(NodeType.Attribute, "", "importance", index, newValue.ToString());
+		}
+
+		public static int GetstatusMinCount()
+		{
+			return (0);
+		}
+
+        public static int statusMinCount { get { return (0); } }
+
+		public static int GetstatusMaxCount()
+		{
+			return (1);
+		}
+
+        public static int statusMaxCount { get { return (1); } }
+
+		public int GetstatusCount()
+		{
+            return DomChildCount(NodeType.Attribute, "", "status");
+		}
+
+        public int statusCount { get { return DomChildCount(NodeType.Attribute, "", "status"); } }
+
+		public bool Hasstatus()
+		{
+            return HasDomChild(NodeType.Attribute, "", "status");
+		}
+
+        public status_atts_class Newstatus()
+		{
+            return new status_atts_class();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+        public status_atts_class GetstatusAt(int index)
+		{
+            // The attribute text is wrapped in status_atts_class on every read.
+            return new status_atts_class(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "status", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingstatusCursor()
+		{
+            return GetDomFirstChild(NodeType.Attribute, "", "status");
+		}
+
+		// use before first call to get_statusValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedstatusCursor(System.Xml.XmlNode curNode)
+		{
+            return GetDomNextChild(NodeType.Attribute, "", "status", curNode);
+		}
+
+        public status_atts_class GetstatusValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+            return new status_atts_class(curNode.Value);
+		}
+
+        public status_atts_class Getstatus()
+		{
+            return GetstatusAt(0);
+		}
+
+        public status_atts_class status { get { return GetstatusAt(0); } }
+
+        public void RemovestatusAt(int index)
+		{
+            RemoveDomChildAt(NodeType.Attribute, "", "status", index);
+		}
+
+        public void Removestatus()
+		{
+            RemovestatusAt(0);
+		}
+
+        /// <summary>
+        /// Returns null when the value is null.
+        /// </summary>
+        public XmlNode Addstatus(status_atts_class newValue)
+		{
+			if (!newValue.IsNull())
+                return AppendDomChild(NodeType.Attribute, "", "status", newValue.ToString());
+			return null;
+		}
+
+        public void InsertstatusAt(status_atts_class newValue, int index)
+		{
+			if (!newValue.IsNull())
+                InsertDomChildAt(NodeType.Attribute, "", "status", index, newValue.ToString());
+		}
+
+        /// <summary>
+        /// No IsNull check on this path.
+        /// </summary>
+        public void ReplacestatusAt(status_atts_class newValue, int index)
+		{
+            ReplaceDomChildAt(NodeType.Attribute, "", "status", index, newValue.ToString());
+		}
+
+		public static int GetxtrcMinCount()
+		{
+			return (0);
+		}
+
+		public static int xtrcMinCount { get { return (0); } }
+
+		public static int GetxtrcMaxCount()
+		{
+			return (1);
+		}
+
+		public static int xtrcMaxCount { get { return (1); } }
+
+		public int GetxtrcCount()
+		{
+			return DomChildCount(NodeType.Attribute, "", "xtrc");
+		}
+
+		public int xtrcCount { get { return DomChildCount(NodeType.Attribute, "", "xtrc"); } }
+
+		public bool Hasxtrc()
+		{
+			return HasDomChild(NodeType.Attribute, "", "xtrc");
+		}
+
+		public Altova.Types.SchemaString Newxtrc()
+		{
+			return new Altova.Types.SchemaString();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+		public Altova.Types.SchemaString GetxtrcAt(int index)
+		{
+			return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "xtrc", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingxtrcCursor()
+		{
+			return GetDomFirstChild(NodeType.Attribute, "", "xtrc");
+		}
+
+		// use before first call to get_xtrcValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedxtrcCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Attribute, "", "xtrc", curNode);
+		}
+
+		public Altova.Types.SchemaString GetxtrcValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new Altova.Types.SchemaString(curNode.Value);
+		}
+
+		public Altova.Types.SchemaString Getxtrc()
+		{
+			return GetxtrcAt(0);
+		}
+
+		public Altova.Types.SchemaString xtrc { get { return GetxtrcAt(0); } }
+
+		public void RemovextrcAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Attribute, "", "xtrc", index);
+		}
+
+		public void Removextrc()
+		{
+			RemovextrcAt(0);
+		}
+
+		/// <summary>
+		/// Returns null when the value is null.
+		/// </summary>
+		public XmlNode Addxtrc(Altova.Types.SchemaString newValue)
+		{	if (!newValue.IsNull())
+				return AppendDomChild(NodeType.Attribute, "", "xtrc", newValue.ToString());
+			return null;
+		}
+
+		public void InsertxtrcAt(Altova.Types.SchemaString newValue, int index)
+		{	if (!newValue.IsNull())
+				InsertDomChildAt(NodeType.Attribute, "", "xtrc", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// No IsNull check on this path.
+		/// </summary>
+		public void ReplacextrcAt(Altova.Types.SchemaString newValue, int index)
+		{
+			ReplaceDomChildAt(NodeType.Attribute, "", "xtrc", index, newValue.ToString());
+		}
+
+		public static int GetxtrfMinCount()
+		{
+			return (0);
+		}
+
+		public static int xtrfMinCount { get { return (0); } }
+
+		public static int GetxtrfMaxCount()
+		{
+			return (1);
+		}
+
+		public static int xtrfMaxCount { get { return (1); } }
+
+		public int GetxtrfCount()
+		{
+			return DomChildCount(NodeType.Attribute, "", "xtrf");
+		}
+
+		public int xtrfCount { get { return DomChildCount(NodeType.Attribute, "", "xtrf"); } }
+
+		public bool Hasxtrf()
+		{
+			return HasDomChild(NodeType.Attribute, "", "xtrf");
+		}
+
+		public Altova.Types.SchemaString Newxtrf()
+		{
+			return new Altova.Types.SchemaString();
+		}
+
+		// Optional attribute, can have zero or more elements
+		// Get element by index 
+		public Altova.Types.SchemaString GetxtrfAt(int index)
+		{
+			return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "xtrf", index)));
+		}
+
+
+		public System.Xml.XmlNode GetStartingxtrfCursor()
+		{
+			return GetDomFirstChild(NodeType.Attribute, "", "xtrf");
+		}
+
+		// use before first call to get_xtrfValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedxtrfCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Attribute, "", "xtrf", curNode);
+		}
+
+		public Altova.Types.SchemaString GetxtrfValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new Altova.Types.SchemaString(curNode.Value);
+		}
+
+		public Altova.Types.SchemaString Getxtrf()
+		{
+			return GetxtrfAt(0);
+		}
+
+		public Altova.Types.SchemaString xtrf { get { return GetxtrfAt(0); } }
+
+		public void RemovextrfAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Attribute, "", "xtrf", index);
+		}
+
+		public void Removextrf()
+		{
+			RemovextrfAt(0);
+		}
+
+		/// <summary>
+		/// Returns null when the value is null.
+		/// </summary>
+		public XmlNode Addxtrf(Altova.Types.SchemaString newValue)
+		{	if (!newValue.IsNull())
+				return AppendDomChild(NodeType.Attribute, "", "xtrf", newValue.ToString());
+			return null;
+		}
+
+		public void InsertxtrfAt(Altova.Types.SchemaString newValue, int index)
+		{	if (!newValue.IsNull())
+				InsertDomChildAt(NodeType.Attribute, "", "xtrf", index, newValue.ToString());
+		}
+
+		/// <summary>
+		/// No IsNull check on this path.
+		/// </summary>
+		public void ReplacextrfAt(Altova.Types.SchemaString newValue, int index)
+		{
+			ReplaceDomChildAt(NodeType.Attribute, "", "xtrf", index, newValue.ToString());
+		}
+
+        public static int Getclass2MinCount()
+        {
+            return (0);
+        }
+
+        public static int class2MinCount { get { return (0); } }
+
+        public static int Getclass2MaxCount()
+        {
+            return (1);
+        }
+
+        public static int class2MaxCount { get { return (1); } }
+
+        public int Getclass2Count()
+        {
+            // Counts the attribute named class; the 2 in the member names keeps them apart from
+            // the C# keyword.
+            return DomChildCount(NodeType.Attribute, "", "class");
+        }
+
+        public int class2Count { get { return DomChildCount(NodeType.Attribute, "", "class"); } }
+
+        public bool Hasclass2()
+        {
+            return HasDomChild(NodeType.Attribute, "", "class");
+        }
+
+        public Altova.Types.SchemaString Newclass2()
+        {
+            return new Altova.Types.SchemaString();
+        }
+
+        // Optional attribute, can have zero or more elements
+        // Get element by index 
+        public Altova.Types.SchemaString Getclass2At(int index)
+        {
+            return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "class", index)));
+        }
+
+
+        public System.Xml.XmlNode GetStartingclass2Cursor()
+        {
+            return GetDomFirstChild(NodeType.Attribute, "", "class");
+        }
+
+        // use before first call to get_class2ValueAtCursor on 2.5.3
+        // compilers that do not allow to pass output of a get_XXXAtCursor to 
+        // input of another method as a non-const ref, so this method can be used.
+
+        public System.Xml.XmlNode GetAdvancedclass2Cursor(System.Xml.XmlNode curNode)
+        {
+            return GetDomNextChild(NodeType.Attribute, "", "class", curNode);
+        }
+
+        public Altova.Types.SchemaString Getclass2ValueAtCursor(System.Xml.XmlNode curNode)
+        {
+            if (curNode == null)
+                throw (new Altova.Xml.XmlException("Out of range"));
+            return new Altova.Types.SchemaString(curNode.Value);
+        }
+
+        public Altova.Types.SchemaString Getclass2()
+        {
+            return Getclass2At(0);
+        }
+
+        public Altova.Types.SchemaString class2 { get { return Getclass2At(0); } }
+
+        public void Removeclass2At(int index)
+        {
+            RemoveDomChildAt(NodeType.Attribute, "", "class", index);
+        }
+
+        public void Removeclass2()
+        {
+            Removeclass2At(0);
+        }
+
+        /// <summary>
+        /// Writes the attribute named class; returns null when the value is null.
+        /// </summary>
+        public XmlNode Addclass2(Altova.Types.SchemaString newValue)
+        {
+            if (!newValue.IsNull())
+                return AppendDomChild(NodeType.Attribute, "", "class", newValue.ToString());
+            return null;
+        }
+
+        public void Insertclass2At(Altova.Types.SchemaString newValue, int index)
+        {
+            if (!newValue.IsNull())
+                InsertDomChildAt(NodeType.Attribute, "", "class", index, newValue.ToString());
+        }
+
+        /// <summary>
+        /// No IsNull check on this path.
+        /// </summary>
+        public void Replaceclass2At(Altova.Types.SchemaString newValue, int index)
+        {
+            ReplaceDomChildAt(NodeType.Attribute, "", "class", index, newValue.ToString());
+        }
+
+		public static int GettopicmetaMinCount()
+		{
+			return (0);
+		}
+
+		public static int topicmetaMinCount { get { return (0); } }
+
+		public static int GettopicmetaMaxCount()
+		{
+			return (1);
+		}
+
+		public static int topicmetaMaxCount { get { return (1); } }
+
+		public int GettopicmetaCount()
+		{
+			return DomChildCount(NodeType.Element, "", "topicmeta");
+		}
+
+		public int topicmetaCount { get { return DomChildCount(NodeType.Element, "", "topicmeta"); } }
+
+		public bool Hastopicmeta()
+		{
+			return HasDomChild(NodeType.Element, "", "topicmeta");
+		}
+
+		/// <summary>
+		/// The element is created in the same owner document, so it can be appended here, but it
+		/// stays detached until Addtopicmeta or InserttopicmetaAt is called.
+		/// </summary>
+		public topicmeta_class Newtopicmeta()
+		{
+			return new topicmeta_class(domNode.OwnerDocument.CreateElement("topicmeta", "" ));
+		}
+
+		// Get element by index 
+		public topicmeta_class GettopicmetaAt(int index)
+		{
+			// Wraps the live child element, so changes made through the returned object change
+			// this document, unlike the attribute getters.
+			return new topicmeta_class(GetDomChildAt(NodeType.Element, "", "topicmeta", index));
+		}
+
+
+		public System.Xml.XmlNode GetStartingtopicmetaCursor()
+		{
+			return GetDomFirstChild(NodeType.Element, "", "topicmeta");
+		}
+
+		// use before first call to get_topicmetaValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedtopicmetaCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Element, "", "topicmeta", curNode);
+		}
+
+		public topicmeta_class GettopicmetaValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			// Wraps the cursor node directly with no name check, so the cursor must come from the
+			// topicmeta cursor methods.
+			return new topicmeta_class(curNode);
+		}
+
+		public topicmeta_class Gettopicmeta()
+		{
+			return GettopicmetaAt(0);
+		}
+
+		public topicmeta_class topicmeta { get { return GettopicmetaAt(0); } }
+
+		public void RemovetopicmetaAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Element, "", "topicmeta", index);
+		}
+
+		public void Removetopicmeta()
+		{
+			RemovetopicmetaAt(0);
+		}
+
+		/// <summary>
+		/// Element children have no IsNull guard; the whole binding object is handed to
+		/// AppendDomElement.
+		/// </summary>
+		public XmlNode Addtopicmeta(topicmeta_class newValue)
+		{
+			return AppendDomElement("", "topicmeta", newValue);
+		}
+
+		public void InserttopicmetaAt(topicmeta_class newValue, int index)
+		{
+			InsertDomElementAt("", "topicmeta", index, newValue);
+		}
+
+		public void ReplacetopicmetaAt(topicmeta_class newValue, int index)
+		{
+			ReplaceDomElementAt("", "topicmeta", index, newValue);
+		}
+
+		// Exactly 1 occurrences
+
+		public static int GetnavrefMinCount()
+		{
+			return (1);
+		}
+
+		public static int navrefMinCount { get { return (1); } }
+
+		public static int GetnavrefMaxCount()
+		{
+			return (1);
+		}
+
+		public static int navrefMaxCount { get { return (1); } }
+
+		public int GetnavrefCount()
+		{
+			return DomChildCount(NodeType.Element, "", "navref");
+		}
+
+		public int navrefCount { get { return DomChildCount(NodeType.Element, "", "navref"); } }
+
+		public bool Hasnavref()
+		{
+			return HasDomChild(NodeType.Element, "", "navref");
+		}
+
+		/// <summary>
+		/// Creates a detached element in the owner document; it has to be added to become a child.
+		/// </summary>
+		public navref_class Newnavref()
+		{
+			return new navref_class(domNode.OwnerDocument.CreateElement("navref", "" ));
+		}
+
+		// Get element by index 
+		public navref_class GetnavrefAt(int index)
+		{
+			return new navref_class(GetDomChildAt(NodeType.Element, "", "navref", index));
+		}
+
+
+		public System.Xml.XmlNode GetStartingnavrefCursor()
+		{
+			return GetDomFirstChild(NodeType.Element, "", "navref");
+		}
+
+		// use before first call to get_navrefValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancednavrefCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Element, "", "navref", curNode);
+		}
+
+		public navref_class GetnavrefValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new navref_class(curNode);
+		}
+
+		public navref_class Getnavref()
+		{
+			return GetnavrefAt(0);
+		}
+
+		public navref_class navref { get { return GetnavrefAt(0); } }
+
+		public void RemovenavrefAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Element, "", "navref", index);
+		}
+
+		public void Removenavref()
+		{
+			RemovenavrefAt(0);
+		}
+
+		/// <summary>
+		/// Appends after any existing navref, so a second call goes past the reported maximum of 1;
+		/// nothing here prevents it.
+		/// </summary>
+		public XmlNode Addnavref(navref_class newValue)
+		{
+			return AppendDomElement("", "navref", newValue);
+		}
+
+		public void InsertnavrefAt(navref_class newValue, int index)
+		{
+			InsertDomElementAt("", "navref", index, newValue);
+		}
+
+		public void ReplacenavrefAt(navref_class newValue, int index)
+		{
+			ReplaceDomElementAt("", "navref", index, newValue);
+		}
+
+		// Exactly 1 occurrences
+
+		public static int GetanchorMinCount()
+		{
+			return (1);
+		}
+
+		public static int anchorMinCount { get { return (1); } }
+
+		public static int GetanchorMaxCount()
+		{
+			return (1);
+		}
+
+		public static int anchorMaxCount { get { return (1); } }
+
+		public int GetanchorCount()
+		{
+			return DomChildCount(NodeType.Element, "", "anchor");
+		}
+
+		public int anchorCount { get { return DomChildCount(NodeType.Element, "", "anchor"); } }
+
+		public bool Hasanchor()
+		{
+			return HasDomChild(NodeType.Element, "", "anchor");
+		}
+
+		/// <summary>
+		/// Creates a detached element in the owner document; it has to be added to become a child.
+		/// </summary>
+		public anchor_class Newanchor()
+		{
+			return new anchor_class(domNode.OwnerDocument.CreateElement("anchor", "" ));
+		}
+
+		// Get element by index 
+		public anchor_class GetanchorAt(int index)
+		{
+			return new anchor_class(GetDomChildAt(NodeType.Element, "", "anchor", index));
+		}
+
+
+		public System.Xml.XmlNode GetStartinganchorCursor()
+		{
+			return GetDomFirstChild(NodeType.Element, "", "anchor");
+		}
+
+		// use before first call to get_anchorValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedanchorCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Element, "", "anchor", curNode);
+		}
+
+		public anchor_class GetanchorValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new anchor_class(curNode);
+		}
+
+		public anchor_class Getanchor()
+		{
+			return GetanchorAt(0);
+		}
+
+		public anchor_class anchor { get { return GetanchorAt(0); } }
+
+		public void RemoveanchorAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Element, "", "anchor", index);
+		}
+
+		public void Removeanchor()
+		{
+			RemoveanchorAt(0);
+		}
+
+		public XmlNode Addanchor(anchor_class newValue)
+		{
+			return AppendDomElement("", "anchor", newValue);
+		}
+
+		public void InsertanchorAt(anchor_class newValue, int index)
+		{
+			InsertDomElementAt("", "anchor", index, newValue);
+		}
+
+		public void ReplaceanchorAt(anchor_class newValue, int index)
+		{
+			ReplaceDomElementAt("", "anchor", index, newValue);
+		}
+
+		// Exactly 1 occurrences
+
+		public static int GettopicrefMinCount()
+		{
+			return (1);
+		}
+
+		public static int topicrefMinCount { get { return (1); } }
+
+		public static int GettopicrefMaxCount()
+		{
+			return (1);
+		}
+
+		public static int topicrefMaxCount { get { return (1); } }
+
+		public int GettopicrefCount()
+		{
+			return DomChildCount(NodeType.Element, "", "topicref");
+		}
+
+		public int topicrefCount { get { return DomChildCount(NodeType.Element, "", "topicref"); } }
+
+		public bool Hastopicref()
+		{
+			return HasDomChild(NodeType.Element, "", "topicref");
+		}
+
+		/// <summary>
+		/// Creates a detached element in the owner document; it has to be added to become a child.
+		/// </summary>
+		public topicref_class Newtopicref()
+		{
+			return new topicref_class(domNode.OwnerDocument.CreateElement("topicref", "" ));
+		}
+
+		// Get element by index 
+		public topicref_class GettopicrefAt(int index)
+		{
+			return new topicref_class(GetDomChildAt(NodeType.Element, "", "topicref", index));
+		}
+
+
+		public System.Xml.XmlNode GetStartingtopicrefCursor()
+		{
+			return GetDomFirstChild(NodeType.Element, "", "topicref");
+		}
+
+		// use before first call to get_topicrefValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedtopicrefCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Element, "", "topicref", curNode);
+		}
+
+		public topicref_class GettopicrefValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new topicref_class(curNode);
+		}
+
+		public topicref_class Gettopicref()
+		{
+			return GettopicrefAt(0);
+		}
+
+		public topicref_class topicref { get { return GettopicrefAt(0); } }
+
+		public void RemovetopicrefAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Element, "", "topicref", index);
+		}
+
+		public void Removetopicref()
+		{
+			RemovetopicrefAt(0);
+		}
+
+		public XmlNode Addtopicref(topicref_class newValue)
+		{
+			return AppendDomElement("", "topicref", newValue);
+		}
+
+		public void InserttopicrefAt(topicref_class newValue, int index)
+		{
+			InsertDomElementAt("", "topicref", index, newValue);
+		}
+
+		public void ReplacetopicrefAt(topicref_class newValue, int index)
+		{
+			ReplaceDomElementAt("", "topicref", index, newValue);
+		}
+
+		// Exactly 1 occurrences
+
+		public static int GettopicheadMinCount()
+		{
+			return (1);
+		}
+
+		public static int topicheadMinCount { get { return (1); } }
+
+		public static int GettopicheadMaxCount()
+		{
+			return (1);
+		}
+
+		public static int topicheadMaxCount { get { return (1); } }
+
+		public int GettopicheadCount()
+		{
+			return DomChildCount(NodeType.Element, "", "topichead");
+		}
+
+		public int topicheadCount { get { return DomChildCount(NodeType.Element, "", "topichead"); } }
+
+		public bool Hastopichead()
+		{
+			return HasDomChild(NodeType.Element, "", "topichead");
+		}
+
+		/// <summary>
+		/// A new heading built here is detached; after Addtopichead it is reachable through the
+		/// topichead accessors of this node.
+		/// </summary>
+		public topichead_class Newtopichead()
+		{
+			return new topichead_class(domNode.OwnerDocument.CreateElement("topichead", "" ));
+		}
+
+		// Get element by index 
+		public topichead_class GettopicheadAt(int index)
+		{
+			// Returns a new topichead_class over the child node, whose constructor sets up its own
+			// collection parents.
+			return new topichead_class(GetDomChildAt(NodeType.Element, "", "topichead", index));
+		}
+
+
+		public System.Xml.XmlNode GetStartingtopicheadCursor()
+		{
+			return GetDomFirstChild(NodeType.Element, "", "topichead");
+		}
+
+		// use before first call to get_topicheadValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedtopicheadCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Element, "", "topichead", curNode);
+		}
+
+		public topichead_class GettopicheadValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new topichead_class(curNode);
+		}
+
+		public topichead_class Gettopichead()
+		{
+			return GettopicheadAt(0);
+		}
+
+		public topichead_class topichead { get { return GettopicheadAt(0); } }
+
+		public void RemovetopicheadAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Element, "", "topichead", index);
+		}
+
+		public void Removetopichead()
+		{
+			RemovetopicheadAt(0);
+		}
+
+		public XmlNode Addtopichead(topichead_class newValue)
+		{
+			return AppendDomElement("", "topichead", newValue);
+		}
+
+		public void InserttopicheadAt(topichead_class newValue, int index)
+		{
+			InsertDomElementAt("", "topichead", index, newValue);
+		}
+
+		public void ReplacetopicheadAt(topichead_class newValue, int index)
+		{
+			ReplaceDomElementAt("", "topichead", index, newValue);
+		}
+
+		// Exactly 1 occurrences
+
+		public static int GettopicgroupMinCount()
+		{
+			return (1);
+		}
+
+		public static int topicgroupMinCount { get { return (1); } }
+
+		public static int GettopicgroupMaxCount()
+		{
+			return (1);
+		}
+
+		public static int topicgroupMaxCount { get { return (1); } }
+
+		public int GettopicgroupCount()
+		{
+			return DomChildCount(NodeType.Element, "", "topicgroup");
+		}
+
+		public int topicgroupCount { get { return DomChildCount(NodeType.Element, "", "topicgroup"); } }
+
+		public bool Hastopicgroup()
+		{
+			return HasDomChild(NodeType.Element, "", "topicgroup");
+		}
+
+		/// <summary>
+		/// Creates a detached element in the owner document; it has to be added to become a child.
+		/// </summary>
+		public topicgroup_class Newtopicgroup()
+		{
+			return new topicgroup_class(domNode.OwnerDocument.CreateElement("topicgroup", "" ));
+		}
+
+		// Get element by index 
+		public topicgroup_class GettopicgroupAt(int index)
+		{
+			return new topicgroup_class(GetDomChildAt(NodeType.Element, "", "topicgroup", index));
+		}
+
+
+		public System.Xml.XmlNode GetStartingtopicgroupCursor()
+		{
+			return GetDomFirstChild(NodeType.Element, "", "topicgroup");
+		}
+
+		// use before first call to get_topicgroupValueAtCursor on 2.5.3
+		// compilers that do not allow to pass output of a get_XXXAtCursor to 
+		// input of another method as a non-const ref, so this method can be used.
+
+		public System.Xml.XmlNode GetAdvancedtopicgroupCursor(System.Xml.XmlNode curNode)
+		{
+			return GetDomNextChild(NodeType.Element, "", "topicgroup", curNode);
+		}
+
+		public topicgroup_class GettopicgroupValueAtCursor(System.Xml.XmlNode curNode)
+		{
+			if (curNode == null)
+				throw( new Altova.Xml.XmlException("Out of range"));
+			return new topicgroup_class(curNode);
+		}
+
+		public topicgroup_class Gettopicgroup()
+		{
+			return GettopicgroupAt(0);
+		}
+
+		public topicgroup_class topicgroup { get { return GettopicgroupAt(0); } }
+
+		public void RemovetopicgroupAt(int index)
+		{
+			RemoveDomChildAt(NodeType.Element, "", "topicgroup", index);
+		}
+
+		public void Removetopicgroup()
+		{
+			RemovetopicgroupAt(0);
+		}
+
+		public XmlNode Addtopicgroup(topicgroup_class newValue)
+		{
+			return AppendDomElement("", "topicgroup", newValue);
+		}
+
+		public void InserttopicgroupAt(topicgroup_class newValue, int index)
+		{
+			InsertDomElementAt("", "topicgroup", index, newValue);
+		}
+
+		public void ReplacetopicgroupAt(topicgroup_class newValue, int index)
+		{
+			ReplaceDomElementAt("", "topicgroup", index, newValue);
+		}
+
+		// all collections in the class
+
+		private void SetCollectionParents()
+		{
+				Mynavtitles.Parent = this;
+				Myids.Parent = this;
+				Myconrefs.Parent = this;
+                Mycollection_types.Parent = this;
+				Mytype2s.Parent = this;
+				Myscopes.Parent = this;
+				Mylocktitles.Parent = this;
+				Myformats.Parent = this;
+				Mylinkings.Parent = this;
+				Mytocs.Parent = this;
+				Myprints.Parent = this;
+				Mysearchs.Parent = this;
+				Mychunks.Parent = this;
+				Myplatforms.Parent = this;
+				Myproducts.Parent = this;
+				Myaudiences.Parent = this;
+				Myotherpropss.Parent = this;
+				Myrevs.Parent = this;
+				Myimportances.Parent = this;
+				Mystatuss.Parent = this;
+				Myxtrcs.Parent = this;
+				Myxtrfs.Parent = this;
+				Myclass2s.Parent = this;
+				Mytopicmetas.Parent = this;
+				Mynavrefs.Parent = this;
+				Myanchors.Parent = this;
+				Mytopicrefs.Parent = this;
+				Mytopicheads.Parent = this;
+				Mytopicgroups.Parent = this;
+		}
+
+		/// <summary>
+		/// Public fields, so callers can reassign them. A collection assigned later has no Parent
+		/// until one is set by hand.
+		/// </summary>
+		public navtitleCollection Mynavtitles = new navtitleCollection();
+		public idCollection Myids = new idCollection();
+		public conrefCollection Myconrefs = new conrefCollection();
+		public collection_typeCollection Mycollection_types = new collection_typeCollection();
+		public type2Collection Mytype2s = new type2Collection();
+		public scopeCollection Myscopes = new scopeCollection();
+		public locktitleCollection Mylocktitles = new locktitleCollection();
+		public formatCollection Myformats = new formatCollection();
+		public linkingCollection Mylinkings = new linkingCollection();
+		public tocCollection Mytocs = new tocCollection();
+		public printCollection Myprints = new printCollection();
+		public searchCollection Mysearchs = new searchCollection();
+		public chunkCollection Mychunks = new chunkCollection();
+		public platformCollection Myplatforms = new platformCollection();
+		public productCollection Myproducts = new productCollection();
+		public audienceCollection Myaudiences = new audienceCollection();
+		public otherpropsCollection Myotherpropss = new otherpropsCollection();
+		public revCollection Myrevs = new revCollection();
+		public importanceCollection Myimportances = new importanceCollection();
+		public statusCollection Mystatuss = new statusCollection();
+		public xtrcCollection Myxtrcs = new xtrcCollection();
+		public xtrfCollection Myxtrfs = new xtrfCollection();
+        public class2Collection Myclass2s = new class2Collection();
+        public topicmetaCollection Mytopicmetas = new topicmetaCollection();
+        public navrefCollection Mynavrefs = new navrefCollection();
+        public anchorCollection Myanchors = new anchorCollection();
+        public topicrefCollection Mytopicrefs = new topicrefCollection();
+        public topicheadCollection Mytopicheads = new topicheadCollection();
+        public topicgroupCollection Mytopicgroups = new topicgroupCollection();
+	}
+}

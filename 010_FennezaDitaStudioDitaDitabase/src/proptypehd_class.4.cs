@@ -1,0 +1,1649 @@
+namespace Fenneza.DitaStudio.Dita.Ditabase
+{
+	public partial class proptypehd_class : Altova.Xml.Node
+	{
+	    #region Sequence accessor methods for element i
+
+	    /// <summary>
+	    /// Wraps the index-th child element named i that has no namespace. The index counts only
+	    /// those i children, not other siblings. The wrapper is built around whatever GetDomChildAt
+	    /// returns; this method adds no range check of its own.
+	    /// </summary>
+	    public i_class GetiAt(int index)
+	    {
+	        return new i_class(GetDomChildAt(NodeType.Element, "", "i" , index));
+	    }
+
+	    /// <summary>
+	    /// Starts a cursor walk over the i children. Pass the returned node to GetAdvancediCursor
+	    /// to move on, and to GetiValueAtCursor to read it. The walk ends when a null node comes
+	    /// back.
+	    /// </summary>
+	    public System.Xml.XmlNode GetStartingiCursor()
+	    {
+	        return GetDomFirstChild(NodeType.Element, "", "i");
+	    }
+
+	    /// <summary>
+	    /// Moves from curNode to the next sibling element named i. curNode should come from
+	    /// GetStartingiCursor or an earlier call to this method, so the walk stays on i elements.
+	    /// </summary>
+	    public System.Xml.XmlNode GetAdvancediCursor(System.Xml.XmlNode curNode)
+	    {
+	        return GetDomNextChild(NodeType.Element, "", "i", curNode);
+	    }
+
+	    public  i_class GetiValueAtCursor(System.Xml.XmlNode curNode)
+	    {
+	        // A null cursor means the walk has ended or there never was an i child. It is reported
+	        // as an out-of-range error rather than wrapped, so a wrapper always holds a node.
+	        if (curNode == null)
+            {
+	            throw new Altova.Xml.XmlException("Out of range");
+            }
+	        return new i_class(curNode);
+	    }
+
+	    /// <summary>
+	    /// Shortcut for the first i child. It behaves exactly like GetiAt(0), including when there
+	    /// is no i child.
+	    /// </summary>
+	    public i_class Geti()
+	    {
+	        return GetiAt(0);
+	    }
+
+	    /// <summary>
+	    /// Property form of Geti, for callers that bind to properties. It reads index 0 each time
+	    /// it is used, so it reflects the current children rather than a stored value.
+	    /// </summary>
+	    public i_class i
+	    {
+	        get
+	        {
+	            return GetiAt(0);
+	        }
+	    }
+
+	    /// <summary>
+	    /// Removes the index-th i child. Indexes of later i children shift down by one, so remove
+	    /// from the highest index down when deleting several.
+	    /// </summary>
+	    public void RemoveiAt(int index)
+	    {
+	        RemoveDomChildAt(NodeType.Element, "", "i", index);
+	    }
+
+	    /// <summary>
+	    /// Removes only the first i child. Any other i children stay, and the one that was second
+	    /// becomes index 0.
+	    /// </summary>
+	    public void Removei()
+	    {
+	        RemoveiAt(0);
+	    }
+
+	    /// <summary>
+	    /// Appends newValue as an i element after the existing children. It returns the node placed
+	    /// in the tree, which is what later cursor or index calls will see.
+	    /// </summary>
+	    public System.Xml.XmlNode Addi(i_class newValue)
+	    {
+	        return AppendDomElement("", "i", newValue);
+	    }
+
+	    /// <summary>
+	    /// Places newValue among the i children at the given index. Existing i children from that
+	    /// index on move up by one.
+	    /// </summary>
+	    public void InsertiAt(i_class newValue, int index)
+	    {
+	        InsertDomElementAt("", "i", index, newValue);
+	    }
+
+	    /// <summary>
+	    /// Puts newValue in the place of the index-th i child, so the count of i children stays the
+	    /// same.
+	    /// </summary>
+	    public void ReplaceiAt(i_class newValue, int index)
+	    {
+	        ReplaceDomElementAt("", "i", index, newValue);
+	    }
+	
+	    #endregion
+
+	    #region Sequence accessor methods for element msgph
+
+	    /// <summary>
+	    /// The minimum and maximum counts for every child in this class are fixed at 1, in both
+	    /// method and static property form. They are constants only; Add, Insert and Remove do not
+	    /// consult them, so counts above 1 or at 0 can still be produced through this class.
+	    /// </summary>
+	    public static int GetmsgphMinCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int msgphMinCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public static int GetmsgphMaxCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int msgphMaxCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    /// <summary>
+	    /// Counts only the msgph children with no namespace. It is queried from the tree on every
+	    /// call, so it changes as children are added or removed.
+	    /// </summary>
+	    public int GetmsgphCount()
+	    {
+	        return DomChildCount(NodeType.Element, "", "msgph");
+	    }
+
+	    /// <summary>
+	    /// Property twin of GetmsgphCount. It also recounts on every read.
+	    /// </summary>
+	    public int msgphCount
+	    {
+	        get
+	        {
+	            return DomChildCount(NodeType.Element, "", "msgph");
+	        }
+	    }
+
+	    /// <summary>
+	    /// Check this before GetmsgphAt(0) or the msgph property when a msgph child may be absent.
+	    /// </summary>
+	    public bool Hasmsgph()
+	    {
+	        return HasDomChild(NodeType.Element, "", "msgph");
+	    }
+
+	    /// <summary>
+	    /// Creates a msgph element with no namespace in the same document as this node, so it can
+	    /// later be passed to Addmsgph, InsertmsgphAt or ReplacemsgphAt. The element is not
+	    /// attached to the tree until one of those is called.
+	    /// </summary>
+	    public msgph_class Newmsgph()
+	    {
+	        return new msgph_class(domNode.OwnerDocument.CreateElement("msgph", ""));
+	    }
+
+	    /// <summary>
+	    /// Index 0 is the first msgph child, in document order among msgph children only.
+	    /// </summary>
+	    public msgph_class GetmsgphAt(int index)
+	    {
+	        return new msgph_class(GetDomChildAt(NodeType.Element, "", "msgph" , index));
+	    }
+
+	    /// <summary>
+	    /// Begins a cursor walk over the msgph children. A null result means there is none.
+	    /// </summary>
+	    public System.Xml.XmlNode GetStartingmsgphCursor()
+	    {
+	        return GetDomFirstChild(NodeType.Element, "", "msgph");
+	    }
+
+	    /// <summary>
+	    /// Returns the next msgph sibling after curNode, or null at the end of the walk.
+	    /// </summary>
+	    public System.Xml.XmlNode GetAdvancedmsgphCursor(System.Xml.XmlNode curNode)
+	    {
+	        return GetDomNextChild(NodeType.Element, "", "msgph", curNode);
+	    }
+
+	    public  msgph_class GetmsgphValueAtCursor(System.Xml.XmlNode curNode)
+	    {
+	        // Guards against reading past the end of a cursor walk.
+	        if (curNode == null)
+            {
+	            throw new Altova.Xml.XmlException("Out of range");
+            }
+	        return new msgph_class(curNode);
+	    }
+
+        public msgph_class Getmsgph()
+	    {
+	        return GetmsgphAt(0);
+	    }
+
+	    public msgph_class msgph
+	    {
+	        get
+	        {
+	            return GetmsgphAt(0);
+	        }
+	    }
+
+	    /// <summary>
+	    /// Later msgph children shift down one index after a removal.
+	    /// </summary>
+	    public void RemovemsgphAt(int index)
+	    {
+	        RemoveDomChildAt(NodeType.Element, "", "msgph", index);
+	    }
+
+	    public void Removemsgph()
+	    {
+	        RemovemsgphAt(0);
+	    }
+
+	    /// <summary>
+	    /// Returns the node actually inserted into the tree.
+	    /// </summary>
+	    public System.Xml.XmlNode Addmsgph(msgph_class newValue)
+	    {
+	        return AppendDomElement("", "msgph", newValue);
+	    }
+
+	    public void InsertmsgphAt(msgph_class newValue, int index)
+	    {
+	        InsertDomElementAt("", "msgph", index, newValue);
+	    }
+
+	    public void ReplacemsgphAt(msgph_class newValue, int index)
+	    {
+	        ReplaceDomElementAt("", "msgph", index, newValue);
+	    }
+	
+	    #endregion
+
+	    #region Sequence accessor methods for element filepath
+
+	    /// <summary>
+	    /// The filepath section follows the same pattern as msgph. Counts, the cursor walk, the
+	    /// index shifts on insert and remove, and the null-cursor error all behave the same way.
+	    /// </summary>
+	    public static int GetfilepathMinCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int filepathMinCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public static int GetfilepathMaxCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int filepathMaxCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public int GetfilepathCount()
+	    {
+	        return DomChildCount(NodeType.Element, "", "filepath");
+	    }
+
+	    public int filepathCount
+	    {
+	        get
+	        {
+	            return DomChildCount(NodeType.Element, "", "filepath");
+	        }
+	    }
+
+	    public bool Hasfilepath()
+	    {
+	        return HasDomChild(NodeType.Element, "", "filepath");
+	    }
+
+	    /// <summary>
+	    /// The new filepath element belongs to this document but has no parent until it is added.
+	    /// </summary>
+	    public filepath_class Newfilepath()
+	    {
+	        return new filepath_class(domNode.OwnerDocument.CreateElement("filepath", ""));
+	    }
+
+	    public filepath_class GetfilepathAt(int index)
+	    {
+	        return new filepath_class(GetDomChildAt(NodeType.Element, "", "filepath" , index));
+	    }
+
+	    public System.Xml.XmlNode GetStartingfilepathCursor()
+	    {
+	        return GetDomFirstChild(NodeType.Element, "", "filepath");
+	    }
+
+	    public System.Xml.XmlNode GetAdvancedfilepathCursor(System.Xml.XmlNode curNode)
+	    {
+	        return GetDomNextChild(NodeType.Element, "", "filepath", curNode);
+	    }
+
+	    public  filepath_class GetfilepathValueAtCursor(System.Xml.XmlNode curNode)
+	    {
+	        // Throws instead of wrapping null, so a filepath_class wrapper always has a node.
+	        if (curNode == null)
+            {
+	            throw new Altova.Xml.XmlException("Out of range");
+            }
+	        return new filepath_class(curNode);
+	    }
+
+        public filepath_class Getfilepath()
+	    {
+	        return GetfilepathAt(0);
+	    }
+
+	    public filepath_class filepath
+	    {
+	        get
+	        {
+	            return GetfilepathAt(0);
+	        }
+	    }
+
+	    public void RemovefilepathAt(int index)
+	    {
+	        RemoveDomChildAt(NodeType.Element, "", "filepath", index);
+	    }
+
+	    public void Removefilepath()
+	    {
+	        RemovefilepathAt(0);
+	    }
+
+	    public System.Xml.XmlNode Addfilepath(filepath_class newValue)
+	    {
+	        return AppendDomElement("", "filepath", newValue);
+	    }
+
+	    public void InsertfilepathAt(filepath_class newValue, int index)
+	    {
+	        InsertDomElementAt("", "filepath", index, newValue);
+	    }
+
+	    public void ReplacefilepathAt(filepath_class newValue, int index)
+	    {
+	        ReplaceDomElementAt("", "filepath", index, newValue);
+	    }
+	
+	    #endregion
+
+	    #region Sequence accessor methods for element userinput
+
+	    /// <summary>
+	    /// The userinput section follows the same pattern as msgph.
+	    /// </summary>
+	    public static int GetuserinputMinCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int userinputMinCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public static int GetuserinputMaxCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int userinputMaxCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public int GetuserinputCount()
+	    {
+	        return DomChildCount(NodeType.Element, "", "userinput");
+	    }
+
+	    public int userinputCount
+	    {
+	        get
+	        {
+	            return DomChildCount(NodeType.Element, "", "userinput");
+	        }
+	    }
+
+	    public bool Hasuserinput()
+	    {
+	        return HasDomChild(NodeType.Element, "", "userinput");
+	    }
+
+	    /// <summary>
+	    /// The new userinput element is detached until it is passed to Adduserinput,
+	    /// InsertuserinputAt or ReplaceuserinputAt.
+	    /// </summary>
+	    public userinput_class Newuserinput()
+	    {
+	        return new userinput_class(domNode.OwnerDocument.CreateElement("userinput", ""));
+	    }
+
+	    public userinput_class GetuserinputAt(int index)
+	    {
+	        return new userinput_class(GetDomChildAt(NodeType.Element, "", "userinput" , index));
+	    }
+
+	    public System.Xml.XmlNode GetStartinguserinputCursor()
+	    {
+	        return GetDomFirstChild(NodeType.Element, "", "userinput");
+	    }
+
+	    public System.Xml.XmlNode GetAdvanceduserinputCursor(System.Xml.XmlNode curNode)
+	    {
+	        return GetDomNextChild(NodeType.Element, "", "userinput", curNode);
+	    }
+
+	    public  userinput_class GetuserinputValueAtCursor(System.Xml.XmlNode curNode)
+	    {
+	        if (curNode == null)
+            {
+	            throw new Altova.Xml.XmlException("Out of range");
+            }
+	        return new userinput_class(curNode);
+	    }
+
+        public userinput_class Getuserinput()
+	    {
+	        return GetuserinputAt(0);
+	    }
+
+	    public userinput_class userinput
+	    {
+	        get
+	        {
+	            return GetuserinputAt(0);
+	        }
+	    }
+
+	    public void RemoveuserinputAt(int index)
+	    {
+	        RemoveDomChildAt(NodeType.Element, "", "userinput", index);
+	    }
+
+	    public void Removeuserinput()
+	    {
+	        RemoveuserinputAt(0);
+	    }
+
+	    public System.Xml.XmlNode Adduserinput(userinput_class newValue)
+	    {
+	        return AppendDomElement("", "userinput", newValue);
+	    }
+
+	    public void InsertuserinputAt(userinput_class newValue, int index)
+	    {
+	        InsertDomElementAt("", "userinput", index, newValue);
+	    }
+
+	    public void ReplaceuserinputAt(userinput_class newValue, int index)
+	    {
+	        ReplaceDomElementAt("", "userinput", index, newValue);
+	    }
+	
+	    #endregion
+
+	    #region Sequence accessor methods for element systemoutput
+
+	    /// <summary>
+	    /// The systemoutput section follows the same pattern as msgph.
+	    /// </summary>
+	    public static int GetsystemoutputMinCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int systemoutputMinCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public static int GetsystemoutputMaxCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int systemoutputMaxCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public int GetsystemoutputCount()
+	    {
+	        return DomChildCount(NodeType.Element, "", "systemoutput");
+	    }
+
+	    public int systemoutputCount
+	    {
+	        get
+	        {
+	            return DomChildCount(NodeType.Element, "", "systemoutput");
+	        }
+	    }
+
+	    public bool Hassystemoutput()
+	    {
+	        return HasDomChild(NodeType.Element, "", "systemoutput");
+	    }
+
+	    public systemoutput_class Newsystemoutput()
+	    {
+	        return new systemoutput_class(domNode.OwnerDocument.CreateElement("systemoutput", ""));
+	    }
+
+	    public systemoutput_class GetsystemoutputAt(int index)
+	    {
+	        return new systemoutput_class(GetDomChildAt(NodeType.Element, "", "systemoutput" , index));
+	    }
+
+	    public System.Xml.XmlNode GetStartingsystemoutputCursor()
+	    {
+	        return GetDomFirstChild(NodeType.Element, "", "systemoutput");
+	    }
+
+	    public System.Xml.XmlNode GetAdvancedsystemoutputCursor(System.Xml.XmlNode curNode)
+	    {
+	        return GetDomNextChild(NodeType.Element, "", "systemoutput", curNode);
+	    }
+
+	    public  systemoutput_class GetsystemoutputValueAtCursor(System.Xml.XmlNode curNode)
+	    {
+	        if (curNode == null)
+            {
+	            throw new Altova.Xml.XmlException("Out of range");
+            }
+	        return new systemoutput_class(curNode);
+	    }
+
+        public systemoutput_class Getsystemoutput()
+	    {
+	        return GetsystemoutputAt(0);
+	    }
+
+	    public systemoutput_class systemoutput
+	    {
+	        get
+	        {
+	            return GetsystemoutputAt(0);
+	        }
+	    }
+
+	    public void RemovesystemoutputAt(int index)
+	    {
+	        RemoveDomChildAt(NodeType.Element, "", "systemoutput", index);
+	    }
+
+	    public void Removesystemoutput()
+	    {
+	        RemovesystemoutputAt(0);
+	    }
+
+	    public System.Xml.XmlNode Addsystemoutput(systemoutput_class newValue)
+	    {
+	        return AppendDomElement("", "systemoutput", newValue);
+	    }
+
+	    public void InsertsystemoutputAt(systemoutput_class newValue, int index)
+	    {
+	        InsertDomElementAt("", "systemoutput", index, newValue);
+	    }
+
+	    public void ReplacesystemoutputAt(systemoutput_class newValue, int index)
+	    {
+	        ReplaceDomElementAt("", "systemoutput", index, newValue);
+	    }
+	
+	    #endregion
+
+	    #region Sequence accessor methods for element term
+
+	    /// <summary>
+	    /// The term section follows the same pattern as msgph.
+	    /// </summary>
+	    public static int GettermMinCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int termMinCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public static int GettermMaxCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int termMaxCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public int GettermCount()
+	    {
+	        return DomChildCount(NodeType.Element, "", "term");
+	    }
+
+	    public int termCount
+	    {
+	        get
+	        {
+	            return DomChildCount(NodeType.Element, "", "term");
+	        }
+	    }
+
+	    public bool Hasterm()
+	    {
+	        return HasDomChild(NodeType.Element, "", "term");
+	    }
+
+	    /// <summary>
+	    /// The new term element is created in this node's owner document, which is required before
+	    /// it can be inserted under this node.
+	    /// </summary>
+	    public term_class Newterm()
+	    {
+	        return new term_class(domNode.OwnerDocument.CreateElement("term", ""));
+	    }
+
+	    public term_class GettermAt(int index)
+	    {
+	        return new term_class(GetDomChildAt(NodeType.Element, "", "term" , index));
+	    }
+
+	    public System.Xml.XmlNode GetStartingtermCursor()
+	    {
+	        return GetDomFirstChild(NodeType.Element, "", "term");
+	    }
+
+	    public System.Xml.XmlNode GetAdvancedtermCursor(System.Xml.XmlNode curNode)
+	    {
+	        return GetDomNextChild(NodeType.Element, "", "term", curNode);
+	    }
+
+	    public  term_class GettermValueAtCursor(System.Xml.XmlNode curNode)
+	    {
+	        if (curNode == null)
+            {
+	            throw new Altova.Xml.XmlException("Out of range");
+            }
+	        return new term_class(curNode);
+	    }
+
+        public term_class Getterm()
+	    {
+	        return GettermAt(0);
+	    }
+
+	    public term_class term
+	    {
+	        get
+	        {
+	            return GettermAt(0);
+	        }
+	    }
+
+	    public void RemovetermAt(int index)
+	    {
+	        RemoveDomChildAt(NodeType.Element, "", "term", index);
+	    }
+
+	    public void Removeterm()
+	    {
+	        RemovetermAt(0);
+	    }
+
+	    public System.Xml.XmlNode Addterm(term_class newValue)
+	    {
+	        return AppendDomElement("", "term", newValue);
+	    }
+
+	    public void InserttermAt(term_class newValue, int index)
+	    {
+	        InsertDomElementAt("", "term", index, newValue);
+	    }
+
+	    public void ReplacetermAt(term_class newValue, int index)
+	    {
+	        ReplaceDomElementAt("", "term", index, newValue);
+	    }
+	
+	    #endregion
+
+	    #region Sequence accessor methods for element xref
+
+	    /// <summary>
+	    /// The xref section follows the same pattern as msgph.
+	    /// </summary>
+	    public static int GetxrefMinCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int xrefMinCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public static int GetxrefMaxCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int xrefMaxCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public int GetxrefCount()
+	    {
+	        return DomChildCount(NodeType.Element, "", "xref");
+	    }
+
+	    public int xrefCount
+	    {
+	        get
+	        {
+	            return DomChildCount(NodeType.Element, "", "xref");
+	        }
+	    }
+
+	    public bool Hasxref()
+	    {
+	        return HasDomChild(NodeType.Element, "", "xref");
+	    }
+
+	    public xref_class Newxref()
+	    {
+	        return new xref_class(domNode.OwnerDocument.CreateElement("xref", ""));
+	    }
+
+	    public xref_class GetxrefAt(int index)
+	    {
+	        return new xref_class(GetDomChildAt(NodeType.Element, "", "xref" , index));
+	    }
+
+	    public System.Xml.XmlNode GetStartingxrefCursor()
+	    {
+	        return GetDomFirstChild(NodeType.Element, "", "xref");
+	    }
+
+	    public System.Xml.XmlNode GetAdvancedxrefCursor(System.Xml.XmlNode curNode)
+	    {
+	        return GetDomNextChild(NodeType.Element, "", "xref", curNode);
+	    }
+
+	    public  xref_class GetxrefValueAtCursor(System.Xml.XmlNode curNode)
+	    {
+	        if (curNode == null)
+            {
+	            throw new Altova.Xml.XmlException("Out of range");
+            }
+	        return new xref_class(curNode);
+	    }
+
+        public xref_class Getxref()
+	    {
+	        return GetxrefAt(0);
+	    }
+
+	    public xref_class xref
+	    {
+	        get
+	        {
+	            return GetxrefAt(0);
+	        }
+	    }
+
+	    public void RemovexrefAt(int index)
+	    {
+	        RemoveDomChildAt(NodeType.Element, "", "xref", index);
+	    }
+
+	    public void Removexref()
+	    {
+	        RemovexrefAt(0);
+	    }
+
+	    public System.Xml.XmlNode Addxref(xref_class newValue)
+	    {
+	        return AppendDomElement("", "xref", newValue);
+	    }
+
+	    public void InsertxrefAt(xref_class newValue, int index)
+	    {
+	        InsertDomElementAt("", "xref", index, newValue);
+	    }
+
+	    public void ReplacexrefAt(xref_class newValue, int index)
+	    {
+	        ReplaceDomElementAt("", "xref", index, newValue);
+	    }
+	
+	    #endregion
+
+	    #region Sequence accessor methods for element cite
+
+	    /// <summary>
+	    /// The cite section follows the same pattern as msgph.
+	    /// </summary>
+	    public static int GetciteMinCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int citeMinCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public static int GetciteMaxCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int citeMaxCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public int GetciteCount()
+	    {
+	        return DomChildCount(NodeType.Element, "", "cite");
+	    }
+
+	    public int citeCount
+	    {
+	        get
+	        {
+	            return DomChildCount(NodeType.Element, "", "cite");
+	        }
+	    }
+
+	    public bool Hascite()
+	    {
+	        return HasDomChild(NodeType.Element, "", "cite");
+	    }
+
+	    public cite_class Newcite()
+	    {
+	        return new cite_class(domNode.OwnerDocument.CreateElement("cite", ""));
+	    }
+
+	    public cite_class GetciteAt(int index)
+	    {
+	        return new cite_class(GetDomChildAt(NodeType.Element, "", "cite" , index));
+	    }
+
+	    public System.Xml.XmlNode GetStartingciteCursor()
+	    {
+	        return GetDomFirstChild(NodeType.Element, "", "cite");
+	    }
+
+	    public System.Xml.XmlNode GetAdvancedciteCursor(System.Xml.XmlNode curNode)
+	    {
+	        return GetDomNextChild(NodeType.Element, "", "cite", curNode);
+	    }
+
+	    public  cite_class GetciteValueAtCursor(System.Xml.XmlNode curNode)
+	    {
+	        if (curNode == null)
+            {
+	            throw new Altova.Xml.XmlException("Out of range");
+            }
+	        return new cite_class(curNode);
+	    }
+
+        public cite_class Getcite()
+	    {
+	        return GetciteAt(0);
+	    }
+
+	    public cite_class cite
+	    {
+	        get
+	        {
+	            return GetciteAt(0);
+	        }
+	    }
+
+	    public void RemoveciteAt(int index)
+	    {
+	        RemoveDomChildAt(NodeType.Element, "", "cite", index);
+	    }
+
+	    public void Removecite()
+	    {
+	        RemoveciteAt(0);
+	    }
+
+	    public System.Xml.XmlNode Addcite(cite_class newValue)
+	    {
+	        return AppendDomElement("", "cite", newValue);
+	    }
+
+	    public void InsertciteAt(cite_class newValue, int index)
+	    {
+	        InsertDomElementAt("", "cite", index, newValue);
+	    }
+
+	    public void ReplaceciteAt(cite_class newValue, int index)
+	    {
+	        ReplaceDomElementAt("", "cite", index, newValue);
+	    }
+	
+	    #endregion
+
+	    #region Sequence accessor methods for element q
+
+	    /// <summary>
+	    /// The q section follows the same pattern as msgph. Here, as everywhere else, the element
+	    /// name is matched exactly and with no namespace.
+	    /// </summary>
+	    public static int GetqMinCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int qMinCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public static int GetqMaxCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int qMaxCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public int GetqCount()
+	    {
+	        return DomChildCount(NodeType.Element, "", "q");
+	    }
+
+	    public int qCount
+	    {
+	        get
+	        {
+	            return DomChildCount(NodeType.Element, "", "q");
+	        }
+	    }
+
+	    public bool Hasq()
+	    {
+	        return HasDomChild(NodeType.Element, "", "q");
+	    }
+
+	    public q_class Newq()
+	    {
+	        return new q_class(domNode.OwnerDocument.CreateElement("q", ""));
+	    }
+
+	    public q_class GetqAt(int index)
+	    {
+	        return new q_class(GetDomChildAt(NodeType.Element, "", "q" , index));
+	    }
+
+	    public System.Xml.XmlNode GetStartingqCursor()
+	    {
+	        return GetDomFirstChild(NodeType.Element, "", "q");
+	    }
+
+	    public System.Xml.XmlNode GetAdvancedqCursor(System.Xml.XmlNode curNode)
+	    {
+	        return GetDomNextChild(NodeType.Element, "", "q", curNode);
+	    }
+
+	    public  q_class GetqValueAtCursor(System.Xml.XmlNode curNode)
+	    {
+	        if (curNode == null)
+            {
+	            throw new Altova.Xml.XmlException("Out of range");
+            }
+	        return new q_class(curNode);
+	    }
+
+        public q_class Getq()
+	    {
+	        return GetqAt(0);
+	    }
+
+	    public q_class q
+	    {
+	        get
+	        {
+	            return GetqAt(0);
+	        }
+	    }
+
+	    public void RemoveqAt(int index)
+	    {
+	        RemoveDomChildAt(NodeType.Element, "", "q", index);
+	    }
+
+	    public void Removeq()
+	    {
+	        RemoveqAt(0);
+	    }
+
+	    public System.Xml.XmlNode Addq(q_class newValue)
+	    {
+	        return AppendDomElement("", "q", newValue);
+	    }
+
+	    public void InsertqAt(q_class newValue, int index)
+	    {
+	        InsertDomElementAt("", "q", index, newValue);
+	    }
+
+	    public void ReplaceqAt(q_class newValue, int index)
+	    {
+	        ReplaceDomElementAt("", "q", index, newValue);
+	    }
+	
+	    #endregion
+
+	    #region Sequence accessor methods for element state
+
+	    /// <summary>
+	    /// The state section follows the same pattern as msgph.
+	    /// </summary>
+	    public static int GetstateMinCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int stateMinCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public static int GetstateMaxCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int stateMaxCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public int GetstateCount()
+	    {
+	        return DomChildCount(NodeType.Element, "", "state");
+	    }
+
+	    public int stateCount
+	    {
+	        get
+	        {
+	            return DomChildCount(NodeType.Element, "", "state");
+	        }
+	    }
+
+	    public bool Hasstate()
+	    {
+	        return HasDomChild(NodeType.Element, "", "state");
+	    }
+
+	    public state_class Newstate()
+	    {
+	        return new state_class(domNode.OwnerDocument.CreateElement("state", ""));
+	    }
+
+	    public state_class GetstateAt(int index)
+	    {
+	        return new state_class(GetDomChildAt(NodeType.Element, "", "state" , index));
+	    }
+
+	    public System.Xml.XmlNode GetStartingstateCursor()
+	    {
+	        return GetDomFirstChild(NodeType.Element, "", "state");
+	    }
+
+	    public System.Xml.XmlNode GetAdvancedstateCursor(System.Xml.XmlNode curNode)
+	    {
+	        return GetDomNextChild(NodeType.Element, "", "state", curNode);
+	    }
+
+	    public  state_class GetstateValueAtCursor(System.Xml.XmlNode curNode)
+	    {
+	        if (curNode == null)
+            {
+	            throw new Altova.Xml.XmlException("Out of range");
+            }
+	        return new state_class(curNode);
+	    }
+
+        public state_class Getstate()
+	    {
+	        return GetstateAt(0);
+	    }
+
+	    public state_class state
+	    {
+	        get
+	        {
+	            return GetstateAt(0);
+	        }
+	    }
+
+	    public void RemovestateAt(int index)
+	    {
+	        RemoveDomChildAt(NodeType.Element, "", "state", index);
+	    }
+
+	    public void Removestate()
+	    {
+	        RemovestateAt(0);
+	    }
+
+	    public System.Xml.XmlNode Addstate(state_class newValue)
+	    {
+	        return AppendDomElement("", "state", newValue);
+	    }
+
+	    public void InsertstateAt(state_class newValue, int index)
+	    {
+	        InsertDomElementAt("", "state", index, newValue);
+	    }
+
+	    public void ReplacestateAt(state_class newValue, int index)
+	    {
+	        ReplaceDomElementAt("", "state", index, newValue);
+	    }
+	
+	    #endregion
+
+	    #region Sequence accessor methods for element boolean
+
+	    /// <summary>
+	    /// The boolean section follows the same pattern as msgph. The name refers to the child
+	    /// element, not to a C# bool value.
+	    /// </summary>
+	    public static int GetbooleanMinCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int booleanMinCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public static int GetbooleanMaxCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int booleanMaxCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public int GetbooleanCount()
+	    {
+	        return DomChildCount(NodeType.Element, "", "boolean");
+	    }
+
+	    public int booleanCount
+	    {
+	        get
+	        {
+	            return DomChildCount(NodeType.Element, "", "boolean");
+	        }
+	    }
+
+	    public bool Hasboolean()
+	    {
+	        return HasDomChild(NodeType.Element, "", "boolean");
+	    }
+
+	    public boolean_class Newboolean()
+	    {
+	        return new boolean_class(domNode.OwnerDocument.CreateElement("boolean", ""));
+	    }
+
+	    public boolean_class GetbooleanAt(int index)
+	    {
+	        return new boolean_class(GetDomChildAt(NodeType.Element, "", "boolean" , index));
+	    }
+
+	    public System.Xml.XmlNode GetStartingbooleanCursor()
+	    {
+	        return GetDomFirstChild(NodeType.Element, "", "boolean");
+	    }
+
+	    public System.Xml.XmlNode GetAdvancedbooleanCursor(System.Xml.XmlNode curNode)
+	    {
+	        return GetDomNextChild(NodeType.Element, "", "boolean", curNode);
+	    }
+
+	    public  boolean_class GetbooleanValueAtCursor(System.Xml.XmlNode curNode)
+	    {
+	        if (curNode == null)
+            {
+	            throw new Altova.Xml.XmlException("Out of range");
+            }
+	        return new boolean_class(curNode);
+	    }
+
+        public boolean_class Getboolean()
+	    {
+	        return GetbooleanAt(0);
+	    }
+
+	    public boolean_class boolean
+	    {
+	        get
+	        {
+	            return GetbooleanAt(0);
+	        }
+	    }
+
+	    public void RemovebooleanAt(int index)
+	    {
+	        RemoveDomChildAt(NodeType.Element, "", "boolean", index);
+	    }
+
+	    public void Removeboolean()
+	    {
+	        RemovebooleanAt(0);
+	    }
+
+	    public System.Xml.XmlNode Addboolean(boolean_class newValue)
+	    {
+	        return AppendDomElement("", "boolean", newValue);
+	    }
+
+	    public void InsertbooleanAt(boolean_class newValue, int index)
+	    {
+	        InsertDomElementAt("", "boolean", index, newValue);
+	    }
+
+	    public void ReplacebooleanAt(boolean_class newValue, int index)
+	    {
+	        ReplaceDomElementAt("", "boolean", index, newValue);
+	    }
+	
+	    #endregion
+
+	    #region Sequence accessor methods for element keyword
+
+	    /// <summary>
+	    /// The keyword section follows the same pattern as msgph.
+	    /// </summary>
+	    public static int GetkeywordMinCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int keywordMinCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public static int GetkeywordMaxCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int keywordMaxCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public int GetkeywordCount()
+	    {
+	        return DomChildCount(NodeType.Element, "", "keyword");
+	    }
+
+	    public int keywordCount
+	    {
+	        get
+	        {
+	            return DomChildCount(NodeType.Element, "", "keyword");
+	        }
+	    }
+
+	    public bool Haskeyword()
+	    {
+	        return HasDomChild(NodeType.Element, "", "keyword");
+	    }
+
+	    public keyword_class Newkeyword()
+	    {
+	        return new keyword_class(domNode.OwnerDocument.CreateElement("keyword", ""));
+	    }
+
+	    public keyword_class GetkeywordAt(int index)
+	    {
+	        return new keyword_class(GetDomChildAt(NodeType.Element, "", "keyword" , index));
+	    }
+
+	    public System.Xml.XmlNode GetStartingkeywordCursor()
+	    {
+	        return GetDomFirstChild(NodeType.Element, "", "keyword");
+	    }
+
+	    public System.Xml.XmlNode GetAdvancedkeywordCursor(System.Xml.XmlNode curNode)
+	    {
+	        return GetDomNextChild(NodeType.Element, "", "keyword", curNode);
+	    }
+
+	    public  keyword_class GetkeywordValueAtCursor(System.Xml.XmlNode curNode)
+	    {
+	        if (curNode == null)
+            {
+	            throw new Altova.Xml.XmlException("Out of range");
+            }
+	        return new keyword_class(curNode);
+	    }
+
+        public keyword_class Getkeyword()
+	    {
+	        return GetkeywordAt(0);
+	    }
+
+	    public keyword_class keyword
+	    {
+	        get
+	        {
+	            return GetkeywordAt(0);
+	        }
+	    }
+
+	    public void RemovekeywordAt(int index)
+	    {
+	        RemoveDomChildAt(NodeType.Element, "", "keyword", index);
+	    }
+
+	    public void Removekeyword()
+	    {
+	        RemovekeywordAt(0);
+	    }
+
+	    public System.Xml.XmlNode Addkeyword(keyword_class newValue)
+	    {
+	        return AppendDomElement("", "keyword", newValue);
+	    }
+
+	    public void InsertkeywordAt(keyword_class newValue, int index)
+	    {
+	        InsertDomElementAt("", "keyword", index, newValue);
+	    }
+
+	    public void ReplacekeywordAt(keyword_class newValue, int index)
+	    {
+	        ReplaceDomElementAt("", "keyword", index, newValue);
+	    }
+	
+	    #endregion
+
+	    #region Sequence accessor methods for element option
+
+	    /// <summary>
+	    /// The option section follows the same pattern as msgph.
+	    /// </summary>
+	    public static int GetoptionMinCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int optionMinCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public static int GetoptionMaxCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int optionMaxCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public int GetoptionCount()
+	    {
+	        return DomChildCount(NodeType.Element, "", "option");
+	    }
+
+	    public int optionCount
+	    {
+	        get
+	        {
+	            return DomChildCount(NodeType.Element, "", "option");
+	        }
+	    }
+
+	    public bool Hasoption()
+	    {
+	        return HasDomChild(NodeType.Element, "", "option");
+	    }
+
+	    public option_class Newoption()
+	    {
+	        return new option_class(domNode.OwnerDocument.CreateElement("option", ""));
+	    }
+
+	    public option_class GetoptionAt(int index)
+	    {
+	        return new option_class(GetDomChildAt(NodeType.Element, "", "option" , index));
+	    }
+
+	    public System.Xml.XmlNode GetStartingoptionCursor()
+	    {
+	        return GetDomFirstChild(NodeType.Element, "", "option");
+	    }
+
+	    public System.Xml.XmlNode GetAdvancedoptionCursor(System.Xml.XmlNode curNode)
+	    {
+	        return GetDomNextChild(NodeType.Element, "", "option", curNode);
+	    }
+
+	    public  option_class GetoptionValueAtCursor(System.Xml.XmlNode curNode)
+	    {
+	        if (curNode == null)
+            {
+	            throw new Altova.Xml.XmlException("Out of range");
+            }
+	        return new option_class(curNode);
+	    }
+
+        public option_class Getoption()
+	    {
+	        return GetoptionAt(0);
+	    }
+
+	    public option_class option
+	    {
+	        get
+	        {
+	            return GetoptionAt(0);
+	        }
+	    }
+
+	    public void RemoveoptionAt(int index)
+	    {
+	        RemoveDomChildAt(NodeType.Element, "", "option", index);
+	    }
+
+	    public void Removeoption()
+	    {
+	        RemoveoptionAt(0);
+	    }
+
+	    public System.Xml.XmlNode Addoption(option_class newValue)
+	    {
+	        return AppendDomElement("", "option", newValue);
+	    }
+
+	    public void InsertoptionAt(option_class newValue, int index)
+	    {
+	        InsertDomElementAt("", "option", index, newValue);
+	    }
+
+	    public void ReplaceoptionAt(option_class newValue, int index)
+	    {
+	        ReplaceDomElementAt("", "option", index, newValue);
+	    }
+	
+	    #endregion
+
+	    #region Sequence accessor methods for element parmname
+
+	    /// <summary>
+	    /// The parmname section offers counts, indexed reads, creation and the start of a cursor
+	    /// walk, in the same way as the sections above.
+	    /// </summary>
+	    public static int GetparmnameMinCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int parmnameMinCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public static int GetparmnameMaxCount()
+	    {
+	        return 1;
+	    }
+
+	    public static int parmnameMaxCount
+	    {
+	        get
+	        {
+	            return 1;
+	        }
+	    }
+
+	    public int GetparmnameCount()
+	    {
+	        return DomChildCount(NodeType.Element, "", "parmname");
+	    }
+
+	    public int parmnameCount
+	    {
+	        get
+	        {
+	            return DomChildCount(NodeType.Element, "", "parmname");
+	        }
+	    }
+
+	    public bool Hasparmname()
+	    {
+	        return HasDomChild(NodeType.Element, "", "parmname");
+	    }
+
+	    public parmname_class Newparmname()
+	    {
+	        return new parmname_class(domNode.OwnerDocument.CreateElement("parmname", ""));
+	    }
+
+	    public parmname_class GetparmnameAt(int index)
+	    {
+	        return new parmname_class(GetDomChildAt(NodeType.Element, "", "parmname" , index));
+	    }
+
+	    /// <summary>
+	    /// Returns the first parmname child, or null when there is none.
+	    /// </summary>
+	    public System.Xml.XmlNode GetStartingparmnameCursor()
+	    {
+	        return GetDomFirstChild(NodeType.Element, "", "parmname");
+	    }
+	
+	    #endregion
+	}		
+}

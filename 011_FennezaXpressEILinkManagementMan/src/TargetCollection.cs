@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+using Fenneza.Xpress.EI.LinkManagement.Manager.Interfaces.Data;
+
+namespace Fenneza.Xpress.EI.LinkManagement.Manager
+{
+	/// <summary>
+	/// Named list type for targets.
+	/// </summary>
+	class TargetCollection : List<ITarget>
+	{
+	}
+}

@@ -1,0 +1,193 @@
+using System.Globalization;
+using Aspose.Words;
+using Fenneza.Xpress.Contracts.Services;
+using Fenneza.Xpress.TableSubsystem.BrokenTableDetection;
+using Aspose.Words.Tables;
+using Fenneza.Xpress.Contracts;
+using Fenneza.Xpress.TableSubsystem.FrameTable;
+using Fenneza.Xpress.TableSubsystem;
+using Naiad.SchemaValidation;
+using System.Security.Cryptography;
+using Fenneza.Xpress.SchemaLayoutManager;
+
+namespace Fenneza.Xpress.TableSubsystem.Model
+{
+    /// <summary>
+    /// Stands in for one cell of a merged region and reports the start cell's position, definition,
+    /// borders, spans and corners.
+    /// </summary>
+    public class MergedCell : CellPlaceholder
+    {
+        public MergedCell(TablePosition pos, ICell start, ICell end, IRow row, IColumn col,TableContainer tbl)
+            : this(row, col, tbl.Root)
+        {
+            SetPosition(pos);
+            // A null start or end falls back to this cell, so after construction Start and End are
+            // never null.
+            SetStart(start ?? this);
+            SetEnd(end ?? this);
+            SetRow(row);
+            SetColumn(col);
+        }
+
+        private MergedCell(MergedCell m,TableContainer tbl)
+            : this((CellPlaceholder)m)
+        {
+            SetPosition(m.Position);
+            SetStart(m.Start ?? this);
+            SetEnd(m.End ?? this);
+            SetRow(m.Row);
+            SetColumn(m.Column);
+        }
+
+        /// <summary>
+        /// Copies the base state for Clone.
+        /// </summary>
+        private MergedCell(CellPlaceholder e) : base(e)
+        {
+        }
+
+        private MergedCell(IRow row, IColumn col, TableRootCell root)
+            : base(row, col, root)
+        {
+        }
+
+        public override ElementDef Definition
+        {
+            get
+            {
+                if (Start == null)
+                    return base.Definition;
+
+                return Start.Definition;
+            }
+        }
+
+        public override TablePosition Position
+        {
+            get
+            {
+                if (Start == null)
+                    return base.Position;
+
+                return Start.Position;
+            }
+        }
+
+        public override ICell Clone()
+        {
+            // The clone reports the same start, end, row and column as this cell.
+            var r = new MergedCell(this, this.TableContainer);
+            return r;
+        }
+
+        /// <summary>
+        /// The side, span, count and corner getters read Start without the null fallback that
+        /// Definition and Position use, so Start must be set first.
+        /// </summary>
+        public override int SideTop
+        {
+            get
+            {
+                return Start.SideTop;
+            }
+        }
+
+        public override int SideBottom
+        {
+            get
+            {
+                return Start.SideBottom;
+            }
+        }
+
+        public override int SideLeft
+        {
+            get
+            {
+                return Start.SideLeft;
+            }
+        }
+
+        public override int SideRight
+        {
+            get
+            {
+                return Start.SideRight;
+            }
+        }
+
+        public override int Count
+        {
+            get
+            {
+                return Start.Count;
+            }
+        }
+
+        public override int HorizontalCellCount
+        {
+            get
+            {
+                return Start.HorizontalCellCount;
+            }
+        }
+
+        public override int VerticalCellCount
+        {
+            get
+            {
+                return Start.VerticalCellCount;
+            }
+        }
+
+        public override TablePosition TopLeft
+        {
+            get
+            {
+                return Start.TopLeft;
+            }
+        }
+
+        public override TablePosition BottomRight
+        {
+            get
+            {
+                return Start.BottomRight;
+            }
+        }
+
+        public override TablePosition TopRight
+        {
+            get
+            {
+                return Start.TopRight;
+            }
+        }
+
+        public override TablePosition BottomLeft
+        {
+            get
+            {
+                return Start.BottomLeft;
+            }
+        }
+
+        public override string ToString()
+        {
+            // Invariant culture keeps the text the same in every locale.
+            return string.Format(CultureInfo.InvariantCulture, "Merged P:({0}) R:({1}) ID:{2}", Position, RealPosition, base.ToString());
+        }
+
+        public override void NotifyUpdate()
+        {
+            // This cell is notified first, then the region's start cell, so listeners on both see
+            // the change.
+            base.NotifyUpdate();
+            if (Start != null)
+            {
+                Start.NotifyUpdate();
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using Word = Microsoft.Office.Interop.Word;
+using Fenneza.Xpress.WordFunctions;
+using System.Windows.Forms;
+using System.Xml.XPath;
+using Fenneza.Xpress.Services;
+using System.Xml.Xsl;
+using Fenneza.Xpress.formhost;
+using Fenneza.Xpress.EI.Addin;
+using XA.Core.GlobalData;
+using Fenneza.Xpress.Interfaces;
+using Alrarix.XA.StructureSchema;
+
+namespace Fenneza.Xpress.Util
+{
+    #region RefreshUIEventArgs
+    /// <summary>
+    /// Carries whether a UI refresh should force the UI into a disabled state; the parameterless
+    /// form leaves it enabled.
+    /// </summary>
+    public class RefreshUIEventArgs : EventArgs
+    {
+        public bool ForceDisableUI;
+        public RefreshUIEventArgs()
+        {
+            ForceDisableUI = false;
+        }
+        public RefreshUIEventArgs(bool forceDisableUI)
+        {
+            ForceDisableUI = forceDisableUI;
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,17 @@
+using XA.Core.Properties;
+
+using W = DocumentFormat.OpenXml.Wordprocessing;
+using XA.Core.Util;
+using Fenneza.Xpress.DocumentEngine.Word14.XmlHandlers;
+
+namespace XA.Core.ContentObjects.Text.OpenXML
+{
+    /// <summary>
+    /// Adds no members of its own; all behaviour comes from TrackedRun, so the type itself marks a
+    /// run as a container.
+    /// </summary>
+    class ContainerRun : TrackedRun
+    {
+        public ContainerRun() {}
+    }
+}

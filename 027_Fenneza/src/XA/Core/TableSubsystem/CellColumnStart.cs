@@ -1,0 +1,53 @@
+using System;
+using Fenneza.Xpress.TableSubsystem.Model;
+using Fenneza.Xpress.SchemaLayoutManager;
+using XA.Core.TableSubsystem.Interfaces;
+
+namespace XA.Core.TableSubsystem
+{
+	internal class CellColumnStart : Metadata
+	{
+		#region Constructor
+
+		public CellColumnStart(XA.Core.TableSubsystem.Model.NodeMetadata metadata, AttributeDef def, TableDatatype datatype)
+			:
+			base(metadata, def, datatype)
+		{
+		}
+
+		#endregion
+
+		internal override void Connect()
+		{
+			IConstruct node = NodeMetadata.Owner as IConstruct;
+			if (node == null)
+				return;
+
+			base.Connect();
+
+			Cell cell = (Cell)node;
+			cell.SpanUpdated += new EventHandler(Updated);
+		}
+
+		protected override void Deleting(object sender, EventArgs e)
+		{
+			base.Deleting(sender, e);
+
+			Cell cell = (Cell) sender;
+			// A delegate over the same method and instance removes the handler added in Connect.
+			cell.SpanUpdated -= new EventHandler(Updated);
+		}
+
+		private void Updated(object sender, EventArgs e)
+		{
+			Cell cell = (Cell) sender;
+			// Takes the identifier of the first spanned column, so a cell across "002" to "004"
+			// gets "002". The value is empty for single-column cells, when either end is missing,
+			// or when the end has no position.
+			Value = cell.HorizontalCellCount > 1 && cell.Start != null
+							&& cell.End != null && cell.End.Position != null
+								?	((Column)cell.Start.Column).Metadata[TableDatatype.CELL_CONTAINER_IDENTIFIER]
+								:	String.Empty;
+		}
+	}
+}

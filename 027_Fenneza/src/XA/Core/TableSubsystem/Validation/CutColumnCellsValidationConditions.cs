@@ -1,0 +1,24 @@
+using Fenneza.Xpress.TableSubsystem;
+
+namespace XA.Core.TableSubsystem.Validation
+{
+    /// <summary>
+    /// No restriction: cutting column cells is always allowed.
+    /// </summary>
+    class CutColumnCellsValidationConditions : XA.Core.TableSubsystem.Interfaces.IFeatureValidationConditions
+    {
+
+        #region IFeatureValidationConditions Members
+
+        public TableCells Cells {
+            get;
+            set;
+        }
+
+        public bool Validate() {
+            return true;
+        }
+
+        #endregion
+    }
+}

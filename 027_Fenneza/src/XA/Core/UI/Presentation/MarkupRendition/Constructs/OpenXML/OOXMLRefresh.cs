@@ -1,0 +1,43 @@
+using Fenneza.Xpress;
+using Fenneza.Xpress.Utilities;
+using Fenneza.Word;
+using Fenneza.Xpress.Xml;
+using Fenneza.Xpress.SchemaLayoutManager;
+using Fenneza.Xpress.Interfaces.Xml;
+using XA.Core.Business.Commands;
+using XA.Core.Util.Log;
+using XA.Core.TableSubsystem.Interfaces;
+using Fenneza.Xpress.TableSubsystem.Model;
+using Fenneza.Xpress.TableSubsystem;
+using XA.Core.Presentation.MarkupRendition.Constructs.OpenXML.Providers;
+using XA.Core.Presentation.MarkupRendition.Constructs.OpenXML.Converters;
+using XA.Core.Presentation.Wrappers;
+using XA.Core.TableSubsystem;
+using Fenneza.Xpress.DataManager.Utils;
+using XA.Core.Business.Commands.Data;
+
+namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
+{
+    /// <summary>
+    /// Base type for refreshing rendered OOXML for a document. Both hooks default to doing nothing,
+    /// so derived types override only what they need.
+    /// </summary>
+    internal abstract class OOXMLRefresh
+    {
+        public XpressDocument XpressDocument { get; private set; }
+
+        /// <summary>
+        /// Flag for when the refresh is in progress.  This will be used essentially so
+        /// that everything that resulted from a markup could be treated as one state.
+        /// </summary>
+        public bool RefreshInProgress { get; protected set; }
+
+        protected OOXMLRefresh(XpressDocument xDoc)
+        {
+            this.XpressDocument = xDoc;
+        }
+
+        public virtual void CacheMarkup() { }
+        public virtual void Refresh() { }
+    }
+}

@@ -1,0 +1,21 @@
+namespace XA.PropertiesAdapter
+{
+    interface IUserControl
+    {
+        string Class
+        {
+            get;
+            set;
+        }
+        string Assembly
+        {
+            get;
+            set;
+        }
+        string Name
+        {
+            get;
+            set;
+        }
+    }
+}
