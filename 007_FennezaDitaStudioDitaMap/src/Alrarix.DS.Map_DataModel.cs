@@ -74,19 +74,19 @@ namespace Fenneza.DitaStudio.Dita.Map
         /// </summary>
         public override void AdjustPrefix()
         {
-            for (System.Xml.XmlNode DomNode = this.GetDomFirstChild(Node.NodeType.ElementNode, "", "xtrc"); DomNode != null; DomNode = this.GetDomNextChild(Node.NodeType.ElementNode, "", "xtrc", DomNode))
+            for (System.Xml.XmlNode DomNode = this.GetDomFirstChild(Node.NodeType.AttributeNode, "", "xtrc"); DomNode != null; DomNode = this.GetDomNextChild(Node.NodeType.AttributeNode, "", "xtrc", DomNode))
             {
                 Altova.Xml.Node.InternalAdjustPrefix(DomNode, false);
             }
-            for (System.Xml.XmlNode DomNode = this.GetDomFirstChild(Node.NodeType.ElementNode, "", "xtrf"); DomNode != null; DomNode = this.GetDomNextChild(Node.NodeType.ElementNode, "", "xtrf", DomNode))
+            for (System.Xml.XmlNode DomNode = this.GetDomFirstChild(Node.NodeType.AttributeNode, "", "xtrf"); DomNode != null; DomNode = this.GetDomNextChild(Node.NodeType.AttributeNode, "", "xtrf", DomNode))
             {
                 Altova.Xml.Node.InternalAdjustPrefix(DomNode, false);
             }
-            for (System.Xml.XmlNode DomNode = this.GetDomFirstChild(Node.NodeType.ElementNode, "", "class"); DomNode != null; DomNode = this.GetDomNextChild(Node.NodeType.ElementNode, "", "class", DomNode))
+            for (System.Xml.XmlNode DomNode = this.GetDomFirstChild(Node.NodeType.AttributeNode, "", "class"); DomNode != null; DomNode = this.GetDomNextChild(Node.NodeType.AttributeNode, "", "class", DomNode))
             {
                 Altova.Xml.Node.InternalAdjustPrefix(DomNode, true);
             }
-            for (System.Xml.XmlNode DomNode = this.GetDomFirstChild(Node.NodeType.AttributeNode, "", "keyword"); DomNode != null; DomNode = this.GetDomNextChild(Node.NodeType.AttributeNode, "", "keyword", DomNode))
+            for (System.Xml.XmlNode DomNode = this.GetDomFirstChild(Node.NodeType.ElementNode, "", "keyword"); DomNode != null; DomNode = this.GetDomNextChild(Node.NodeType.ElementNode, "", "keyword", DomNode))
             {
                 Altova.Xml.Node.InternalAdjustPrefix(DomNode, true);
 		        (new keyword_class(DomNode)).AdjustPrefix();
@@ -138,21 +138,21 @@ namespace Fenneza.DitaStudio.Dita.Map
 		// Gets the actual number of xtrc
 		public int GetxtrcCount()
 		{
-			return (int)DomChildCount(NodeType.ElementNode, "", "xtrc");
+			return (int)DomChildCount(NodeType.AttributeNode, "", "xtrc");
 		}
 
 		public int xtrcCount 
 		{
 			get
 			{
-				return (int)DomChildCount(NodeType.ElementNode, "", "xtrc");
+				return (int)DomChildCount(NodeType.AttributeNode, "", "xtrc");
 			}
 		}
 
 		// Tests if xtrc exists
 		public bool Hasxtrc()
 		{
-			return HasDomChild(NodeType.ElementNode, "", "xtrc");
+			return HasDomChild(NodeType.AttributeNode, "", "xtrc");
 		}
 
 		// Creates a new xtrc
@@ -164,7 +164,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 		// Gets xtrc by index
 		public Altova.Types.SchemaString GetxtrcAt(int index)
 		{
-			return new Altova.Types.SchemaString((Altova.Xml.Node.GetDomNodeValue(GetDomChildAt(NodeType.ElementNode, "", "xtrc", index))));
+			return new Altova.Types.SchemaString((Altova.Xml.Node.GetDomNodeValue(GetDomChildAt(NodeType.AttributeNode, "", "xtrc", index))));
 		}
 
 		// cursor interface
@@ -172,13 +172,13 @@ namespace Fenneza.DitaStudio.Dita.Map
 		{
 			// This returns null when no xtrc exists. Callers loop while the cursor is non-null,
 			// then advance with GetAdvancedxtrcCursor.
-			return GetDomFirstChild(Node.NodeType.ElementNode, "", "xtrc");
+			return GetDomFirstChild(Node.NodeType.AttributeNode, "", "xtrc");
 		}
 
 		// cursor interface
 		public System.Xml.XmlNode GetAdvancedxtrcCursor(System.Xml.XmlNode curNode)
 		{
-			return GetDomNextChild(Node.NodeType.ElementNode, "", "xtrc", curNode);
+			return GetDomNextChild(Node.NodeType.AttributeNode, "", "xtrc", curNode);
 		}
 
 		// cursor interface
@@ -190,7 +190,6 @@ namespace Fenneza.DitaStudio.Dita.Map
 				throw new Altova.Xml.XmlException("Out of range");
 
 			// This reads curNode.Value directly, not through GetDomNodeValue as GetxtrcAt does.
-			// The two paths can differ for an element node.
 			return new Altova.Types.SchemaString((curNode.Value));
 		}
 
@@ -213,7 +212,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 		// Removes a specific xtrc
 		public void RemovextrcAt(int index)
 		{
-			RemoveDomChildAt(NodeType.ElementNode, "", "xtrc", index);
+			RemoveDomChildAt(NodeType.AttributeNode, "", "xtrc", index);
 		}
 
 
@@ -232,7 +231,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 			// callers must check the result. The max count of 1 is not enforced, so calling Add
 			// twice creates a second xtrc.
 			if (!newValue.IsNull())
-				return AppendDomChild(NodeType.ElementNode, "", "xtrc", newValue.ToString());
+				return AppendDomChild(NodeType.AttributeNode, "", "xtrc", newValue.ToString());
 			return null;
 		}
 
@@ -242,7 +241,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 		{
 			// A null value makes this a silent no-op. The index is passed through unchanged.
 			if (!newValue.IsNull())
-				InsertDomChildAt(NodeType.ElementNode, "", "xtrc", index, newValue.ToString());
+				InsertDomChildAt(NodeType.AttributeNode, "", "xtrc", index, newValue.ToString());
 		}
 
 
@@ -251,7 +250,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 		{
 			// Unlike Add and Insert, this has no IsNull guard, so a null value reaches the DOM as
 			// whatever its ToString yields.
-			ReplaceDomChildAt(NodeType.ElementNode, "", "xtrc", index, newValue.ToString());
+			ReplaceDomChildAt(NodeType.AttributeNode, "", "xtrc", index, newValue.ToString());
 		}
 
 
@@ -288,21 +287,21 @@ namespace Fenneza.DitaStudio.Dita.Map
 		// Gets the actual number of xtrf
 		public int GetxtrfCount()
 		{
-			return (int)DomChildCount(NodeType.ElementNode, "", "xtrf");
+			return (int)DomChildCount(NodeType.AttributeNode, "", "xtrf");
 		}
 
 		public int xtrfCount 
 		{
 			get
 			{
-				return (int)DomChildCount(NodeType.ElementNode, "", "xtrf");
+				return (int)DomChildCount(NodeType.AttributeNode, "", "xtrf");
 			}
 		}
 
 		// Tests if xtrf exists
 		public bool Hasxtrf()
 		{
-			return HasDomChild(NodeType.ElementNode, "", "xtrf");
+			return HasDomChild(NodeType.AttributeNode, "", "xtrf");
 		}
 
 		// Creates a new xtrf
@@ -314,19 +313,19 @@ namespace Fenneza.DitaStudio.Dita.Map
 		// Gets xtrf by index
 		public Altova.Types.SchemaString GetxtrfAt(int index)
 		{
-			return new Altova.Types.SchemaString((Altova.Xml.Node.GetDomNodeValue(GetDomChildAt(NodeType.ElementNode, "", "xtrf", index))));
+			return new Altova.Types.SchemaString((Altova.Xml.Node.GetDomNodeValue(GetDomChildAt(NodeType.AttributeNode, "", "xtrf", index))));
 		}
 
 		// cursor interface
 		public System.Xml.XmlNode GetStartingxtrfCursor()
 		{
-			return GetDomFirstChild(Node.NodeType.ElementNode, "", "xtrf");
+			return GetDomFirstChild(Node.NodeType.AttributeNode, "", "xtrf");
 		}
 
 		// cursor interface
 		public System.Xml.XmlNode GetAdvancedxtrfCursor(System.Xml.XmlNode curNode)
 		{
-			return GetDomNextChild(Node.NodeType.ElementNode, "", "xtrf", curNode);
+			return GetDomNextChild(Node.NodeType.AttributeNode, "", "xtrf", curNode);
 		}
 
 		// cursor interface
@@ -355,7 +354,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 		// Removes a specific xtrf
 		public void RemovextrfAt(int index)
 		{
-			RemoveDomChildAt(NodeType.ElementNode, "", "xtrf", index);
+			RemoveDomChildAt(NodeType.AttributeNode, "", "xtrf", index);
 		}
 
 
@@ -369,7 +368,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 		public System.Xml.XmlNode Addxtrf(Altova.Types.SchemaString newValue)
 		{
 			if (!newValue.IsNull())
-				return AppendDomChild(NodeType.ElementNode, "", "xtrf", newValue.ToString());
+				return AppendDomChild(NodeType.AttributeNode, "", "xtrf", newValue.ToString());
 			return null;
 		}
 
@@ -378,14 +377,14 @@ namespace Fenneza.DitaStudio.Dita.Map
 		public void InsertxtrfAt(Altova.Types.SchemaString newValue, int index)
 		{
 			if (!newValue.IsNull())
-				InsertDomChildAt(NodeType.ElementNode, "", "xtrf", index, newValue.ToString());
+				InsertDomChildAt(NodeType.AttributeNode, "", "xtrf", index, newValue.ToString());
 		}
 
 
 		// Replaces a specific xtrf
 		public void ReplacextrfAt(Altova.Types.SchemaString newValue, int index)
 		{
-			ReplaceDomChildAt(NodeType.ElementNode, "", "xtrf", index, newValue.ToString());
+			ReplaceDomChildAt(NodeType.AttributeNode, "", "xtrf", index, newValue.ToString());
 		}
 
 
@@ -422,21 +421,21 @@ namespace Fenneza.DitaStudio.Dita.Map
 		// Gets the actual number of class
 		public int Getclass2Count()
 		{
-			return (int)DomChildCount(NodeType.ElementNode, "", "class");
+			return (int)DomChildCount(NodeType.AttributeNode, "", "class");
 		}
 
 		public int class2Count 
 		{
 			get
 			{
-				return (int)DomChildCount(NodeType.ElementNode, "", "class");
+				return (int)DomChildCount(NodeType.AttributeNode, "", "class");
 			}
 		}
 
 		// Tests if class exists
 		public bool Hasclass2()
 		{
-			return HasDomChild(NodeType.ElementNode, "", "class");
+			return HasDomChild(NodeType.AttributeNode, "", "class");
 		}
 
 		// Creates a new class
@@ -448,19 +447,19 @@ namespace Fenneza.DitaStudio.Dita.Map
 		// Gets class by index
 		public Altova.Types.SchemaString Getclass2At(int index)
 		{
-			return new Altova.Types.SchemaString((Altova.Xml.Node.GetDomNodeValue(GetDomChildAt(NodeType.ElementNode, "", "class", index))));
+			return new Altova.Types.SchemaString((Altova.Xml.Node.GetDomNodeValue(GetDomChildAt(NodeType.AttributeNode, "", "class", index))));
 		}
 
 		// cursor interface
 		public System.Xml.XmlNode GetStartingclass2Cursor()
 		{
-			return GetDomFirstChild(Node.NodeType.ElementNode, "", "class");
+			return GetDomFirstChild(Node.NodeType.AttributeNode, "", "class");
 		}
 
 		// cursor interface
 		public System.Xml.XmlNode GetAdvancedclass2Cursor(System.Xml.XmlNode curNode)
 		{
-			return GetDomNextChild(Node.NodeType.ElementNode, "", "class", curNode);
+			return GetDomNextChild(Node.NodeType.AttributeNode, "", "class", curNode);
 		}
 
 		// cursor interface
@@ -489,7 +488,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 		// Removes a specific class
 		public void Removeclass2At(int index)
 		{
-			RemoveDomChildAt(NodeType.ElementNode, "", "class", index);
+			RemoveDomChildAt(NodeType.AttributeNode, "", "class", index);
 		}
 
 
@@ -503,7 +502,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 		public System.Xml.XmlNode Addclass2(Altova.Types.SchemaString newValue)
 		{
 			if (!newValue.IsNull())
-				return AppendDomChild(NodeType.ElementNode, "", "class", newValue.ToString());
+				return AppendDomChild(NodeType.AttributeNode, "", "class", newValue.ToString());
 			return null;
 		}
 
@@ -512,14 +511,14 @@ namespace Fenneza.DitaStudio.Dita.Map
 		public void Insertclass2At(Altova.Types.SchemaString newValue, int index)
 		{
 			if (!newValue.IsNull())
-				InsertDomChildAt(NodeType.ElementNode, "", "class", index, newValue.ToString());
+				InsertDomChildAt(NodeType.AttributeNode, "", "class", index, newValue.ToString());
 		}
 
 
 		// Replaces a specific class
 		public void Replaceclass2At(Altova.Types.SchemaString newValue, int index)
 		{
-			ReplaceDomChildAt(NodeType.ElementNode, "", "class", index, newValue.ToString());
+			ReplaceDomChildAt(NodeType.AttributeNode, "", "class", index, newValue.ToString());
 		}
 
 
@@ -558,23 +557,21 @@ namespace Fenneza.DitaStudio.Dita.Map
 		// Gets the actual number of keyword
 		public int GetkeywordCount()
 		{
-			// keyword is counted and located as an attribute-type child. Every keyword lookup,
-			// cursor and removal uses that same node type.
-			return (int)DomChildCount(NodeType.AttributeNode, "", "keyword");
+			return (int)DomChildCount(NodeType.ElementNode, "", "keyword");
 		}
 
 		public int keywordCount 
 		{
 			get
 			{
-				return (int)DomChildCount(NodeType.AttributeNode, "", "keyword");
+				return (int)DomChildCount(NodeType.ElementNode, "", "keyword");
 			}
 		}
 
 		// Tests if keyword exists
 		public bool Haskeyword()
 		{
-			return HasDomChild(NodeType.AttributeNode, "", "keyword");
+			return HasDomChild(NodeType.ElementNode, "", "keyword");
 		}
 
 		// Creates a new keyword
@@ -589,19 +586,19 @@ namespace Fenneza.DitaStudio.Dita.Map
 		// Gets keyword by index
 		public keyword_class GetkeywordAt(int index)
 		{
-			return new keyword_class(GetDomChildAt(NodeType.AttributeNode, "", "keyword", index));
+			return new keyword_class(GetDomChildAt(NodeType.ElementNode, "", "keyword", index));
 		}
 
 		// cursor interface
 		public System.Xml.XmlNode GetStartingkeywordCursor()
 		{
-			return GetDomFirstChild(Node.NodeType.AttributeNode, "", "keyword");
+			return GetDomFirstChild(Node.NodeType.ElementNode, "", "keyword");
 		}
 
 		// cursor interface
 		public System.Xml.XmlNode GetAdvancedkeywordCursor(System.Xml.XmlNode curNode)
 		{
-			return GetDomNextChild(Node.NodeType.AttributeNode, "", "keyword", curNode);
+			return GetDomNextChild(Node.NodeType.ElementNode, "", "keyword", curNode);
 		}
 
 		// cursor interface
@@ -628,7 +625,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 
 		public void RemovekeywordAt(int index)
 		{
-			RemoveDomChildAt(NodeType.AttributeNode, "", "keyword", index);
+			RemoveDomChildAt(NodeType.ElementNode, "", "keyword", index);
 		}
 
 		public void Removekeyword()

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Controls;
 using System.Windows.Forms;
-using Alrarix.QPP.Resources;
 
 namespace Alrarix.QPP.Client.Framework.Core.Interfaces
 {

@@ -8,7 +8,6 @@ using System.Windows.Media;
 
 using Alrarix.QPP.Client.Framework.Core.Interfaces.RibbonView;
 using Alrarix.QPP.Client.Resources.Languages;
-using Alrarix.QPP.Client.Resources.Images;
 
 namespace Alrarix.QPP.Client.Framework.Core.Interfaces
 {

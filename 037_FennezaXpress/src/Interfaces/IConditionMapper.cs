@@ -16,7 +16,9 @@ namespace Fenneza.Xpress.Interfaces
         /// <summary>
         /// Disregard this namespace. Continue to create FennezaSchema instance (without the config data)
         /// </summary>
-        ProcessThisNamespaceFurther
+        ProcessThisNamespaceFurther,
+        Yes = ChooseThisNamespace, No = SkipThisNamespace, Abort = ProcessThisNamespaceFurther,
+        Condition_1 = SkipThisNamespace, Condition_2 = ChooseThisNamespace
     }
 
     /// <summary>

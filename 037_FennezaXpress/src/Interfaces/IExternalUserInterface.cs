@@ -11,7 +11,8 @@ namespace Fenneza.Xpress.Interfaces
     /// </summary>
     public enum DockPosition
     {
-        dockPositionLeft, dockPositionTop, dockPositionRight, dockPositionBottom, dockPositionFloating
+        dockPositionLeft, dockPositionTop, dockPositionRight, dockPositionBottom, dockPositionFloating,
+        Left = dockPositionLeft, Right = dockPositionRight, Bottom = dockPositionBottom, DockRight = dockPositionRight
     }
 
     /// <summary>
@@ -20,7 +21,9 @@ namespace Fenneza.Xpress.Interfaces
     public enum ExtensibleUserInterfaceType
     {
         Taskpane,
-        Dialog
+        Dialog,
+        Region,
+        TaskPane = Taskpane, ExtTaskPane = Taskpane, Docked = Taskpane
     }
 
     /// <summary>
@@ -80,13 +83,17 @@ namespace Fenneza.Xpress.Interfaces
         /// </summary>
         Default = 0,
         CancelClose = 1,
-        CancelSave = 2
+        CancelSave = 2,
+        OverrideCloseNoSaveChanges = CancelClose,
+        OverrideClose = CancelSave
     }
 
     //Only two states are possible - saved and modified.
     public enum SavedState
     {
         Saved,
-        Modified
+        Modified,
+        Clean = Saved, SAVED = Saved, saved = Saved,
+        Dirty = Modified, NotSaved = Modified, Unsaved = Modified, UNSAVED = Modified, unsaved = Modified
     }
 }

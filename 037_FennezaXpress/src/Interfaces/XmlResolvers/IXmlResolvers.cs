@@ -41,6 +41,12 @@ namespace Fenneza.Xpress.Interfaces.XmlResolvers
     {
         Transform,
         Internal,
-        XSLTTransform
+        XSLTTransform,
+        AuthorOpenDoc, Capture, ContentIDManager, CreateAndRead, CreateRendition, Create_Newly, EI_TYPE, Edit, Editor,
+        Export, External, Fetch, FragmentTransformation, Insert, LOAD, ModifyAnyElement, NonAuthor, Notification, Open,
+        Parsing, Paste, READ, READ_ONLY, ReadOperation, ReadRendition, ReadXml, ReadXom, Read_Value, Rendition, Save,
+        SchemaLoad, Task, ToOLE_ReleaseDoc, TransformNavigation, Unhydrate, Validate, WRITE, XAInternalUse, XPath, deleteContent,
+        Load = LOAD, Read = READ, ReadOnly = READ_ONLY, Write = WRITE,
+        XmlTransform = Transform, Xslt = XSLTTransform, XsltExec = XSLTTransform
     }
 }

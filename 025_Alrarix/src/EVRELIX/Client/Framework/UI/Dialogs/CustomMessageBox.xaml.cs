@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows;
 using System.Windows.Forms;
+using Alrarix.QPP.Client.Framework.UI;
 
 using Size = System.Windows.Size;
 using Point = System.Windows.Point;

@@ -1,4 +1,4 @@
-namespace Alrarix.EVRELIX.Client.Resources.Languages {
+namespace Alrarix.QPP.Client.Resources.Languages {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>

@@ -1,0 +1,740 @@
+namespace Fenneza.DitaStudio.Dita.Map {
+	/// <summary>
+	/// Wraps one indexterm element: mixed text with keyword and nested indexterm children, the
+	/// keyref attribute and the universal attributes.
+	/// </summary>
+	public class indexterm_class : Altova.Xml.Node {
+		public class keyrefCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public keyrefEnumerator GetEnumerator() { return new keyrefEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // keyrefCollection
+		public keyrefCollection Mykeyrefs = new keyrefCollection();
+		public class keyrefEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public keyrefEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.keyrefCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetkeyrefAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // keyrefEnumerator
+
+
+		public class idCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public idEnumerator GetEnumerator() { return new idEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // idCollection
+		public idCollection Myids = new idCollection();
+		public class idEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public idEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.idCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetidAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // idEnumerator
+
+
+		public class conrefCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public conrefEnumerator GetEnumerator() { return new conrefEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // conrefCollection
+		public conrefCollection Myconrefs = new conrefCollection();
+		public class conrefEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public conrefEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.conrefCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetconrefAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // conrefEnumerator
+
+
+		public class platformCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public platformEnumerator GetEnumerator() { return new platformEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // platformCollection
+		public platformCollection Myplatforms = new platformCollection();
+		public class platformEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public platformEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.platformCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetplatformAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // platformEnumerator
+
+
+		public class productCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public productEnumerator GetEnumerator() { return new productEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // productCollection
+		public productCollection Myproducts = new productCollection();
+		public class productEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public productEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.productCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetproductAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // productEnumerator
+
+
+		public class audienceCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public audienceEnumerator GetEnumerator() { return new audienceEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // audienceCollection
+		public audienceCollection Myaudiences = new audienceCollection();
+		public class audienceEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public audienceEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.audienceCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetaudienceAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // audienceEnumerator
+
+
+		public class otherpropsCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public otherpropsEnumerator GetEnumerator() { return new otherpropsEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // otherpropsCollection
+		public otherpropsCollection Myotherpropss = new otherpropsCollection();
+		public class otherpropsEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public otherpropsEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.otherpropsCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetotherpropsAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // otherpropsEnumerator
+
+
+		public class revCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public revEnumerator GetEnumerator() { return new revEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // revCollection
+		public revCollection Myrevs = new revCollection();
+		public class revEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public revEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.revCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetrevAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // revEnumerator
+
+
+		public class importanceCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public importanceEnumerator GetEnumerator() { return new importanceEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // importanceCollection
+		public importanceCollection Myimportances = new importanceCollection();
+		public class importanceEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public importanceEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.importanceCount); }
+			public importance_atts_class Current { get { return(parent.GetimportanceAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // importanceEnumerator
+
+
+		public class statusCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public statusEnumerator GetEnumerator() { return new statusEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // statusCollection
+		public statusCollection Mystatuss = new statusCollection();
+		public class statusEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public statusEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.statusCount); }
+			public status_atts_class Current { get { return(parent.GetstatusAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // statusEnumerator
+
+
+		public class translateCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public translateEnumerator GetEnumerator() { return new translateEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // translateCollection
+		public translateCollection Mytranslates = new translateCollection();
+		public class translateEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public translateEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.translateCount); }
+			public yesno_att_class Current { get { return(parent.GettranslateAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // translateEnumerator
+
+
+		public class langCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public langEnumerator GetEnumerator() { return new langEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // langCollection
+		public langCollection Mylangs = new langCollection();
+		public class langEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public langEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.langCount); }
+			public Fenneza.DitaStudio.Dita.Map.xml.langType Current { get { return(parent.GetlangAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // langEnumerator
+
+
+		public class xtrcCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public xtrcEnumerator GetEnumerator() { return new xtrcEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // xtrcCollection
+		public xtrcCollection Myxtrcs = new xtrcCollection();
+		public class xtrcEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public xtrcEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.xtrcCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetxtrcAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // xtrcEnumerator
+
+
+		public class xtrfCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public xtrfEnumerator GetEnumerator() { return new xtrfEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // xtrfCollection
+		public xtrfCollection Myxtrfs = new xtrfCollection();
+		public class xtrfEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public xtrfEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.xtrfCount); }
+			public Altova.Types.SchemaString Current { get { return(parent.GetxtrfAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // xtrfEnumerator
+
+
+		public class class2Collection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public class2Enumerator GetEnumerator() { return new class2Enumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // class2Collection
+		public class2Collection Myclass2s = new class2Collection();
+		public class class2Enumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public class2Enumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.class2Count); }
+			public Altova.Types.SchemaString Current { get { return(parent.Getclass2At(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // class2Enumerator
+
+
+		public class keywordCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public keywordEnumerator GetEnumerator() { return new keywordEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // keywordCollection
+		public keywordCollection Mykeywords = new keywordCollection();
+		public class keywordEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public keywordEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.keywordCount); }
+			public keyword_class Current { get { return(parent.GetkeywordAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // keywordEnumerator
+
+
+		public class indextermCollection : System.Collections.IEnumerable {
+			private indexterm_class parent;
+			public indexterm_class Parent { set { parent = value; } }
+			public indextermEnumerator GetEnumerator() { return new indextermEnumerator(parent); }
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator();	}
+		} // indextermCollection
+		public indextermCollection Myindexterms = new indextermCollection();
+		public class indextermEnumerator : System.Collections.IEnumerator {
+			private int nIndex;
+			private indexterm_class parent;
+			public indextermEnumerator(indexterm_class par) { parent = par; nIndex = -1; }
+			public void Reset() { nIndex = -1; }
+			public bool MoveNext() { nIndex++; return(nIndex < parent.indextermCount); }
+			public indexterm_class Current { get { return(parent.GetindextermAt(nIndex)); } }
+			object System.Collections.IEnumerator.Current { get { return(Current); } }
+		} // indextermEnumerator
+
+
+		private System.Collections.Generic.List<string> sequenceInformation = new System.Collections.Generic.List<string>(new[]{"keyword", "indexterm"});
+
+		public indexterm_class(System.Xml.XmlDocument doc) : base(doc) { SetCollectionParents(); }
+		public indexterm_class(System.Xml.XmlNode node) : base(node) { SetCollectionParents(); }
+		public indexterm_class(Altova.Xml.Node node) : base(node) { SetCollectionParents(); }
+		public indexterm_class(Altova.Xml.Document doc, string namespaceURI, string prefix, string name) : base(doc, namespaceURI, prefix, name) { SetCollectionParents(); }
+
+		public Altova.Types.SchemaString GetValue() { return new Altova.Types.SchemaString(GetDomNodeValue(domNode)); }
+		public void SetValue(Altova.Types.ISchemaType newValue) { SetDomNodeValue(domNode, newValue.ToString()); }
+		public void Assign(Altova.Types.ISchemaType newValue) { SetValue(newValue); }
+		public Altova.Types.SchemaString Value { get { return new Altova.Types.SchemaString(GetDomNodeValue(domNode)); } set { SetDomNodeValue(domNode, value.ToString()); } }
+
+		public override void AdjustPrefix() {
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "", "keyref"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "", "keyref", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, false);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "", "id"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "", "id", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, false);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "", "conref"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "", "conref", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, false);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "", "platform"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "", "platform", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, false);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "", "product"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "", "product", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, false);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "", "audience"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "", "audience", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, false);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "", "otherprops"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "", "otherprops", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, false);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "", "rev"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "", "rev", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, false);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "", "importance"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "", "importance", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, false);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "", "status"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "", "status", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, false);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "", "translate"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "", "translate", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, false);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "http://www.w3.org/XML/1998/namespace", "lang"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "http://www.w3.org/XML/1998/namespace", "lang", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "", "xtrc"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "", "xtrc", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, false);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "", "xtrf"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "", "xtrf", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, false);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Attribute, "", "class"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Attribute, "", "class", DOMNode))
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Element, "", "keyword"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Element, "", "keyword", DOMNode)) {
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
+				new keyword_class(DOMNode).AdjustPrefix();
+			}
+			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(Altova.Xml.Node.NodeType.Element, "", "indexterm"); DOMNode != null; DOMNode = GetDomNextChild(Altova.Xml.Node.NodeType.Element, "", "indexterm", DOMNode)) {
+				Altova.Xml.Node.InternalAdjustPrefix(DOMNode, true);
+				new indexterm_class(DOMNode).AdjustPrefix();
+			}
+		}
+		public void SetXsiType() {
+			System.Xml.XmlElement DOMElem = (System.Xml.XmlElement) domNode;
+			DOMElem.SetAttribute("type", "http://www.w3.org/2001/XMLSchema-instance", "indexterm.class");
+		}
+
+		//ChildOfType keyrefName
+		public static int GetkeyrefMinCount() { return(0); }
+		public static int keyrefMinCount { get { return(0); } }
+		public static int GetkeyrefMaxCount() { return(1); }
+		public static int keyrefMaxCount { get { return(1); } }
+		public int GetkeyrefCount() { return(DomChildCount(NodeType.Attribute, "", "keyref")); }
+		public int keyrefCount { get { return(DomChildCount(NodeType.Attribute, "", "keyref")); } }
+		public bool Haskeyref() { return(HasDomChild(NodeType.Attribute, "", "keyref")); }
+		public Altova.Types.SchemaString Newkeyref() { return new Altova.Types.SchemaString(); }
+		public Altova.Types.SchemaString GetkeyrefAt(int index) { return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "keyref", index))); }
+		public System.Xml.XmlNode GetStartingkeyrefCursor() { return GetDomFirstChild(NodeType.Attribute, "", "keyref"); }
+		public System.Xml.XmlNode GetAdvancedkeyrefCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "", "keyref", curNode); }
+		public Altova.Types.SchemaString GetkeyrefValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new Altova.Types.SchemaString(curNode.Value); }
+		public Altova.Types.SchemaString Getkeyref() { return(GetkeyrefAt(0)); }
+		public Altova.Types.SchemaString keyref { get { return(GetkeyrefAt(0)); } }
+		public void RemovekeyrefAt(int index) { RemoveDomChildAt(NodeType.Attribute, "", "keyref", index); }
+		public void Removekeyref() { RemovekeyrefAt(0); }
+		public System.Xml.XmlNode Addkeyref(Altova.Types.SchemaString newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "", "keyref", newValue.ToString())); return(null); }
+		public void InsertkeyrefAt(Altova.Types.SchemaString newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "keyref", index, newValue.ToString()); }
+		public void ReplacekeyrefAt(Altova.Types.SchemaString newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "", "keyref", index, newValue.ToString()); }
+		//ChildOfType idName
+		public static int GetidMinCount() { return(0); }
+		public static int idMinCount { get { return(0); } }
+		public static int GetidMaxCount() { return(1); }
+		public static int idMaxCount { get { return(1); } }
+		public int GetidCount() { return(DomChildCount(NodeType.Attribute, "", "id")); }
+		public int idCount { get { return(DomChildCount(NodeType.Attribute, "", "id")); } }
+		public bool Hasid() { return(HasDomChild(NodeType.Attribute, "", "id")); }
+		public Altova.Types.SchemaString Newid() { return new Altova.Types.SchemaString(); }
+		public Altova.Types.SchemaString GetidAt(int index) { return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "id", index))); }
+		public System.Xml.XmlNode GetStartingidCursor() { return GetDomFirstChild(NodeType.Attribute, "", "id"); }
+		public System.Xml.XmlNode GetAdvancedidCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "", "id", curNode); }
+		public Altova.Types.SchemaString GetidValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new Altova.Types.SchemaString(curNode.Value); }
+		public Altova.Types.SchemaString Getid() { return(GetidAt(0)); }
+		public Altova.Types.SchemaString id { get { return(GetidAt(0)); } }
+		public void RemoveidAt(int index) { RemoveDomChildAt(NodeType.Attribute, "", "id", index); }
+		public void Removeid() { RemoveidAt(0); }
+		public System.Xml.XmlNode Addid(Altova.Types.SchemaString newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "", "id", newValue.ToString())); return(null); }
+		public void InsertidAt(Altova.Types.SchemaString newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "id", index, newValue.ToString()); }
+		public void ReplaceidAt(Altova.Types.SchemaString newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "", "id", index, newValue.ToString()); }
+		//ChildOfType conrefName
+		public static int GetconrefMinCount() { return(0); }
+		public static int conrefMinCount { get { return(0); } }
+		public static int GetconrefMaxCount() { return(1); }
+		public static int conrefMaxCount { get { return(1); } }
+		public int GetconrefCount() { return(DomChildCount(NodeType.Attribute, "", "conref")); }
+		public int conrefCount { get { return(DomChildCount(NodeType.Attribute, "", "conref")); } }
+		public bool Hasconref() { return(HasDomChild(NodeType.Attribute, "", "conref")); }
+		public Altova.Types.SchemaString Newconref() { return new Altova.Types.SchemaString(); }
+		public Altova.Types.SchemaString GetconrefAt(int index) { return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "conref", index))); }
+		public System.Xml.XmlNode GetStartingconrefCursor() { return GetDomFirstChild(NodeType.Attribute, "", "conref"); }
+		public System.Xml.XmlNode GetAdvancedconrefCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "", "conref", curNode); }
+		public Altova.Types.SchemaString GetconrefValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new Altova.Types.SchemaString(curNode.Value); }
+		public Altova.Types.SchemaString Getconref() { return(GetconrefAt(0)); }
+		public Altova.Types.SchemaString conref { get { return(GetconrefAt(0)); } }
+		public void RemoveconrefAt(int index) { RemoveDomChildAt(NodeType.Attribute, "", "conref", index); }
+		public void Removeconref() { RemoveconrefAt(0); }
+		public System.Xml.XmlNode Addconref(Altova.Types.SchemaString newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "", "conref", newValue.ToString())); return(null); }
+		public void InsertconrefAt(Altova.Types.SchemaString newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "conref", index, newValue.ToString()); }
+		public void ReplaceconrefAt(Altova.Types.SchemaString newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "", "conref", index, newValue.ToString()); }
+		//ChildOfType platformName
+		public static int GetplatformMinCount() { return(0); }
+		public static int platformMinCount { get { return(0); } }
+		public static int GetplatformMaxCount() { return(1); }
+		public static int platformMaxCount { get { return(1); } }
+		public int GetplatformCount() { return(DomChildCount(NodeType.Attribute, "", "platform")); }
+		public int platformCount { get { return(DomChildCount(NodeType.Attribute, "", "platform")); } }
+		public bool Hasplatform() { return(HasDomChild(NodeType.Attribute, "", "platform")); }
+		public Altova.Types.SchemaString Newplatform() { return new Altova.Types.SchemaString(); }
+		public Altova.Types.SchemaString GetplatformAt(int index) { return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "platform", index))); }
+		public System.Xml.XmlNode GetStartingplatformCursor() { return GetDomFirstChild(NodeType.Attribute, "", "platform"); }
+		public System.Xml.XmlNode GetAdvancedplatformCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "", "platform", curNode); }
+		public Altova.Types.SchemaString GetplatformValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new Altova.Types.SchemaString(curNode.Value); }
+		public Altova.Types.SchemaString Getplatform() { return(GetplatformAt(0)); }
+		public Altova.Types.SchemaString platform { get { return(GetplatformAt(0)); } }
+		public void RemoveplatformAt(int index) { RemoveDomChildAt(NodeType.Attribute, "", "platform", index); }
+		public void Removeplatform() { RemoveplatformAt(0); }
+		public System.Xml.XmlNode Addplatform(Altova.Types.SchemaString newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "", "platform", newValue.ToString())); return(null); }
+		public void InsertplatformAt(Altova.Types.SchemaString newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "platform", index, newValue.ToString()); }
+		public void ReplaceplatformAt(Altova.Types.SchemaString newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "", "platform", index, newValue.ToString()); }
+		//ChildOfType productName
+		public static int GetproductMinCount() { return(0); }
+		public static int productMinCount { get { return(0); } }
+		public static int GetproductMaxCount() { return(1); }
+		public static int productMaxCount { get { return(1); } }
+		public int GetproductCount() { return(DomChildCount(NodeType.Attribute, "", "product")); }
+		public int productCount { get { return(DomChildCount(NodeType.Attribute, "", "product")); } }
+		public bool Hasproduct() { return(HasDomChild(NodeType.Attribute, "", "product")); }
+		public Altova.Types.SchemaString Newproduct() { return new Altova.Types.SchemaString(); }
+		public Altova.Types.SchemaString GetproductAt(int index) { return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "product", index))); }
+		public System.Xml.XmlNode GetStartingproductCursor() { return GetDomFirstChild(NodeType.Attribute, "", "product"); }
+		public System.Xml.XmlNode GetAdvancedproductCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "", "product", curNode); }
+		public Altova.Types.SchemaString GetproductValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new Altova.Types.SchemaString(curNode.Value); }
+		public Altova.Types.SchemaString Getproduct() { return(GetproductAt(0)); }
+		public Altova.Types.SchemaString product { get { return(GetproductAt(0)); } }
+		public void RemoveproductAt(int index) { RemoveDomChildAt(NodeType.Attribute, "", "product", index); }
+		public void Removeproduct() { RemoveproductAt(0); }
+		public System.Xml.XmlNode Addproduct(Altova.Types.SchemaString newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "", "product", newValue.ToString())); return(null); }
+		public void InsertproductAt(Altova.Types.SchemaString newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "product", index, newValue.ToString()); }
+		public void ReplaceproductAt(Altova.Types.SchemaString newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "", "product", index, newValue.ToString()); }
+		//ChildOfType audienceName
+		public static int GetaudienceMinCount() { return(0); }
+		public static int audienceMinCount { get { return(0); } }
+		public static int GetaudienceMaxCount() { return(1); }
+		public static int audienceMaxCount { get { return(1); } }
+		public int GetaudienceCount() { return(DomChildCount(NodeType.Attribute, "", "audience")); }
+		public int audienceCount { get { return(DomChildCount(NodeType.Attribute, "", "audience")); } }
+		public bool Hasaudience() { return(HasDomChild(NodeType.Attribute, "", "audience")); }
+		public Altova.Types.SchemaString Newaudience() { return new Altova.Types.SchemaString(); }
+		public Altova.Types.SchemaString GetaudienceAt(int index) { return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "audience", index))); }
+		public System.Xml.XmlNode GetStartingaudienceCursor() { return GetDomFirstChild(NodeType.Attribute, "", "audience"); }
+		public System.Xml.XmlNode GetAdvancedaudienceCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "", "audience", curNode); }
+		public Altova.Types.SchemaString GetaudienceValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new Altova.Types.SchemaString(curNode.Value); }
+		public Altova.Types.SchemaString Getaudience() { return(GetaudienceAt(0)); }
+		public Altova.Types.SchemaString audience { get { return(GetaudienceAt(0)); } }
+		public void RemoveaudienceAt(int index) { RemoveDomChildAt(NodeType.Attribute, "", "audience", index); }
+		public void Removeaudience() { RemoveaudienceAt(0); }
+		public System.Xml.XmlNode Addaudience(Altova.Types.SchemaString newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "", "audience", newValue.ToString())); return(null); }
+		public void InsertaudienceAt(Altova.Types.SchemaString newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "audience", index, newValue.ToString()); }
+		public void ReplaceaudienceAt(Altova.Types.SchemaString newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "", "audience", index, newValue.ToString()); }
+		//ChildOfType otherpropsName
+		public static int GetotherpropsMinCount() { return(0); }
+		public static int otherpropsMinCount { get { return(0); } }
+		public static int GetotherpropsMaxCount() { return(1); }
+		public static int otherpropsMaxCount { get { return(1); } }
+		public int GetotherpropsCount() { return(DomChildCount(NodeType.Attribute, "", "otherprops")); }
+		public int otherpropsCount { get { return(DomChildCount(NodeType.Attribute, "", "otherprops")); } }
+		public bool Hasotherprops() { return(HasDomChild(NodeType.Attribute, "", "otherprops")); }
+		public Altova.Types.SchemaString Newotherprops() { return new Altova.Types.SchemaString(); }
+		public Altova.Types.SchemaString GetotherpropsAt(int index) { return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "otherprops", index))); }
+		public System.Xml.XmlNode GetStartingotherpropsCursor() { return GetDomFirstChild(NodeType.Attribute, "", "otherprops"); }
+		public System.Xml.XmlNode GetAdvancedotherpropsCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "", "otherprops", curNode); }
+		public Altova.Types.SchemaString GetotherpropsValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new Altova.Types.SchemaString(curNode.Value); }
+		public Altova.Types.SchemaString Getotherprops() { return(GetotherpropsAt(0)); }
+		public Altova.Types.SchemaString otherprops { get { return(GetotherpropsAt(0)); } }
+		public void RemoveotherpropsAt(int index) { RemoveDomChildAt(NodeType.Attribute, "", "otherprops", index); }
+		public void Removeotherprops() { RemoveotherpropsAt(0); }
+		public System.Xml.XmlNode Addotherprops(Altova.Types.SchemaString newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "", "otherprops", newValue.ToString())); return(null); }
+		public void InsertotherpropsAt(Altova.Types.SchemaString newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "otherprops", index, newValue.ToString()); }
+		public void ReplaceotherpropsAt(Altova.Types.SchemaString newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "", "otherprops", index, newValue.ToString()); }
+		//ChildOfType revName
+		public static int GetrevMinCount() { return(0); }
+		public static int revMinCount { get { return(0); } }
+		public static int GetrevMaxCount() { return(1); }
+		public static int revMaxCount { get { return(1); } }
+		public int GetrevCount() { return(DomChildCount(NodeType.Attribute, "", "rev")); }
+		public int revCount { get { return(DomChildCount(NodeType.Attribute, "", "rev")); } }
+		public bool Hasrev() { return(HasDomChild(NodeType.Attribute, "", "rev")); }
+		public Altova.Types.SchemaString Newrev() { return new Altova.Types.SchemaString(); }
+		public Altova.Types.SchemaString GetrevAt(int index) { return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "rev", index))); }
+		public System.Xml.XmlNode GetStartingrevCursor() { return GetDomFirstChild(NodeType.Attribute, "", "rev"); }
+		public System.Xml.XmlNode GetAdvancedrevCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "", "rev", curNode); }
+		public Altova.Types.SchemaString GetrevValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new Altova.Types.SchemaString(curNode.Value); }
+		public Altova.Types.SchemaString Getrev() { return(GetrevAt(0)); }
+		public Altova.Types.SchemaString rev { get { return(GetrevAt(0)); } }
+		public void RemoverevAt(int index) { RemoveDomChildAt(NodeType.Attribute, "", "rev", index); }
+		public void Removerev() { RemoverevAt(0); }
+		public System.Xml.XmlNode Addrev(Altova.Types.SchemaString newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "", "rev", newValue.ToString())); return(null); }
+		public void InsertrevAt(Altova.Types.SchemaString newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "rev", index, newValue.ToString()); }
+		public void ReplacerevAt(Altova.Types.SchemaString newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "", "rev", index, newValue.ToString()); }
+		//ChildOfType importanceName
+		public static int GetimportanceMinCount() { return(0); }
+		public static int importanceMinCount { get { return(0); } }
+		public static int GetimportanceMaxCount() { return(1); }
+		public static int importanceMaxCount { get { return(1); } }
+		public int GetimportanceCount() { return(DomChildCount(NodeType.Attribute, "", "importance")); }
+		public int importanceCount { get { return(DomChildCount(NodeType.Attribute, "", "importance")); } }
+		public bool Hasimportance() { return(HasDomChild(NodeType.Attribute, "", "importance")); }
+		public importance_atts_class Newimportance() { return new importance_atts_class(); }
+		public importance_atts_class GetimportanceAt(int index) { return new importance_atts_class(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "importance", index))); }
+		public System.Xml.XmlNode GetStartingimportanceCursor() { return GetDomFirstChild(NodeType.Attribute, "", "importance"); }
+		public System.Xml.XmlNode GetAdvancedimportanceCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "", "importance", curNode); }
+		public importance_atts_class GetimportanceValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new importance_atts_class(curNode.Value); }
+		public importance_atts_class Getimportance() { return(GetimportanceAt(0)); }
+		public importance_atts_class importance { get { return(GetimportanceAt(0)); } }
+		public void RemoveimportanceAt(int index) { RemoveDomChildAt(NodeType.Attribute, "", "importance", index); }
+		public void Removeimportance() { RemoveimportanceAt(0); }
+		public System.Xml.XmlNode Addimportance(importance_atts_class newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "", "importance", newValue.ToString())); return(null); }
+		public void InsertimportanceAt(importance_atts_class newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "importance", index, newValue.ToString()); }
+		public void ReplaceimportanceAt(importance_atts_class newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "", "importance", index, newValue.ToString()); }
+		//ChildOfType statusName
+		public static int GetstatusMinCount() { return(0); }
+		public static int statusMinCount { get { return(0); } }
+		public static int GetstatusMaxCount() { return(1); }
+		public static int statusMaxCount { get { return(1); } }
+		public int GetstatusCount() { return(DomChildCount(NodeType.Attribute, "", "status")); }
+		public int statusCount { get { return(DomChildCount(NodeType.Attribute, "", "status")); } }
+		public bool Hasstatus() { return(HasDomChild(NodeType.Attribute, "", "status")); }
+		public status_atts_class Newstatus() { return new status_atts_class(); }
+		public status_atts_class GetstatusAt(int index) { return new status_atts_class(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "status", index))); }
+		public System.Xml.XmlNode GetStartingstatusCursor() { return GetDomFirstChild(NodeType.Attribute, "", "status"); }
+		public System.Xml.XmlNode GetAdvancedstatusCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "", "status", curNode); }
+		public status_atts_class GetstatusValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new status_atts_class(curNode.Value); }
+		public status_atts_class Getstatus() { return(GetstatusAt(0)); }
+		public status_atts_class status { get { return(GetstatusAt(0)); } }
+		public void RemovestatusAt(int index) { RemoveDomChildAt(NodeType.Attribute, "", "status", index); }
+		public void Removestatus() { RemovestatusAt(0); }
+		public System.Xml.XmlNode Addstatus(status_atts_class newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "", "status", newValue.ToString())); return(null); }
+		public void InsertstatusAt(status_atts_class newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "status", index, newValue.ToString()); }
+		public void ReplacestatusAt(status_atts_class newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "", "status", index, newValue.ToString()); }
+		//ChildOfType translateName
+		public static int GettranslateMinCount() { return(0); }
+		public static int translateMinCount { get { return(0); } }
+		public static int GettranslateMaxCount() { return(1); }
+		public static int translateMaxCount { get { return(1); } }
+		public int GettranslateCount() { return(DomChildCount(NodeType.Attribute, "", "translate")); }
+		public int translateCount { get { return(DomChildCount(NodeType.Attribute, "", "translate")); } }
+		public bool Hastranslate() { return(HasDomChild(NodeType.Attribute, "", "translate")); }
+		public yesno_att_class Newtranslate() { return new yesno_att_class(); }
+		public yesno_att_class GettranslateAt(int index) { return new yesno_att_class(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "translate", index))); }
+		public System.Xml.XmlNode GetStartingtranslateCursor() { return GetDomFirstChild(NodeType.Attribute, "", "translate"); }
+		public System.Xml.XmlNode GetAdvancedtranslateCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "", "translate", curNode); }
+		public yesno_att_class GettranslateValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new yesno_att_class(curNode.Value); }
+		public yesno_att_class Gettranslate() { return(GettranslateAt(0)); }
+		public yesno_att_class translate { get { return(GettranslateAt(0)); } }
+		public void RemovetranslateAt(int index) { RemoveDomChildAt(NodeType.Attribute, "", "translate", index); }
+		public void Removetranslate() { RemovetranslateAt(0); }
+		public System.Xml.XmlNode Addtranslate(yesno_att_class newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "", "translate", newValue.ToString())); return(null); }
+		public void InserttranslateAt(yesno_att_class newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "translate", index, newValue.ToString()); }
+		public void ReplacetranslateAt(yesno_att_class newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "", "translate", index, newValue.ToString()); }
+		//ChildOfType langName
+		public static int GetlangMinCount() { return(0); }
+		public static int langMinCount { get { return(0); } }
+		public static int GetlangMaxCount() { return(1); }
+		public static int langMaxCount { get { return(1); } }
+		public int GetlangCount() { return(DomChildCount(NodeType.Attribute, "http://www.w3.org/XML/1998/namespace", "lang")); }
+		public int langCount { get { return(DomChildCount(NodeType.Attribute, "http://www.w3.org/XML/1998/namespace", "lang")); } }
+		public bool Haslang() { return(HasDomChild(NodeType.Attribute, "http://www.w3.org/XML/1998/namespace", "lang")); }
+		public Fenneza.DitaStudio.Dita.Map.xml.langType Newlang() { return new Fenneza.DitaStudio.Dita.Map.xml.langType(); }
+		public Fenneza.DitaStudio.Dita.Map.xml.langType GetlangAt(int index) { return new Fenneza.DitaStudio.Dita.Map.xml.langType(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "http://www.w3.org/XML/1998/namespace", "lang", index))); }
+		public System.Xml.XmlNode GetStartinglangCursor() { return GetDomFirstChild(NodeType.Attribute, "http://www.w3.org/XML/1998/namespace", "lang"); }
+		public System.Xml.XmlNode GetAdvancedlangCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "http://www.w3.org/XML/1998/namespace", "lang", curNode); }
+		public Fenneza.DitaStudio.Dita.Map.xml.langType GetlangValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new Fenneza.DitaStudio.Dita.Map.xml.langType(curNode.Value); }
+		public Fenneza.DitaStudio.Dita.Map.xml.langType Getlang() { return(GetlangAt(0)); }
+		public Fenneza.DitaStudio.Dita.Map.xml.langType lang { get { return(GetlangAt(0)); } }
+		public void RemovelangAt(int index) { RemoveDomChildAt(NodeType.Attribute, "http://www.w3.org/XML/1998/namespace", "lang", index); }
+		public void Removelang() { RemovelangAt(0); }
+		public System.Xml.XmlNode Addlang(Fenneza.DitaStudio.Dita.Map.xml.langType newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "http://www.w3.org/XML/1998/namespace", "lang", newValue.ToString())); return(null); }
+		public void InsertlangAt(Fenneza.DitaStudio.Dita.Map.xml.langType newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "http://www.w3.org/XML/1998/namespace", "lang", index, newValue.ToString()); }
+		public void ReplacelangAt(Fenneza.DitaStudio.Dita.Map.xml.langType newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "http://www.w3.org/XML/1998/namespace", "lang", index, newValue.ToString()); }
+		//ChildOfType xtrcName
+		public static int GetxtrcMinCount() { return(0); }
+		public static int xtrcMinCount { get { return(0); } }
+		public static int GetxtrcMaxCount() { return(1); }
+		public static int xtrcMaxCount { get { return(1); } }
+		public int GetxtrcCount() { return(DomChildCount(NodeType.Attribute, "", "xtrc")); }
+		public int xtrcCount { get { return(DomChildCount(NodeType.Attribute, "", "xtrc")); } }
+		public bool Hasxtrc() { return(HasDomChild(NodeType.Attribute, "", "xtrc")); }
+		public Altova.Types.SchemaString Newxtrc() { return new Altova.Types.SchemaString(); }
+		public Altova.Types.SchemaString GetxtrcAt(int index) { return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "xtrc", index))); }
+		public System.Xml.XmlNode GetStartingxtrcCursor() { return GetDomFirstChild(NodeType.Attribute, "", "xtrc"); }
+		public System.Xml.XmlNode GetAdvancedxtrcCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "", "xtrc", curNode); }
+		public Altova.Types.SchemaString GetxtrcValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new Altova.Types.SchemaString(curNode.Value); }
+		public Altova.Types.SchemaString Getxtrc() { return(GetxtrcAt(0)); }
+		public Altova.Types.SchemaString xtrc { get { return(GetxtrcAt(0)); } }
+		public void RemovextrcAt(int index) { RemoveDomChildAt(NodeType.Attribute, "", "xtrc", index); }
+		public void Removextrc() { RemovextrcAt(0); }
+		public System.Xml.XmlNode Addxtrc(Altova.Types.SchemaString newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "", "xtrc", newValue.ToString())); return(null); }
+		public void InsertxtrcAt(Altova.Types.SchemaString newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "xtrc", index, newValue.ToString()); }
+		public void ReplacextrcAt(Altova.Types.SchemaString newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "", "xtrc", index, newValue.ToString()); }
+		//ChildOfType xtrfName
+		public static int GetxtrfMinCount() { return(0); }
+		public static int xtrfMinCount { get { return(0); } }
+		public static int GetxtrfMaxCount() { return(1); }
+		public static int xtrfMaxCount { get { return(1); } }
+		public int GetxtrfCount() { return(DomChildCount(NodeType.Attribute, "", "xtrf")); }
+		public int xtrfCount { get { return(DomChildCount(NodeType.Attribute, "", "xtrf")); } }
+		public bool Hasxtrf() { return(HasDomChild(NodeType.Attribute, "", "xtrf")); }
+		public Altova.Types.SchemaString Newxtrf() { return new Altova.Types.SchemaString(); }
+		public Altova.Types.SchemaString GetxtrfAt(int index) { return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "xtrf", index))); }
+		public System.Xml.XmlNode GetStartingxtrfCursor() { return GetDomFirstChild(NodeType.Attribute, "", "xtrf"); }
+		public System.Xml.XmlNode GetAdvancedxtrfCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "", "xtrf", curNode); }
+		public Altova.Types.SchemaString GetxtrfValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new Altova.Types.SchemaString(curNode.Value); }
+		public Altova.Types.SchemaString Getxtrf() { return(GetxtrfAt(0)); }
+		public Altova.Types.SchemaString xtrf { get { return(GetxtrfAt(0)); } }
+		public void RemovextrfAt(int index) { RemoveDomChildAt(NodeType.Attribute, "", "xtrf", index); }
+		public void Removextrf() { RemovextrfAt(0); }
+		public System.Xml.XmlNode Addxtrf(Altova.Types.SchemaString newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "", "xtrf", newValue.ToString())); return(null); }
+		public void InsertxtrfAt(Altova.Types.SchemaString newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "xtrf", index, newValue.ToString()); }
+		public void ReplacextrfAt(Altova.Types.SchemaString newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "", "xtrf", index, newValue.ToString()); }
+		//ChildOfType class2Name
+		public static int Getclass2MinCount() { return(0); }
+		public static int class2MinCount { get { return(0); } }
+		public static int Getclass2MaxCount() { return(1); }
+		public static int class2MaxCount { get { return(1); } }
+		public int Getclass2Count() { return(DomChildCount(NodeType.Attribute, "", "class")); }
+		public int class2Count { get { return(DomChildCount(NodeType.Attribute, "", "class")); } }
+		public bool Hasclass2() { return(HasDomChild(NodeType.Attribute, "", "class")); }
+		public Altova.Types.SchemaString Newclass2() { return new Altova.Types.SchemaString(); }
+		public Altova.Types.SchemaString Getclass2At(int index) { return new Altova.Types.SchemaString(GetDomNodeValue(GetDomChildAt(NodeType.Attribute, "", "class", index))); }
+		public System.Xml.XmlNode GetStartingclass2Cursor() { return GetDomFirstChild(NodeType.Attribute, "", "class"); }
+		public System.Xml.XmlNode GetAdvancedclass2Cursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Attribute, "", "class", curNode); }
+		public Altova.Types.SchemaString Getclass2ValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new Altova.Types.SchemaString(curNode.Value); }
+		public Altova.Types.SchemaString Getclass2() { return(Getclass2At(0)); }
+		public Altova.Types.SchemaString class2 { get { return(Getclass2At(0)); } }
+		public void Removeclass2At(int index) { RemoveDomChildAt(NodeType.Attribute, "", "class", index); }
+		public void Removeclass2() { Removeclass2At(0); }
+		public System.Xml.XmlNode Addclass2(Altova.Types.SchemaString newValue) { if(!newValue.IsNull()) return(AppendDomChild(NodeType.Attribute, "", "class", newValue.ToString())); return(null); }
+		public void Insertclass2At(Altova.Types.SchemaString newValue, int index) { if(!newValue.IsNull()) InsertDomChildAt(NodeType.Attribute, "", "class", index, newValue.ToString()); }
+		public void Replaceclass2At(Altova.Types.SchemaString newValue, int index) { ReplaceDomChildAt(NodeType.Attribute, "", "class", index, newValue.ToString()); }
+		//ChildOfType keywordName
+		public static int GetkeywordMinCount() { return(0); }
+		public static int keywordMinCount { get { return(0); } }
+		public static int GetkeywordMaxCount() { return(System.Int32.MaxValue); }
+		public static int keywordMaxCount { get { return(System.Int32.MaxValue); } }
+		public int GetkeywordCount() { return(DomChildCount(NodeType.Element, "", "keyword")); }
+		public int keywordCount { get { return(DomChildCount(NodeType.Element, "", "keyword")); } }
+		public bool Haskeyword() { return(HasDomChild(NodeType.Element, "", "keyword")); }
+		public keyword_class Newkeyword() { return new keyword_class((System.Xml.XmlNode) domNode.OwnerDocument.CreateElement("keyword", "")); }
+		public keyword_class GetkeywordAt(int index) { return new keyword_class(GetDomChildAt(NodeType.Element, "", "keyword", index)); }
+		public System.Xml.XmlNode GetStartingkeywordCursor() { return GetDomFirstChild(NodeType.Element, "", "keyword"); }
+		public System.Xml.XmlNode GetAdvancedkeywordCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Element, "", "keyword", curNode); }
+		public keyword_class GetkeywordValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new keyword_class(curNode); }
+		public keyword_class Getkeyword() { return(GetkeywordAt(0)); }
+		public keyword_class keyword { get { return(GetkeywordAt(0)); } }
+		public void RemovekeywordAt(int index) { RemoveDomChildAt(NodeType.Element, "", "keyword", index); }
+		public void Removekeyword() { RemovekeywordAt(0); }
+		public System.Xml.XmlNode Addkeyword(keyword_class newValue) { return AppendDomElement("", "keyword", newValue); }
+		public void InsertkeywordAt(keyword_class newValue, int index) { InsertDomElementAt("", "keyword", index, newValue); }
+		public void ReplacekeywordAt(keyword_class newValue, int index) { ReplaceDomElementAt("", "keyword", index, newValue); }
+		//ChildOfType indextermName
+		public static int GetindextermMinCount() { return(0); }
+		public static int indextermMinCount { get { return(0); } }
+		public static int GetindextermMaxCount() { return(System.Int32.MaxValue); }
+		public static int indextermMaxCount { get { return(System.Int32.MaxValue); } }
+		public int GetindextermCount() { return(DomChildCount(NodeType.Element, "", "indexterm")); }
+		public int indextermCount { get { return(DomChildCount(NodeType.Element, "", "indexterm")); } }
+		public bool Hasindexterm() { return(HasDomChild(NodeType.Element, "", "indexterm")); }
+		public indexterm_class Newindexterm() { return new indexterm_class((System.Xml.XmlNode) domNode.OwnerDocument.CreateElement("indexterm", "")); }
+		public indexterm_class GetindextermAt(int index) { return new indexterm_class(GetDomChildAt(NodeType.Element, "", "indexterm", index)); }
+		public System.Xml.XmlNode GetStartingindextermCursor() { return GetDomFirstChild(NodeType.Element, "", "indexterm"); }
+		public System.Xml.XmlNode GetAdvancedindextermCursor(System.Xml.XmlNode curNode) { return	GetDomNextChild(NodeType.Element, "", "indexterm", curNode); }
+		public indexterm_class GetindextermValueAtCursor(System.Xml.XmlNode curNode) { if (curNode == null) throw new Altova.Xml.XmlException("Out of range"); return new indexterm_class(curNode); }
+		public indexterm_class Getindexterm() { return(GetindextermAt(0)); }
+		public indexterm_class indexterm { get { return(GetindextermAt(0)); } }
+		public void RemoveindextermAt(int index) { RemoveDomChildAt(NodeType.Element, "", "indexterm", index); }
+		public void Removeindexterm() { RemoveindextermAt(0); }
+		public System.Xml.XmlNode Addindexterm(indexterm_class newValue) { return AppendDomElement("", "indexterm", newValue); }
+		public void InsertindextermAt(indexterm_class newValue, int index) { InsertDomElementAt("", "indexterm", index, newValue); }
+		public void ReplaceindextermAt(indexterm_class newValue, int index) { ReplaceDomElementAt("", "indexterm", index, newValue); }
+
+		public void AddTextNode(Altova.Types.SchemaString newValue) { AppendDomChild(NodeType.Text, "", "", newValue.ToString()); }
+		public void AddProcessingInstruction(Altova.Types.SchemaString name, Altova.Types.SchemaString newValue) { AppendDomChild(NodeType.ProcessingInstruction, "", name.ToString(), newValue.ToString()); }
+		public void AddCDataNode(Altova.Types.SchemaString newValue) { AppendDomChild(NodeType.CData, "", "", newValue.ToString()); }
+		public void AddComment(Altova.Types.SchemaString newValue) { AppendDomChild(NodeType.Comment, "", "", newValue.ToString()); }
+
+		private void SetCollectionParents() {
+			Mykeyrefs.Parent = this;
+			Myids.Parent = this;
+			Myconrefs.Parent = this;
+			Myplatforms.Parent = this;
+			Myproducts.Parent = this;
+			Myaudiences.Parent = this;
+			Myotherpropss.Parent = this;
+			Myrevs.Parent = this;
+			Myimportances.Parent = this;
+			Mystatuss.Parent = this;
+			Mytranslates.Parent = this;
+			Mylangs.Parent = this;
+			Myxtrcs.Parent = this;
+			Myxtrfs.Parent = this;
+			Myclass2s.Parent = this;
+			Mykeywords.Parent = this;
+			Myindexterms.Parent = this;
+		}
+		protected override System.Collections.Generic.List<string> GetSequence()
+		{
+			return sequenceInformation;
+		}
+	} // indexterm_class
+} // Fenneza.DitaStudio.Dita.Map

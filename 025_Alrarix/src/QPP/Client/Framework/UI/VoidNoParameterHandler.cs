@@ -1,0 +1,4 @@
+namespace Alrarix.QPP.Client.Framework.UI
+{
+    public delegate void VoidNoParameterHandler();
+}
