@@ -71,10 +71,10 @@ namespace TransformEngine
     /// the XML schema for a XML transformation, and do any validation
     /// that is available.
     /// </summary>
-    public enum SchemaValidationType { NoValidation, ThrowOnException, LogExceptionAndIgnoreWarnings, LogExceptionsAndWarnings }
+    public enum SchemaValidationType { NoValidation, ThrowOnException, LogExceptionAndIgnoreWarnings, LogExceptionsAndWarnings, PTOnly }
 
     /// <summary>
     /// Determines what transform will run.
     /// </summary>
-    public enum TransformationType { Invalid, FlatOpcToSmartContent, SmartContentToSimpleContent, FlatOpcToSimpleContent }
+    public enum TransformationType { Undefined, FlatOpcToSmartContent, SmartContentToSimpleContent, FlatOpcToSimpleContent }
 }

@@ -179,7 +179,7 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
                     Uri uri = new Uri(href, UriKind.RelativeOrAbsolute);
                     string format;
                     Match mRefBkmark;
-                    if (uri.IsFile || !uri.IsAbsoluteUri)
+                    if (!uri.IsAbsoluteUri || uri.IsFile)
                     {
                         mRefBkmark = regexRefBkmark.Match(instrText.Value);
                         if (mRefBkmark.Success)

@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using TransformEngine.Util;
 using DocumentFormat.OpenXml;
 using TransformEngine;
-using TransformEngine.Block;
 using TransformEngine.Transforms;
 using TransformEngine.Transforms.OpenXMLTransforms;
 
