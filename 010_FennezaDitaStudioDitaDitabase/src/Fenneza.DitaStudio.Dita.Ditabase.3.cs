@@ -4,7 +4,6 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 	using System.Xml;
 	using Altova.Xml;
 	using Altova.Types;
-	using Altova.Xml.XSD;
 
 	/// <summary>
 	/// Represents the &lt;ph&gt; element.

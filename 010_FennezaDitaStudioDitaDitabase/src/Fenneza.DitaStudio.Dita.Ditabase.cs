@@ -423,22 +423,22 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Creates a new element <c>disposition</c>
 		/// </summary>
-		public draft_comment_class.disposition_att_class Newdisposition()
+		public disposition_att_class Newdisposition()
 		{
 			// This only creates an unbound value object and does not touch the document. To store
 			// it, pass it to Adddisposition, InsertdispositionAt or ReplacedispositionAt.
-			return new draft_comment_class.disposition_att_class();
+			return new disposition_att_class();
 		}
 
 		/// <summary>
 		/// Gets the child element <c>disposition</c> at the given <c>index</c>
 		/// </summary>
-		public draft_comment_class.disposition_att_class GetdispositionAt(int index)
+		public disposition_att_class GetdispositionAt(int index)
 		{
 			// The attribute's text is read and wrapped in a new disposition_att_class. The
 			// returned object is a separate value, not a live view, so changing it does not change
 			// the document.
-			return new draft_comment_class.disposition_att_class(Altova.Xml.Node.GetDomNodeValue(GetDomChildAt(Altova.Xml.Node.NodeType.Attribute, "", "disposition", index)));
+			return new disposition_att_class(Altova.Xml.Node.GetDomNodeValue(GetDomChildAt(Altova.Xml.Node.NodeType.Attribute, "", "disposition", index)));
 		}
 
 		/// <summary>
@@ -464,20 +464,20 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Gets value of the child element <c>disposition</c> at the given <c>domCursor</c>
 		/// </summary>
-		public draft_comment_class.disposition_att_class GetdispositionValueAtCursor(System.Xml.XmlNode curNode)
+		public disposition_att_class GetdispositionValueAtCursor(System.Xml.XmlNode curNode)
 		{
 			// A null cursor, which is what the starting and advance methods return when nothing is
 			// left, is rejected with "Out of range". It is never read as an empty value.
 			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
 			// The value is taken straight from the cursor node. The method does not check that the
 			// node really is a disposition attribute of this element.
-			return new draft_comment_class.disposition_att_class(curNode.Value);
+			return new disposition_att_class(curNode.Value);
 		}
 
 		/// <summary>
 		/// Gets the child element <c>disposition</c> at position 0
 		/// </summary>
-		public draft_comment_class.disposition_att_class Getdisposition()
+		public disposition_att_class Getdisposition()
 		{
 			// This always reads index 0, the only position allowed by the maximum count of one.
 			return GetdispositionAt(0);
@@ -486,7 +486,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Gets the child element <c>disposition</c> at position 0
 		/// </summary>
-		public draft_comment_class.disposition_att_class disposition => GetdispositionAt(0);
+		public disposition_att_class disposition => GetdispositionAt(0);
 
 		/// <summary>
 		/// Removes the child element <c>disposition</c> at the given <c>index</c>
@@ -509,7 +509,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Adds the child element <c>disposition</c>
 		/// </summary>
-		public System.Xml.XmlNode Adddisposition(draft_comment_class.disposition_att_class newValue)
+		public System.Xml.XmlNode Adddisposition(disposition_att_class newValue)
 		{
 			// A null value is skipped: nothing is written and null is returned instead of a node.
 			// Callers can use the null result to tell that no attribute was added.
@@ -521,7 +521,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Inserts a given instance of child element <c>disposition</c> at the given <c>index</c>
 		/// </summary>
-		public void InsertdispositionAt(draft_comment_class.disposition_att_class newValue, int index)
+		public void InsertdispositionAt(disposition_att_class newValue, int index)
 		{
 			// As with Add, a null value makes this call do nothing, and there is no return value
 			// to show that it did so.
@@ -532,7 +532,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Replaces the child element <c>disposition</c> at the given <c>index</c>
 		/// </summary>
-		public void ReplacedispositionAt(draft_comment_class.disposition_att_class newValue, int index)
+		public void ReplacedispositionAt(disposition_att_class newValue, int index)
 		{
 			// Unlike Add and Insert, there is no IsNull check here. The string form of newValue is
 			// passed on as it is.

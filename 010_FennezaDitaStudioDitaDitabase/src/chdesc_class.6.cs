@@ -1747,10 +1747,6 @@ public partial class chdesc_class : Node
 		// ul collection
 	public partial class ulCollection : IEnumerable
 	{
-		/// <summary>
-		/// Bound through the same unset-until-assigned parent field as the other collections.
-		/// </summary>
-		private chdesc_class parent;
 	}
 }
 }

@@ -5,7 +5,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 	public partial class chdesc_class : Altova.Xml.Node
 	{
 		// Collection to support the property *.ul
-		public class ulCollection : System.Collections.IEnumerable
+		public partial class ulCollection : System.Collections.IEnumerable
 		{
 		    /// <summary>
 		    /// Stays null until Parent is assigned. Enumerating before that makes the first

@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using Altova;
 using Altova.Types;
 using Altova.Xml;
-using Altova.Xsd;
 
 namespace Fenneza.DitaStudio.Dita.Ditabase
 {

@@ -1552,11 +1552,6 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			return GetbooleanAt(0);
 		}
 
-		public boolean_class boolean
-		{
-			get { return GetbooleanAt(0); }
-		}
-
 
 		// Child Type Accessors
 

@@ -41,7 +41,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{
 			// Only the first 'boolean' child is read, at index 0. No count or Has accessor exists
 			// for it here, so callers cannot check for it through this class before reading it.
-			get { return (boolean_class)GetDomChildAt(NodeType.Element, "", "boolean", 0, typeof(boolean_class)); }
+			get { return new boolean_class(GetDomChildAt(NodeType.Element, "", "boolean", 0)); }
 		}
 
 		/// <summary>

@@ -312,7 +312,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// Enumerable view over the element's outputclass values. It holds no data of its own:
 		/// every read goes back through the parent.
 		/// </summary>
-		public class outputclassCollection //for outputclasss
+		public partial class outputclassCollection //for outputclasss
 			: System.Collections.IEnumerable
 		{
 			private choption_class parent;
@@ -367,7 +367,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			object System.Collections.IEnumerator.Current { get { return(Current); } }
 		}
 
-		public class specentryCollection //for specentrys
+		public partial class specentryCollection //for specentrys
 			: System.Collections.IEnumerable
 		{
 			private choption_class parent;
@@ -403,7 +403,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			object System.Collections.IEnumerator.Current { get { return(Current); } }
 		}
 
-		public class idCollection //for ids
+		public partial class idCollection //for ids
 			: System.Collections.IEnumerable
 		{
 			private choption_class parent;
@@ -439,7 +439,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			object System.Collections.IEnumerator.Current { get { return(Current); } }
 		}
 
-		public class conrefCollection //for conrefs
+		public partial class conrefCollection //for conrefs
 			: System.Collections.IEnumerable
 		{
 			private choption_class parent;
@@ -474,7 +474,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			object System.Collections.IEnumerator.Current { get { return(Current); } }
 		}
 
-		public class platformCollection //for platforms
+		public partial class platformCollection //for platforms
 			: System.Collections.IEnumerable
 		{
 			private choption_class parent;
@@ -509,7 +509,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			object System.Collections.IEnumerator.Current { get { return(Current); } }
 		}
 
-		public class productCollection //for products
+		public partial class productCollection //for products
 			: System.Collections.IEnumerable
 		{
 			private choption_class parent;
@@ -544,7 +544,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			object System.Collections.IEnumerator.Current { get { return(Current); } }
 		}
 
-		public class audienceCollection //for audiences
+		public partial class audienceCollection //for audiences
 			: System.Collections.IEnumerable
 		{
 			private choption_class parent;
@@ -579,7 +579,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			object System.Collections.IEnumerator.Current { get { return(Current); } }
 		}
 
-		public class otherpropsCollection //for otherpropss
+		public partial class otherpropsCollection //for otherpropss
 			: System.Collections.IEnumerable
 		{
 			private choption_class parent;
@@ -614,7 +614,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			object System.Collections.IEnumerator.Current { get { return(Current); } }
 		}
 
-		public class revCollection //for revs
+		public partial class revCollection //for revs
 			: System.Collections.IEnumerable
 		{
 			private choption_class parent;
@@ -649,7 +649,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			object System.Collections.IEnumerator.Current { get { return(Current); } }
 		}
 
-		public class importanceCollection //for importances
+		public partial class importanceCollection //for importances
 			: System.Collections.IEnumerable
 		{
 			private choption_class parent;
@@ -684,7 +684,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			object System.Collections.IEnumerator.Current { get { return(Current); } }
 		}
 
-		public class statusCollection //for statuss
+		public partial class statusCollection //for statuss
 			: System.Collections.IEnumerable
 		{
 			private choption_class parent;
@@ -719,7 +719,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			object System.Collections.IEnumerator.Current { get { return(Current); } }
 		}
 
-		public class translateCollection //for translates
+		public partial class translateCollection //for translates
 			: System.Collections.IEnumerable
 		{
 			private choption_class parent;
@@ -754,7 +754,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			object System.Collections.IEnumerator.Current { get { return(Current); } }
 		}
 
-		public class langCollection //for langs
+		public partial class langCollection //for langs
 			: System.Collections.IEnumerable
 		{
 			private choption_class parent;

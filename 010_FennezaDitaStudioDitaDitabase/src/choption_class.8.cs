@@ -11,7 +11,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// A lightweight view of the parent's xtrc children. It holds nothing but the parent
 		/// reference and reads everything through that parent on demand.
 		/// </summary>
-		public class xtrcCollection : System.Collections.IEnumerable
+		public partial class xtrcCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -99,7 +99,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern as the xtrc collection, over the parent's xtrf children.
 		/// </summary>
-		public class xtrfCollection : System.Collections.IEnumerable
+		public partial class xtrfCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -159,7 +159,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern, over the parent's class2 children, which are typed as SchemaString.
 		/// </summary>
-		public class class2Collection : System.Collections.IEnumerable
+		public partial class class2Collection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -216,7 +216,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// From here on, each collection and enumerator pair follows the same pattern for one kind
 		/// of child. The only difference is the element type that Current returns, here ph_class.
 		/// </summary>
-		public class phCollection : System.Collections.IEnumerable
+		public partial class phCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -272,7 +272,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for codeph children.
 		/// </summary>
-		public class codephCollection : System.Collections.IEnumerable
+		public partial class codephCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -326,7 +326,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for synph children.
 		/// </summary>
-		public class synphCollection : System.Collections.IEnumerable
+		public partial class synphCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -380,7 +380,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for uicontrol children.
 		/// </summary>
-		public class uicontrolCollection : System.Collections.IEnumerable
+		public partial class uicontrolCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -434,7 +434,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for menucascade children.
 		/// </summary>
-		public class menucascadeCollection : System.Collections.IEnumerable
+		public partial class menucascadeCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -488,7 +488,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for sup children.
 		/// </summary>
-		public class supCollection : System.Collections.IEnumerable
+		public partial class supCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -542,7 +542,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for sub children.
 		/// </summary>
-		public class subCollection : System.Collections.IEnumerable
+		public partial class subCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -596,7 +596,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for tt children.
 		/// </summary>
-		public class ttCollection : System.Collections.IEnumerable
+		public partial class ttCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -650,7 +650,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for b children.
 		/// </summary>
-		public class bCollection : System.Collections.IEnumerable
+		public partial class bCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -704,7 +704,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for u children.
 		/// </summary>
-		public class uCollection : System.Collections.IEnumerable
+		public partial class uCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -758,7 +758,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for i children.
 		/// </summary>
-		public class iCollection : System.Collections.IEnumerable
+		public partial class iCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -812,7 +812,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for msgph children.
 		/// </summary>
-		public class msgphCollection : System.Collections.IEnumerable
+		public partial class msgphCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -866,7 +866,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for filepath children.
 		/// </summary>
-		public class filepathCollection : System.Collections.IEnumerable
+		public partial class filepathCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -920,7 +920,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for userinput children.
 		/// </summary>
-		public class userinputCollection : System.Collections.IEnumerable
+		public partial class userinputCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -974,7 +974,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for systemoutput children.
 		/// </summary>
-		public class systemoutputCollection : System.Collections.IEnumerable
+		public partial class systemoutputCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1028,7 +1028,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for term children.
 		/// </summary>
-		public class termCollection : System.Collections.IEnumerable
+		public partial class termCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1082,7 +1082,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for xref children.
 		/// </summary>
-		public class xrefCollection : System.Collections.IEnumerable
+		public partial class xrefCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1141,7 +1141,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for cite children.
 		/// </summary>
-		public class citeCollection : System.Collections.IEnumerable
+		public partial class citeCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1195,7 +1195,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for q children.
 		/// </summary>
-		public class qCollection : System.Collections.IEnumerable
+		public partial class qCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1249,7 +1249,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for state children.
 		/// </summary>
-		public class stateCollection : System.Collections.IEnumerable
+		public partial class stateCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1303,7 +1303,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for boolean children.
 		/// </summary>
-		public class booleanCollection : System.Collections.IEnumerable
+		public partial class booleanCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1357,7 +1357,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for keyword children.
 		/// </summary>
-		public class keywordCollection : System.Collections.IEnumerable
+		public partial class keywordCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1411,7 +1411,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for option children.
 		/// </summary>
-		public class optionCollection : System.Collections.IEnumerable
+		public partial class optionCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1465,7 +1465,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for parmname children.
 		/// </summary>
-		public class parmnameCollection : System.Collections.IEnumerable
+		public partial class parmnameCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1519,7 +1519,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for apiname children.
 		/// </summary>
-		public class apinameCollection : System.Collections.IEnumerable
+		public partial class apinameCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1573,7 +1573,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for wintitle children.
 		/// </summary>
-		public class wintitleCollection : System.Collections.IEnumerable
+		public partial class wintitleCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1627,7 +1627,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for msgnum children.
 		/// </summary>
-		public class msgnumCollection : System.Collections.IEnumerable
+		public partial class msgnumCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1681,7 +1681,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for varname children.
 		/// </summary>
-		public class varnameCollection : System.Collections.IEnumerable
+		public partial class varnameCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1735,7 +1735,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for cmdname children.
 		/// </summary>
-		public class cmdnameCollection : System.Collections.IEnumerable
+		public partial class cmdnameCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent
@@ -1789,7 +1789,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Pattern as above, for tm children. The enumerator it returns is declared partial.
 		/// </summary>
-		public class tmCollection : System.Collections.IEnumerable
+		public partial class tmCollection : System.Collections.IEnumerable
 		{
 			private choption_class parent;
 			public choption_class Parent

@@ -24,7 +24,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// only the parent, so Parent must be set before enumerating or the enumerator is built
 		/// around a null parent and fails on the first MoveNext.
 		/// </summary>
-		public class pCollection : IEnumerable
+		public partial class pCollection : IEnumerable
 		{
 			choption_class parent;
 			/// <summary>
@@ -92,7 +92,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// Same pattern as pCollection, over the lq children: a view bound to the parent, with
 		/// Parent required before use.
 		/// </summary>
-		public class lqCollection : IEnumerable
+		public partial class lqCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -124,7 +124,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// Same pattern for note children; the count and each item are looked up on the parent at
 		/// enumeration time.
 		/// </summary>
-		public class noteCollection : IEnumerable
+		public partial class noteCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -151,7 +151,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for dl children.
 		/// </summary>
-		public class dlCollection : IEnumerable
+		public partial class dlCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -178,7 +178,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for parml children.
 		/// </summary>
-		public class parmlCollection : IEnumerable
+		public partial class parmlCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -205,7 +205,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for ul children.
 		/// </summary>
-		public class ulCollection : IEnumerable
+		public partial class ulCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -232,7 +232,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for ol children.
 		/// </summary>
-		public class olCollection : IEnumerable
+		public partial class olCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -259,7 +259,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for sl children.
 		/// </summary>
-		public class slCollection : IEnumerable
+		public partial class slCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -286,7 +286,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for pre children.
 		/// </summary>
-		public class preCollection : IEnumerable
+		public partial class preCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -313,7 +313,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for codeblock children.
 		/// </summary>
-		public class codeblockCollection : IEnumerable
+		public partial class codeblockCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -340,7 +340,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for screen children.
 		/// </summary>
-		public class screenCollection : IEnumerable
+		public partial class screenCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -367,7 +367,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for msgblock children.
 		/// </summary>
-		public class msgblockCollection : IEnumerable
+		public partial class msgblockCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -394,7 +394,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for lines children.
 		/// </summary>
-		public class linesCollection : IEnumerable
+		public partial class linesCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -421,7 +421,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for fig children.
 		/// </summary>
-		public class figCollection : IEnumerable
+		public partial class figCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -448,7 +448,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for syntaxdiagram children.
 		/// </summary>
-		public class syntaxdiagramCollection : IEnumerable
+		public partial class syntaxdiagramCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -475,7 +475,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for imagemap children.
 		/// </summary>
-		public class imagemapCollection : IEnumerable
+		public partial class imagemapCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -502,7 +502,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for image children.
 		/// </summary>
-		public class imageCollection : IEnumerable
+		public partial class imageCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -531,7 +531,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// suffix 2 while the item type is object_class, so a search for object_class alone will
 		/// not find this enumerator's count and accessor.
 		/// </summary>
-		public class object2Collection : IEnumerable
+		public partial class object2Collection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -563,7 +563,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for draft_comment children.
 		/// </summary>
-		public class draft_commentCollection : IEnumerable
+		public partial class draft_commentCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -590,7 +590,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for required_cleanup children.
 		/// </summary>
-		public class required_cleanupCollection : IEnumerable
+		public partial class required_cleanupCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -617,7 +617,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for fn children.
 		/// </summary>
-		public class fnCollection : IEnumerable
+		public partial class fnCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -644,7 +644,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Same pattern for indextermref children.
 		/// </summary>
-		public class indextermrefCollection : IEnumerable
+		public partial class indextermrefCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }
@@ -673,7 +673,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// kind is walked on its own, so a loop here does not see how indexterm elements are
 		/// ordered relative to other kinds of children.
 		/// </summary>
-		public class indextermCollection : IEnumerable
+		public partial class indextermCollection : IEnumerable
 		{
 			choption_class parent;
 			public choption_class Parent { set { parent = value; } }

@@ -431,9 +431,10 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		/// <summary>
 		/// Each attribute and child element name has a nested collection type and one field holding
-		/// an instance of it. These types declare only an empty constructor and no members.
+		/// an instance of it. This part declares only their empty constructors; the members are in
+		/// the other parts of each collection.
 		/// </summary>
-		public class outputclassCollection
+		public partial class outputclassCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -449,7 +450,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// </summary>
 		public outputclassCollection Myoutputclasss = new outputclassCollection();
 
-		public class specentryCollection
+		public partial class specentryCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -461,7 +462,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public specentryCollection Myspecentrys = new specentryCollection();
 
-		public class idCollection
+		public partial class idCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -473,7 +474,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public idCollection Myids = new idCollection();
 
-		public class conrefCollection
+		public partial class conrefCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -485,7 +486,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public conrefCollection Myconrefs = new conrefCollection();
 
-		public class platformCollection
+		public partial class platformCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -497,7 +498,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public platformCollection Myplatforms = new platformCollection();
 
-		public class productCollection
+		public partial class productCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -509,7 +510,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public productCollection Myproducts = new productCollection();
 
-		public class audienceCollection
+		public partial class audienceCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -521,7 +522,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public audienceCollection Myaudiences = new audienceCollection();
 
-		public class otherpropsCollection
+		public partial class otherpropsCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -533,7 +534,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public otherpropsCollection Myotherpropss = new otherpropsCollection();
 
-		public class revCollection
+		public partial class revCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -545,7 +546,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public revCollection Myrevs = new revCollection();
 
-		public class importanceCollection
+		public partial class importanceCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -557,7 +558,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public importanceCollection Myimportances = new importanceCollection();
 
-		public class statusCollection
+		public partial class statusCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -569,7 +570,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public statusCollection Mystatuss = new statusCollection();
 
-		public class translateCollection
+		public partial class translateCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -581,7 +582,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public translateCollection Mytranslates = new translateCollection();
 
-		public class langCollection
+		public partial class langCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -593,7 +594,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public langCollection Mylangs = new langCollection();
 
-		public class xtrcCollection
+		public partial class xtrcCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -605,7 +606,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public xtrcCollection Myxtrcs = new xtrcCollection();
 
-		public class xtrfCollection
+		public partial class xtrfCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -621,7 +622,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// Named class2 because class is a C# keyword; it stands for the class attribute handled in
 		/// AdjustPrefix.
 		/// </summary>
-		public class class2Collection
+		public partial class class2Collection
 		{
 			#region Forward relationships to owner objects
 
@@ -633,7 +634,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public class2Collection Myclass2s = new class2Collection();
 
-		public class phCollection
+		public partial class phCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -645,7 +646,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public phCollection Myphs = new phCollection();
 
-		public class codephCollection
+		public partial class codephCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -657,7 +658,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public codephCollection Mycodephs = new codephCollection();
 
-		public class synphCollection
+		public partial class synphCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -669,7 +670,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public synphCollection Mysynphs = new synphCollection();
 
-		public class uicontrolCollection
+		public partial class uicontrolCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -681,7 +682,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public uicontrolCollection Myuicontrols = new uicontrolCollection();
 
-		public class menucascadeCollection
+		public partial class menucascadeCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -693,7 +694,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public menucascadeCollection Mymenucascades = new menucascadeCollection();
 
-		public class supCollection
+		public partial class supCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -705,7 +706,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public supCollection Mysups = new supCollection();
 
-		public class subCollection
+		public partial class subCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -717,7 +718,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public subCollection Mysubs = new subCollection();
 
-		public class ttCollection
+		public partial class ttCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -729,7 +730,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public ttCollection Mytts = new ttCollection();
 
-		public class bCollection
+		public partial class bCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -741,7 +742,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public bCollection Mybs = new bCollection();
 
-		public class uCollection
+		public partial class uCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -753,7 +754,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public uCollection Myus = new uCollection();
 
-		public class iCollection
+		public partial class iCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -765,7 +766,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public iCollection Myis = new iCollection();
 
-		public class msgphCollection
+		public partial class msgphCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -777,7 +778,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public msgphCollection Mymsgphs = new msgphCollection();
 
-		public class filepathCollection
+		public partial class filepathCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -789,7 +790,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public filepathCollection Myfilepaths = new filepathCollection();
 
-		public class userinputCollection
+		public partial class userinputCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -801,7 +802,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public userinputCollection Myuserinputs = new userinputCollection();
 
-		public class systemoutputCollection
+		public partial class systemoutputCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -813,7 +814,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public systemoutputCollection Mysystemoutputs = new systemoutputCollection();
 
-		public class termCollection
+		public partial class termCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -825,7 +826,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public termCollection Myterms = new termCollection();
 
-		public class xrefCollection
+		public partial class xrefCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -837,7 +838,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public xrefCollection Myxrefs = new xrefCollection();
 
-		public class citeCollection
+		public partial class citeCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -849,7 +850,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public citeCollection Mycites = new citeCollection();
 
-		public class qCollection
+		public partial class qCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -861,7 +862,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public qCollection Myqs = new qCollection();
 
-		public class stateCollection
+		public partial class stateCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -873,7 +874,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public stateCollection Mystates = new stateCollection();
 
-		public class booleanCollection
+		public partial class booleanCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -885,7 +886,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public booleanCollection Mybooleans = new booleanCollection();
 
-		public class keywordCollection
+		public partial class keywordCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -897,7 +898,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public keywordCollection Mykeywords = new keywordCollection();
 
-		public class optionCollection
+		public partial class optionCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -909,7 +910,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public optionCollection Myoptions = new optionCollection();
 
-		public class parmnameCollection
+		public partial class parmnameCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -921,7 +922,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public parmnameCollection Myparmnames = new parmnameCollection();
 
-		public class apinameCollection
+		public partial class apinameCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -933,7 +934,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public apinameCollection Myapinames = new apinameCollection();
 
-		public class wintitleCollection
+		public partial class wintitleCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -945,7 +946,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public wintitleCollection Mywintitles = new wintitleCollection();
 
-		public class msgnumCollection
+		public partial class msgnumCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -957,7 +958,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public msgnumCollection Mymsgnums = new msgnumCollection();
 
-		public class varnameCollection
+		public partial class varnameCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -969,7 +970,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public varnameCollection Myvarnames = new varnameCollection();
 
-		public class cmdnameCollection
+		public partial class cmdnameCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -981,7 +982,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public cmdnameCollection Mycmdnames = new cmdnameCollection();
 
-		public class tmCollection
+		public partial class tmCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -993,7 +994,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public tmCollection Mytms = new tmCollection();
 
-		public class pCollection
+		public partial class pCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1005,7 +1006,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public pCollection Myps = new pCollection();
 
-		public class lqCollection
+		public partial class lqCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1017,7 +1018,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public lqCollection Mylqs = new lqCollection();
 
-		public class noteCollection
+		public partial class noteCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1029,7 +1030,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public noteCollection Mynotes = new noteCollection();
 
-		public class dlCollection
+		public partial class dlCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1041,7 +1042,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public dlCollection Mydls = new dlCollection();
 
-		public class parmlCollection
+		public partial class parmlCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1053,7 +1054,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public parmlCollection Myparmls = new parmlCollection();
 
-		public class ulCollection
+		public partial class ulCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1065,7 +1066,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public ulCollection Myuls = new ulCollection();
 
-		public class olCollection
+		public partial class olCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1077,7 +1078,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public olCollection Myols = new olCollection();
 
-		public class slCollection
+		public partial class slCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1089,7 +1090,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public slCollection Mysls = new slCollection();
 
-		public class preCollection
+		public partial class preCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1101,7 +1102,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public preCollection Mypres = new preCollection();
 
-		public class codeblockCollection
+		public partial class codeblockCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1113,7 +1114,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public codeblockCollection Mycodeblocks = new codeblockCollection();
 
-		public class screenCollection
+		public partial class screenCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1125,7 +1126,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public screenCollection Myscreens = new screenCollection();
 
-		public class msgblockCollection
+		public partial class msgblockCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1137,7 +1138,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public msgblockCollection Mymsgblocks = new msgblockCollection();
 
-		public class linesCollection
+		public partial class linesCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1149,7 +1150,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public linesCollection Myliness = new linesCollection();
 
-		public class figCollection
+		public partial class figCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1161,7 +1162,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public figCollection Myfigs = new figCollection();
 
-		public class syntaxdiagramCollection
+		public partial class syntaxdiagramCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1173,7 +1174,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public syntaxdiagramCollection Mysyntaxdiagrams = new syntaxdiagramCollection();
 
-		public class imagemapCollection
+		public partial class imagemapCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1185,7 +1186,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public imagemapCollection Myimagemaps = new imagemapCollection();
 
-		public class imageCollection
+		public partial class imageCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1200,7 +1201,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// <summary>
 		/// Named object2 for the object element, since object is a C# keyword.
 		/// </summary>
-		public class object2Collection
+		public partial class object2Collection
 		{
 			#region Forward relationships to owner objects
 
@@ -1216,7 +1217,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// Uses an underscore for the hyphen in the draft-comment element name, as C# identifiers
 		/// cannot contain hyphens.
 		/// </summary>
-		public class draft_commentCollection
+		public partial class draft_commentCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1228,7 +1229,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public draft_commentCollection Mydraft_comments = new draft_commentCollection();
 
-		public class required_cleanupCollection
+		public partial class required_cleanupCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1240,7 +1241,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public required_cleanupCollection Myrequired_cleanups = new required_cleanupCollection();
 
-		public class fnCollection
+		public partial class fnCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1252,7 +1253,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public fnCollection Myfns = new fnCollection();
 
-		public class indextermrefCollection
+		public partial class indextermrefCollection
 		{
 			#region Forward relationships to owner objects
 
@@ -1264,7 +1265,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		public indextermrefCollection Myindextermrefs = new indextermrefCollection();
 
-		public class indextermCollection
+		public partial class indextermCollection
 		{
 			#region Forward relationships to owner objects
 

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using Altova.Xml;
 using Altova.Types;
-using Fenneza.DitaStudio.Dita.Ditabase.aif;
 using Fenneza.DitaStudio.Dita.Ditabase.xml;
 
 namespace Fenneza.DitaStudio.Dita.Ditabase

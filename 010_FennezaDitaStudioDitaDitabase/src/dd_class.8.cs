@@ -1496,11 +1496,6 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		
 		public partial class class2Collection : System.Collections.IEnumerable
 		{
-			/// <summary>
-			/// The rest of this collection is declared in another part of this partial class. Its
-			/// Parent is still set in SetCollectionParents through Myclass2s.
-			/// </summary>
-			dd_class parent;
 		}
 
 	}

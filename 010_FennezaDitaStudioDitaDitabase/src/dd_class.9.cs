@@ -8,7 +8,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// Enumerable view over the class2 values of one dd_class. It holds no items itself and
 		/// reads them from the parent each time an enumerator advances.
 		/// </summary>
-		public class class2Collection : System.Collections.IEnumerable {
+		public partial class class2Collection : System.Collections.IEnumerable {
 			private dd_class parent;
 			/// <summary>
 			/// Write-only, and it must be set before enumerating. A null parent is passed straight

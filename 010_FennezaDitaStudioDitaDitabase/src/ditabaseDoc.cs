@@ -2,7 +2,7 @@ using Altova.Xml;
 
 namespace Fenneza.DitaStudio.Dita.Ditabase
 {
-	public class ditabaseDoc : Document
+	public class ditabaseDoc : Altova.Xml.Document
 	{
 		protected override void DeclareNamespaces(Node node)
 		{

@@ -2323,15 +2323,6 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		///<summary>A custom enumerator for the Collection class.</summary>
 		public partial class ulEnumerator : System.Collections.IEnumerator
 		{
-			/// <summary>
-			/// Position within the parent's ul children, kept by the members in the other part of
-			/// this partial class.
-			/// </summary>
-			private int nIndex;
-			/// <summary>
-			/// The draft_comment_class whose ul children are walked.
-			/// </summary>
-			private draft_comment_class parent;
 		}
 	}
 }

@@ -8,7 +8,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		/// Walks the ul children of one draft_comment_class by position. Every enumerator below
 		/// follows this same pattern for its own element kind.
 		/// </summary>
-		public class ulEnumerator : System.Collections.IEnumerator
+		public partial class ulEnumerator : System.Collections.IEnumerator
 		{
 			private int nIndex;
 			private draft_comment_class parent;

@@ -12,9 +12,6 @@ public partial class entry_class : Altova.Xml.Node
 		// Element ol in no namespace
 		#region ol
 
-		/// Getter: Returns a new ol_class object of the ol child element
-		public ol_class ol { get { return GetolAt(0); } }
-
 		/// Removes the ol child element
 		public void Removeol()
 		{

@@ -3,7 +3,6 @@ using System.Xml.Schema;
 
 using Altova.Xml;
 using System.Collections.Generic;
-using Altova.Utils;
 using Altova.Types;
 
 namespace Fenneza.DitaStudio.Dita.Ditabase

@@ -2,8 +2,6 @@ using System.Collections;
 
 using Altova.Xml;
 using Altova.Types;
-using Altova.Xsd;
-using Altova.Xsd.Xsi;
 
 
 namespace Fenneza.DitaStudio.Dita.Ditabase

@@ -3,9 +3,6 @@ using Altova;
 using Altova.Xml;
 using Altova.Types;
 
-using Altova.IO;
-using Altova.Serialization;
-using Altova.Xml.XPath;
 
 #pragma warning disable 219
 

@@ -4,723 +4,90 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 	public partial class p_class : Altova.Xml.Node
 	{
 		/// <summary>
-		/// Each nested collection gives typed indexed access to one attribute or child kind of the
-		/// paragraph, and creates new nodes of that kind through CreateNode. The indexer casts
-		/// without checking, so an item of another type placed in the list throws
-		/// InvalidCastException on read.
-		/// </summary>
-		public class outputclassCollection : ListBase
-		{
-			/// <summary>
-			/// The collection registers itself as its own collection parent here; the owning
-			/// paragraph links it to the element in SetCollectionParents.
-			/// </summary>
-			public outputclassCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.outputclass_class this[int index]
-			{
-				// Indexing outside the list's range throws from the underlying list; no bounds
-				// check is done here.
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.outputclass_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.outputclass_class(); }
-		}
-		/// <summary>
 		/// Field names add a plural "s" to the element name even when it already ends in "s", as in
 		/// Myotherpropss and Mystatuss.
 		/// </summary>
 		public outputclassCollection Myoutputclasss = new outputclassCollection();
-		public class idCollection : ListBase
-		{
-			public idCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.id_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.id_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.id_class(); }
-		}
 		public idCollection Myids = new idCollection();
-		public class conrefCollection : ListBase
-		{
-			public conrefCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.conref_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.conref_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.conref_class(); }
-		}
 		public conrefCollection Myconrefs = new conrefCollection();
-		public class platformCollection : ListBase
-		{
-			public platformCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.platform_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.platform_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.platform_class(); }
-		}
 		public platformCollection Myplatforms = new platformCollection();
-		public class productCollection : ListBase
-		{
-			public productCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.product_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.product_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.product_class(); }
-		}
 		public productCollection Myproducts = new productCollection();
-		public class audienceCollection : ListBase
-		{
-			public audienceCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.audience_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.audience_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.audience_class(); }
-		}
 		public audienceCollection Myaudiences = new audienceCollection();
-		public class otherpropsCollection : ListBase
-		{
-			public otherpropsCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.otherprops_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.otherprops_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.otherprops_class(); }
-		}
 		public otherpropsCollection Myotherpropss = new otherpropsCollection();
-		public class revCollection : ListBase
-		{
-			public revCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.rev_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.rev_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.rev_class(); }
-		}
 		public revCollection Myrevs = new revCollection();
-		public class importanceCollection : ListBase
-		{
-			public importanceCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.importance_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.importance_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.importance_class(); }
-		}
 		public importanceCollection Myimportances = new importanceCollection();
-		public class statusCollection : ListBase
-		{
-			public statusCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.status_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.status_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.status_class(); }
-		}
 		public statusCollection Mystatuss = new statusCollection();
-		public class translateCollection : ListBase
-		{
-			public translateCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.translate_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.translate_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.translate_class(); }
-		}
 		public translateCollection Mytranslates = new translateCollection();
-		public class langCollection : ListBase
-		{
-			public langCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.lang_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.lang_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.lang_class(); }
-		}
 		public langCollection Mylangs = new langCollection();
-		public class xtrcCollection : ListBase
-		{
-			public xtrcCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.xtrc_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.xtrc_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.xtrc_class(); }
-		}
 		public xtrcCollection Myxtrcs = new xtrcCollection();
-		public class xtrfCollection : ListBase
-		{
-			public xtrfCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.xtrf_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.xtrf_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.xtrf_class(); }
-		}
 		public xtrfCollection Myxtrfs = new xtrfCollection();
 		/// <summary>
-		/// Named class2Collection because "class" is a C# keyword; it holds class_class items for
-		/// the "class" attribute.
+		/// Named class2Collection because "class" is a C# keyword; it enumerates the values of the
+		/// "class" attribute.
 		/// </summary>
-		public class class2Collection : ListBase
-		{
-			public class2Collection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.class_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.class_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.class_class(); }
-		}
 		public class2Collection Myclass2s = new class2Collection();
-		public class phCollection : ListBase
-		{
-			public phCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.ph_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.ph_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.ph_class(); }
-		}
 		public phCollection Myphs = new phCollection();
-		public class codephCollection : ListBase
-		{
-			public codephCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.codeph_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.codeph_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.codeph_class(); }
-		}
 		public codephCollection Mycodephs = new codephCollection();
-		public class synphCollection : ListBase
-		{
-			public synphCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.synph_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.synph_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.synph_class(); }
-		}
 		public synphCollection Mysynphs = new synphCollection();
-		public class uicontrolCollection : ListBase
-		{
-			public uicontrolCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.uicontrol_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.uicontrol_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.uicontrol_class(); }
-		}
 		public uicontrolCollection Myuicontrols = new uicontrolCollection();
-		public class menucascadeCollection : ListBase
-		{
-			public menucascadeCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.menucascade_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.menucascade_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.menucascade_class(); }
-		}
 		public menucascadeCollection Mymenucascades = new menucascadeCollection();
-		public class supCollection : ListBase
-		{
-			public supCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.sup_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.sup_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.sup_class(); }
-		}
 		public supCollection Mysups = new supCollection();
-		public class subCollection : ListBase
-		{
-			public subCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.sub_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.sub_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.sub_class(); }
-		}
 		public subCollection Mysubs = new subCollection();
-		public class ttCollection : ListBase
-		{
-			public ttCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.tt_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.tt_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.tt_class(); }
-		}
 		public ttCollection Mytts = new ttCollection();
-		public class bCollection : ListBase
-		{
-			public bCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.b_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.b_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.b_class(); }
-		}
 		public bCollection Mybs = new bCollection();
-		public class uCollection : ListBase
-		{
-			public uCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.u_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.u_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.u_class(); }
-		}
 		public uCollection Myus = new uCollection();
-		public class iCollection : ListBase
-		{
-			public iCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.i_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.i_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.i_class(); }
-		}
 		public iCollection Myis = new iCollection();
-		public class msgphCollection : ListBase
-		{
-			public msgphCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.msgph_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.msgph_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.msgph_class(); }
-		}
 		public msgphCollection Mymsgphs = new msgphCollection();
-		public class filepathCollection : ListBase
-		{
-			public filepathCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.filepath_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.filepath_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.filepath_class(); }
-		}
 		public filepathCollection Myfilepaths = new filepathCollection();
-		public class userinputCollection : ListBase
-		{
-			public userinputCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.userinput_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.userinput_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.userinput_class(); }
-		}
 		public userinputCollection Myuserinputs = new userinputCollection();
-		public class systemoutputCollection : ListBase
-		{
-			public systemoutputCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.systemoutput_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.systemoutput_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.systemoutput_class(); }
-		}
 		public systemoutputCollection Mysystemoutputs = new systemoutputCollection();
-		public class termCollection : ListBase
-		{
-			public termCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.term_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.term_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.term_class(); }
-		}
 		public termCollection Myterms = new termCollection();
-		public class xrefCollection : ListBase
-		{
-			public xrefCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.xref_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.xref_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.xref_class(); }
-		}
 		public xrefCollection Myxrefs = new xrefCollection();
-		public class citeCollection : ListBase
-		{
-			public citeCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.cite_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.cite_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.cite_class(); }
-		}
 		public citeCollection Mycites = new citeCollection();
-		public class qCollection : ListBase
-		{
-			public qCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.q_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.q_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.q_class(); }
-		}
 		public qCollection Myqs = new qCollection();
-		public class stateCollection : ListBase
-		{
-			public stateCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.state_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.state_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.state_class(); }
-		}
 		public stateCollection Mystates = new stateCollection();
-		public class booleanCollection : ListBase
-		{
-			public booleanCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.boolean_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.boolean_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.boolean_class(); }
-		}
 		public booleanCollection Mybooleans = new booleanCollection();
-		public class keywordCollection : ListBase
-		{
-			public keywordCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.keyword_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.keyword_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.keyword_class(); }
-		}
 		public keywordCollection Mykeywords = new keywordCollection();
-		public class optionCollection : ListBase
-		{
-			public optionCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.option_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.option_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.option_class(); }
-		}
 		public optionCollection Myoptions = new optionCollection();
-		public class parmnameCollection : ListBase
-		{
-			public parmnameCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.parmname_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.parmname_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.parmname_class(); }
-		}
 		public parmnameCollection Myparmnames = new parmnameCollection();
-		public class apinameCollection : ListBase
-		{
-			public apinameCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.apiname_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.apiname_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.apiname_class(); }
-		}
 		public apinameCollection Myapinames = new apinameCollection();
-		public class wintitleCollection : ListBase
-		{
-			public wintitleCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.wintitle_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.wintitle_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.wintitle_class(); }
-		}
 		public wintitleCollection Mywintitles = new wintitleCollection();
-		public class msgnumCollection : ListBase
-		{
-			public msgnumCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.msgnum_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.msgnum_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.msgnum_class(); }
-		}
 		public msgnumCollection Mymsgnums = new msgnumCollection();
-		public class varnameCollection : ListBase
-		{
-			public varnameCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.varname_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.varname_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.varname_class(); }
-		}
 		public varnameCollection Myvarnames = new varnameCollection();
-		public class cmdnameCollection : ListBase
-		{
-			public cmdnameCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.cmdname_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.cmdname_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.cmdname_class(); }
-		}
 		public cmdnameCollection Mycmdnames = new cmdnameCollection();
-		public class tmCollection : ListBase
-		{
-			public tmCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.tm_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.tm_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.tm_class(); }
-		}
 		public tmCollection Mytms = new tmCollection();
-		public class lqCollection : ListBase
-		{
-			public lqCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.lq_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.lq_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.lq_class(); }
-		}
 		public lqCollection Mylqs = new lqCollection();
-		public class noteCollection : ListBase
-		{
-			public noteCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.note_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.note_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.note_class(); }
-		}
 		public noteCollection Mynotes = new noteCollection();
-		public class dlCollection : ListBase
-		{
-			public dlCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.dl_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.dl_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.dl_class(); }
-		}
 		public dlCollection Mydls = new dlCollection();
-		public class parmlCollection : ListBase
-		{
-			public parmlCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.parml_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.parml_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.parml_class(); }
-		}
 		public parmlCollection Myparmls = new parmlCollection();
-		public class ulCollection : ListBase
-		{
-			public ulCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.ul_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.ul_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.ul_class(); }
-		}
 		public ulCollection Myuls = new ulCollection();
-		public class olCollection : ListBase
-		{
-			public olCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.ol_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.ol_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.ol_class(); }
-		}
 		public olCollection Myols = new olCollection();
-		public class slCollection : ListBase
-		{
-			public slCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.sl_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.sl_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.sl_class(); }
-		}
 		public slCollection Mysls = new slCollection();
-		public class preCollection : ListBase
-		{
-			public preCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.pre_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.pre_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.pre_class(); }
-		}
 		public preCollection Mypres = new preCollection();
-		public class codeblockCollection : ListBase
-		{
-			public codeblockCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.codeblock_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.codeblock_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.codeblock_class(); }
-		}
 		public codeblockCollection Mycodeblocks = new codeblockCollection();
-		public class screenCollection : ListBase
-		{
-			public screenCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.screen_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.screen_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.screen_class(); }
-		}
 		public screenCollection Myscreens = new screenCollection();
-		public class msgblockCollection : ListBase
-		{
-			public msgblockCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.msgblock_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.msgblock_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.msgblock_class(); }
-		}
 		public msgblockCollection Mymsgblocks = new msgblockCollection();
-		public class linesCollection : ListBase
-		{
-			public linesCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.lines_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.lines_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.lines_class(); }
-		}
 		public linesCollection Myliness = new linesCollection();
-		public class figCollection : ListBase
-		{
-			public figCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.fig_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.fig_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.fig_class(); }
-		}
 		public figCollection Myfigs = new figCollection();
-		public class syntaxdiagramCollection : ListBase
-		{
-			public syntaxdiagramCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.syntaxdiagram_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.syntaxdiagram_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.syntaxdiagram_class(); }
-		}
 		public syntaxdiagramCollection Mysyntaxdiagrams = new syntaxdiagramCollection();
-		public class imagemapCollection : ListBase
-		{
-			public imagemapCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.imagemap_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.imagemap_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.imagemap_class(); }
-		}
 		public imagemapCollection Myimagemaps = new imagemapCollection();
-		public class imageCollection : ListBase
-		{
-			public imageCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.image_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.image_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.image_class(); }
-		}
 		public imageCollection Myimages = new imageCollection();
 		/// <summary>
-		/// Named object2Collection to avoid the C# keyword; it holds object_class items.
+		/// Named object2Collection to avoid the C# keyword; it enumerates the object children.
 		/// </summary>
-		public class object2Collection : ListBase
-		{
-			public object2Collection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.object_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.object_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.object_class(); }
-		}
 		public object2Collection Myobject2s = new object2Collection();
-		public class tableCollection : ListBase
-		{
-			public tableCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.table_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.table_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.table_class(); }
-		}
 		public tableCollection Mytables = new tableCollection();
-		public class simpletableCollection : ListBase
-		{
-			public simpletableCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.simpletable_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.simpletable_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.simpletable_class(); }
-		}
 		public simpletableCollection Mysimpletables = new simpletableCollection();
 		/// <summary>
 		/// Backs the "draft-comment" child element; the underscore stands in for the hyphen.
 		/// </summary>
-		public class draft_commentCollection : ListBase
-		{
-			public draft_commentCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.draft_comment_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.draft_comment_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.draft_comment_class(); }
-		}
 		public draft_commentCollection Mydraft_comments = new draft_commentCollection();
 		/// <summary>
 		/// Backs the "required-cleanup" child element; the underscore stands in for the hyphen.
 		/// </summary>
-		public class required_cleanupCollection : ListBase
-		{
-			public required_cleanupCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.required_cleanup_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.required_cleanup_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.required_cleanup_class(); }
-		}
 		public required_cleanupCollection Myrequired_cleanups = new required_cleanupCollection();
-		public class fnCollection : ListBase
-		{
-			public fnCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.fn_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.fn_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.fn_class(); }
-		}
 		public fnCollection Myfns = new fnCollection();
-		public class indextermrefCollection : ListBase
-		{
-			public indextermrefCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.indextermref_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.indextermref_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.indextermref_class(); }
-		}
 		public indextermrefCollection Myindextermrefs = new indextermrefCollection();
-		public class indextermCollection : ListBase
-		{
-			public indextermCollection() { SetCollectionParent(this); }
-			public @Fenneza.DitaStudio.Dita.Ditabase.indexterm_class this[int index]
-			{
-				get { return (@Fenneza.DitaStudio.Dita.Ditabase.indexterm_class)List[index]; }
-			}
-			public override Altova.Xml.Node CreateNode() { return new @Fenneza.DitaStudio.Dita.Ditabase.indexterm_class(); }
-		}
 		public indextermCollection Myindexterms = new indextermCollection();
 		/// <summary>
 		/// Every constructor ends by linking the typed collections to this node. Without that step

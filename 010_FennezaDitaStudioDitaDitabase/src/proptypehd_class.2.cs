@@ -13,7 +13,7 @@ public partial class proptypehd_class : Altova.Xml.Node
 /// its own AdjustPrefix is called, so the whole subtree is covered.
 /// </summary>
 public override void AdjustPrefix() {
-	Altova.Xml.Node child;
+	System.Xml.XmlNode child;
 
 	// specentry and outputclass pass false to InternalAdjustPrefix, while every other attribute
 	// and element here passes true. Keep that flag as it is for each name when adding or

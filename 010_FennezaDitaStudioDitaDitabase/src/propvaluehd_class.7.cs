@@ -3,7 +3,6 @@
 using System.Xml;
 using Altova.Xml;
 using System.Collections;
-using SchemaTypes = Altova.Types.SchemaTypes;
 
 #endregion
 

@@ -3,7 +3,6 @@ using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 
-using Altova.CommControl;
 using Altova.Types;
 using Altova.Xml;
 

@@ -1,5 +1,6 @@
 using System;
 using Altova.Types;
+using Altova.Xml;
 
 namespace Fenneza.DitaStudio.Dita.Ditabase
 {
