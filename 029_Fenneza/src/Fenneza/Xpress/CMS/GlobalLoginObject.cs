@@ -43,7 +43,7 @@ namespace Fenneza.Xpress.CMS
 				if (globalCredential != null)
 				{
 					myRequest = (HttpWebRequest)WebRequest.Create(loginUrl);
-					myRequest.Headers.Set("no-cache", "Pragma");
+					myRequest.Headers.Set("Pragma", "no-cache");
 					myRequest.Timeout = 180000;
 					myRequest.Method = "GET";
 

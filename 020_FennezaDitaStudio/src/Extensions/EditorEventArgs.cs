@@ -1,0 +1,9 @@
+using System;
+
+namespace Fenneza.DitaStudio.Extensions
+{
+	/// <summary>An event of a document editor.</summary>
+	public class EditorEventArgs : EventArgs
+	{
+	}
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Xml;
+using Fenneza.Xpress.ExtensibilityDelegates;
+using Xunit;
+
+namespace Extensions2.Tests
+{
+	/// <summary>
+	/// The OpenDocx assistance hooks (034), called as the core's extensibility interface calls them:
+	/// an instance of the class named in the configuration, methods by name.
+	/// </summary>
+	public class OpenDocxAssistanceTests : IDisposable
+	{
+		private readonly object methods;
+		private readonly string folder;
+		private readonly string previousDirectory;
+
+		public OpenDocxAssistanceTests()
+		{
+			Assembly extension = Assembly.Load("Alrarix.XA.EI.OpenDocxAssistance");
+			this.methods = Activator.CreateInstance(extension.GetType("Alrarix.XA.EI.OpenDocxAssistance.Methods"));
+			// The hooks work in C:\BuddyFile\; off Windows that name is taken relative to the working folder.
+			this.folder = Path.Combine(Path.GetTempPath(), "odx-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(this.folder);
+			this.previousDirectory = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = this.folder;
+		}
+
+		public void Dispose()
+		{
+			Environment.CurrentDirectory = this.previousDirectory;
+			Directory.Delete(this.folder, true);
+		}
+
+		private object Call(string name, params object[] args)
+		{
+			return this.methods.GetType().GetMethod(name).Invoke(this.methods, args);
+		}
+
+		[Fact]
+		public void AfterSave_asks_the_core_for_a_Word_rendition_and_removes_the_temporary_file()
+		{
+			string asked = null;
+			Hashtable arguments = null;
+			InvokeInternalClass invoke = (name, args) =>
+			{
+				asked = name;
+				arguments = args;
+				File.WriteAllText((string)args["destination"], "<rendition/>");
+			};
+
+			Call("AfterSaveEventHandler", new object[] { new Delegate[] { invoke } });
+
+			Assert.Equal("CreateRendition", asked);
+			Assert.Equal("true", arguments["CreateWordRenditionFile"]);
+			string destination = (string)arguments["destination"];
+			Assert.StartsWith(@"C:\BuddyFile\temp", destination);
+			Assert.False(File.Exists(destination));
+		}
+
+		[Fact]
+		public void AfterSave_without_the_InvokeInternalClass_delegate_does_nothing()
+		{
+			bool called = false;
+			GetExportedNode other = node => { called = true; return node; };
+
+			Call("AfterSaveEventHandler", new object[] { new Delegate[] { other } });
+
+			Assert.False(called);
+		}
+
+		[Fact]
+		public void BeforeOpen_never_blocks_the_open_and_the_log_is_closed_on_request()
+		{
+			int listeners = Trace.Listeners.Count;
+			Hashtable settings = new Hashtable();
+			settings["wordRenditionFilePath"] = string.Empty;
+			XmlDocument doc = new XmlDocument();
+			doc.LoadXml("<topic id=\"t1\"/>");
+
+			// Without the reference resolver beside the extension the hook stops early, yet lets the open go on.
+			Assert.Equal(true, Call("BeforeOpenEventHandler", "/docs/pump.xml", settings, doc.DocumentElement));
+			Assert.Equal(string.Empty, settings["wordRenditionFilePath"]);
+			Assert.Equal(listeners + 1, Trace.Listeners.Count);
+
+			Call("OpenDocxAssistanceCloseLogFile");
+
+			Assert.Equal(listeners, Trace.Listeners.Count);
+			Assert.Contains("BeforeOpenEventHandler", File.ReadAllText(@"C:\BuddyFile\buddyFileLog.txt"));
+		}
+	}
+}
