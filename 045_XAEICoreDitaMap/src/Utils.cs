@@ -1,14 +1,10 @@
 namespace XA.EI.Core.DitaMap
 {
-    using Alrarix.Automation.ApplicationModel;
-    using Alrarix.Automation.EIExtensibilityDelegates;
-    using Alrarix.Automation.Utilities;
     using System;
     using System.Diagnostics;
     using System.Windows.Forms;
     using System.Xml;
     using XA.EI.Core.DitaMap.DitaCore;
-    using XA.EI.Core.DitaMap.EIFactory;
     using XA.EI.Core.DitaMap.Settings;
     using System.Windows.Media;
     using System.Windows.Media.Imaging;

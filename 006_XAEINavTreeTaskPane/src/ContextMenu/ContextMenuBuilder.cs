@@ -5,7 +5,6 @@ using System.Xml;
 using System.Text;
 using XA.EI.NavTreeTaskPane.Resources;
 using XA.EI.NavTreeTaskPane.Utilities;
-using XA.EI.NavTreeTaskPane.UI_Controls;
 
 namespace XA.EI.NavTreeTaskPane.ContextMenu
 {

@@ -46,6 +46,30 @@ namespace XA.EI.CrossReferences.InsertCrossReference
                 // left in Utils.CrossRefConfig.
                 Utils.CrossRefConfig = new XmlDataProvider.LoadedEIConfiguration(xomRoot);
        }
+
+        /// <summary>
+        /// Shows the cross-reference form for the active document, owned by its Word window. An open form is only
+        /// brought to the front; the form is closed when another document is activated.
+        /// </summary>
+        public void InsertCrossRef()
+        {
+            FormCollection col = System.Windows.Forms.Application.OpenForms;
+            if (col[Utils.CrossRefFormName] != null)
+            {
+                col[Utils.CrossRefFormName].Activate();
+                return;
+            }
+            Microsoft.Office.Interop.Word.Application wordApp = Marshal.GetActiveObject("Word.Application") as Microsoft.Office.Interop.Word.Application;
+            determineVersion(wordApp);
+            InsertCrossReferenceHandler handler = new InsertCrossReferenceHandler(XomRoot);
+            Alrarix_XA_CrossReferences crossRefForm = handler.CrossReference;
+            wordApp.WindowActivate += wordApp_WindowActivate;
+            crossRefForm.FormClosed += (sender, e) =>
+            {
+                wordApp.WindowActivate -= wordApp_WindowActivate;
+            };
+            crossRefForm.Show(new WindowWrapper { Handle = GetHandle(wordApp.ActiveDocument.Name, wordApp) });
+        }
         private void wordApp_ProtectedViewWindowActivate(Microsoft.Office.Interop.Word.ProtectedViewWindow PvWindow)
         {
             

@@ -1,14 +1,14 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System;
-    using System.Reflection;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Reflection;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// Calls reach Word through these DispIds, so each one must match the Word member it names.
     /// </summary>
-    [ComImport, Guid("0002094E-0000-0000-C000-000000000046"), DefaultMember("Range"), TypeIdentifier]
-    public interface Cell
+    [ComImport, Guid("0002094E-0000-0000-C000-000000000046"), DefaultMember("Range")]
+    public partial interface Cell
     {
         Range Range { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>

@@ -1,11 +1,11 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
 
-    [ComImport, Guid("EE95AFE3-3026-4172-B078-0E79DAB5CC3D"), TypeIdentifier]
-    public interface ContentControl
+    [ComImport, Guid("EE95AFE3-3026-4172-B078-0E79DAB5CC3D")]
+    public partial interface ContentControl
     {
         Range Range { [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>

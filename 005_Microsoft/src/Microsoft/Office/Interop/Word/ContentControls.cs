@@ -1,13 +1,13 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System;
-    using System.Collections;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
 
-    [ComImport, Guid("804CD967-F83B-432D-9446-C61A45CFEFF0"), TypeIdentifier]
-    public interface ContentControls : IEnumerable
+    [ComImport, Guid("804CD967-F83B-432D-9446-C61A45CFEFF0")]
+    public partial interface ContentControls : IEnumerable
     {
         /// <summary>
         /// DispId -4 is the COM enumerator slot. The custom marshaler wraps Word's enumerator as an

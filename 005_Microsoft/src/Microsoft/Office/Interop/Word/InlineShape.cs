@@ -1,10 +1,10 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Runtime.InteropServices;
 
-    [ComImport, TypeIdentifier, Guid("000209A8-0000-0000-C000-000000000046")]
-    public interface InlineShape
+    [ComImport, Guid("000209A8-0000-0000-C000-000000000046")]
+    public partial interface InlineShape
     {
         /// <summary>
         /// Range gives the shape's place in the document text.

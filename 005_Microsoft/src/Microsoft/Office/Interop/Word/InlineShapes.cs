@@ -1,12 +1,12 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System;
-    using System.Collections;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.InteropServices;
 
-    [ComImport, TypeIdentifier, Guid("000209A9-0000-0000-C000-000000000046")]
-    public interface InlineShapes : IEnumerable
+    [ComImport, Guid("000209A9-0000-0000-C000-000000000046")]
+    public partial interface InlineShapes : IEnumerable
     {
         int Count { [DispId(1)] get; }
         /// <summary>
@@ -21,7 +21,7 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>
         /// Index is 1-based; Count is the highest valid index.
         /// </summary>
-        InlineShape this[[In] int Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")] InlineShape this[[In] int Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// Word loads the picture from FileName. The optional VARIANTs are passed by ref and can be
         /// left out.

@@ -1,16 +1,15 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// The CoClass Shape.
     /// </summary>
     [ComImport]
     [Guid("000209A0-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
-    public interface Shape
+    public partial interface Shape
     {
         #region IShape members
 

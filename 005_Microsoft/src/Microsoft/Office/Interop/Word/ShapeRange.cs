@@ -1,17 +1,16 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System;
-    using System.Collections;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// The CoClass ShapeRange.
     /// </summary>
     [ComImport]
     [Guid("000209B5-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
-    public interface ShapeRange: IEnumerable
+    public partial interface ShapeRange: IEnumerable
     {
         /// <summary>
         /// Gets the number of shapes in the shape range.

@@ -1,21 +1,20 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System;
-    using System.Reflection;
-    using System.Runtime.CompilerServices;
-    using System.Collections;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.InteropServices;
-    using System.ComponentModel.Design.Serialization;
+    using global::System;
+    using global::System.Reflection;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Collections;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.InteropServices;
+    using global::System.ComponentModel.Design.Serialization;
 
     /// <summary>
     /// The CoClass Shapes.
     /// </summary>
     [ComImport]
     [Guid("0002099F-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     [DefaultMember("Item")]
-    public interface Shapes: IEnumerable
+    public partial interface Shapes: IEnumerable
     {
         /// <summary>
         /// The GetEnumerator method.

@@ -1,18 +1,17 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Reflection;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Reflection;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// The CoClass Style.
     /// </summary>
     [ComImport]
     [Guid("0002092C-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     [DefaultMember("NameLocal")]
-    public interface Style
+    public partial interface Style
     {
         #region IStyle members
 

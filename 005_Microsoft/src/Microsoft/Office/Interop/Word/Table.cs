@@ -1,19 +1,18 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System;
-    using System.Reflection;
-    using System.Runtime.CompilerServices;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Reflection;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// The CoClass Table.
     /// </summary>
     [ComImport]
     [Guid("00020951-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     [DefaultMember("Range")]
-    public interface Table
+    public partial interface Table
     {
         #region ITable members
 
@@ -54,9 +53,7 @@ namespace Microsoft.Office.Interop.Word
         /// The style of the table.
         /// </returns>
         [DispId(201)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.Struct)]
-        object get_Style();
+        object Style { get; set; }
 
         /// <summary>
         /// Sets the style of the table.

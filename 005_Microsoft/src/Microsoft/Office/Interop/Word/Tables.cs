@@ -1,17 +1,16 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System;
-    using System.Collections;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// The CoClass Tables.
     /// </summary>
     [ComImport]
     [Guid("0002094D-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
-    public interface Tables: IEnumerable
+    public partial interface Tables: IEnumerable
     {
         #region ITables members
 
@@ -41,7 +40,7 @@ namespace Microsoft.Office.Interop.Word
         /// <returns>
         /// Table with the specified index.
         /// </returns>
-        Table this[[In] int Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")] Table this[[In] int Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         #endregion ITables members
     }

@@ -1,16 +1,15 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// The CoClass TextFrame.
     /// </summary>
     [ComImport]
     [Guid("000209B2-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
-    public interface TextFrame
+    public partial interface TextFrame
     {
         #region ITextFrame members
 

@@ -1,11 +1,10 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// The WdContentControlType enumeration.
     /// </summary>
-    [TypeIdentifier("00020905-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Word.WdContentControlType")]
     public enum WdContentControlType
     {
         #region WdContentControlType enum

@@ -1,11 +1,10 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// The WdStoryType enumeration.
     /// </summary>
-    [TypeIdentifier("00020905-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Word.WdStoryType")]
     public enum WdStoryType
     {
         #region WdStoryType enum

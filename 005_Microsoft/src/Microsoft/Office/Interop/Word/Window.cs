@@ -1,19 +1,18 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System;
-    using System.Reflection;
-    using System.Runtime.CompilerServices;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Reflection;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// The CoClass Window.
     /// </summary>
     [ComImport]
     [Guid("00020962-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     [DefaultMember("Caption")]
-    public interface Window
+    public partial interface Window
     {
         #region IWindow members
 

@@ -1,19 +1,18 @@
 namespace Microsoft.Office.Interop.Word
 {
-    using System;
-    using System.Reflection;
-    using System.Runtime.CompilerServices;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Reflection;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// The CoClass _Document.
     /// </summary>
     [ComImport]
     [Guid("0002096B-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     [DefaultMember("Name")]
-    public interface _Document
+    public partial interface _Document
     {
         #region _Document members
 

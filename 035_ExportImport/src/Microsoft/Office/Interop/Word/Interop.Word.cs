@@ -1,24 +1,5 @@
 namespace Microsoft.Office.Interop.Word
 {
-    /// <summary>
-    /// The TypeIdentifier attribute marks an embedded Word interop type. It is matched to Word's
-    /// type by the library GUID and full name, so the name and namespace must stay exactly as
-    /// written.
-    /// </summary>
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute("00020905-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Word.WdContentControlType")]
-    public enum WdContentControlType
-    {
-        wdContentControlRichText = 0,
-        wdContentControlText = 1,
-        wdContentControlPicture = 2,
-        wdContentControlComboBox = 3,
-        wdContentControlDropdownList = 4,
-        wdContentControlBuildingBlockGallery = 5,
-        wdContentControlDate = 6,
-        wdContentControlGroup = 7
-    }
-
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute("00020905-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Word.WdProtectionType")]
     public enum WdProtectionType
     {
         wdNoProtection = -1,
@@ -35,9 +16,8 @@ namespace Microsoft.Office.Interop.Word
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("00020968-0000-0000-C000-000000000046")]
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [global::System.Reflection.DefaultMemberAttribute("Name")]
-    public interface Bookmark
+    public partial interface Bookmark
     {
         string Name
         {
@@ -67,9 +47,8 @@ namespace Microsoft.Office.Interop.Word
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("00020967-0000-0000-C000-000000000046")]
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [global::System.Reflection.DefaultMemberAttribute("Item")]
-    public interface Bookmarks : System.Collections.IEnumerable
+    public partial interface Bookmarks : global::System.Collections.IEnumerable
     {
         /// <summary>
         /// DispId -4 is the standard COM enumerator id. The custom marshaler turns Word's
@@ -78,7 +57,7 @@ namespace Microsoft.Office.Interop.Word
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        new System.Collections.IEnumerator GetEnumerator();
+        new global::System.Collections.IEnumerator GetEnumerator();
     }
 
     /// <summary>
@@ -86,121 +65,11 @@ namespace Microsoft.Office.Interop.Word
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("00020940-0000-0000-C000-000000000046")]
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
-    [global::System.Reflection.DefaultMemberAttribute("Item")]
-    public interface Comments : System.Collections.IEnumerable
+    public partial interface Comments : global::System.Collections.IEnumerable
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        new System.Collections.IEnumerator GetEnumerator();
-    }
-
-    /// <summary>
-    /// This interface has no DefaultMember attribute, so every member must be named explicitly.
-    /// </summary>
-    [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.GuidAttribute("EE95AFE3-3026-4172-B078-0E79DAB5CC3D")]
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
-    public interface ContentControl
-    {
-        Microsoft.Office.Interop.Word.Range Range
-        {
-            [global::System.Runtime.InteropServices.DispIdAttribute(1)]
-            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-            get;
-        }
-
-        /// <summary>
-        /// LockContentControl stops the control itself from being deleted. LockContents stops its
-        /// text from being edited. The two are set separately.
-        /// </summary>
-        bool LockContentControl
-        {
-            [global::System.Runtime.InteropServices.DispIdAttribute(2)]
-            get;
-            [global::System.Runtime.InteropServices.DispIdAttribute(2)]
-            [param: global::System.Runtime.InteropServices.InAttribute()]
-            set;
-        }
-
-        bool LockContents
-        {
-            [global::System.Runtime.InteropServices.DispIdAttribute(3)]
-            get;
-            [global::System.Runtime.InteropServices.DispIdAttribute(3)]
-            [param: global::System.Runtime.InteropServices.InAttribute()]
-            set;
-        }
-
-        /// <summary>
-        /// With the default of false, the control is removed but its text stays in the document.
-        /// Passing true removes the text as well.
-        /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(8)]
-        void Delete([global::System.Runtime.InteropServices.InAttribute()] bool DeleteContents = false);
-
-        /// <summary>
-        /// All three arguments are optional. Passing only Text sets plain placeholder text, and the
-        /// empty-string default passes no text.
-        /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(11)]
-        void SetPlaceholderText([global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] Microsoft.Office.Interop.Word.BuildingBlock BuildingBlock = null, [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] Microsoft.Office.Interop.Word.Range Range = null, [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Text = "");
-
-        string Title
-        {
-            [global::System.Runtime.InteropServices.DispIdAttribute(12)]
-            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-            get;
-            [global::System.Runtime.InteropServices.DispIdAttribute(12)]
-            [param: global::System.Runtime.InteropServices.InAttribute()]
-            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-            set;
-        }
-
-        /// <summary>
-        /// Tag is a free string stored with the control and not shown to the user, so it can be
-        /// used to find the control again.
-        /// </summary>
-        string Tag
-        {
-            [global::System.Runtime.InteropServices.DispIdAttribute(27)]
-            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-            get;
-            [global::System.Runtime.InteropServices.DispIdAttribute(27)]
-            [param: global::System.Runtime.InteropServices.InAttribute()]
-            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-            set;
-        }
-    }
-
-    /// <summary>
-    /// Count has DispId 103 here but DispId 1 in Hyperlinks. Each id comes from its own Word
-    /// interface, so they cannot be copied between types.
-    /// </summary>
-    [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.GuidAttribute("804CD967-F83B-432D-9446-C61A45CFEFF0")]
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
-    [global::System.Reflection.DefaultMemberAttribute("Item")]
-    public interface ContentControls : System.Collections.IEnumerable
-    {
-        [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        new System.Collections.IEnumerator GetEnumerator();
-
-        int Count
-        {
-            [global::System.Runtime.InteropServices.DispIdAttribute(103)]
-            get;
-        }
-
-        /// <summary>
-        /// Range is an optional ref object. Pass Type.Missing to let Word choose the location, and
-        /// Type defaults to rich text. Because the parameter is ref, the argument must be a
-        /// variable, not a literal.
-        /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
-        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Microsoft.Office.Interop.Word.ContentControl Add([global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.OptionalAttribute()][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(Microsoft.Office.Interop.Word.WdContentControlType.wdContentControlRichText)] Microsoft.Office.Interop.Word.WdContentControlType Type, [global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.OptionalAttribute()][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Range);
+        new global::System.Collections.IEnumerator GetEnumerator();
     }
 
     /// <summary>
@@ -208,9 +77,8 @@ namespace Microsoft.Office.Interop.Word
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("0002096C-0000-0000-C000-000000000046")]
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [global::System.Reflection.DefaultMemberAttribute("Item")]
-    public interface Documents : System.Collections.IEnumerable
+    public partial interface Documents : global::System.Collections.IEnumerable
     {
         /// <summary>
         /// Every parameter is an optional ref object. Type.Missing in any slot makes Word use its
@@ -234,8 +102,7 @@ namespace Microsoft.Office.Interop.Word
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("0002099D-0000-0000-C000-000000000046")]
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
-    public interface Hyperlink
+    public partial interface Hyperlink
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(103)]
         void Delete();
@@ -243,8 +110,7 @@ namespace Microsoft.Office.Interop.Word
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("0002099C-0000-0000-C000-000000000046")]
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
-    public interface Hyperlinks : System.Collections.IEnumerable
+    public partial interface Hyperlinks : global::System.Collections.IEnumerable
     {
         /// <summary>
         /// Word recalculates Count on each call. After a Delete, the later indexes shift down by
@@ -260,7 +126,7 @@ namespace Microsoft.Office.Interop.Word
         /// The index is a COM Variant. Word collections are 1-based, so valid values run from 1 to
         /// Count, and 0 fails.
         /// </summary>
-        Microsoft.Office.Interop.Word.Hyperlink this[[global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Index]
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")] Microsoft.Office.Interop.Word.Hyperlink this[[global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Index]
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(0)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -277,27 +143,12 @@ namespace Microsoft.Office.Interop.Word
     }
 
     /// <summary>
-    /// This collection is enumeration-only.
-    /// </summary>
-    [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.GuidAttribute("000209A9-0000-0000-C000-000000000046")]
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
-    [global::System.Reflection.DefaultMemberAttribute("Item")]
-    public interface InlineShapes : System.Collections.IEnumerable
-    {
-        [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        new System.Collections.IEnumerator GetEnumerator();
-    }
-
-    /// <summary>
     /// Range is the default member, so the paragraph's default value is its Range.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("00020957-0000-0000-C000-000000000046")]
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [global::System.Reflection.DefaultMemberAttribute("Range")]
-    public interface Paragraph
+    public partial interface Paragraph
     {
         Microsoft.Office.Interop.Word.Range Range
         {
@@ -307,14 +158,11 @@ namespace Microsoft.Office.Interop.Word
         }
 
         /// <summary>
-        /// Style is a Variant property whose setter takes its value by reference. C# properties
-        /// cannot have a ref setter, so the getter and setter are declared as a pair of methods
-        /// with the same DispId.
+        /// Style is a Variant property. Its setter also stands as set_Style, which takes the value
+        /// by reference, with the same DispId.
         /// </summary>
-        [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Runtime.InteropServices.DispIdAttribute(100)]
-        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
-        object get_Style();
+        object Style { get; set; }
 
         /// <summary>
         /// prop may be a style name, a WdBuiltinStyle value or a Style object, and it must be
@@ -343,13 +191,11 @@ namespace Microsoft.Office.Interop.Word
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("00020958-0000-0000-C000-000000000046")]
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
-    [global::System.Reflection.DefaultMemberAttribute("Item")]
-    public interface Paragraphs : System.Collections.IEnumerable
+    public partial interface Paragraphs : global::System.Collections.IEnumerable
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        new System.Collections.IEnumerator GetEnumerator();
+        new global::System.Collections.IEnumerator GetEnumerator();
 
         /// <summary>
         /// First and Last return single paragraphs without walking the collection. For a range
@@ -375,9 +221,8 @@ namespace Microsoft.Office.Interop.Word
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("0002095E-0000-0000-C000-000000000046")]
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [global::System.Reflection.DefaultMemberAttribute("Text")]
-    public interface Range
+    public partial interface Range
     {
         /// <summary>
         /// Setting Text replaces the range's contents. Afterwards the range covers the new text.

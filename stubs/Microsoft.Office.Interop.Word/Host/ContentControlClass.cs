@@ -1,0 +1,98 @@
+// Stand-in for Word (in-memory host): content controls. A control takes one position before and one after its
+// contents; adding and deleting one raises the document's ContentControlAfterAdd / ContentControlBeforeDelete events.
+using global::System;
+using global::System.Collections;
+using global::System.Collections.Generic;
+using global::System.Linq;
+
+namespace Microsoft.Office.Interop.Word
+{
+    public partial class ContentControlClass : ContentControl
+    {
+        private static int nextId = 1000000;
+        internal readonly Story Story;
+        internal readonly Pos OpenPos;
+        internal readonly Pos ClosePos;
+        private readonly string id;
+        private object defaultTextStyle;
+
+        internal ContentControlClass(Story story, WdContentControlType type, int start, int end, string id = null)
+        {
+            Story = story;
+            Type = type;
+            this.id = id ?? (nextId++).ToString(global::System.Globalization.CultureInfo.InvariantCulture);
+            // Around a whole cell the control holds the cell's contents, not its end mark.
+            var cells = story.CellsIn(start, end).ToList();
+            if (cells.Count == 1 && end == cells[0].Mark.Value + 1 && end > start) end--;
+            story.Insert(end, Story.ControlClose.ToString(), true);
+            story.Insert(start, Story.ControlOpen.ToString());
+            OpenPos = story.NewPos(start, true);
+            ClosePos = story.NewPos(end + 1, true);
+            Tag = string.Empty;
+            Title = string.Empty;
+            story.Controls.Add(this);
+        }
+
+        public Range Range { get { return new RangeClass(Story, OpenPos.Value + 1, ClosePos.Value); } }
+        public bool LockContentControl { get; set; }
+        public bool LockContents { get; set; }
+        public WdContentControlType Type { get; set; }
+        public string Title { get; set; }
+        public string Tag { get; set; }
+        public string ID { get { return id; } }
+        public bool ShowingPlaceholderText { get { return ClosePos.Value == OpenPos.Value + 1; } }
+        public ContentControl ParentContentControl { get { return Story.ParentControl(OpenPos.Value, ClosePos.Value + 1, this); } }
+        public object get_DefaultTextStyle() { return defaultTextStyle; }
+        public void set_DefaultTextStyle(ref object prop) { defaultTextStyle = prop; }
+        public void SetPlaceholderText(BuildingBlock BuildingBlock = null, Range Range = null, string Text = "") { }
+
+        public void Delete(bool DeleteContents = false)
+        {
+            if (LockContentControl) throw new global::System.Runtime.InteropServices.COMException("The content control cannot be deleted.", -2146822423);
+            RemoveFromStory(DeleteContents, true);
+        }
+
+        internal void RemoveFromStory(bool deleteContents, bool raise)
+        {
+            if (!Story.Controls.Contains(this)) return;
+            if (raise) Story.Document.RaiseContentControlBeforeDelete(this);
+            if (deleteContents) Story.DeleteText(OpenPos.Value + 1, ClosePos.Value);
+            Story.Controls.Remove(this);
+            Story.Remove(ClosePos.Value, 1);
+            Story.Remove(OpenPos.Value, 1);
+        }
+    }
+
+    public partial class ContentControlsClass : ContentControls
+    {
+        private readonly Story story;
+        private readonly RangeClass range;
+        private readonly List<ContentControl> items;
+
+        internal ContentControlsClass(Story story, RangeClass range, IEnumerable<ContentControlClass> items)
+        {
+            this.story = story;
+            this.range = range;
+            this.items = items.Cast<ContentControl>().ToList();
+        }
+
+        public int Count { get { return items.Count; } }
+        public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
+
+        public ContentControl get_Item(ref object Index)
+        {
+            var key = Index as string;
+            if (key != null) return items.FirstOrDefault(c => c.ID == key);
+            return items[Convert.ToInt32(Index) - 1];
+        }
+
+        /// <summary>Adds a control around the given range (or this collection's range, or the selection).</summary>
+        public ContentControl Add(WdContentControlType Type, ref object Range)
+        {
+            var r = RangeClass.Missing(Range) as RangeClass ?? range ?? (RangeClass)story.Document.Window.SelectionObject.Range;
+            var cc = new ContentControlClass(r.Story, Type, r.Start, r.End);
+            r.Story.Document.RaiseContentControlAfterAdd(cc);
+            return cc;
+        }
+    }
+}

@@ -1,0 +1,203 @@
+// Stand-in for Word (in-memory host): a document, held in memory (main text story, content controls, tables,
+// shapes, bookmarks, variables), with one window and its selection. Opening reads the paragraphs, tables and
+// content controls of a .docx (any other file is read as plain text); saving writes them back (Host/DocxFile.cs).
+using global::System;
+using global::System.Collections;
+using global::System.Collections.Generic;
+using global::System.Linq;
+
+namespace Microsoft.Office.Interop.Word
+{
+    public partial class DocumentClass : Document, DocumentEvents2_Event
+    {
+        internal readonly ApplicationClass ApplicationObject;
+        internal readonly Story Main;
+        internal readonly List<ShapeClass> ShapeList = new List<ShapeClass>();
+        internal readonly WindowClass Window;
+        internal readonly Dictionary<string, string> VariableValues = new Dictionary<string, string>();
+        internal readonly Dictionary<string, RangeClass> BookmarkRanges = new Dictionary<string, RangeClass>();
+        private string fullName;
+
+        /// <summary>A new empty document, as Documents.Add makes it; `new Document()` makes one in a new application.</summary>
+        public DocumentClass() : this(new ApplicationClass(), null) { }
+
+        internal DocumentClass(ApplicationClass application, string fileName)
+        {
+            ApplicationObject = application;
+            Main = new Story(this, WdStoryType.wdMainTextStory, null);
+            Window = new WindowClass(this);
+            fullName = fileName ?? ("Document" + application.NextDocumentNumber());
+            Saved = true;
+        }
+
+        public Application Application { get { return ApplicationObject; } }
+        public object Parent { get { return ApplicationObject; } }
+        public string FullName { get { return fullName; } }
+        public string Name { get { return global::System.IO.Path.GetFileName(fullName); } }
+        public string Path { get { var d = global::System.IO.Path.GetDirectoryName(fullName); return d ?? string.Empty; } }
+        public bool Saved { get; set; }
+        public bool TrackRevisions { get; set; }
+        public WdProtectionType ProtectionType { get; private set; } = WdProtectionType.wdNoProtection;
+        public Window ActiveWindow { get { return Window; } }
+        public Range Content { get { return new RangeClass(Main, 0, Main.Length); } }
+        public Shapes Shapes { get { return new ShapesClass(this); } }
+        public Tables Tables { get { return new TablesClass(Main.Tables.OrderBy(t => t.Start).Select(t => new TableClass(Main, t))); } }
+        public Paragraphs Paragraphs { get { return Content.Paragraphs; } }
+        public InlineShapes InlineShapes { get { return Content.InlineShapes; } }
+        public ContentControls ContentControls { get { return new ContentControlsClass(Main, null, Main.Controls.OrderBy(c => c.OpenPos.Value)); } }
+        public Bookmarks Bookmarks { get { return new BookmarksClass(this); } }
+        public Variables Variables { get { return new VariablesClass(this); } }
+
+        public Range Range(ref object Start, ref object End)
+        {
+            var s = RangeClass.Missing(Start);
+            var e = RangeClass.Missing(End);
+            return new RangeClass(Main, s == null ? 0 : Convert.ToInt32(s), e == null ? Main.Length : Convert.ToInt32(e));
+        }
+
+        /// <summary>The controls with this tag, in the main text and in the text of shapes.</summary>
+        public ContentControls SelectContentControlsByTag(string Tag)
+        {
+            var all = Main.Controls.Concat(ShapeList.SelectMany(s => s.TextStory.Controls)).Where(c => c.Tag == Tag);
+            return new ContentControlsClass(Main, null, all);
+        }
+
+        public bool Undo(ref object Times) { return false; }
+        public bool Redo(ref object Times) { return false; }
+
+        public void Activate()
+        {
+            ApplicationObject.Activate(this);
+        }
+
+        public void Protect(WdProtectionType Type, ref object NoReset, ref object Password) { ProtectionType = Type; }
+        public void Unprotect(ref object Password) { ProtectionType = WdProtectionType.wdNoProtection; }
+
+        public void Save()
+        {
+            var saveAsUI = false;
+            if (!ApplicationObject.RaiseDocumentBeforeSave(this, ref saveAsUI)) return;
+            if (global::System.IO.Path.IsPathRooted(fullName)) DocxFile.Write(this, fullName);
+            Saved = true;
+        }
+
+        public void SaveAs(ref object FileName, ref object FileFormat, ref object LockComments, ref object Password, ref object AddToRecentFiles, ref object WritePassword, ref object ReadOnlyRecommended, ref object EmbedTrueTypeFonts, ref object SaveNativePictureFormat, ref object SaveFormsData, ref object SaveAsAOCELetter)
+        {
+            var name = RangeClass.Missing(FileName) as string;
+            if (name != null) fullName = global::System.IO.Path.GetFullPath(name);
+            var saveAsUI = false;
+            if (!ApplicationObject.RaiseDocumentBeforeSave(this, ref saveAsUI)) return;
+            DocxFile.Write(this, fullName);
+            Saved = true;
+        }
+
+        public void Close(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument)
+        {
+            if (!ApplicationObject.RaiseDocumentBeforeClose(this)) return;
+            var save = RangeClass.Missing(SaveChanges);
+            if (save != null && Convert.ToInt32(save) == (int)WdSaveOptions.wdSaveChanges && !Saved) Save();
+            var close = closeEvent;
+            if (close != null) close();
+            ApplicationObject.Remove(this);
+        }
+
+        internal Style StyleNamed(string name) { return new StyleClass(name); }
+
+        #region Events
+        private DocumentEvents_NewEventHandler newEvent;
+        private DocumentEvents_OpenEventHandler openEvent;
+        private DocumentEvents_CloseEventHandler closeEvent;
+        private DocumentEvents2_ContentControlAfterAddEventHandler afterAdd;
+        private DocumentEvents2_ContentControlBeforeDeleteEventHandler beforeDelete;
+        private DocumentEvents2_ContentControlOnEnterEventHandler onEnter;
+        private DocumentEvents2_ContentControlOnExitEventHandler onExit;
+
+        public event DocumentEvents_NewEventHandler New { add { newEvent += value; } remove { newEvent -= value; } }
+        public event DocumentEvents_OpenEventHandler Open { add { openEvent += value; } remove { openEvent -= value; } }
+        event DocumentEvents_CloseEventHandler DocumentEvents_Event.Close { add { closeEvent += value; } remove { closeEvent -= value; } }
+        public event DocumentEvents2_ContentControlAfterAddEventHandler ContentControlAfterAdd { add { afterAdd += value; } remove { afterAdd -= value; } }
+        public event DocumentEvents2_ContentControlBeforeDeleteEventHandler ContentControlBeforeDelete { add { beforeDelete += value; } remove { beforeDelete -= value; } }
+        public event DocumentEvents2_ContentControlOnEnterEventHandler ContentControlOnEnter { add { onEnter += value; } remove { onEnter -= value; } }
+        public event DocumentEvents2_ContentControlOnExitEventHandler ContentControlOnExit { add { onExit += value; } remove { onExit -= value; } }
+
+        internal void RaiseNew() { var h = newEvent; if (h != null) h(); }
+        internal void RaiseOpen() { var h = openEvent; if (h != null) h(); }
+        internal void RaiseContentControlAfterAdd(ContentControl cc) { var h = afterAdd; if (h != null) h(cc, false); }
+        internal void RaiseContentControlBeforeDelete(ContentControl cc) { var h = beforeDelete; if (h != null) h(cc, false); }
+        internal void RaiseContentControlOnEnter(ContentControl cc) { var h = onEnter; if (h != null) h(cc); }
+        internal void RaiseContentControlOnExit(ContentControl cc) { var cancel = false; var h = onExit; if (h != null) h(cc, ref cancel); }
+        #endregion
+    }
+
+    public partial class StyleClass : Style
+    {
+        internal StyleClass(string name) { NameLocal = name; }
+        public string NameLocal { get; set; }
+    }
+
+    public partial class BookmarkClass : Bookmark
+    {
+        private readonly DocumentClass document;
+        internal BookmarkClass(DocumentClass document, string name) { this.document = document; Name = name; }
+        public string Name { get; private set; }
+        public Range Range { get { var r = document.BookmarkRanges[Name]; return new RangeClass(r.Story, r.Start, r.End); } }
+        public int Start { get { return document.BookmarkRanges[Name].Start; } set { document.BookmarkRanges[Name].Start = value; } }
+        public int End { get { return document.BookmarkRanges[Name].End; } set { document.BookmarkRanges[Name].End = value; } }
+        public Application Application { get { return document.Application; } }
+        public void Select() { Range.Select(); }
+        public void Delete() { document.BookmarkRanges.Remove(Name); }
+    }
+
+    public partial class BookmarksClass : Bookmarks
+    {
+        private readonly DocumentClass document;
+        internal BookmarksClass(DocumentClass document) { this.document = document; }
+        public int Count { get { return document.BookmarkRanges.Count; } }
+        public bool ShowHidden { get; set; }
+        public Bookmark Item(ref object Index)
+        {
+            var name = Index as string ?? document.BookmarkRanges.Keys.ElementAt(Convert.ToInt32(Index) - 1);
+            if (!document.BookmarkRanges.ContainsKey(name)) throw new global::System.Runtime.InteropServices.COMException("The requested member of the collection does not exist.", -2146822347);
+            return new BookmarkClass(document, name);
+        }
+        public Bookmark Add(string Name, ref object Range)
+        {
+            var r = RangeClass.Missing(Range) as RangeClass ?? (RangeClass)document.Window.SelectionObject.Range;
+            document.BookmarkRanges[Name] = new RangeClass(r.Story, r.Start, r.End);
+            return new BookmarkClass(document, Name);
+        }
+        public bool Exists(string Name) { return document.BookmarkRanges.ContainsKey(Name); }
+        public IEnumerator GetEnumerator() { return document.BookmarkRanges.Keys.ToList().Select(n => (Bookmark)new BookmarkClass(document, n)).GetEnumerator(); }
+    }
+
+    public partial class VariableClass : Variable
+    {
+        private readonly DocumentClass document;
+        internal VariableClass(DocumentClass document, string name) { this.document = document; Name = name; }
+        public string Name { get; private set; }
+        public string Value { get { return document.VariableValues[Name]; } set { document.VariableValues[Name] = value; } }
+        public void Delete() { document.VariableValues.Remove(Name); }
+    }
+
+    public partial class VariablesClass : Variables
+    {
+        private readonly DocumentClass document;
+        internal VariablesClass(DocumentClass document) { this.document = document; }
+        public int Count { get { return document.VariableValues.Count; } }
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
+        public Variable this[object Index] { get { return Item(ref Index); } }
+        public Variable Item(ref object Index)
+        {
+            var name = Index as string ?? document.VariableValues.Keys.ElementAt(Convert.ToInt32(Index) - 1);
+            if (!document.VariableValues.ContainsKey(name)) throw new global::System.Runtime.InteropServices.COMException("Object has been deleted.", -2146822347);
+            return new VariableClass(document, name);
+        }
+        public Variable Add(string Name, ref object Value)
+        {
+            if (document.VariableValues.ContainsKey(Name)) throw new global::System.Runtime.InteropServices.COMException("This variable already exists.", -2146822347);
+            document.VariableValues[Name] = Convert.ToString(RangeClass.Missing(Value) ?? string.Empty);
+            return new VariableClass(document, Name);
+        }
+        public IEnumerator GetEnumerator() { return document.VariableValues.Keys.ToList().Select(n => (Variable)new VariableClass(document, n)).GetEnumerator(); }
+    }
+}

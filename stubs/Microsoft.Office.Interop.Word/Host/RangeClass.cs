@@ -1,0 +1,160 @@
+// Stand-in for Word (in-memory host): a range of one story. Its start and end move with edits before them, as Word's
+// ranges do. Only the members the product calls are real; the rest throw NotSupportedException (Host/*.NotSupported.cs).
+using global::System;
+using global::System.Collections;
+using global::System.Collections.Generic;
+using global::System.Linq;
+
+namespace Microsoft.Office.Interop.Word
+{
+    public partial class RangeClass : Range
+    {
+        internal readonly Story Story;
+        private readonly Pos start;
+        private readonly Pos end;
+
+        internal RangeClass(Story story, int start, int end)
+        {
+            Story = story;
+            this.start = story.NewPos(Math.Min(start, end), false);
+            this.end = story.NewPos(Math.Max(start, end), false);
+        }
+
+        internal static object Missing(object value) { return value is global::System.Reflection.Missing ? null : value; }
+
+        public int Start
+        {
+            get { return start.Value; }
+            set { start.Value = Math.Max(0, Math.Min(value, Story.Length)); if (end.Value < start.Value) end.Value = start.Value; }
+        }
+
+        public int End
+        {
+            get { return end.Value; }
+            set { end.Value = Math.Max(0, Math.Min(value, Story.Length)); if (start.Value > end.Value) start.Value = end.Value; }
+        }
+
+        public string Text
+        {
+            get { return Story.Visible(Start, End); }
+            set
+            {
+                var at = Start;
+                Story.DeleteText(Start, End);
+                var text = (value ?? string.Empty).Replace("\r\n", "\r").Replace('\n', '\r');
+                Story.Insert(at, text);
+                start.Value = at;
+                end.Value = at + text.Length;
+            }
+        }
+
+        public Application Application { get { return Story.Document.Application; } }
+        public object Parent { get { return Story.Document; } }
+        public WdStoryType StoryType { get { return Story.Type; } }
+        public int StoryLength { get { return Story.Length; } }
+        public Range Duplicate { get { return new RangeClass(Story, Start, End); } }
+
+        public void SetRange(int Start, int End)
+        {
+            start.Value = Math.Max(0, Math.Min(Math.Min(Start, End), Story.Length));
+            end.Value = Math.Max(0, Math.Min(Math.Max(Start, End), Story.Length));
+        }
+
+        public bool InRange(Range Range)
+        {
+            var r = (RangeClass)Range;
+            return r.Story == Story && r.Start <= Start && End <= r.End;
+        }
+
+        public bool IsEqual(Range Range)
+        {
+            var r = (RangeClass)Range;
+            return r.Story == Story && r.Start == Start && r.End == End;
+        }
+
+        public void Select()
+        {
+            Story.Document.Window.SelectionObject.Select(Story, Start, End);
+        }
+
+        public void Collapse(ref object Direction)
+        {
+            var d = Missing(Direction);
+            if (d != null && Convert.ToInt32(d) == (int)WdCollapseDirection.wdCollapseEnd) start.Value = end.Value;
+            else end.Value = start.Value;
+        }
+
+        public void InsertAfter(string Text)
+        {
+            var at = End;
+            Story.Insert(at, Text);
+            end.Value = at + (Text ?? string.Empty).Length;
+        }
+
+        public void InsertBefore(string Text)
+        {
+            var at = Start;
+            var e = End;
+            Story.Insert(at, Text);
+            start.Value = at;
+            end.Value = e + (Text ?? string.Empty).Length;
+        }
+
+        public int Delete(ref object Unit, ref object Count)
+        {
+            var before = Story.Length;
+            Story.DeleteText(Start, End);
+            return before - Story.Length;
+        }
+
+        public ContentControls ContentControls { get { return new ContentControlsClass(Story, this, Story.ControlsIn(Start, End)); } }
+
+        public ContentControl ParentContentControl { get { return Story.ParentControl(Start, End); } }
+
+        public Tables Tables { get { return new TablesClass(Story.TablesIn(Start, End).Select(t => new TableClass(Story, t))); } }
+
+        public Cells Cells { get { return new CellsClass(Story, Story.CellsIn(Start, End)); } }
+
+        public Paragraphs Paragraphs { get { return new ParagraphsClass(Story, Story.ParagraphSpans(Start, End)); } }
+
+        public InlineShapes InlineShapes
+        {
+            get { return new InlineShapesClass(Story, this, Story.InlineShapes.Where(s => s.Position.Value >= Start && s.Position.Value < End)); }
+        }
+
+        public ShapeRange ShapeRange
+        {
+            get
+            {
+                var shapes = Story.Shape != null ? Enumerable.Empty<ShapeClass>() : Story.Document.ShapeList.Where(s => s.AnchorPos.Value >= Start && s.AnchorPos.Value < Math.Max(End, Start + 1));
+                return new ShapeRangeClass(shapes);
+            }
+        }
+
+        /// <summary>Word's Next/Previous for tables: the range of the next (previous) table of the story, or null.</summary>
+        public Range Next(ref object Unit, ref object Count)
+        {
+            if (Convert.ToInt32(Missing(Unit) ?? (int)WdUnits.wdCharacter) != (int)WdUnits.wdTable) throw new NotSupportedException();
+            var t = Story.Tables.Where(x => x.Start >= End).OrderBy(x => x.Start).FirstOrDefault();
+            return t == null ? null : new RangeClass(Story, t.Start, t.End);
+        }
+
+        public Range Previous(ref object Unit, ref object Count)
+        {
+            if (Convert.ToInt32(Missing(Unit) ?? (int)WdUnits.wdCharacter) != (int)WdUnits.wdTable) throw new NotSupportedException();
+            var t = Story.Tables.Where(x => x.End <= Start).OrderBy(x => x.End).LastOrDefault();
+            return t == null ? null : new RangeClass(Story, t.Start, t.End);
+        }
+
+        /// <summary>
+        /// Inserts a WordprocessingML fragment: the paragraphs' text, and for each text box a floating shape anchored here
+        /// with the content controls of its text (Host/InsertXml.cs).
+        /// </summary>
+        public void InsertXML(string XML, ref object Transform)
+        {
+            InsertXml.Insert(this, XML);
+        }
+
+        public override string ToString() { return Text; }
+    }
+}

@@ -1,0 +1,164 @@
+// Stand-in for Word (in-memory host): the selection of a document window. Moving it raises the application's
+// WindowSelectionChange and the document's ContentControlOnExit/OnEnter when the innermost control around it
+// changes; moves made by a handler of these events raise nothing more, so handlers may move it themselves.
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Linq;
+
+namespace Microsoft.Office.Interop.Word
+{
+    public partial class SelectionClass : Selection
+    {
+        private readonly WindowClass window;
+        private Story story;
+        private Pos start;
+        private Pos end;
+        private bool raising;
+
+        internal SelectionClass(WindowClass window)
+        {
+            this.window = window;
+            story = window.DocumentObject.Main;
+            start = story.NewPos(0, false);
+            end = story.NewPos(0, false);
+        }
+
+        internal Story Story { get { return story; } }
+
+        /// <summary>Moves the selection and raises the events Word raises for a move.</summary>
+        internal void Select(Story inStory, int s, int e)
+        {
+            var oldControl = story.ParentControl(start.Value, end.Value);
+            if (inStory != story)
+            {
+                story = inStory;
+                start = story.NewPos(s, false);
+                end = story.NewPos(e, false);
+            }
+            start.Value = Math.Max(0, Math.Min(Math.Min(s, e), story.Length));
+            end.Value = Math.Max(0, Math.Min(Math.Max(s, e), story.Length));
+            if (raising) return;
+            raising = true;
+            try
+            {
+                var newControl = story.ParentControl(start.Value, end.Value);
+                if (oldControl != newControl)
+                {
+                    if (oldControl != null && oldControl.Story.Controls.Contains(oldControl)) window.DocumentObject.RaiseContentControlOnExit(oldControl);
+                    if (newControl != null) window.DocumentObject.RaiseContentControlOnEnter(newControl);
+                }
+                window.DocumentObject.ApplicationObject.RaiseWindowSelectionChange(this);
+            }
+            finally
+            {
+                raising = false;
+            }
+        }
+
+        public int Start { get { return start.Value; } set { Select(story, value, Math.Max(value, end.Value)); } }
+        public int End { get { return end.Value; } set { Select(story, Math.Min(start.Value, value), value); } }
+        public void SetRange(int Start, int End) { Select(story, Start, End); }
+        public Range Range { get { return new RangeClass(story, start.Value, end.Value); } }
+        public WdStoryType StoryType { get { return story.Type; } }
+        public Application Application { get { return window.DocumentObject.Application; } }
+        public Document Document { get { return window.DocumentObject; } }
+        public string Text { get { return Range.Text; } set { var r = (RangeClass)Range; r.Text = value; Select(story, r.Start, r.End); } }
+        public Tables Tables { get { return Range.Tables; } }
+        public Cells Cells { get { return Range.Cells; } }
+        public Paragraphs Paragraphs { get { return Range.Paragraphs; } }
+        public ContentControls ContentControls { get { return Range.ContentControls; } }
+        public InlineShapes InlineShapes { get { return Range.InlineShapes; } }
+        public ShapeRange ShapeRange { get { return Range.ShapeRange; } }
+
+        public Rows Rows
+        {
+            get
+            {
+                var rows = story.CellsIn(start.Value, end.Value).Select(c => story.RowOf(c)).Distinct().ToList();
+                return new RowsClass(story, rows.Count == 0 ? null : story.Tables.First(t => t.Rows.Contains(rows[0])), rows);
+            }
+        }
+
+        /// <summary>
+        /// Insertion point, inline picture, whole rows (wdSelectionRow), whole cells (wdSelectionColumn), else normal.
+        /// </summary>
+        public WdSelectionType Type
+        {
+            get
+            {
+                int s = start.Value, e = end.Value;
+                if (s == e) return WdSelectionType.wdSelectionIP;
+                if (e == s + 1 && story.Text[s] == Story.InlineShapeChar) return WdSelectionType.wdSelectionInlineShape;
+                var cells = story.CellsIn(s, e).ToList();
+                if (cells.Count > 0 && cells.First().Start.Value == s && cells.Last().Mark.Value + 1 <= e)
+                {
+                    var rows = cells.Select(c => story.RowOf(c)).Distinct().ToList();
+                    if (rows.All(r => r.Cells.All(cells.Contains)) && e >= rows.Last().Mark.Value) return WdSelectionType.wdSelectionRow;
+                    return WdSelectionType.wdSelectionColumn;
+                }
+                return WdSelectionType.wdSelectionNormal;
+            }
+        }
+
+        public void TypeText(string Text)
+        {
+            var at = start.Value;
+            story.DeleteText(start.Value, end.Value);
+            story.Insert(at, Text);
+            Select(story, at + (Text ?? string.Empty).Length, at + (Text ?? string.Empty).Length);
+        }
+
+        public void TypeParagraph() { TypeText("\r"); }
+
+        public void Collapse(ref object Direction)
+        {
+            var d = RangeClass.Missing(Direction);
+            var p = d != null && Convert.ToInt32(d) == (int)WdCollapseDirection.wdCollapseEnd ? end.Value : start.Value;
+            Select(story, p, p);
+        }
+
+        /// <summary>Splits the table above the row holding the selection: a paragraph goes between the two parts.</summary>
+        public void SplitTable()
+        {
+            var cell = story.CellsIn(start.Value, start.Value).FirstOrDefault();
+            if (cell == null) throw new global::System.Runtime.InteropServices.COMException("The selection is not in a table.", -2146822347);
+            var table = story.TableOf(cell);
+            var rowIndex = table.Rows.IndexOf(story.RowOf(cell));
+            if (rowIndex == 0) rowIndex = table.Rows.Count > 1 ? 1 : 0;
+            var second = new TableModel { Style = table.Style, WrapAroundText = table.WrapAroundText };
+            second.Rows.AddRange(table.Rows.Skip(rowIndex));
+            table.Rows.RemoveRange(rowIndex, table.Rows.Count - rowIndex);
+            if (table.Rows.Count == 0) { table.Rows.AddRange(second.Rows); return; }
+            var at = second.Start;
+            story.Insert(at, "\r");
+            second.Rows[0].Cells[0].Start.Value = at + 1;
+            story.Tables.Insert(story.Tables.IndexOf(table) + 1, second);
+            Select(story, at, at);
+        }
+
+        public void ClearCharacterStyle() { }
+
+        public void Select() { Select(story, start.Value, end.Value); }
+    }
+
+    public partial class WindowClass : Window
+    {
+        internal readonly DocumentClass DocumentObject;
+        internal readonly SelectionClass SelectionObject;
+
+        internal WindowClass(DocumentClass document)
+        {
+            DocumentObject = document;
+            SelectionObject = new SelectionClass(this);
+        }
+
+        public Selection Selection { get { return SelectionObject; } }
+        public Document Document { get { return DocumentObject; } }
+        private string caption;
+        public string Caption { get { return caption ?? DocumentObject.Name; } set { caption = value; } }
+        public bool DisplayRulers { get; set; }
+        public WdWindowState WindowState { get; set; }
+        public void Activate() { DocumentObject.Activate(); }
+        public void SetFocus() { }
+    }
+}

@@ -1,0 +1,238 @@
+// Stand-in for Word (in-memory host): one story of a document (the main text, or the text of a shape's text frame).
+// The text is kept as characters, as Word counts positions: '\r' ends a paragraph, '\a' marks the end of a table cell
+// and of a table row, each content control takes one position before and one after its contents, and the anchor of
+// a floating shape takes one. Every position
+// the host hands out (ranges, selection, content controls, cells) moves when text is inserted or removed before it.
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Linq;
+using global::System.Text;
+
+namespace Microsoft.Office.Interop.Word
+{
+    internal sealed class Pos
+    {
+        internal int Value;
+        /// <summary>True for a position that names a character (a marker): text inserted at it goes before it.</summary>
+        internal readonly bool MovesOnInsertAt;
+        internal Pos(int value, bool movesOnInsertAt) { Value = value; MovesOnInsertAt = movesOnInsertAt; }
+    }
+
+    internal sealed class CellModel
+    {
+        internal Pos Start;
+        internal Pos Mark;
+        internal float Width = 72f;
+    }
+
+    internal sealed class RowModel
+    {
+        internal readonly List<CellModel> Cells = new List<CellModel>();
+        internal Pos Mark;
+        internal float Height;
+    }
+
+    internal sealed class TableModel
+    {
+        internal readonly List<RowModel> Rows = new List<RowModel>();
+        internal object Style = "Table Grid";
+        internal int WrapAroundText;
+        internal string ID = string.Empty;
+        internal int Start { get { return Rows[0].Cells[0].Start.Value; } }
+        internal int End { get { return Rows[Rows.Count - 1].Mark.Value + 1; } }
+    }
+
+    internal sealed class Story
+    {
+        internal const char CellMark = '\a';
+        internal const char ControlOpen = '\uFDD0';
+        internal const char ControlClose = '\uFDD1';
+        internal const char InlineShapeChar = '\u0001';
+        internal const char ShapeAnchorChar = '\uFDD2';
+
+        internal readonly DocumentClass Document;
+        internal readonly WdStoryType Type;
+        internal readonly ShapeClass Shape;
+        internal readonly StringBuilder Text = new StringBuilder("\r");
+        internal readonly List<ContentControlClass> Controls = new List<ContentControlClass>();
+        internal readonly List<TableModel> Tables = new List<TableModel>();
+        internal readonly List<InlineShapeClass> InlineShapes = new List<InlineShapeClass>();
+        private readonly List<WeakReference> positions = new List<WeakReference>();
+
+        internal Story(DocumentClass document, WdStoryType type, ShapeClass shape)
+        {
+            Document = document;
+            Type = type;
+            Shape = shape;
+        }
+
+        internal int Length { get { return Text.Length; } }
+
+        internal Pos NewPos(int value, bool movesOnInsertAt)
+        {
+            var p = new Pos(Math.Max(0, Math.Min(value, Text.Length)), movesOnInsertAt);
+            positions.Add(new WeakReference(p));
+            return p;
+        }
+
+        private IEnumerable<Pos> LivePositions()
+        {
+            positions.RemoveAll(w => !w.IsAlive);
+            return positions.Select(w => w.Target as Pos).Where(p => p != null).ToList();
+        }
+
+        /// <summary>
+        /// Inserts text at a position; positions after it (and markers at it, or every position at it when
+        /// movePositionsAt is set) move along.
+        /// </summary>
+        internal void Insert(int at, string s, bool movePositionsAt = false)
+        {
+            if (string.IsNullOrEmpty(s)) return;
+            at = Math.Max(0, Math.Min(at, Text.Length));
+            Text.Insert(at, s);
+            foreach (var p in LivePositions())
+            {
+                if (p.Value > at || (p.Value == at && (p.MovesOnInsertAt || movePositionsAt))) p.Value += s.Length;
+            }
+            Document.Saved = false;
+        }
+
+        /// <summary>Removes characters; positions inside the removed span close up to its start.</summary>
+        internal void Remove(int at, int count)
+        {
+            if (count <= 0) return;
+            Text.Remove(at, count);
+            foreach (var p in LivePositions())
+            {
+                if (p.Value >= at + count) p.Value -= count;
+                else if (p.Value > at) p.Value = at;
+            }
+            Document.Saved = false;
+        }
+
+        internal bool IsStructural(int index)
+        {
+            var c = Text[index];
+            return c == CellMark || c == ControlOpen || c == ControlClose || index == Text.Length - 1;
+        }
+
+        /// <summary>
+        /// Deletes the text of [start, end): content controls lying wholly inside go with it (BeforeDelete is raised),
+        /// table marks and the markers of controls that only partly overlap stay.
+        /// </summary>
+        internal void DeleteText(int start, int end)
+        {
+            foreach (var cc in Controls.Where(c => c.OpenPos.Value >= start && c.ClosePos.Value < end).ToList())
+            {
+                cc.RemoveFromStory(false, true);
+            }
+            for (var i = Math.Min(end, Text.Length) - 1; i >= start; i--)
+            {
+                if (!IsStructural(i)) Remove(i, 1);
+            }
+            InlineShapes.RemoveAll(s => s.Position.Value >= Text.Length || Text[s.Position.Value] != InlineShapeChar);
+            if (Shape == null)
+            {
+                foreach (var shape in Document.ShapeList.Where(s => s.AnchorPos.Value >= Text.Length || Text[s.AnchorPos.Value] != ShapeAnchorChar).ToList())
+                {
+                    shape.Delete();
+                }
+            }
+        }
+
+        internal string Visible(int start, int end)
+        {
+            var sb = new StringBuilder();
+            for (var i = Math.Max(0, start); i < Math.Min(end, Text.Length); i++)
+            {
+                var c = Text[i];
+                if (c == ControlOpen || c == ControlClose || c == ShapeAnchorChar) continue;
+                if (c == CellMark) { sb.Append("\r\a"); continue; }
+                sb.Append(c);
+            }
+            return sb.ToString();
+        }
+
+        internal IEnumerable<ContentControlClass> ControlsIn(int start, int end)
+        {
+            return Controls.Where(c => start == end
+                    ? c.OpenPos.Value + 1 <= start && start <= c.ClosePos.Value
+                    : c.OpenPos.Value < end && c.ClosePos.Value + 1 > start)
+                .OrderBy(c => c.OpenPos.Value).ToList();
+        }
+
+        /// <summary>The innermost control whose contents hold [start, end).</summary>
+        internal ContentControlClass ParentControl(int start, int end, ContentControlClass except = null)
+        {
+            return Controls.Where(c => c != except && c.OpenPos.Value + 1 <= start && end <= c.ClosePos.Value)
+                .OrderByDescending(c => c.OpenPos.Value).FirstOrDefault();
+        }
+
+        internal IEnumerable<TableModel> TablesIn(int start, int end)
+        {
+            return Tables.Where(t => start == end ? t.Start <= start && start < t.End : t.Start < end && t.End > start)
+                .OrderBy(t => t.Start).ToList();
+        }
+
+        internal IEnumerable<CellModel> CellsIn(int start, int end)
+        {
+            foreach (var t in TablesIn(start, end))
+                foreach (var r in t.Rows)
+                    foreach (var c in r.Cells)
+                        if (start == end ? c.Start.Value <= start && start <= c.Mark.Value : c.Start.Value < end && c.Mark.Value + 1 > start)
+                            yield return c;
+        }
+
+        internal TableModel TableOf(CellModel cell)
+        {
+            return Tables.First(t => t.Rows.Any(r => r.Cells.Contains(cell)));
+        }
+
+        internal RowModel RowOf(CellModel cell)
+        {
+            return Tables.SelectMany(t => t.Rows).First(r => r.Cells.Contains(cell));
+        }
+
+        /// <summary>Paragraph spans [start, end) that meet [start, end); each ends after its '\r' or cell mark.</summary>
+        internal List<int[]> ParagraphSpans(int start, int end)
+        {
+            var spans = new List<int[]>();
+            var s = 0;
+            for (var i = 0; i < Text.Length; i++)
+            {
+                if (Text[i] != '\r' && Text[i] != CellMark) continue;
+                var isRowMark = Text[i] == CellMark && Tables.SelectMany(t => t.Rows).Any(r => r.Mark.Value == i);
+                if (!isRowMark && (start == end ? s <= start && start <= i : s < end && i + 1 > start))
+                {
+                    spans.Add(new[] { s, i + 1 });
+                }
+                s = i + 1;
+            }
+            return spans;
+        }
+
+        /// <summary>Inserts a table of empty cells at a position (at the start of a paragraph).</summary>
+        internal TableModel AddTable(int at, int rows, int columns)
+        {
+            var model = new TableModel();
+            var sb = new StringBuilder();
+            for (var r = 0; r < rows; r++) sb.Append(new string(CellMark, columns + 1));
+            Insert(at, sb.ToString());
+            var p = at;
+            for (var r = 0; r < rows; r++)
+            {
+                var row = new RowModel();
+                for (var c = 0; c < columns; c++)
+                {
+                    row.Cells.Add(new CellModel { Start = NewPos(p, false), Mark = NewPos(p, true) });
+                    p++;
+                }
+                row.Mark = NewPos(p, true);
+                p++;
+                model.Rows.Add(row);
+            }
+            Tables.Add(model);
+            return model;
+        }
+    }
+}

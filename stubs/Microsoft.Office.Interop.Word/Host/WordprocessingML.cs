@@ -1,0 +1,294 @@
+// Stand-in for Word (in-memory host): reading and writing the WordprocessingML the host keeps: paragraphs and their
+// text, tables, content controls (w:sdt with w:id, w:alias, w:tag) and text boxes (a shape with its own text). Used
+// by Documents.Open / Document.SaveAs (.docx files) and Range.InsertXML (flat OPC fragments).
+using global::System;
+using global::System.IO;
+using global::System.IO.Compression;
+using global::System.Linq;
+using global::System.Text;
+using global::System.Xml.Linq;
+
+namespace Microsoft.Office.Interop.Word
+{
+    internal static class WordprocessingML
+    {
+        internal static readonly XNamespace W = "http://schemas.openxmlformats.org/wordprocessingml/2006/main";
+        internal static readonly XNamespace WP = "http://schemas.openxmlformats.org/drawingml/2006/wordprocessingDrawing";
+
+        /// <summary>Emits the block content of a container (body, cell, text box, block sdt) at a position; returns the end.</summary>
+        internal static int EmitBlocks(Story story, int at, XElement container, DocumentClass document, int shapeAnchor)
+        {
+            foreach (var e in container.Elements())
+            {
+                if (e.Name == W + "p")
+                {
+                    at = EmitRuns(story, at, e, document, shapeAnchor);
+                    story.Insert(at, "\r");
+                    at++;
+                }
+                else if (e.Name == W + "tbl")
+                {
+                    var rows = e.Elements(W + "tr").ToList();
+                    if (rows.Count == 0) continue;
+                    var columns = rows.Max(r => r.Elements(W + "tc").Count());
+                    var model = story.AddTable(at, rows.Count, Math.Max(1, columns));
+                    for (var r = 0; r < rows.Count; r++)
+                    {
+                        var cells = rows[r].Elements(W + "tc").ToList();
+                        for (var c = 0; c < cells.Count; c++)
+                        {
+                            var cell = model.Rows[r].Cells[c];
+                            var end = EmitBlocks(story, cell.Start.Value, cells[c], document, shapeAnchor);
+                            // The last paragraph of a cell ends with the cell mark, not with its own '\r'.
+                            if (end > cell.Start.Value && story.Text[end - 1] == '\r') story.Remove(end - 1, 1);
+                        }
+                    }
+                    at = model.End;
+                }
+                else if (e.Name == W + "sdt")
+                {
+                    var start = at;
+                    var content = e.Element(W + "sdtContent");
+                    if (content != null) at = EmitBlocks(story, at, content, document, shapeAnchor);
+                    var end = at > start && story.Text[at - 1] == '\r' ? at - 1 : at;
+                    AddControl(story, e, start, end);
+                    at += 2;
+                }
+            }
+            return at;
+        }
+
+        private static int EmitRuns(Story story, int at, XElement container, DocumentClass document, int shapeAnchor)
+        {
+            foreach (var e in container.Elements())
+            {
+                if (e.Name == W + "r")
+                {
+                    foreach (var x in e.Elements())
+                    {
+                        if (x.Name == W + "t") { story.Insert(at, x.Value); at += x.Value.Length; }
+                        else if (x.Name == W + "tab") { story.Insert(at, "\t"); at++; }
+                        else if (x.Name == W + "br") { story.Insert(at, "\v"); at++; }
+                    }
+                    foreach (var box in e.Descendants(W + "txbxContent").Take(1))
+                    {
+                        var docPr = e.Descendants(WP + "docPr").FirstOrDefault();
+                        if (story != document.Main) continue;
+                        var shape = new ShapeClass(document, at);
+                        at++;
+                        if (docPr != null)
+                        {
+                            shape.Name = (string)docPr.Attribute("name") ?? string.Empty;
+                            shape.AlternativeText = (string)docPr.Attribute("descr") ?? string.Empty;
+                            shape.Title = (string)docPr.Attribute("title") ?? string.Empty;
+                        }
+                        var end = EmitBlocks(shape.TextStory, 0, box, document, shapeAnchor);
+                        if (end > 0 && shape.TextStory.Text[end - 1] == '\r' && end == shape.TextStory.Length - 1) shape.TextStory.Remove(end - 1, 1);
+                    }
+                }
+                else if (e.Name == W + "sdt")
+                {
+                    var start = at;
+                    var content = e.Element(W + "sdtContent");
+                    if (content != null) at = EmitRuns(story, at, content, document, shapeAnchor);
+                    AddControl(story, e, start, at);
+                    at += 2;
+                }
+                else if (e.Name == W + "hyperlink" || e.Name == W + "smartTag" || e.Name == W + "ins")
+                {
+                    at = EmitRuns(story, at, e, document, shapeAnchor);
+                }
+            }
+            return at;
+        }
+
+        private static void AddControl(Story story, XElement sdt, int start, int end)
+        {
+            var pr = sdt.Element(W + "sdtPr") ?? new XElement(W + "sdtPr");
+            var type = pr.Element(W + "picture") != null ? WdContentControlType.wdContentControlPicture
+                : pr.Element(W + "text") != null ? WdContentControlType.wdContentControlText
+                : pr.Element(W + "group") != null ? WdContentControlType.wdContentControlGroup
+                : WdContentControlType.wdContentControlRichText;
+            var id = (string)pr.Element(W + "id")?.Attribute(W + "val");
+            var cc = new ContentControlClass(story, type, start, end, string.IsNullOrEmpty(id) ? null : id);
+            cc.Tag = (string)pr.Element(W + "tag")?.Attribute(W + "val") ?? string.Empty;
+            cc.Title = (string)pr.Element(W + "alias")?.Attribute(W + "val") ?? string.Empty;
+            cc.LockContentControl = pr.Elements(W + "lock").Any(l => ((string)l.Attribute(W + "val") ?? string.Empty).Contains("sdtLocked"));
+            cc.LockContents = pr.Elements(W + "lock").Any(l => ((string)l.Attribute(W + "val") ?? string.Empty).Contains("contentLocked"));
+        }
+
+        /// <summary>The w:body (or w:document) of a package part, a flat OPC package or a bare fragment.</summary>
+        internal static XElement Body(XDocument xml)
+        {
+            return xml.Descendants(W + "body").FirstOrDefault() ?? xml.Root;
+        }
+
+        /// <summary>Writes the main story back as WordprocessingML: paragraphs, tables and content controls.</summary>
+        internal static XElement WriteBody(Story story)
+        {
+            var body = new XElement(W + "body");
+            WriteRange(story, 0, story.Length, body);
+            return body;
+        }
+
+        private static void WriteRange(Story story, int start, int end, XElement container)
+        {
+            var i = start;
+            XElement paragraph = null;
+            while (i < end)
+            {
+                var table = story.Tables.FirstOrDefault(t => t.Start == i);
+                var control = story.Controls.FirstOrDefault(c => c.OpenPos.Value == i);
+                if (table != null && paragraph == null)
+                {
+                    var tbl = new XElement(W + "tbl");
+                    foreach (var row in table.Rows)
+                    {
+                        var tr = new XElement(W + "tr");
+                        foreach (var cell in row.Cells)
+                        {
+                            var tc = new XElement(W + "tc");
+                            WriteRange(story, cell.Start.Value, cell.Mark.Value, tc);
+                            if (!tc.Elements(W + "p").Any()) tc.Add(new XElement(W + "p"));
+                            tr.Add(tc);
+                        }
+                        tbl.Add(tr);
+                    }
+                    container.Add(tbl);
+                    i = table.End;
+                    continue;
+                }
+                if (control != null)
+                {
+                    var sdt = new XElement(W + "sdt", new XElement(W + "sdtPr",
+                        new XElement(W + "alias", new XAttribute(W + "val", control.Title ?? string.Empty)),
+                        new XElement(W + "tag", new XAttribute(W + "val", control.Tag ?? string.Empty)),
+                        new XElement(W + "id", new XAttribute(W + "val", control.ID))));
+                    var content = new XElement(W + "sdtContent");
+                    sdt.Add(content);
+                    var inner = story.Text.ToString(control.OpenPos.Value + 1, control.ClosePos.Value - control.OpenPos.Value - 1);
+                    if (paragraph == null && inner.IndexOf('\r') >= 0)
+                    {
+                        WriteRange(story, control.OpenPos.Value + 1, control.ClosePos.Value, content);
+                        container.Add(sdt);
+                        i = control.ClosePos.Value + 1;
+                        if (i < end && story.Text[i] == '\r') i++;
+                        continue;
+                    }
+                    if (paragraph == null) { paragraph = new XElement(W + "p"); container.Add(paragraph); }
+                    var p = new XElement(W + "p");
+                    WriteRange(story, control.OpenPos.Value + 1, control.ClosePos.Value, p);
+                    foreach (var x in p.Elements(W + "p").SelectMany(q => q.Elements())) content.Add(x);
+                    paragraph.Add(sdt);
+                    i = control.ClosePos.Value + 1;
+                    continue;
+                }
+                var ch = story.Text[i];
+                if (ch == '\r' || ch == Story.CellMark)
+                {
+                    if (paragraph == null) container.Add(new XElement(W + "p"));
+                    paragraph = null;
+                    i++;
+                    continue;
+                }
+                var sb = new StringBuilder();
+                while (i < end && !"\r\a".Contains(story.Text[i]) && story.Text[i] != Story.ControlOpen && story.Text[i] != Story.ControlClose && !story.Tables.Any(t => t.Start == i))
+                {
+                    if (story.Text[i] != Story.InlineShapeChar && story.Text[i] != Story.ShapeAnchorChar) sb.Append(story.Text[i]);
+                    i++;
+                }
+                if (i < end && story.Text[i] == Story.ControlClose) i++;
+                if (paragraph == null) { paragraph = new XElement(W + "p"); container.Add(paragraph); }
+                if (sb.Length > 0) paragraph.Add(new XElement(W + "r", new XElement(W + "t", new XAttribute(XNamespace.Xml + "space", "preserve"), sb.ToString())));
+            }
+        }
+    }
+
+    internal static class DocxFile
+    {
+        internal static void Read(DocumentClass document, string path)
+        {
+            var ext = Path.GetExtension(path).ToLowerInvariant();
+            if (ext == ".docx" || ext == ".docm" || ext == ".dotx" || ext == ".dotm")
+            {
+                using (var zip = ZipFile.OpenRead(path))
+                {
+                    var entry = zip.GetEntry("word/document.xml");
+                    if (entry != null)
+                    {
+                        using (var s = entry.Open())
+                        {
+                            LoadBody(document, XDocument.Load(s));
+                        }
+                        return;
+                    }
+                }
+            }
+            if (ext == ".xml")
+            {
+                var xml = XDocument.Load(path);
+                if (xml.Descendants(WordprocessingML.W + "body").Any()) { LoadBody(document, xml); return; }
+            }
+            var text = File.ReadAllText(path).Replace("\r\n", "\r").Replace('\n', '\r');
+            document.Main.Insert(0, text.EndsWith("\r") ? text.Substring(0, text.Length - 1) : text);
+        }
+
+        private static void LoadBody(DocumentClass document, XDocument xml)
+        {
+            var end = WordprocessingML.EmitBlocks(document.Main, 0, WordprocessingML.Body(xml), document, -1);
+            // The story's own final paragraph mark ends the last paragraph read.
+            if (end > 0 && end == document.Main.Length - 1 && document.Main.Text[end - 1] == '\r') document.Main.Remove(end - 1, 1);
+        }
+
+        internal static void Write(DocumentClass document, string path)
+        {
+            var W = WordprocessingML.W;
+            var xml = new XDocument(new XElement(W + "document", new XAttribute(XNamespace.Xmlns + "w", W.NamespaceName), WordprocessingML.WriteBody(document.Main)));
+            if (File.Exists(path)) File.Delete(path);
+            using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
+            {
+                Put(zip, "[Content_Types].xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/word/document.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml\"/></Types>");
+                Put(zip, "_rels/.rels", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"word/document.xml\"/></Relationships>");
+                Put(zip, "word/document.xml", xml.Declaration + xml.ToString(SaveOptions.DisableFormatting));
+            }
+        }
+
+        private static void Put(ZipArchive zip, string name, string content)
+        {
+            using (var w = new StreamWriter(zip.CreateEntry(name).Open(), new UTF8Encoding(false)))
+            {
+                w.Write(content);
+            }
+        }
+    }
+
+    internal static class InsertXml
+    {
+        /// <summary>Range.InsertXML: the fragment's paragraphs go in at the range (replacing it); text boxes become shapes anchored there.</summary>
+        internal static void Insert(RangeClass range, string xml)
+        {
+            var doc = XDocument.Parse(xml);
+            var at = range.Start;
+            range.Story.DeleteText(range.Start, range.End);
+            var body = WordprocessingML.Body(doc);
+            var paragraphs = body.Elements(WordprocessingML.W + "p").ToList();
+            if (paragraphs.Count == 1 && !body.Elements().Any(e => e.Name != WordprocessingML.W + "p" && e.Name != WordprocessingML.W + "sectPr"))
+            {
+                // One paragraph is inserted as runs into the paragraph at the range, as Word does.
+                var end = EmitInline(range.Story, at, paragraphs[0], range.Story.Document);
+                range.SetRange(at, end);
+                return;
+            }
+            var last = WordprocessingML.EmitBlocks(range.Story, at, body, range.Story.Document, at);
+            range.SetRange(at, last);
+        }
+
+        private static int EmitInline(Story story, int at, XElement paragraph, DocumentClass document)
+        {
+            var tmp = new XElement(WordprocessingML.W + "body", paragraph);
+            var end = WordprocessingML.EmitBlocks(story, at, tmp, document, at);
+            story.Remove(end - 1, 1);
+            return end - 1;
+        }
+    }
+}
