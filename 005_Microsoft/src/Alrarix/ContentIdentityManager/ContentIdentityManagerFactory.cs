@@ -11,7 +11,7 @@ namespace Alrarix.ContentIdentityManager
     {
         public static IContentIdentityManager GetNew(object wordDocument,
             string documentId, IDocumentEventManager docEventManager = null,
-            System.Collections.Generic.List<ContentItem> contentItems = null)
+            global::System.Collections.Generic.List<ContentItem> contentItems = null)
         {
             if (!(wordDocument is Document))
                 throw new ArgumentException("unable to cast wordDocument to Microsoft.Office.Interop.Word.Document");
@@ -19,7 +19,7 @@ namespace Alrarix.ContentIdentityManager
             // A null or empty id becomes a new GUID, so the manager always gets a non-empty
             // document id.
             if (string.IsNullOrEmpty(documentId))
-                documentId = System.Guid.NewGuid().ToString();
+                documentId = global::System.Guid.NewGuid().ToString();
 
             return new ContentIdentityManager((Document)wordDocument, documentId, docEventManager, contentItems);
         }
