@@ -449,7 +449,7 @@ namespace Alrarix.CMSAdapters.Core
             }
             catch(Exception ex)
             {
-                ex.LogError();
+                ex.LogError(null);
             }
             return null;
         }
@@ -693,7 +693,7 @@ namespace Alrarix.CMSAdapters.Core
                 // Switches the process-wide application configuration to another file. Only
                 // ConfigurationManager users see the change; the settings below keep reading the
                 // mapped file held in Configuration.
-                string configFilePath = Configuration.AppSettings.Settings["AppConfigFilePath"].Value.GetAbsolutePath(null);
+                string configFilePath = Configuration.AppSettings.Settings["AppConfigFilePath"].Value.GetAbsolutePath((string)null);
                 if (!string.IsNullOrEmpty(configFilePath) && File.Exists(configFilePath))
                 {
                     ResetApplicationConfiguration(configFilePath);

@@ -939,7 +939,7 @@ namespace Alrarix.CMSAdapters.FileNet
                         }
                         else
                         {
-                            UtilityExtensions.ShowAndLogWarning("Ignoring attribute mapping, as attribute \"" + kp.Key + "\" not found.");
+                            UtilityExtensions.ShowAndLogWarning("Ignoring attribute mapping, as attribute \"" + kp.Key + "\" not found.", null);
                         }
                     }
                 }

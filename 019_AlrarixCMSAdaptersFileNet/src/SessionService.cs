@@ -70,6 +70,7 @@ namespace Alrarix.CMSAdapters.FileNet
 
                 IConnection conn = Factory.Connection.GetConnection((useHttps ? "https://" : "http://") + serverName + ":" + portNumber + "/wsi/FNCEWS40MTOM/");
                 Domain = Factory.Domain.FetchInstance(conn, null, null);
+                mServerName = serverName;
                 if (PostLogon != null)
                 {
                     PostLogon();

@@ -18,7 +18,7 @@ using System.Windows;
 
 namespace Alrarix.CMSAdapters.FileNet
 {
-    public static class Utility
+    public static partial class Utility
     {
         static List<string> allowedRelationNames = null;
 
@@ -58,7 +58,7 @@ namespace Alrarix.CMSAdapters.FileNet
             BitmapImage icon = null;
             // A failure in the shared image lookup is ignored and the image is loaded from this
             // assembly's Resources folder instead.
-            try { icon = UtilityExtensions.GetImage(imageName + ".ico") as BitmapImage; }
+            try { icon = Core.UtilityExtensions.GetImage(imageName + ".ico") as BitmapImage; }
             catch { }
             if (icon == null)
             {
@@ -109,7 +109,7 @@ namespace Alrarix.CMSAdapters.FileNet
             BitmapImage icon = null;
             try 
             {
-                icon = UtilityExtensions.GetImage(imageName + ".ico", width, height) as BitmapImage;
+                icon = Core.UtilityExtensions.GetImage(imageName + ".ico", width, height) as BitmapImage;
             }
             catch {}
             if (icon == null)

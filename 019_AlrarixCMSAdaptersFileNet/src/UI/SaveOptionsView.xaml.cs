@@ -296,7 +296,7 @@ namespace Alrarix.CMSAdapters.FileNet.UI
             }
 
             // The current class is passed both as the tree root list and as the selection.
-            contentTypeViewModelCache[currentObjectStore].Init(new[] { documentClass }, hideRoot: false, defaultToRoot: false);
+            contentTypeViewModelCache[currentObjectStore].Init(new[] { documentClass }, showCheckBox: false, showOnlyChildren: false);
             contentTypeViewModelCache[currentObjectStore].SelectedContentTypeId = documentClass;
 
             comboTreeControl.ViewModel = contentTypeViewModelCache[currentObjectStore];
