@@ -22,7 +22,18 @@ namespace Alrarix.XP.UIH.Exports
 		OnMiddleButtonDown,
 		OnMiddleButtonUp,
 		OnMiddleButtonDblClick,
-		OnMouseWheel
+		OnMouseWheel,
+
+		// The names the message handlers and mouse hooks use for the same operations.
+		Idle = Invalid,
+		LDown = OnLeftButtonDown,
+		LUp = OnLeftButtonUp,
+		Click = OnLeftButtonDblClick,
+		Menu = OnRightButtonDown,
+		MouseDown = OnLeftButtonDown,
+		MouseUp = OnLeftButtonUp,
+		LeftButtonUp = OnLeftButtonUp,
+		RightButtonDown = OnRightButtonDown
 	}
 
 	/// <summary>
