@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Xml.XPath;
 
-using Fenneza.Xpress.EI.LinkManagement.Manager.Interfaces.Curriculum;
 using Fenneza.Xpress.EI.LinkManagement.Manager.Interfaces.Configuration;
 using Fenneza.Xpress.EI.LinkManagement.Manager.Interfaces.Data;
 using Fenneza.Xpress.EI.LinkManagement.Manager.Data;

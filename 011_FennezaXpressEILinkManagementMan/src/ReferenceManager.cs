@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 
-using Fenneza.Xpress.EI.LinkManagement.Manager.Interfaces.Curriculum;
 using Fenneza.Xpress.EI.LinkManagement.Manager.Interfaces.Data;
 using Fenneza.Xpress.EI.LinkManagement.Manager.Interfaces.Configuration;
 using Fenneza.Xpress.EI.LinkManagement.Manager.Data;

@@ -217,9 +217,8 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager
 					return null;
 				}
 
-				string friendly = this.xmlToFriendly[nav.Name]; // get friendly name
-				// The indexer throws when the friendly name is not also a display name key, and
-				// the catch then returns null.
+				// the config, target and target list maps are keyed by display name
+				string friendly = this.friendlyToDisplay[this.xmlToFriendly[nav.Name]];
 				_Config.ITargetConfiguration cfg = this.friendlyToConfig[friendly]; // grab config
 
 				if ( cfg == null ) {
@@ -282,7 +281,7 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager
 				xmlname = node.Name;
 
 				if ( this.xmlToFriendly.ContainsKey( xmlname ) ) {
-					friendly = this.xmlToFriendly[xmlname];
+					friendly = this.friendlyToDisplay[this.xmlToFriendly[xmlname]];
 
 					_Config.ITargetConfiguration cfg = this.friendlyToConfig[friendly];
 					// A configuration without a filter never indexes inserted components.

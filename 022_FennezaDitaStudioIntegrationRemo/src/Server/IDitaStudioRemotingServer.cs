@@ -19,7 +19,8 @@ namespace Fenneza.DitaStudio.Integration.Remoting.Server
 		DocumentType,
 		DocumentDataType,
 		DocumentExtension,
-		RequiresSave
+		RequiresSave,
+		FileName
 	}
 
     public interface IDitaStudioRemotingServer

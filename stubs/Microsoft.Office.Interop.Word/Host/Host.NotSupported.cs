@@ -43,7 +43,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word._Application.DDEPoke(int Channel, string Item, string Data) { throw new global::System.NotSupportedException(); }
         string global::Microsoft.Office.Interop.Word._Application.BrowseExtraFileTypes { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Core.FileSearch global::Microsoft.Office.Interop.Word._Application.FileSearch { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Core.CommandBars global::Microsoft.Office.Interop.Word._Application.CommandBars { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Application.CheckLanguage { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Application.SpecialMode { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Application.ShowVisualBasicEditor { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }

@@ -43,6 +43,9 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager.Interfaces.Configuration
     Invalid,
     Element,
     Emphasis,
-    Footnote
+    Footnote,
+    Reference,
+    None = Invalid,
+    Unknown = Invalid
   }
 }

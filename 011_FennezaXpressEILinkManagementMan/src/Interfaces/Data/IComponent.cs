@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Xml.XPath;
-using NsIter = System.Xml.XPath.XPathNamespaceIterator;
 using _Data = Fenneza.Xpress.EI.LinkManagement.Manager.Data;
 using _Resources = XA.LinkManagement.Manager.Resources.LinkManagementManagerResources;
 using Fenneza.Xpress.EI.LinkManagement.Manager.Data;

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.XPath;
-using NsIter = System.Xml.XPath.XPathNamespaceIterator;
 using _Data = Fenneza.Xpress.EI.LinkManagement.Manager.Data;
 using _Resources = XA.LinkManagement.Manager.Resources.LinkManagementManagerResources;
 

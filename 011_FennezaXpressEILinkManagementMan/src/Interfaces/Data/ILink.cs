@@ -1,4 +1,3 @@
-using NsIter = System.Xml.XPath.XPathNamespaceIterator;
 using _Data = Fenneza.Xpress.EI.LinkManagement.Manager.Data;
 using _Resources = XA.LinkManagement.Manager.Resources.LinkManagementManagerResources;
 

@@ -71,6 +71,19 @@ namespace Fenneza.UI.Controls.Word
 
         #endregion
 
+        #region Constructor
+
+        /// <summary>
+        /// Binds to the running Word and frees a document's panel when that document closes.
+        /// </summary>
+        private TaskPaneManager()
+        {
+            wordApplication = (Application)System.Runtime.InteropServices.Marshal.GetActiveObject(XA.WordTaskPane.Const.COM_OBJECT_WORD);
+            wordApplication.DocumentBeforeClose += wordApplication_DocumentBeforeClose;
+        }
+
+        #endregion
+
         #region Singleton pattern
 
         /// <summary>

@@ -94,7 +94,7 @@ namespace Fenneza.UI.Controls.Word.Utilities
             // children of the previous handle and takes the first match.
             IntPtr hDocumentFrame = NativeMethods.FindWindowEx(hWord, IntPtr.Zero, Const.NATIVE_WINDOW_WWF, "");
 
-            if (hWord == IntPtr.Zero)
+            if (hDocumentFrame == IntPtr.Zero)
                 throw new NativeWindowLocatorException(String.Format(XA.WordTaskPane.Properties.Resources.exceptionNativeWindowLocator1, Const.NATIVE_WINDOW_WWF));
 
             return hDocumentFrame;
@@ -145,7 +145,7 @@ namespace Fenneza.UI.Controls.Word.Utilities
             IntPtr hTaskPane = NativeMethods.FindWindowEx(hDockBar, IntPtr.Zero, Const.MSO_COMMAND_BAR, Const.CAPTION_TASK_PANE);
 
             if (hTaskPane == IntPtr.Zero)
-                hTaskPane = NativeMethods.FindWindowEx(hDockBar, IntPtr.Zero, Const.MSO_COMMAND_BAR, IntPtr.Zero);
+                hTaskPane = NativeMethods.FindWindowEx(hDockBar, IntPtr.Zero, Const.MSO_COMMAND_BAR, null);
 
             return hTaskPane;
         }
@@ -154,7 +154,7 @@ namespace Fenneza.UI.Controls.Word.Utilities
         public static IntPtr GetWorkPane(IntPtr hTaskPane)
         {
             // Returns Zero when the task pane has no MsoWorkPane child.
-            IntPtr hWorkPane = NativeMethods.FindWindowEx(hTaskPane, IntPtr.Zero, Const.MSO_WORK_PANE, IntPtr.Zero);
+            IntPtr hWorkPane = NativeMethods.FindWindowEx(hTaskPane, IntPtr.Zero, Const.MSO_WORK_PANE, null);
 
             return hWorkPane;
         }

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Xml;
+using System.Xml.XPath;
+using Fenneza.Xpress.EI.LinkManagement.Manager;
+using Fenneza.Xpress.EI.LinkManagement.Manager.Data;
+using Fenneza.Xpress.EI.LinkManagement.Manager.Interfaces.Configuration;
+using Fenneza.Xpress.EI.LinkManagement.Manager.Interfaces.Data;
+using Fenneza.Xpress.EI.LinkManagement.Manager.UI.Controls;
+using Xunit;
+
+namespace Extensions.Tests
+{
+    // The editor side of the link manager (033's role): a document, its node locations and events.
+    class Ops : IOperations
+    {
+        public event SelectionEvent SelectionChanged;
+        public event ComponentEvent ComponentInserted;
+        public event ComponentEvent ComponentDeleted;
+        public readonly List<IReference> Linked = new List<IReference>();
+
+        public ILocation GetNodeLocation(IXPathNavigable navigator, ComponentType type)
+        {
+            XPathNavigator nav = navigator.CreateNavigator();
+            int start = (int)(double)nav.Evaluate("count(preceding::*)");
+            return new Loc { Contents = nav.Value, Start = start, End = start + 1 };
+        }
+
+        public void Delete(XmlNode node)
+        {
+            ComponentDeleted(new Data { Component = node });
+        }
+
+        public ILocation CurrentLocation { get { return null; } }
+        public void InsertComponent(IComponent component, ILocation location) { }
+        public void CreateLink(IReference reference, ILocation location) { Linked.Add(reference); }
+        public void UpdateComponent(IReference reference) { }
+        public void RemoveOrphan(XPathNavigator navigator) { }
+        public bool OrphanControl { get; set; }
+        public IntPtr Handle { get { return IntPtr.Zero; } }
+    }
+
+    class Loc : ILocation
+    {
+        public string Contents { get; set; }
+        public int Start { get; set; }
+        public int End { get; set; }
+        public void Update() { }
+        public bool IsValid { get { return true; } }
+        public void Select() { }
+        public bool IsSpecial { get { return false; } }
+        public bool UseActual { get; set; }
+    }
+
+    class Data : IComponentData
+    {
+        public ILocation Location { get; set; }
+        public IXPathNavigable Component { get; set; }
+        public ComponentType Type { get; set; }
+    }
+
+    class Name : IXmlName
+    {
+        public string Xml { get; set; }
+        public string Friendly { get; set; }
+        public string Internal { get; set; }
+        public string Display { get; set; }
+    }
+
+    class Cfg : IReferenceConfiguration, ITargetConfiguration, IManagerConfiguration
+    {
+        public IXmlName Name { get; set; }
+        public ComponentType Type { get; set; }
+        public IFilter Filter { get; set; }
+        public IAction Action { get; set; }
+        public string Link { get; set; }
+        public string Description { get; set; }
+        public XPathExpression Xpath { get; set; }
+        public ReadOnlyCollection<ITargetConfiguration> Targets { get; set; }
+        public IXPathNavigable Xom { get; set; }
+        public IReferenceConfiguration Reference { get; set; }
+        public IOperations Operations { get; set; }
+    }
+
+    public class LinkManagerTests
+    {
+        [Fact]
+        public void MainIndexesTargetsAndLinksExistingReferences()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<doc><sec id='s1'>Intro</sec><sec id='s2'>Body</sec><p><xref ref='s2' synchronize='true'>old</xref></p></doc>");
+            Ops ops = new Ops();
+            Cfg section = new Cfg { Name = new Name { Xml = "sec", Friendly = "Section", Display = "Sections" }, Type = ComponentType.Element, Link = "id", Xpath = XPathExpression.Compile("//sec") };
+            Cfg xref = new Cfg { Name = new Name { Xml = "xref", Friendly = "Cross reference" }, Type = ComponentType.Emphasis, Link = "ref" };
+            Main main = new Main(new Cfg { Xom = doc, Operations = ops, Reference = xref, Targets = new ReadOnlyCollection<ITargetConfiguration>(new ITargetConfiguration[] { section }) });
+
+            ReadOnlyCollection<ITarget> targets = main.GetTargets("Sections");
+            Assert.Equal(new[] { "s1", "s2" }, targets.Select(t => t.ID));
+            IReference reference = Assert.Single(ops.Linked);
+            Assert.Same(targets[1], reference.Target);
+            Assert.Equal("Body", reference.Text);
+            Assert.Null(main.GetTargets("Figures"));
+
+            ops.Delete(doc.SelectSingleNode("//sec[@id='s2']"));
+            Assert.Equal(new[] { "s1" }, main.GetTargets("Sections").Select(t => t.ID));
+        }
+
+        [Fact]
+        public void TabControlShowsOnePageAtATime()
+        {
+            TabControlEx tabs = new TabControlEx();
+            TabPageEx figures = tabs.Add("Figures", null);
+            TabPageEx tables = tabs.Add("Tables", null);
+
+            Assert.True(figures.Visible);
+            Assert.False(tables.Visible);
+            tables.Select();
+            Assert.True(tables.Visible);
+            Assert.False(figures.Visible);
+            Assert.Equal("Tables", tables.Title);
+        }
+    }
+}
