@@ -11,6 +11,7 @@ using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.Events;
 using Fenneza.Xpress.UI.EventHandlers;
 using Fenneza.Xpress.ContentObjects;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.EI.LinkManagement.Manager.UI.XpressAuthor {
 	/// <summary>
@@ -20,7 +21,7 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager.UI.XpressAuthor {
 	/// </summary>
 	internal class Operations : IOperations {
 		XpressDocument xDoc = null;
-		ExtensibilityDelegates.InvokeInternalClass invokeInternalClass;
+		Fenneza.Xpress.ExtensibilityDelegates.InvokeInternalClass invokeInternalClass;
 
 		bool selectionChange;
 
@@ -48,8 +49,8 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager.UI.XpressAuthor {
 		/// </summary>
 		private void init(Delegate[] delegates) {
 			foreach(Delegate del in delegates) {
-				if(del is ExtensibilityDelegates.InvokeInternalClass) {
-					this.invokeInternalClass = del as ExtensibilityDelegates.InvokeInternalClass;
+				if(del is Fenneza.Xpress.ExtensibilityDelegates.InvokeInternalClass) {
+					this.invokeInternalClass = del as Fenneza.Xpress.ExtensibilityDelegates.InvokeInternalClass;
 				}
 			}
 		}

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Fenneza.Utilities.Windows32;
 using System.Windows.Forms;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Utilities
 {

@@ -8,6 +8,7 @@ using Fenneza.Xpress.Util;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
 using HighlightColorValues = DocumentFormat.OpenXml.Wordprocessing.HighlightColorValues;
 using InlineShape = Word.InlineShape;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace OpenXMLRunParser
 {

@@ -10,7 +10,7 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager.UI.XpressAuthor.Pages {
 	/// Base for link tab pages: holds a private copy of the targets, the owner control, the hosting
 	/// tab page and the current link state.
 	/// </summary>
-	abstract class CustomPage : SL.Controls.Interfaces.ITabPageControls, SL.Configuration.IComponentUI {
+	abstract class CustomPage : UI.Controls.Interfaces.ITabPageControls, SL.Configuration.IComponentUI {
 
 		/// <summary>
 		/// List of targets to be linked with

@@ -8,6 +8,7 @@ using Fenneza.Utilities;
 using Fenneza.Utilities.Windows32;
 using Fenneza.Xpress.ExtensibilityDelegates;
 using Fenneza.Xpress.Util;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.DitaStudioAdapter
 {
@@ -179,7 +180,7 @@ namespace Fenneza.Xpress.DitaStudioAdapter
                     // revision, then the user's setting is restored; an exception in
                     // assignTextNode skips both restore steps.
                     xpressDocument.WordDocument.TrackRevisions = false;
-                    assignTextNode(selectedNode, value, TriValue.Set);
+                    assignTextNode(selectedNode, value, TriValue.NoValue);
                     xpressDocument.WordDocument.TrackRevisions = currentTrackStatus;
 
                     xpressDocument.DocumentChanged += new EventHandler(xpressDocument_DocumentChanged);

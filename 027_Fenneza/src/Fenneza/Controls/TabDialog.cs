@@ -9,7 +9,6 @@ using System.Xml.XPath;
 using System.Windows.Forms;
 
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Plugins;
 
 namespace Fenneza.Controls
 {

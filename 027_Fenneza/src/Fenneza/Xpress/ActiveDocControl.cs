@@ -9,7 +9,6 @@ using System.Reflection;
 using System.Threading;
 
 using XA.Core.Services;
-using XA.Core.Services.XPManaged;
 using Office = Microsoft.Office.Core;
 using Word = Microsoft.Office.Interop.Word;
 
@@ -31,7 +30,6 @@ using Fenneza.Xpress.Interfaces;
 
 using XA.Core.GlobalData;
 using XA.Core.Util;
-using Fenneza.Xpress.Util.ThirdPartyAddinManager;
 
 using Microsoft.Win32;
 using System.Runtime.InteropServices;
@@ -45,7 +43,6 @@ using XA.Core.UI.Commands.CommandBars.Ribbon;
 using System.Collections.Generic;
 using XA.Core.UI;
 using XA.Core.UI.Commands.CommandBars;
-using XA.Core.Util.TableLayoutSupport;
 using XA.Core.BuddyCustomPartData;
 using System.Collections.Concurrent;
 using XA.Core.UI.KeyHooks.PostKeyHookEvents;

@@ -16,7 +16,6 @@ namespace Fenneza.Xpress
 	using Fenneza.Xpress.Util;
 	using StringBuilder = System.Text.StringBuilder;
 using System.Globalization;
-using Fenneza.Xpress.Networking;
 using XA.Core.Undo;
 using XA.Core.Properties;
 using XA.Core.UI.Dialogs;

@@ -13,16 +13,12 @@ using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.Shapes;
 using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.TrackChanges.Rtf;
 using Fenneza.Xpress.ContentObjects;
-using Fenneza.Xpress.Emphasis.Specialized.Endnote;
-using Fenneza.Xpress.Emphasis.Specialized.Footnote;
 using Fenneza.Xpress.Emphasis.Specialized.Link;
 using Fenneza.Xpress.UI.EventHandlers;
-using Fenneza.Xpress.MetaData;
 using Fenneza.Xpress.Undo;
 using XA.Core.UI.Presentation;
 

@@ -4,8 +4,6 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.Interfaces.XmlEditor;
-using Fenneza.Xpress.Interfaces.Services;
 using Fenneza.Xpress.Services;
 using XA.Core.Properties;
 namespace Fenneza.Xpress

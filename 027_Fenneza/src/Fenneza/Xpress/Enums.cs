@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress
 {
@@ -265,7 +266,7 @@ namespace Fenneza.Xpress
             /// Taking the base64 converter as a delegate lets the caller choose how image bytes are
             /// turned into text before they go into the XML node.
             /// </summary>
-            System.Xml.XmlNode ExportImage(System.Xml.XmlDocument parentDocument, string tempDirLocation, Xpress.ContentObjects.OLE.MathEquationOLEContent.GetBase64EncodedString base64Converter, Xpress.ContentObjects.OLE.MathTypeOptions options, string namespaceUri);
+            System.Xml.XmlNode ExportImage(System.Xml.XmlDocument parentDocument, string tempDirLocation, Xpress.ContentObjects.OLE.MathType.MathEquationOLEContent.GetBase64EncodedString base64Converter, Xpress.ContentObjects.OLE.MathTypeOptions options, string namespaceUri);
         }
         internal interface IImportOperation
         {

@@ -11,6 +11,7 @@ namespace Fenneza.Xpress
     using System.Xml;
     using Fenneza.Xpress.DataManager;
     using Fenneza.Xpress.Emphasis.Specialized.Notes;
+    using XpressNotes = Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes;
     using Fenneza.Xpress.GlobalData;
     using Fenneza.Xpress.Portionmarks;
     using Fenneza.Xpress.SchemaLayoutManager;

@@ -4,6 +4,7 @@ using Fenneza.Xpress.UI;
 using Fenneza.Xpress.Util;
 using System.Windows.Forms;
 using System.Reflection;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenneza.Xpress.SemanticEngine;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization;
 using System.Security.Permissions;

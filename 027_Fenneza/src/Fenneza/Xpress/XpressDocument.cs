@@ -43,7 +43,6 @@ using Fenneza.Xpress.UI.EventHandlers;
 using Fenneza.Xpress.UI.Hook;
 using Fenneza.Xpress.UI.Images;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Util.ThirdPartyAddinManager;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Undo;
 
@@ -64,6 +63,7 @@ using XA.Core.Util.Snapshot;
 using XA.Core.EmbeddedMetadataSupport;
 using BuddyCustomPartData = XA.Core.BuddyCustomPartData;
 using UserInterface = Fenneza.Xpress.UI.UserInterface;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress
 {

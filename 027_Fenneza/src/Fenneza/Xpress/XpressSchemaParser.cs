@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using Fenneza.Xpress.GlobalData;
 using System.Reflection;
-using Fenneza.Xpress.WordTransform;
 using Fenneza.Xpress.Util;
 using Directory = Fenneza.Xpress.GlobalData.Directory;
 using Fenneza.Xpress.AutoSave;

@@ -50,7 +50,7 @@ namespace XA.Core
 		public void InitializeTracking(OperationTracking operation)
 		{
             //if tracking is off then we skip all these calls!
-            if (GlobalData.GData.extendedLoggingInfo)
+            if (Fenneza.Xpress.GlobalData.GData.extendedLoggingInfo)
             {
                 // Resets the state left by any earlier run before the outer operation is pushed.
                 openOperations.Clear();
@@ -114,7 +114,7 @@ namespace XA.Core
 
                     // The window caption is also used to find the Word window that owns the
                     // dialog; with no caption, results are only logged.
-                    string caption          = GlobalData.GData.appObj.ActiveWindow.Caption;
+                    string caption          = Fenneza.Xpress.GlobalData.GData.appObj.ActiveWindow.Caption;
                     string resultsMessage   = builder.ToString();
 
                     if (!string.IsNullOrEmpty(resultsMessage))
@@ -127,7 +127,7 @@ namespace XA.Core
                         }
 
                         // log the results
-                        GlobalData.GData.LogMessage(resultsMessage);
+                        Fenneza.Xpress.GlobalData.GData.LogMessage(resultsMessage);
                     }
                 }
             }

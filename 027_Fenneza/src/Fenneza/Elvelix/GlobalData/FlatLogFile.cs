@@ -1,10 +1,10 @@
-namespace Fenneza.Elvelix.GlobalData
+namespace Fenneza.Xpress.GlobalData
 {
     using System;
     using System.Reflection;
     using System.IO;
     using System.Globalization;
-    using Fenneza.Elvelix.Util;
+    using Fenneza.Xpress.Util;
 
 	public class FlatLogFile : IDisposable
 	{

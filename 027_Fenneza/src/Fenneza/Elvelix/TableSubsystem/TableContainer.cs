@@ -1,4 +1,4 @@
-namespace Fenneza.Elvelix.TableSubsystem
+namespace Fenneza.Xpress.TableSubsystem
 {
     #region Namespaces
     #region
@@ -13,7 +13,7 @@ namespace Fenneza.Elvelix.TableSubsystem
 
     using GlobalData;
 
-    using Fenneza.Elvelix.UI.Breaks;
+    using Fenneza.Xpress.UI.Breaks;
 
     using Util;
 

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Fenneza.Elvelix.Util;
+using Fenneza.Xpress.Util;
 using System.Globalization;
 using System.Reflection;
 using System.Xml;
 
-namespace Fenneza.Elvelix.TrackChanges
+namespace Fenneza.Xpress.TrackChanges
 {
     [Serializable]
     public class CommentAttribute
@@ -70,7 +70,7 @@ namespace Fenneza.Elvelix.TrackChanges
 
             if (!String.IsNullOrEmpty(defaultEnum) && defaultEnumeration == null)
             {
-                Fenneza.Elvelix.Util.ErrorReporter.Report(MethodBase.GetCurrentMethod(), new Exception(
+                Fenneza.Xpress.Util.ErrorReporter.Report(MethodBase.GetCurrentMethod(), new Exception(
                     string.Format(CultureInfo.CurrentCulture, XA.Core.Properties.Resources.exc_DefaultEnumValueNotFound_1arg, defaultEnum)), "");
             }
         }

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
-using Fenneza.Elvelix.ContentObjects;
-using Fenneza.Elvelix.Undo;
+using Fenneza.Xpress.ContentObjects;
+using Fenneza.Xpress.Undo;
 
-namespace Fenneza.Elvelix.TrackChanges
+namespace Fenneza.Xpress.TrackChanges
 {
     using Word = Microsoft.Office.Interop.Word;
 
@@ -23,7 +23,7 @@ namespace Fenneza.Elvelix.TrackChanges
         /// <summary>
         /// private constructor that sets the properties
         /// </summary>
-        private CommentRecreationInfo(Comment comment, ElvelixDocument xDoc)
+        private CommentRecreationInfo(Comment comment, XpressDocument xDoc)
         {
             Word.Comment c = xDoc.CommentAttributeMgr.GetComment(comment.Id);
             // The comment offsets are relative to the first paragraph of the comment's scope. For
@@ -45,7 +45,7 @@ namespace Fenneza.Elvelix.TrackChanges
         /// <param name="xDoc"></param>
         /// <param name="etr"></param>
         /// <param name="keyCode"></param>
-        public static void RestoreAffectedComments(ElvelixDocument xDoc, TextRun etr, int keyCode)
+        public static void RestoreAffectedComments(XpressDocument xDoc, TextRun etr, int keyCode)
         {
             var cRInfoList = new List<CommentRecreationInfo>();
             // All info is captured before any comment is deleted, because deleting a comment makes

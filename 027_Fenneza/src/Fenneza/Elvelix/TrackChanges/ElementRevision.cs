@@ -4,12 +4,12 @@ using System.Xml;
 using System.Globalization;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
 using Word = Microsoft.Office.Interop.Word;
-using Fenneza.Elvelix.ContentObjects;
+using Fenneza.Xpress.ContentObjects;
 using System.Linq;
-using Fenneza.Elvelix.Undo.Revisions.Element;
+using Fenneza.Xpress.Undo.Revisions.Element;
 using Snapshot = XA.Core.Util.Snapshot;
 
-namespace Fenneza.Elvelix.TrackChanges
+namespace Fenneza.Xpress.TrackChanges
 {
     /// <summary>
     /// Track revisions for elements.
@@ -48,7 +48,7 @@ namespace Fenneza.Elvelix.TrackChanges
         /// Walks the whole subtree and strips the revision marks from each element whose revision
         /// type matches this revision's type; elements that carry another type keep their marks.
         /// </summary>
-        private void RemoveRevisionAttributesFromElements(XmlNode elem, ElvelixDocument xDoc, bool rejectMany)
+        private void RemoveRevisionAttributesFromElements(XmlNode elem, XpressDocument xDoc, bool rejectMany)
         {
             if (!(elem is XmlElement))
                 return;
@@ -97,7 +97,7 @@ namespace Fenneza.Elvelix.TrackChanges
         /// <param name="xDoc"></param>
         /// <param name="keyCode"></param>
         /// <returns></returns>
-        public static ElementRevision GetElementRevision(ElvelixDocument xDoc, int keyCode)
+        public static ElementRevision GetElementRevision(XpressDocument xDoc, int keyCode)
         {
             XmlNode node = xDoc.DataManager.getElementNode(keyCode);
             return GetElementRevision(xDoc, node);
@@ -109,7 +109,7 @@ namespace Fenneza.Elvelix.TrackChanges
         /// <param name="xDoc"></param>
         /// <param name="node"></param>
         /// <returns></returns>
-        public static ElementRevision GetElementRevision(ElvelixDocument xDoc, XmlNode node)
+        public static ElementRevision GetElementRevision(XpressDocument xDoc, XmlNode node)
         {
             ElementRevision revision = null;
             // An element counts as a revision only when it has the namespaced type attribute;
@@ -188,7 +188,7 @@ namespace Fenneza.Elvelix.TrackChanges
         /// </summary>
         /// <param name="xDoc"></param>
         /// <param name="revNode">revision node</param>
-        public ElementRevision(ElvelixDocument xDoc, XmlElement revNode)
+        public ElementRevision(XpressDocument xDoc, XmlElement revNode)
             : base(revNode) 
         {
             keyCode = xDoc.DataManager.getKeyCode(revNode);
@@ -272,7 +272,7 @@ namespace Fenneza.Elvelix.TrackChanges
         /// otherwise the range runs from the first paragraph of the first visible node to the first
         /// paragraph of the last one.
         /// </summary>
-        private Word.Range GetNodeRange(ElvelixDocument xDoc, XmlNode node)
+        private Word.Range GetNodeRange(XpressDocument xDoc, XmlNode node)
         {
             Word.Range NodeRange = (xDoc.Images.GetImageRange(node) ??
                 xDoc.OLEContentMgr.GetOLERange(node));
@@ -345,7 +345,7 @@ namespace Fenneza.Elvelix.TrackChanges
         /// A single revision with a key code uses the table range or the element's first paragraph.
         /// A multiple accept or reject uses the span of the element's whole subtree.
         /// </summary>
-        private List<Word.Revision> getWordRevisions(ElvelixDocument xDoc, XmlNode node, bool acceptMany)
+        private List<Word.Revision> getWordRevisions(XpressDocument xDoc, XmlNode node, bool acceptMany)
         {
             var revisions = new List<Word.Revision>();
 
@@ -401,7 +401,7 @@ namespace Fenneza.Elvelix.TrackChanges
         /// <summary>
         /// Reject a single revision.
         /// </summary>
-        public bool Reject(ElvelixDocument xDoc, bool rejectMany=false, bool checkRecursive=false)
+        public bool Reject(XpressDocument xDoc, bool rejectMany=false, bool checkRecursive=false)
         {
             BookmarkInfo bkInfo = xDoc.Bookmarks.getBookmarkInfo(keyCode);
             if (bkInfo == null)
@@ -590,7 +590,7 @@ namespace Fenneza.Elvelix.TrackChanges
         /// <summary>
         /// Accept a single revision.
         /// </summary>
-        public bool Accept(ElvelixDocument xDoc, bool acceptMany = false, bool checkRecursive = false)
+        public bool Accept(XpressDocument xDoc, bool acceptMany = false, bool checkRecursive = false)
         {
             BookmarkInfo bkInfo = xDoc.Bookmarks.getBookmarkInfo(keyCode);
             if (bkInfo == null)
@@ -690,7 +690,7 @@ namespace Fenneza.Elvelix.TrackChanges
         /// Accepts an insert on a node, then on child elements whose count among siblings equals
         /// the schema minimum. Those are required, so they are accepted along with their parent.
         /// </summary>
-        private void acceptNodeInsert(XmlNode node, ElvelixDocument xDoc)
+        private void acceptNodeInsert(XmlNode node, XpressDocument xDoc)
         {
             RemoveRevisionAttributes((XmlElement)node);
 
@@ -723,7 +723,7 @@ namespace Fenneza.Elvelix.TrackChanges
         /// Returns Delete unless some visible descendant has text. In that case the first such one
         /// decides: no revisions inside it gives BackspaceMerge, otherwise Delete.
         /// </summary>
-        private DeleteAction allowDelete(XmlNode node, ElvelixDocument xDoc)
+        private DeleteAction allowDelete(XmlNode node, XpressDocument xDoc)
         {
             DeleteAction deleteAction = DeleteAction.Delete;
             DataManager.DeleteContentManager dcm = xDoc.DeleteManager;
@@ -761,7 +761,7 @@ namespace Fenneza.Elvelix.TrackChanges
         /// when the remaining text is longer than the combined revision text. For example, 12
         /// visible characters against 5 revised ones refuses the merge.
         /// </summary>
-        private bool allowDeleteElementRevision(ElvelixDocument xDoc, Word.Range rangeToCheck)
+        private bool allowDeleteElementRevision(XpressDocument xDoc, Word.Range rangeToCheck)
         {
             bool allow = true;
             int revisionTextLen = 0;

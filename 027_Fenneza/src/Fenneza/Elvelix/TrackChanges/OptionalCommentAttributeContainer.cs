@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Xml;
 
-namespace Fenneza.Elvelix.TrackChanges
+namespace Fenneza.Xpress.TrackChanges
 {
     using Word = Microsoft.Office.Interop.Word;
 

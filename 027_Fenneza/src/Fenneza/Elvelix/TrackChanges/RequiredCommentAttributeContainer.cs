@@ -1,6 +1,6 @@
 using System;
 
-namespace Fenneza.Elvelix.TrackChanges
+namespace Fenneza.Xpress.TrackChanges
 {
     /// <summary>
     /// Container which is used track required comment attributes such as Author and Date

@@ -6,11 +6,9 @@ namespace Fenneza.Xpress.AutoSave
     using System.Runtime.Serialization;
     using System.Globalization;
     using System.Threading;
-    using XA.TransformEngine;
     using Word = Microsoft.Office.Interop.Word;
     using Spidey = Fenneza.Xpress.Spidey;
     using Fenneza.Xpress.Util;
-    using Fenneza.Xpress.Document;
     using Fenneza.Xpress.EI;
     using Fenneza.Controls;
     using Fenneza.Xpress.GlobalData;

@@ -4,7 +4,6 @@ using System.Xml;
 using XA.Core.ClipboardOps.ConvertToPaste;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.UI.SLM;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.SchemaLayoutManager;
@@ -14,16 +13,8 @@ using System.Reflection;
 using Microsoft.Office.Interop.Word;
 using Office = Microsoft.Office.Core;
 using System.Windows.Forms;
-using XA.Core.ContentIdentityManager;
-using XA.Core.VerifyContent;
-using OOXMLCreator.XML;
-using XA.Core.Application;
-using XA.Core.Configuration;
-using XA.Core.CustomEvent;
 using System.Collections.Generic;
 using XA.Core.DataManager;
-using XA.Core.DataManager.Analytics;
-using XA.Core.DiffGram;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.UI;
 using XA.Core.UI.Presentation;
@@ -31,8 +22,6 @@ using XA.Core.UI.Presentation.MarkupRendition;
 using XA.Core.UI.Presentation.MarkupRendition.Factories;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using XA.Core.Util;
-using XA.Core.XAEventHandler;
-using XA.Core.XomEventHandler;
 
 namespace Fenneza.Xpress.ClipboardOps
 {

@@ -16,12 +16,12 @@ using Fenneza.Xpress.Services;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Util.Extensions;
 using Fenneza.Xpress.XOMSerializer;
 using System.Xml;
 using System.Reflection;
 using System.Globalization;
 using Fenneza.Xpress.EI;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.ClipboardOps
 {
@@ -343,7 +343,7 @@ namespace Fenneza.Xpress.ClipboardOps
                             //find the element corresponding to the computed node info
 
                             ElementDef computedNodeInfoDef = null;
-                            XpressLogicEngine logicEngine = document.DataManager.LogicEngine;
+                            LogicEngine logicEngine = document.DataManager.LogicEngine;
                             InsertableNodeInfo computedNodeInfo = logicEngine.GetNewNodeInfo(captionName);
                             if (computedNodeInfo != null)
                                 computedNodeInfoDef = computedNodeInfo.Definition;

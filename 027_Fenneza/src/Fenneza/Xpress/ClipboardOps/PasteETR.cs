@@ -31,7 +31,6 @@ namespace Fenneza.Xpress.ClipboardOps
     using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
     using XA.Core.Util.DocumentProtection;
     using XA.Core.Util.Snapshot;
-    using XA.Core.Util.TransformFilter;
 
     /// <summary>
     /// Static helpers that paste or insert a tagged text run into the Word document, keeping the

@@ -14,75 +14,44 @@ using System.Linq;
 
 using Word = Microsoft.Office.Interop.Word;
 
-using XA.Apps.ContentIdentityManager;
-using XA.Core.OperationTrackingBase;
-using XA.Core.OperationTrackingBase.UserOperations;
-using XA.Core.OperationTrackingBase.SystemOperations;
-using XA.Core.Helpers;
-using XA.Core.Sendback;
-using XA.Core.DataIsland;
-using XA.Core.DataIsland.Constants;
 
-using FennezaAuthor;
 
-using Fenneza.Attributes;
 using Fenneza.Parser;
 using Fenneza.Xpress.XOMSerializer;
 using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.ContentObjects.OLE;
 using Fenneza.Xpress.ContentObjects.Table;
-using Fenneza.Xpress.DataManager.AttributeRegistry;
 using Fenneza.Xpress.ClipboardOps;
 using Fenneza.Xpress.Delegates;
 using Fenneza.Xpress.EI;
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.Interfaces;
-using Fenneza.Xpress.Interfaces.Search;
-using Fenneza.Xpress.Localize;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors;
 using Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible;
-using Fenneza.Xpress.SchemaLayoutManager.SchemaMediator;
 using Fenneza.Xpress.TableSubsystem;
-using Fenneza.Xpress.SchemaLayoutManager.SpecializedElement;
 using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.TrackChanges.Rtf;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.UI.Breaks;
 using Fenneza.Xpress.UI.Lists;
-using Fenneza.Xpress.UI.Validators;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.UI.Transform;
-using Fenneza.Xpress.UI.Tracking.Interpreter;
-using Fenneza.XOMViews;
 
 using Exceptions = Fenneza.Xpress.GlobalData.Exceptions;
-using XA.Apps.ConfigurationDataAccess;
-using XA.Apps.ConfigurationDataAccess.Connection;
-using XA.Apps.ConfigurationDataAccess.Connection.Configuration;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.Util.Interfaces;
 using XA.Core.UI.Presentation;
 using XA.Core.UI.Presentation.MarkupRendition.Factories;
-using Fenneza.Xpress.Emphasis.Specialized.MicroViews;
-using XA.Core.Util.FileSystem;
 using Fenneza.Xpress.DataManager.ChangeStyle;
-using Fenneza.Xpress.DataManager.AttributeRegistry.Notification;
-using Fenneza.Xpress.Undo.Transactions;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using XA.Core.Util;
 using XA.Core.Util.DocumentProtection;
 using XA.Core.GlobalData;
-using XA.Common.Collections;
 using XA.Core;
 using XA.Core.DataManager;
 using Fenneza.Xpress.Emphasis.Specialized.Notes;
+using XpressNotes = Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes;
 using Fenneza.Xpress.ContentObjects.Media;
 using XA.Core.ContentObjects.Section;
-using Fenneza.Xpress.Emphasis.Specialized.SmartTable;
-using Fenneza.Xpress.SchemaLayoutManager.Base.Constituents;
-using Fenneza.Xpress.UI.Tracking;
-using Fenneza.Xpress.UI.Tracking.Finder;
 
 using XA.Core.DirtyFrameWork;
 

@@ -21,7 +21,6 @@ using Fenneza.Xpress.UI.Breaks;
 using Fenneza.Xpress.UI.EventHandlers;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Undo.Revisions.Element;
-using Fenneza.Xpress.Undo.Revisions.Emphasis;
 using Fenneza.Xpress.Util;        
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.ClipboardOps;

@@ -7,14 +7,12 @@ using System.Collections.Specialized;
 using Fenneza.Xpress.UI.Breaks;
 using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.ContentObjects.OLE;
-using Fenneza.Xpress.ContentObjects.External;
 using XA.Core.ContentObjects.Cell;
 using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Interfaces.IAManager;
 
 namespace Fenneza.Xpress.DataManager
 {

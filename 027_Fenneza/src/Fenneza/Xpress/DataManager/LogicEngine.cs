@@ -9,7 +9,7 @@ using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible;
 using XA.Core;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
-using XA.Core.SchemaLayoutManager.Helpers;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.DataManager
 {

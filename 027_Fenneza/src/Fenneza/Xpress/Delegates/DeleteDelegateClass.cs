@@ -12,18 +12,11 @@ using System.Windows.Forms;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Emphasis.Specialized.Notes;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.Leafs.Footnotes;
-using Fenneza.Xpress.Schema.SchemaExtensions.Containers;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.SchemaSettings;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.UI.Breaks;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Util;
-using XA.Core.Actions.Events;
-using XA.Core.Exceptions;
-using XA.Core.HandoffHandling;
-using XA.Core.Nodes;
 using XA.Core.Properties;
 using XA.Core.UI.Presentation;
 using XA.Core.UI.Presentation.APIRendition;
@@ -31,7 +24,6 @@ using XA.Core.UI.Presentation.MarkupRendition;
 using XA.Core.Util;
 using XA.Core.Util.DocumentProtection;
 using XA.Core.Util.Snapshot;
-using XA.Core.Util.Snapshot.Nodes;
 using Word=Microsoft.Office.Interop.Word;
 
 

@@ -4,15 +4,10 @@ using System.Reflection;
 using System.Xml;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.EI;
-using Fenneza.Xpress.EmphasisAttributes.AttributeListData;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.IAttributes;
-using Fenneza.Xpress.Schema.SchemaAccess;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Xom;
-using XA.Core.Nodes;
 using XA.Core.Util;
 using Word = Microsoft.Office.Interop.Word;
 

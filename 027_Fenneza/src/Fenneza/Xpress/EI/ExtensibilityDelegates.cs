@@ -17,6 +17,7 @@ using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Globalization;
 using System.Drawing;
+using Word = Microsoft.Office.Interop.Word;
 #endregion
 
 namespace Fenneza.Xpress.EI

@@ -16,8 +16,6 @@ using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Parser;
 using Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.Util.Com;
-using Fenneza.Xpress.Util.RegistryHandler;
 using Fenneza.Xpress.ContentObjects.TextRun;
 using Fenneza.Xpress.ContentObjects;
 using XA.Core.ContentObjects.Text;

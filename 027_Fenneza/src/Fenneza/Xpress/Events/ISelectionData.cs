@@ -8,7 +8,7 @@ using Fenneza.Xpress.GlobalData;
 using XA.Core.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
 using System.Linq;
-using Word;
+using Microsoft.Office.Interop.Word;
 using System.Xml;
 
 namespace Fenneza.Xpress.Events

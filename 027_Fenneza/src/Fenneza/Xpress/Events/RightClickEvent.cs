@@ -12,31 +12,27 @@ using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.EI;
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.Emphasis.Specialized.Link;
-using Fenneza.Xpress.Emphasis.Specialized.Markup;
 using Fenneza.Xpress.Emphasis.Specialized.Notes;
 using Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SpellCheck;
-using Fenneza.Xpress.SpellCheck.Online;
 using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.UI.ContextMenus;
-using Fenneza.Xpress.UI.ContextMenus.EventHandlers;
 using Fenneza.Xpress.UI.EventHandlers;
 using Fenneza.Xpress.UI.Lists;
 using Fenneza.Xpress.UI.Menus;
 using Fenneza.Xpress.Util;
 using XA.Core.GlobalData;
-using XA.Core.Util.ContextMenuEventHandlers;
 using Word = Microsoft.Office.Interop.Word;
 using System.Collections.Generic;
-using XA.Core.Configuration.XpressAppConfig;
 using Fenneza.Xpress.Services;
 using Fenneza.Xpress.SchemaLayoutManager;
 using XA.Core.UI.Dialogs;
 using XA.Core.Util;
 using XA.Core.Properties;
+using ContextMenu = Fenneza.Xpress.UI.ContextMenu;
 
 namespace Fenneza.Xpress.Events
 {
@@ -839,9 +835,9 @@ namespace Fenneza.Xpress.Events
         /// </summary>
         private void buildNoteGotoTextMenus(XpressDocument xDoc, EmphInfo eInfo, CommandBarControls controls)
         {
-            if (eInfo is WordFootnoteEmphasis)
+            if (eInfo is FootnoteEmphasis && !(eInfo is EndnoteEmphasis))
             {
-                WordFootnoteEmphasis wordFootnote = eInfo as WordFootnoteEmphasis;
+                FootnoteEmphasis wordFootnote = eInfo as FootnoteEmphasis;
                 switch (wordFootnote.WordNote.StoryType)
                 {
                     case Word.WdStoryType.wdMainTextStory:
@@ -853,7 +849,7 @@ namespace Fenneza.Xpress.Events
                     case Word.WdStoryType.wdFootnotesStory:
                     case Word.WdStoryType.wdEndnotesStory:
                     default:
-                        Footnote note = wordFootnote.WordNote.FootContainer as Footnote;
+                        Footnote note = wordFootnote.WordNote;
                         if (note != null)
                             addButton(controls, MsoControlType.msoControlButton, string.Empty
                                 ,ResX.GetContextMenuResourceString("GotoReference"), 0
@@ -861,9 +857,9 @@ namespace Fenneza.Xpress.Events
                         break;
                 }
             }
-            else if (eInfo is WordEndnoteEmphasis)
+            else if (eInfo is EndnoteEmphasis)
             {
-                WordEndnoteEmphasis wordEndnote = eInfo as WordEndnoteEmphasis;
+                EndnoteEmphasis wordEndnote = eInfo as EndnoteEmphasis;
                 switch (wordEndnote.WordNote.StoryType)
                 {
                     case Word.WdStoryType.wdMainTextStory:
@@ -874,7 +870,7 @@ namespace Fenneza.Xpress.Events
                     case Word.WdStoryType.wdFootnotesStory:
                     case Word.WdStoryType.wdEndnotesStory:
                     default:
-                        Footnote note = wordEndnote.WordNote.FootContainer as Footnote;
+                        Footnote note = wordEndnote.WordNote;
                         if (note != null)
                             addButton(controls, MsoControlType.msoControlButton, string.Empty
                                 ,ResX.GetContextMenuResourceString("GotoReference"), 0
@@ -886,7 +882,7 @@ namespace Fenneza.Xpress.Events
             else if (eInfo.GetType() == typeof(FootnoteEmphasis))
             {
                 FootnoteEmphasis footnoteEmphasis = (FootnoteEmphasis)eInfo;
-                WordFootnote xpressFootnote = (WordFootnote) footnoteEmphasis.Footnote;
+                Footnote xpressFootnote = footnoteEmphasis.WordNote;
                 addButton(controls, MsoControlType.msoControlButton, string.Empty
                             ,ResX.GetContextMenuResourceString("GoToFootnote"), 0
                             , delegate { xDoc.FootnoteMgr.GotoNote(xpressFootnote); }).BeginGroup = true;

@@ -7,6 +7,7 @@ using Fenneza.Xpress.Util;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.GlobalData;
 using XA.Core.GlobalData;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.Events
 {

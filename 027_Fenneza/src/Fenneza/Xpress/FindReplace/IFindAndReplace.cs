@@ -1,4 +1,4 @@
-using Word;
+using Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.FindReplace
 {

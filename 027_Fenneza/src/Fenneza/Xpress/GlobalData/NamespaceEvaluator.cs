@@ -1,6 +1,5 @@
 using System.Collections;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.WordDocHandler;
 
 namespace Fenneza.Xpress.GlobalData
 {
@@ -35,7 +34,7 @@ namespace Fenneza.Xpress.GlobalData
                     bResult = false;
                 else
                 {
-                    string strMessage = Fenneza.XA.Core.Properties.Resources.ReevaluationChainViolation;
+                    string strMessage = XA.Core.Properties.Resources.ReevaluationChainViolation;
                     GData.ShowMessage(strMessage);
                     throw new XpressForWordException(strMessage, false);
                 }

@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Xml;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Util;
-using Fenneza.XA.Core.Properties;
+using XA.Core.Properties;
 
 namespace Fenneza.Xpress.GlobalData
 {
@@ -157,7 +157,7 @@ namespace Fenneza.Xpress.GlobalData
 
                      if (FileDownload.Download(location, tempFile) == false)
                      {
-                        string strMessage = string.Format(CultureInfo.CurrentCulture, Fenneza.XA.Core.Properties.Resources.FileAcquisitionError, location);
+                        string strMessage = string.Format(CultureInfo.CurrentCulture, XA.Core.Properties.Resources.FileAcquisitionError, location);
                         throw new XpressForWordException(strMessage);
                      }
 
@@ -174,7 +174,7 @@ namespace Fenneza.Xpress.GlobalData
 			if ((location[1] != ':'))
 			{
             // resolve path relative to the localized shared location
-				location = Path.GetFullPath(Path.Combine(Fenneza.XA.Core.GlobalData.AppConfig.LocalizedAppConfigPath, location));
+				location = Path.GetFullPath(Path.Combine(XA.Core.GlobalData.AppConfig.LocalizedAppConfigPath, location));
 			}
 
 		   return location;

@@ -2,15 +2,11 @@ using System;
 using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Fenneza.Xpress.GlobalData.Provider;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Properties;
-using Fenneza.Xpress.YREUI;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Services;
 using Microsoft.Win32;
 using Alrarix.XP.UIH.Exports;
-using Fenneza.Xpress.Xmarkit.Editor.Core;
 
 using Msword = Microsoft.Office.Interop.Word;
 

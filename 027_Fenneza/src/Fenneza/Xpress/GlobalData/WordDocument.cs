@@ -14,13 +14,13 @@ using Fenneza.Xpress.UI;
 using Fenneza.Xpress.UI.EventHandlers;
 using Fenneza.Xpress.Services;
 using MsoCommandBarButton = Office.CommandBarButton;
-using Fenneza.Xpress.UI.CommandBarFactories;
-using VBIDE;
+using VBIDE = Microsoft.Vbe.Interop;
 using Microsoft.Win32;
 using Alrarix.XP.UIH;
 using System.Globalization;
 using XA.Core.Util.DocumentProtection;
-using Fenneza.Xpress.UI.TaskPanes;
+using Word = Microsoft.Office.Interop.Word;
+using Office = Microsoft.Office.Core;
 
 
 

@@ -3,16 +3,12 @@ using System.Reflection;
 using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
-using Fenneza.Xpress.T2Library;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress;
 using Fenneza.Xpress.Util;
-using Fenneza.Services;
-using Fenneza.Services.Logging;
 
 using Word=Microsoft.Office.Interop.Word;
 
-using XA.Core.Word;
 using XA.Core;
 using Fenneza.Xpress.Services;
 using System.Management;

@@ -1,6 +1,5 @@
 using System;
 using Fenneza.Xpress.EI;
-using Fenneza.Xpress.Interfaces.ActiveDoc;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
 using Fenneza.Xpress.Util;
 

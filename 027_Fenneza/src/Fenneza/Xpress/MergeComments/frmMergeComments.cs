@@ -8,10 +8,10 @@ using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.UI.EventHandlers;
 using Fenneza.Xpress.UI;
-using Fenneza.Xpress.Builders;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
 using XA.Core.Util;
 using System.Globalization;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.MergeComments
 {

@@ -1,5 +1,6 @@
 using System;
 using Fenneza.Xpress.TableSubsystem;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.Portionmarks
 {

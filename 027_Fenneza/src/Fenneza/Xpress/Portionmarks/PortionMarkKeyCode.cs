@@ -9,7 +9,7 @@ namespace Fenneza.Xpress.Portionmarks
     using Fenneza.Xpress.TableSubsystem;
     using Fenneza.Xpress.Util;
 
-    using Word;
+    using Microsoft.Office.Interop.Word;
 
     /// <summary>
     /// Groups marker field records by portion mark type, then by a string key built from type,

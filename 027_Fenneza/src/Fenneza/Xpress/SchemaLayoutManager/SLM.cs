@@ -16,12 +16,9 @@ namespace Fenneza.Xpress.SchemaLayoutManager
     using System.Xml;
     using System.Xml.Schema;
 
-    using Aspose.Words;
 
     using Fenneza.Xpress.ContentObjects.OLE;
-    using Fenneza.Xpress.DataManager.DocumentManagement.DocumentFactory.DropHandler;
     using Fenneza.Xpress.Emphasis;
-    using Fenneza.Xpress.FileFormat.TextProcessors;
     using Fenneza.Xpress.GlobalData;
     using Fenneza.Xpress.SchemaLayoutManager.SpecializedEmphasis;
     using Fenneza.Xpress.Services;

@@ -14,8 +14,6 @@ namespace Fenneza.Xpress.SchemaLayoutManager
     using XA.Core.SchemaLayoutManager;
     using XA.Core.SchemaLayoutManager.SpecializedElement;
     using XA.Core.Properties;
-    using XA.NavigationManager;
-    using XA.TransformEngine;
 
     using Fenneza.Xpress.EI;
     using Fenneza.Xpress.Util;

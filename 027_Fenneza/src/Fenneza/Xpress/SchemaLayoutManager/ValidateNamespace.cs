@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Xml;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Logging;
-using Fenneza.Xpress.Exceptions;
 using System.Reflection;
-using Fenneza.XPStyles;
 using System.Collections;
 using System.Globalization;
 namespace Fenneza.Xpress.SchemaLayoutManager
@@ -61,7 +58,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager
 
                 if (def == null)
                 {
-                    string error = String.Format(CultureInfo.CurrentCulture, Alrarix.XA.Core.Properties.Resources. exc_DefinitionNotFoundFor_1arg, node.LocalName);
+                    string error = String.Format(CultureInfo.CurrentCulture, XA.Core.Properties.Resources. exc_DefinitionNotFoundFor_1arg, node.LocalName);
                     GData.LogMessage(error);
                     throw new Exception(error);
                 }
@@ -188,7 +185,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                         // exception.
                         if (aDef == null)
                         {
-                            string error = String.Format(CultureInfo.CurrentCulture, Alrarix.XA.Core.Properties.Resources.exc_ElementDefNotFound_1arg,  childNode.LocalName);
+                            string error = String.Format(CultureInfo.CurrentCulture, XA.Core.Properties.Resources.exc_ElementDefNotFound_1arg,  childNode.LocalName);
                             GData.LogMessage(error);
                             throw new Exception(error);
                         }

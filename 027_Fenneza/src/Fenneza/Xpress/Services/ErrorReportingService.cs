@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using XA.Core.Properties;
 using Fenneza.Xpress.GlobalData;
 using System.IO;
-using Aspose.Words;
 using Fenneza.Xpress.Util;
 
 namespace Fenneza.Xpress.Services

@@ -10,15 +10,11 @@ using Fenneza.Xpress.ClipboardOps;
 using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.GlobalData.XpressDebugger;
-using Fenneza.Xpress.ImageHandling.UI;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Util;
-using XP.UIH.AppConfig;
 
 // 3rd party namespaces
 using XA = XA.Core;
-using Microsoft.Runtime.Remoting.Channels.Pipe;
 using Word = Microsoft.Office.Interop.Word;
 #endregion
 

@@ -242,17 +242,17 @@ namespace Fenneza.Xpress.SpellCheck
 			}
 			if (index < 0)
 			{
-				throw new ArgumentOutOfRangeException("index", Fenneza.Xpress.XA.Core.Properties.Resources.exc_IndexLessThanZero);
+				throw new ArgumentOutOfRangeException("index", XA.Core.Properties.Resources.exc_IndexLessThanZero);
 			}
 			// Index may equal the array length only when there is nothing to copy; the room check
 			// below catches everything else.
 			if (index > array.Length)
 			{
-				throw new ArgumentException(Fenneza.Xpress.XA.Core.Properties.Resources.exc_IndexGreaterThanArrayLength, "index");
+				throw new ArgumentException(XA.Core.Properties.Resources.exc_IndexGreaterThanArrayLength, "index");
 			}
 			if (this.Emphasis.Count > array.Length - index)
 			{
-				throw new ArgumentException(Fenneza.Xpress.XA.Core.Properties.Resources.exc_InsufficientRoomInArray, "array");
+				throw new ArgumentException(XA.Core.Properties.Resources.exc_InsufficientRoomInArray, "array");
 			}
 
 			foreach(EmphasisMark mark in this.Emphasis)
@@ -276,7 +276,7 @@ namespace Fenneza.Xpress.SpellCheck
 
 		private void ResetFont(RichTextBox textBox)
 		{
-			object styleName = Fenneza.Xpress.XA.Core.Properties.Resources.NormalParaStyle;
+			object styleName = XA.Core.Properties.Resources.NormalParaStyle;
 			Word.Style style = GData.appObj.ActiveDocument.Styles.Item(ref styleName);
 			FontStyle fontStyle = FontStyle.Regular;
 			fontStyle |= (style.Font.Bold == 1 ? FontStyle.Bold : 0);

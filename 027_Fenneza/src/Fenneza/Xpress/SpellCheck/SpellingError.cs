@@ -2,6 +2,7 @@ using System;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Util;
+using Fenneza.Xpress.Emphasis;
 
 using Word = Microsoft.Office.Interop.Word;
 using System.Reflection;

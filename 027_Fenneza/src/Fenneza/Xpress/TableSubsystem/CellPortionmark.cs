@@ -1,3 +1,4 @@
+using Word = Microsoft.Office.Interop.Word;
 namespace Fenneza.Xpress.TableSubsystem
 {
 	using System;

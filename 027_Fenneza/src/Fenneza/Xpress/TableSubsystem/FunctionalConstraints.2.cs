@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
-using Alrarix.TransformEngine;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.TableSubsystem;
 using XA.Core.TableSubsystem.Model;

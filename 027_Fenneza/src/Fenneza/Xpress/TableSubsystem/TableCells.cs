@@ -14,7 +14,6 @@ using XA.Core.Properties;
 using System.Windows.Forms;
 using XA.Core.DataManager.MoveContent;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
-using Fenneza.Xpress.Util.Comparers;
 
 
 namespace Fenneza.Xpress.TableSubsystem

@@ -3,23 +3,16 @@ using System.Collections.Generic;
 
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.TableSubsystem.Undo;
-using Fenneza.Xpress.TableSubsystem.Validation;
 using System.Reflection;
-using Fenneza.Xpress.TableSubsystem.Features;
 using System.Linq;
-using Fenneza.Xpress.TableSubsystem.TableElements;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
 using XA.Core.GlobalData;
 using XA.Core.UI.Dialogs;
 using XA.Core.Util.Snapshot;
-using XA.Core.TableSubsystem.TableElements;
-using XA.Core.TableSubsystem.UndoTransactions;
 using XA.Core.TableSubsystem.Features;
 using XA.Core.TableSubsystem.DataTypes;
 using XA.Core.TableSubsystem.Validation;
 using XA.Core.Util.DocumentProtection;
-using XP.UIH.Dialogs;
 using Fenneza.Xpress.GlobalData;
 
 namespace Fenneza.Xpress.TableSubsystem
@@ -532,7 +525,7 @@ namespace Fenneza.Xpress.TableSubsystem
             // relative width.
             for (IColumn column = table[0, 1] as IColumn; column != null; column = column.Next)
             {
-                if (column.Width.Type == WidthType.Percent || column.Width.Type == WidthType.Mixed)
+                if (column.Width.Type == WidthType.Percentage || column.Width.Type == WidthType.Mixed)
                 {
                     totalPropWidth += column.Width.Width;
                 }

@@ -8,7 +8,6 @@ using System.Xml;
 using System.Reflection;
 using XA.Core.Util;
 using XA.Core.TableSubsystem.Bridge;
-using XA.Core.TransformEngine;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.TableSubsystem

@@ -3,6 +3,7 @@ using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.TableSubsystem;
 using XA.Core.TableSubsystem.DataTypes;
 using XA.Core.TableSubsystem.Model;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.TableSubsystem
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Office.Interop.Word;
+using Office = Microsoft.Office.Core;
 using System.Xml;
 using System.Runtime.InteropServices;
 
@@ -11,8 +12,6 @@ using XA.Core.Util.Snapshot;
 using XA.Core.Util.DocumentProtection;
 using XA.Core.GlobalData;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
-using XA.Core.Util.DocumentDecoration;
-using XA.Common.Utilities; 
 
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Globalization;
 using Microsoft.Office.Interop.Word;
 
-using XA.Core.Schema.Tparty;
 using XA.Core.Properties;
 
 using Fenneza.Xpress.Util;

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Globalization;
 using System.Linq;
 using System.Runtime.InteropServices;
-using Fenneza.Xpress.DocumentSubsystem;
 using XA.Core.Util;
 using Word = Microsoft.Office.Interop.Word;
 using XA.Core.GlobalData;

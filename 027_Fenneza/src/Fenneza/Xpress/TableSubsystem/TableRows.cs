@@ -10,7 +10,6 @@ using Fenneza.Xpress.GlobalData;
 using System.Data;
 using Word = Microsoft.Office.Interop.Word;
 using System.Reflection;
-using XA.Core.GlobalDataManagement;
 
 namespace Fenneza.Xpress.TableSubsystem
 {

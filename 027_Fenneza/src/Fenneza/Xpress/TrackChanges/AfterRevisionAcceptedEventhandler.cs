@@ -1,5 +1,5 @@
 using System;
-using Word;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.TrackChanges
 {

@@ -1,4 +1,4 @@
-using Word;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.TrackChanges
 {

@@ -7,7 +7,6 @@ using System.Globalization;
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.Util;
 
-using XA.Core.VS2015;
 
 namespace Fenneza.Xpress.TrackChanges
 {

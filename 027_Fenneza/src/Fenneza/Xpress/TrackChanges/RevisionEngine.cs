@@ -8,6 +8,7 @@ using Fenneza.Xpress.Util;
 using Snapshot = XA.Core.Util.Snapshot;
 using Range = Word.Range;
 using XW = Word;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.TrackChanges
 {

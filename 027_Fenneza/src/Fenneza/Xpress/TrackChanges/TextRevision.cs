@@ -4,7 +4,6 @@ using Word = Microsoft.Office.Interop.Word;
 using System.Xml;
 using Fenneza.Xpress;
 using Fenneza.Xpress.Util;
-using XA.Core.GlobalDataManagement;
 using Fenneza.Xpress.ClipboardOps;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.ContentObjects;

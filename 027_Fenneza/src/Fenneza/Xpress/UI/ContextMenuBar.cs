@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using Fenneza.Xpress.XA.Core.Util;
+using XA.Core.Util;
 
 namespace Fenneza.Xpress.UI
 {

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using System.Xml;
 using Microsoft.Office.Core;
-using Fenneza.Xpress.XA.Core.Util;
+using XA.Core.Util;
 using Fenneza.Xpress.UI.Menus;
-using Fenneza.Xpress.Converter.Word;
 
 namespace Fenneza.Xpress.UI
 {

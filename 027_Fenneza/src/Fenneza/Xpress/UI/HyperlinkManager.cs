@@ -2,9 +2,7 @@ using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.Emphasis.Specialized.Link;
 using Fenneza.Xpress.Events;
-using Fenneza.Xpress.Snippet;
 using Fenneza.Xpress.Util;
-using Alrarix.XP.Windows32;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -12,7 +10,7 @@ using System.Globalization;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Word = global::Word;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.UI
 {

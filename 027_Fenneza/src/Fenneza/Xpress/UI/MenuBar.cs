@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 using Microsoft.Office.Core;
-using Fenneza.Xpress.XA.Core.Util;
+using XA.Core.Util;
 using Fenneza.Xpress.UI.Menus;
 using Fenneza.Xpress.Util;
 using System.Reflection;

@@ -6,7 +6,7 @@ using System.Reflection;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.Services;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.XA.Core.Util;
+using XA.Core.Util;
 using Microsoft.Office.Core;
 using System.Windows.Forms;
 using ec_util = Fenneza.Xpress.Util;

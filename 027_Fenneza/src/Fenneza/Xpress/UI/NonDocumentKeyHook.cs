@@ -1,3 +1,4 @@
+using Word = Microsoft.Office.Interop.Word;
 namespace Fenneza.Xpress.UI {
     using System;
     using System.Runtime.InteropServices;

@@ -82,7 +82,7 @@ namespace Fenneza.Xpress.UI
                         // missing attribute
                         string msg = string.Format(
                                         CultureInfo.CurrentCulture,
-                                        Alrarix.XA.Core.Properties.Resources.exc_NameAttributeNotFound_1arg,
+                                        XA.Core.Properties.Resources.exc_NameAttributeNotFound_1arg,
                                         new object[] { handlerNode.LocalName }
                                      );
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 
 using Fenneza.Xpress.Util;
-using Alrarix.XA.Core.Properties;
+using XA.Core.Properties;
 
 namespace Fenneza.Xpress.UI
 {

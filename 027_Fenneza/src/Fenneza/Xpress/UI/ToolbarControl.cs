@@ -12,7 +12,6 @@ using System.Collections;
 using System.Threading;
 using System.Globalization;
 using System.Windows.Forms;
-using Fenneza.Xpress.Managers;
 using Fenneza.Xpress.TableSubsystem;
 using GD = Fenneza.Xpress.GlobalData.GData;
 

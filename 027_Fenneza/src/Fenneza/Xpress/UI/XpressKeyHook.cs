@@ -17,20 +17,13 @@ using Alrarix.ContentIdentityManager;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Util.SpellChecker;
-using Fenneza.Xpress.WindowSubSystem;
-using Fenneza.Xpress.Navigation;
 using Fenneza.Xpress.ContentObjects.OLE;
-using Fenneza.Xpress.Tracking;
 using Fenneza.Xpress.FindReplace;
-using Fenneza.Xpress.ActionLogging;
-using Fenneza.Xpress.Comments;
 using Fenneza.Xpress.TableSubsystem;
 
 using XA.Core;
 using XA.Core.GlobalData;
 using XA.Core.Util.Snapshot;
-using XA.Core.Actions;
 using XA.Core.Properties;
 
 namespace Fenneza.Xpress.UI {

@@ -1,4 +1,4 @@
-using Word;
+using Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.ContentObjects;
 
 namespace Fenneza.Xpress.Undo

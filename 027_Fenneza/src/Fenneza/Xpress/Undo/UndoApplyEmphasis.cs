@@ -9,7 +9,6 @@ using Fenneza.Xpress.Util;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.UI.EventHandlers;
 using Fenneza.Xpress.Emphasis;
-using Fenneza.Xpress.Configuration;
 
 namespace Fenneza.Xpress.Undo
 {

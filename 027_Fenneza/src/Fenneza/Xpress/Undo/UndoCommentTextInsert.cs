@@ -44,7 +44,7 @@ namespace Fenneza.Xpress.Undo
         public void Undo()
         {
             XpressDocument doc = XpressDocument;
-            Fenneza.Xpress.GlobalData.WordSelection wordSelection = XpressDocument.WordDocument.WrappedApplication.WrappedSelection;
+            XA.Core.GlobalData.WordSelection wordSelection = XpressDocument.WordDocument.WrappedApplication.WrappedSelection;
             bool returnToMainStory = false;
             CreateCommentInfo(Range);
 

@@ -58,7 +58,7 @@ namespace Fenneza.Xpress.Undo
         public void Undo()
         {
             XpressDocument xDoc = ActiveDocControl.Instance.CurrentXpressDoc;
-            Fenneza.Xpress.GlobalData.WordSelection selObj = GlobalData.GData.appObj.WrappedSelection;
+            XA.Core.GlobalData.WordSelection selObj = GlobalData.GData.appObj.WrappedSelection;
 
             // Word stamps new comments with the current user, so the user is switched to the
             // original author while the comment is added.

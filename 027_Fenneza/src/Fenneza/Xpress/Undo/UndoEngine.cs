@@ -10,14 +10,11 @@ using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes;
 using Fenneza.Xpress.Events;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.Utility;
 using Fenneza.Xpress.Util;
 
 using Word = Microsoft.Office.Interop.Word;
 using XA.Core.GlobalData;
 using XA.Core.Util.DocumentProtection;
-using XA.Core.ExtensibilityTools.Xom;
-using XA.Core.ExtensibilityTools.Xom.TransactionManager;
 
 
 
@@ -429,7 +426,7 @@ namespace Fenneza.Xpress.Undo
                this.registerTextUndo();
             else if (this.LastReport == KeyReport.Backspace)
             {
-               Fenneza.Xpress.GlobalData.WordSelection sel = this.XpressDocument.WordDocument.WrappedApplication.WrappedSelection;
+               XA.Core.GlobalData.WordSelection sel = this.XpressDocument.WordDocument.WrappedApplication.WrappedSelection;
                // The cursor position is read from XpressDocument. The CalcOffset result below is
                // not stored.
                int nPos = this.XpressDocument.m_iCursorPos;

@@ -10,7 +10,6 @@ using Fenneza.Xpress.Util;
 using WordUtils = Fenneza.Xpress.Util.WordUtils;
 using GData = Fenneza.Xpress.GlobalData.GData;
 
-using Fenneza.Xpress.Search;
 
 
 namespace Fenneza.Xpress.Undo

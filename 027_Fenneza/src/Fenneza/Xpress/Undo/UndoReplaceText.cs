@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenneza.Xpress.ContentObjects;
 using System.Xml;
-using Fenneza.Xpress.SchemaLayoutManager.ScriptGlue;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.TrackChanges;

@@ -17,7 +17,6 @@ using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
 using Fenneza.Xpress.DataManager.DM;
-using Fenneza.Xpress.UI.ElementCollection;
 using Fenneza.Xpress.Services;
 using XA.Core.Util.DocumentProtection;
 using DeleteCMgr = Fenneza.Xpress.DataManager.DeleteContentManager;

@@ -8,13 +8,11 @@ using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.SchemaLayoutManager;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using Fenneza.Xpress.UI;
-using Fenneza.Xpress.UI.Events;
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
 using System;
 using Fenneza.Xpress.DataManager.DM;
-using Fenneza.Xpress.UI.ElementCollection;
 using DeleteCMgr = Fenneza.Xpress.DataManager.DeleteContentManager;
 
 namespace Fenneza.Xpress.Undo

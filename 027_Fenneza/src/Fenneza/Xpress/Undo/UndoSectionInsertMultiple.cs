@@ -7,7 +7,6 @@ using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.TransformEngine.ObjectImplementation;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
 using XA.Core.GlobalData;
 using XA.Core.SchemaLayoutManager.SpecializedElement;

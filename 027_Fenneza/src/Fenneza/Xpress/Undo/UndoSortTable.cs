@@ -6,8 +6,6 @@ using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.DataManager.DM;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.UI.Events;
-using Fenneza.Xpress.UI.TimeGuard;
 using Microsoft.Win32;
 
 namespace Fenneza.Xpress.Undo

@@ -3,12 +3,9 @@ using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Util.ManagedObjects;
 using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.XOMSerializer;
 using Fenneza.Xpress.UI.EventHandlers;
-using Fenneza.Xpress.UI.TimeGuard;
-using Fenneza.Xpress.XopBubblePanel;
 using Microsoft.Win32;
 
 using Word = Microsoft.Office.Interop.Word;

@@ -6,9 +6,7 @@ using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.XOMSerializer;
 using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.UI.ElementCollection;
 using Fenneza.Xpress.UI.EventHandlers;
-using Fenneza.Xpress.UI.TimeGuard;
 
 namespace Fenneza.Xpress.Undo
 {

@@ -7,8 +7,6 @@ using Fenneza.Xpress;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.TableSubsystem.Model;
-using Fenneza.Xpress.TableSubsystem.Style;
-using Fenneza.Xpress.TransformEngine.ObjectImplementation;
 using Fenneza.Xpress.Util;
 
 using DefaultComponents = Fenneza.Xpress.TableSubsystem.Model.DefaultComponents;

@@ -1,15 +1,11 @@
 using System;
 using Word = Microsoft.Office.Interop.Word;
-using Fenneza.Xpress.WordFunctions;
 using System.Windows.Forms;
 using System.Xml.XPath;
 using Fenneza.Xpress.Services;
 using System.Xml.Xsl;
-using Fenneza.Xpress.formhost;
-using Fenneza.Xpress.EI.Addin;
 using XA.Core.GlobalData;
 using Fenneza.Xpress.Interfaces;
-using Alrarix.XA.StructureSchema;
 
 namespace Fenneza.Xpress.Util
 {

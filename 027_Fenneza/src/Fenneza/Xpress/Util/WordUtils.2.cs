@@ -12,26 +12,19 @@ using System.Globalization;
 using System.Runtime.InteropServices;
 using Fenneza.Xpress;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Xosd;
 using Fenneza.Xpress.Emphasis;
-using Fenneza.Xpress.Callout;
 using Fenneza.Xpress.XOMSerializer;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
-using Fenneza.Xpress.UI.Dialogs.Compliance;
-using Fenneza.Xpress.UI.Dialogs.SingleSource;
-using Fenneza.Xpress.UI.Dialogs.Common;
-using Fenneza.Xpress.CommentsTrackingManagement;
-using Fenneza.Xpress.SchemaLayoutManager.ImportComponents;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.TableSubsystem.TableRows;
 using XA.Core;
-using XA.Core.PolymorphicBinding;
 using XA.Core.TableSubsystem;
 using XA.Core.TableSubsystem.Interfaces;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.Util
 {

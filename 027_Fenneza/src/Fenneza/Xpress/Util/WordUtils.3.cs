@@ -8,7 +8,6 @@ namespace Fenneza.Xpress.Util
 
     using Fenneza.Xpress.DataManager;
     using Fenneza.Xpress.Emphasis;
-    using Fenneza.Xpress.Emphasis.Common;
     using Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes;
     using Fenneza.Xpress.GlobalData;
     using Fenneza.Xpress.SchemaLayoutManager;
@@ -18,7 +17,6 @@ namespace Fenneza.Xpress.Util
     using Word = Microsoft.Office.Interop.Word;
     using XA.Core;
     using XA.Core.GlobalData;
-    using XA.Core.Logging;
     using XA.Core.SchemaLayoutManager;
     using XA.Core.Util;
 

@@ -18,20 +18,16 @@ namespace Fenneza.Xpress.Util
     using Fenneza.Xpress;
     using Fenneza.Xpress.ContentObjects.Media;
     using Fenneza.Xpress.ContentObjects.OLE;
-    using Fenneza.Xpress.Configuration;
     using Fenneza.Xpress.ContentObjects;
-    using Fenneza.Xpress.CalviLia.Contracts.XRefEngine;
     using Fenneza.Xpress.Undo;
     using Fenneza.Xpress.TrackChanges;
     using Fenneza.Xpress.GlobalData;
     using Fenneza.Xpress.SchemaLayoutManager;
-    using Fenneza.Xpress.ModelOutputAdapter;
-    using Fenneza.Xpress.FileImportEngines.InputConverter;
     using Fenneza.Xpress.DataManager;
-    using Fenneza.Xpress.Collections;
     using Fenneza.Xpress.Interfaces.XmlResolvers;
 
-    using Word;
+    using Word = Microsoft.Office.Interop.Word;
+    using Microsoft.Office.Interop.Word;
 
     #endregion
 

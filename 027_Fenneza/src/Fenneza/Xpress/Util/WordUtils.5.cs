@@ -17,15 +17,12 @@ using System.Xml;
 using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Emphasis;
-using Fenneza.Xpress.Formatting;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Services;
 using Fenneza.Xpress.UI.Dialogs;
-using Fenneza.Xpress.UI.Overlays;
 using Fenneza.Xpress.Undo;
-using Fenneza.XpressClient.Logging;
 using Office = Microsoft.Office.Core;
 using Word = Microsoft.Office.Interop.Word;
 

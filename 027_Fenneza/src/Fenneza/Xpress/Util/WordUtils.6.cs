@@ -11,7 +11,6 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress;
-using Aspose.Words;
 using Fenneza.Xpress.Services;
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.TableSubsystem;

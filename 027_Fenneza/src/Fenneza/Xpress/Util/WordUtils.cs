@@ -12,16 +12,9 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Xml;
 using System.Xml.XPath;
-using Fenneza.Content.CIManager;
-using Fenneza.DataManager.CommonControl;
-using Fenneza.Net;
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Util;
-using Alrarix.XA.ExtensibilityDelegates;
-using Alrarix.XA.UrlHistoryLibrary;
-using Alrarix.XP.Core.UI;
-using Alrarix.XP.Core.UI.Controls;
 using Word = Microsoft.Office.Interop.Word;
 using WordTools = Alrarix.XA.ExtensibilityDelegates.WordUtils;
 using ExternalElementType = Fenneza.Xpress.DataManager.ExternalElementType;
@@ -494,7 +487,7 @@ namespace Fenneza.Xpress.Util
             }
             catch (Exception e)
             {
-                Fenneza.Xpress.ErrorReporter.Report(MethodInfo.GetCurrentMethod(), e);
+                Fenneza.Xpress.Util.ErrorReporter.Report(MethodInfo.GetCurrentMethod(), e);
             }
         }
 

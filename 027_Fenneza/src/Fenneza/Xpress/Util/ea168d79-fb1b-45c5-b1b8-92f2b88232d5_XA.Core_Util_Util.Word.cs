@@ -6,7 +6,7 @@ namespace Fenneza.Xpress.Util
     using Fenneza.Xpress.SchemaLayoutManager;
     using Fenneza.Xpress.TableSubsystem;
     using Fenneza.Xpress.Undo;
-    using Office;
+    using Microsoft.Office.Core;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -16,7 +16,8 @@ namespace Fenneza.Xpress.Util
     using System.Reflection;
     using System.Text.RegularExpressions;
     using System.Xml;
-    using Word;
+    using Word = Microsoft.Office.Interop.Word;
+    using Microsoft.Office.Interop.Word;
     using XA.Core.ContentObjects.Cell;
     using XA.Core.GlobalData;
     using XA.Core.Properties;

@@ -527,7 +527,7 @@ namespace XA.Core.DataManager
                 string clipboardContent = XpressClipboard.Instance.GetClipboardContents(out temp, new string[] { "COMPONENT ID" }, true);
                 if (temp != null && temp == "COMPONENT ID" &&
                     !string.IsNullOrEmpty(clipboardContent) &&
-                    GlobalData.GData.CmsList.HasExecutionModuleForPattern(clipboardContent))
+                    Fenneza.Xpress.GlobalData.GData.CmsList.HasExecutionModuleForPattern(clipboardContent))
                 {
                     // Build Replace Menu selections
                     foreach (ReferenceItemDetails referenceItemDetails in referenceItems)

@@ -7,7 +7,6 @@ using System.Xml;
 using Microsoft.Office.Core;
 using Fenneza.Xpress;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.ResourceManager;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.UI.EventHandlers;
 using Fenneza.Xpress.Util;

@@ -1,3 +1,4 @@
+using Word = Microsoft.Office.Interop.Word;
 namespace XA.Core.EI
 {
   using System;
@@ -7,7 +8,6 @@ namespace XA.Core.EI
   using System.Reflection;
   using System.Windows.Forms;
   using System.Xml;
-  using Fenneza.Interfaces;
   using Fenneza.Parser;
   using Fenneza.Xpress;
   using Fenneza.Xpress.ContentObjects;
@@ -19,9 +19,7 @@ namespace XA.Core.EI
   using Fenneza.Xpress.SchemaLayoutManager;
   using Fenneza.Xpress.Util;
   using Alrarix.ContentIdentityManager;
-  using Alrarix.TransformEngine;
   using XA.Core.EmbeddedMetadataSupport;
-  using XA.Core.Properties1;
   using XA.Core.Util;
   using OpenXml = DocumentFormat.OpenXml.Wordprocessing;
   using Resources = XA.Core.Properties.Resources;

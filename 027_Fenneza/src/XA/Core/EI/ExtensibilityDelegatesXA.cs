@@ -3,32 +3,20 @@ using System.Windows.Forms;
 using System.Xml;
 using Fenneza.Xpress;
 using System.Diagnostics;
-using Fenneza.Shared;
 using System.Drawing;
 using Word = Microsoft.Office.Interop.Word;
 using System.Collections;
 using System.Reflection;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Extensibility;
-using Fenneza.Xpress.SchemaLayoutManager.SpecializedElement;
 using System.Text;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.Interfaces.XsltBinary;
 using Fenneza.Xpress.Emphasis;
 using System.Globalization;
-using Alrarix.XPCL;
 using Fenneza.Xpress.ClipboardOps;
 using Fenneza.Xpress.ContentObjects;
-using Fenneza.Xpress.EncodingUtil;
-using Fenneza.Xpress.Changes;
-using Fenneza.Xpress.Collections;
-using Fenneza.Xpress.DataStructures;
 using System.Collections.Generic;
-using Fenneza.Xpress.ClipboardOps.Fragment;
 using Fenneza.Xpress.DataManager.ReplaceContent;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.SchemaLayoutManager.SpecializedAttribute;
-using Fenneza.Xpress.StructureValidation;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.TrackChanges.Rtf;
@@ -49,7 +37,6 @@ using TableElementDef = XA.Core.SchemaLayoutManager.SpecializedElement.TableElem
 using TriState = Fenneza.Xpress.GlobalData.TriState;
 using ExportMapper = Fenneza.Xpress.EI.ExportMapper;
 using Fenneza.Xpress.ContentObjects.OLE;
-using Aspose.Words;
 
 
 namespace XA.Core.EI

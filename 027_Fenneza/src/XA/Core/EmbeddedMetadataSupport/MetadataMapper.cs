@@ -14,6 +14,7 @@ using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Util;
 using XA.Core.SchemaLayoutManager;
 using XA.Core.Util;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace XA.Core.EmbeddedMetadataSupport
 {

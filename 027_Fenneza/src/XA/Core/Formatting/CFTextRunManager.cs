@@ -4,7 +4,7 @@ using System.Linq;
 using Fenneza.Xpress;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Word;
+using Microsoft.Office.Interop.Word;
 using RunInfo = OpenXMLRunParser.RunEngine.RunInfo;
 
 namespace XA.Core.Formatting

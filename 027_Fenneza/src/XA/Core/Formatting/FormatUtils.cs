@@ -16,7 +16,6 @@ using Fenneza.Xpress.Util;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
 using XA.Core.ContentObjects.Text;
 
-using XA.Core.Command;
 
 using OpenXMLRunParser;
 

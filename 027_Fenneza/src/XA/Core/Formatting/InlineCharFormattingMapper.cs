@@ -1,3 +1,4 @@
+using Word = Microsoft.Office.Interop.Word;
 namespace XA.Core.Formatting
 {
   using System.Collections.Generic;
@@ -9,7 +10,6 @@ namespace XA.Core.Formatting
   using Fenneza.Xpress.DataManager;
   using Fenneza.Xpress.GlobalData;
   using Fenneza.Xpress.SchemaLayoutManager;
-  using Alrarix.TransformEngine;
   using XA.Core.ContentObjects.Text;
   using XA.Core.SchemaLayoutManager;
   using Fenneza.Xpress.Util;

@@ -1,7 +1,7 @@
 using System;
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Office;
+using Microsoft.Office.Core;
 using System.Xml;
 using System.Collections.Specialized;
 using System.Xml.Serialization;

@@ -4,7 +4,6 @@ using System.Reflection;
 using Fenneza.Xpress.Services;
 using Fenneza.Xpress.Util;
 using System.Globalization;
-using Fenneza.Contracts.Core.Settings;
 
 namespace XA.Core.Services
 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Fenneza.Xpress.SchemaLayoutManager;
 using XA.Core.TableSubsystem.Interfaces;
 using XA.Core.TableSubsystem.Model;
-using XA.Core.Windows32;
 
 namespace XA.Core.TableSubsystem
 {

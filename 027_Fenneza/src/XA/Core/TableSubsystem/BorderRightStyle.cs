@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Fenneza.Xpress.SchemaLayoutManager;
-using XA.Core.Windows32;
 using XA.Core.TableSubsystem.Model;
 using XA.Core.TableSubsystem.Interfaces;
 

@@ -4,7 +4,6 @@ using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.TableSubsystem.Model;
 
-using XA.Core.TableSubsystem.Extensions;
 using XA.Core.TableSubsystem.Interfaces;
 using XA.Core.TableSubsystem.Model;
 

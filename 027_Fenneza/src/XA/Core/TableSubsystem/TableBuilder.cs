@@ -11,7 +11,6 @@ using XA.Core.TableSubsystem.Model;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.UI.Breaks;
-using Fenneza.Xpress.UI.Structure;
 using Fenneza.Xpress.Util;
 using XA.Core.Properties;
 

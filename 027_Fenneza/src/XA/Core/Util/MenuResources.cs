@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using Fenneza.XPressCore;
 using Fenneza.Xpress.Util;
 
 namespace XA.Core.Util

@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using Fenneza.Xpress;
 using Fenneza.Xpress.Util;
+using GlobalData = Fenneza.Xpress.GlobalData;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace Alrarix.Fenneza.WordAddIn2007

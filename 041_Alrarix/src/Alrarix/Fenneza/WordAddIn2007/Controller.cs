@@ -159,7 +159,7 @@ namespace Alrarix.Fenneza.WordAddIn2007
               case TriState.False:
                 break;
 
-              case TriState.Unknown:
+              case TriState.NoValue:
                 return null;                
             }
             this.WordToXpressDocumentMap[document] = xdoc;
@@ -659,7 +659,7 @@ namespace Alrarix.Fenneza.WordAddIn2007
       {
 
         // Panes are always created modeless through the ribbon's task pane factory.
-        GuidXDocToTaskpaneMap.Add(comp, new ExtensibleUserInterface(doc, control, RibbonUI.CustomTaskPaneFactory , title, dockPosition, TaskPaneModality.Modeless));
+        GuidXDocToTaskpaneMap.Add(comp, new ExtensibleUserInterface(doc, control, RibbonUI.CustomTaskPaneFactory , title, dockPosition));
       }
       return GuidXDocToTaskpaneMap[comp];
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using XA.WordAddIn2007;
+using Fenneza.Xpress;
 using Fenneza.Xpress.UI;
 using XA.Core.UI.Commands.CommandBars.Ribbon;
 

@@ -28,6 +28,8 @@ namespace Alrarix.Fenneza.WordAddIn2007
 
 		private event EventHandler visibleStateChange;
 
+		public event EventHandler VisibleStateChange { add { visibleStateChange += value; } remove { visibleStateChange -= value; } }
+
 		#endregion
 
 		#region  constructors and initializers
@@ -122,6 +124,18 @@ namespace Alrarix.Fenneza.WordAddIn2007
 				}
 			}
 		}
+		/// <summary>
+		/// Called when the owning document closes: its pane is removed from Word.
+		/// </summary>
+		internal void DocumentClose()
+		{
+			if (taskPane != null)
+			{
+				taskPane.Delete();
+				taskPane = null;
+			}
+		}
+
 		#region IExtensibleUserInterface Members
 
 		public object Owner
@@ -150,7 +164,7 @@ namespace Alrarix.Fenneza.WordAddIn2007
 			{
 				if (taskPane != null)
 				{
-					return taskPane.DockPosition;
+					return (DockPosition)taskPane.DockPosition;
 				}
 				// Left is only a fallback reported when no pane could be created.
 				return DockPosition.Left;
@@ -159,7 +173,7 @@ namespace Alrarix.Fenneza.WordAddIn2007
 			{
 				if (taskPane != null)
 				{
-					taskPane.DockPosition = value;
+					taskPane.DockPosition = (MsoCTPDockPosition)value;
 				}
 			}
 		}

@@ -14,7 +14,8 @@ namespace Alrarix.Fenneza.WordAddIn2007
     {
         Microsoft = 0,
         ThirdParty = 1,
-        Custom = 2
+        Custom = 2,
+        Generic = Microsoft
 	}
 
 	/// <summary>

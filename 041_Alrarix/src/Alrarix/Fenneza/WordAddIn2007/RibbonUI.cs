@@ -9,6 +9,7 @@ using XA.Core.Util;
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress;
 using Fenneza.Xpress.UI;
+using GlobalData = Fenneza.Xpress.GlobalData;
 using System.Reflection;
 using System.Security.Permissions;
 using System.Windows.Forms;
@@ -180,7 +181,7 @@ namespace Alrarix.Fenneza.WordAddIn2007
 		/// </summary>
 		public Boolean GetEnabledDisableInEmbedded(Microsoft.Office.Core.IRibbonControl control)
 		{
-			global::Word.Document document = FindActiveDocument(control) as global::Word.Document;
+			Word::Document document = FindActiveDocument(control) as Word::Document;
 			if (document == null)
 				return false;
 
@@ -296,7 +297,7 @@ namespace Alrarix.Fenneza.WordAddIn2007
 			if (control == null || String.IsNullOrEmpty(control.Id) || control.Context == null)
 				return;
 
-			global::Word.Document document = (global::Word.Document)FindActiveDocument(control);
+			Word::Document document = (Word::Document)FindActiveDocument(control);
 			if (document == null)
 				return;
 

@@ -1,4 +1,4 @@
-namespace Fenneza.Elvelix.GlobalData.Exceptions
+namespace Fenneza.Xpress.GlobalData.Exceptions
 {
 	using System;
 

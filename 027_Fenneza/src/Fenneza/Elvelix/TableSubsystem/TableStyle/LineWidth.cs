@@ -2,9 +2,9 @@ using System.Collections.Generic;
 using System.Globalization;
 using DocumentFormat.OpenXml.Wordprocessing;
 using Word = Microsoft.Office.Interop.Word;
-using Fenneza.Elvelix;
+using Fenneza.Xpress;
 
-namespace Fenneza.Elvelix.TableSubsystem.TableStyle
+namespace Fenneza.Xpress.TableSubsystem.TableStyle
 {
     /// <summary>
     /// Maps a border line width between its Word setting, a stored number string and a display

@@ -1,7 +1,7 @@
-using Fenneza.Elvelix;
+using Fenneza.Xpress;
 using System.Globalization;
 
-namespace Fenneza.Elvelix.TableSubsystem.TableStyle
+namespace Fenneza.Xpress.TableSubsystem.TableStyle
 {
   /// <summary>
   /// Background shading of a table style; Clone gives an independent copy.

@@ -1,6 +1,6 @@
 using Word = Microsoft.Office.Interop.Word;
 
-namespace Fenneza.Elvelix.TableSubsystem.TableStyle
+namespace Fenneza.Xpress.TableSubsystem.TableStyle
 {
     /// <summary>
     /// Holds the borders and shading of a table style; either may be null.

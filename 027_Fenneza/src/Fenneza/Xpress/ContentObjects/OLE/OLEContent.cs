@@ -13,13 +13,14 @@ using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.SchemaLayoutManager.ElementDefTypes;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.XA.Core;
-using Fenneza.Xpress.XA.Core.UI.Images;
-using Fenneza.Xpress.XA.Core.Util.DocumentProtection;
+using XA.Core;
+using XA.Core.UI.Images;
+using XA.Core.Util.DocumentProtection;
 using Microsoft.Win32;
+using Word = Microsoft.Office.Interop.Word;
+using Office = Microsoft.Office.Core;
 
 namespace Fenneza.Xpress.ContentObjects.OLE
 	{

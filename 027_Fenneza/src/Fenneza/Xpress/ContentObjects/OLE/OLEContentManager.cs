@@ -12,23 +12,20 @@ using System.Linq.Expressions;
 using System.Resources;
 using System.Reflection;
 using Microsoft.Win32;
-using Word;
+using Word = Microsoft.Office.Interop.Word;
+using Microsoft.Office.Interop.Word;
 using Fenneza.Xpress;
 using System.Management;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.UI;
-using Fenneza.Xpress.DermisTransaction;
-using Fenneza.Xpress.Dialogs;
-using Fenneza.Xpress.CmsPublishing;
 using Fenneza.Xpress.UI.MouseHooks;
 
 // -------------------------------------------------------------------------------------------------
 // OLEContentManager module
-using Fenneza.Xpress.Contexts;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Util;
-using Alrarix.XA.Core.UI.Presentation; 
+using XA.Core.UI.Presentation; 
 // -------------------------------------------------------------------------------------------------
 namespace Fenneza.Xpress.ContentObjects.OLE
 {
@@ -312,7 +309,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE
         }
         // -------------------------------------------------------------------------------------------
 
-        private void xDoc_ContentInserted(Alrarix.XA.Core.UI.Presentation.RangeWrapper rangeWrapper, 
+        private void xDoc_ContentInserted(XA.Core.UI.Presentation.RangeWrapper rangeWrapper, 
                                             IContentData updatedContent, int prevKeyCode)
         {
             if (rangeWrapper == null || rangeWrapper.InsertedRange == null) return;

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Globalization;
 using XA.Core.Util;
 
-using Aspose.Words;
 
 using XADSLM =Fenneza.Xpress.SchemaLayoutManager.SchemaLayoutManager;
 using XA.Core.SchemaLayoutManager;

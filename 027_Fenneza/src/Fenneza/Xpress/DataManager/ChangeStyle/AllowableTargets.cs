@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Fenneza.Xpress.Util;
 using System.Xml;
-using Fenneza.Xpress.Util.Logging;
 using Fenneza.Xpress.DataManager.ChangeStyle.TargetCalculation;
 using Fenneza.Xpress.DataManager.ChangeStyle.Para;
 using Fenneza.Xpress.DataManager.ChangeStyle.List;

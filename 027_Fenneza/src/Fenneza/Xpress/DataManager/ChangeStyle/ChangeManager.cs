@@ -3,8 +3,6 @@ using System.Web;
 using System.Xml;
 using System.Collections.Generic;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Util.Logging;
-using Fenneza.Xpress.XSLTManager;
 using Fenneza.Xpress.DataManager.ChangeStyle.List;
 using Fenneza.Xpress.DataManager.ChangeStyle.Para;
 using Fenneza.Xpress.DataManager.ChangeStyle.TypeConversion;

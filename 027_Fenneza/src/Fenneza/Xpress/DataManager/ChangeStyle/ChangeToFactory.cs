@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Util.Logging;
 using Fenneza.Xpress.DataManager.ChangeStyle.List;
 using Fenneza.Xpress.DataManager.ChangeStyle.Para;
 

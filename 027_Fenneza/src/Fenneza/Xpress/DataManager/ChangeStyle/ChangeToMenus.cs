@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Text;
 using System.Xml;
 using XA.Core.Util;
-using Fenneza.Xpress.Patterns;
 using Fenneza.Xpress.Util;
 
 namespace Fenneza.Xpress.DataManager.ChangeStyle

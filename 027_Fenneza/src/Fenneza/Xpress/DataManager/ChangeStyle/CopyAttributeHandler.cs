@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using Fenneza.Xpress.Util.Logging;
 using Fenneza.Xpress.DataManager.ChangeStyle.List;
 using Fenneza.Xpress.DataManager.ChangeStyle.Para;
 using Fenneza.Xpress.DataManager.ChangeStyle.TypeConversion;

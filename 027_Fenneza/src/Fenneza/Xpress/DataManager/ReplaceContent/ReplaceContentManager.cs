@@ -1,15 +1,9 @@
 using Fenneza.Xpress.Undo;
-using Fenneza.Xpress.SchemaEngine;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.XOMSerializer;
-using Fenneza.Xpress.Sgml;
 using Fenneza.Xpress.ExtensibilityDelegates;
-using Fenneza.Xpress.RenderEngine;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.LogicEngine;
 using Fenneza.Xpress.TableSubsystem;
-using Fenneza.Xpress.BrokeredSelection;
-using Fenneza.Xpress.BookmarkManager;
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -18,8 +12,8 @@ using System.Collections;
 using System.Reflection;
 using System.Collections.Specialized;
 using System.Windows.Forms;
-using Alrarix.XA.Interfaces;
 using Fenneza.Xpress.Interfaces;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.DataManager.ReplaceContent
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 
 using XA.Core.SchemaLayoutManager.Attributes;
-using XA.Core.SchemaLayoutManager.PODelegates;
 using Fenneza.Xpress.Emphasis;
 using System.Xml.Serialization;
 

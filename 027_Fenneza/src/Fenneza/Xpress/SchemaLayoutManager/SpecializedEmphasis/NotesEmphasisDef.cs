@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using XA.Core.SchemaLayoutManager.Attributes;
-using XA.Core.SchemaLayoutManager.PODelegates;
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.Emphasis.Specialized.Notes.NumberingDialog;
 

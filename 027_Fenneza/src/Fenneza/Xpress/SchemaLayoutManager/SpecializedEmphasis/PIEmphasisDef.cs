@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using XA.Core.SchemaLayoutManager.Attributes;
-using XA.Core.SchemaLayoutManager.PODelegates;
 using Fenneza.Xpress.Emphasis;
 
 namespace Fenneza.Xpress.SchemaLayoutManager.SpecializedEmphasis

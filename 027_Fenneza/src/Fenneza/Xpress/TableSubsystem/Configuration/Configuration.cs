@@ -5,12 +5,10 @@ using System.Xml;
 using XA.Core.SchemaLayoutManager;
 using System.Xml.Serialization;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
-using XA.Core.TableSubsystem.StaticResources;
 using Fenneza.Xpress.TableSubsystem.Configuration.TableStyles;
 using Fenneza.Xpress.TableSubsystem.Configuration.TableTemplates;
 using XA.Core.TableSubsystem.TableStyle;
 using XA.Core.Util;
-using Fenneza.Xpress.TableSubsystem.Util;
 using Fenneza.Xpress.Util;
 
 namespace Fenneza.Xpress.TableSubsystem.Configuration

@@ -3,8 +3,6 @@ using System.Xml;
 using System.Xml.XPath;
 using System.Globalization;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.DocumentElements.TextElements;
-using Fenneza.Xpress.DocumentElements.ProtectionLevels;
 using XA.Core.TableSubsystem;
 using XA.Core.TableSubsystem.Model;
 using XA.Core.TableSubsystem.Model.Enumerators;

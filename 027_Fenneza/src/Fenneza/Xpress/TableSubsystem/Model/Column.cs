@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Globalization;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.SchemaLayoutManager.SpecialElement;
-using Fenneza.Xpress.DocumentElements.TextElements;
 using System.Linq;
-using Fenneza.Xpress.DocumentElements.ProtectionLevels;
 
 using XA.Core.TableSubsystem;
 using XA.Core.TableSubsystem.Model;

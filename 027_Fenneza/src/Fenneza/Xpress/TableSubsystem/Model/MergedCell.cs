@@ -1,12 +1,5 @@
 using System.Globalization;
-using Aspose.Words;
-using Fenneza.Xpress.Contracts.Services;
-using Fenneza.Xpress.TableSubsystem.BrokenTableDetection;
-using Aspose.Words.Tables;
-using Fenneza.Xpress.Contracts;
-using Fenneza.Xpress.TableSubsystem.FrameTable;
 using Fenneza.Xpress.TableSubsystem;
-using Naiad.SchemaValidation;
 using System.Security.Cryptography;
 using Fenneza.Xpress.SchemaLayoutManager;
 

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
-using XA.Core.LogBroker;
 using XA.Core.TableSubsystem.Interfaces;
 using System.Collections;
 using XA.Core.TableSubsystem.Model;
@@ -14,7 +13,6 @@ using Fenneza.Xpress.SchemaLayoutManager;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.TableSubsystem.Cals.Enumerators;
 using XA.Core.TableSubsystem;
-using Fenneza.Xpress.UI.Structure;
 
 using Log = XA.Core.LogBroker.LogBroker;
 #endregion

@@ -2,6 +2,7 @@ using System;
 using Net.Pelsanex.NRtfTree;
 using Net.Pelsanex.NRtfTree.Core;
 using Net.Pelsanex.NRtfTree.Util;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.TrackChanges.Rtf
 {

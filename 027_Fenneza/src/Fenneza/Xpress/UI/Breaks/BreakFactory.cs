@@ -1,6 +1,5 @@
 using Word = Microsoft.Office.Interop.Word;
 
-using Fenneza.Xpress.UI.Sections;
 using XA.Core.UI.Breaks;
 
 namespace Fenneza.Xpress.UI.Breaks

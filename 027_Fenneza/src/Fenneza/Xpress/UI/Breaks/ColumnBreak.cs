@@ -2,7 +2,6 @@ using System.Xml;
 
 using Word = Microsoft.Office.Interop.Word;
 
-using Fenneza.Xpress.UI.Sections;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Util;

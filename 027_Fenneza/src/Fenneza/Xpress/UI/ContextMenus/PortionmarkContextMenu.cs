@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Reflection;
 using System.Windows.Forms;
-using Fenneza.Xpress.EI.ItemRequest;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.UI.ContextMenus;

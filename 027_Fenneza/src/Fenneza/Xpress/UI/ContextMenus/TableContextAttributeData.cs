@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Fenneza.Xpress.EI.ItemRequest;
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.UI.ContextMenus.EventHandlers;
 using Fenneza.Xpress.Util;
 using Microsoft.Office.Core;
 using System.Xml;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.UI.ContextMenus.EventHandlers;
 using Fenneza.Xpress.Util;
 
 namespace Fenneza.Xpress.UI.ContextMenus

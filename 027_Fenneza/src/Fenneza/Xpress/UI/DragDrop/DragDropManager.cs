@@ -269,7 +269,7 @@ namespace Fenneza.Xpress.UI.DragDrop
 
                         try
                         {
-                            UI.ActiveDocControl.ei.InvokeExternalMethod(bInfo.DataItem.LinkDropHandlerID, xDoc, null, hashtable, false, true);
+                            Fenneza.Xpress.ActiveDocControl.ei.InvokeExternalMethod(bInfo.DataItem.LinkDropHandlerID, xDoc, null, hashtable, false, true);
                         }
                         catch (Exception ex)
                         {

@@ -9,7 +9,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
     using Fenneza.Xpress.Undo;
     using Fenneza.Xpress.Util;
     using Microsoft.Office.Core;
-    using Word;
+    using Microsoft.Office.Interop.Word;
 
     /// <summary>
     /// Command that accepts tracked revisions: one element revision when a keyCode is configured,

@@ -1,20 +1,14 @@
 using System;
 using System.Reflection;
-using Fenneza.Xpress.DataManager.DataProvider;
-using Fenneza.Xpress.DataManager.DataProvider.Util;
-using Fenneza.Xpress.DataManager.DataProvider.WordDataProvider;
 using Fenneza.Xpress.Events;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Services;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.UI.Presentation;
-using Fenneza.Xpress.UI.Presentation.MarkupRendition.Util;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Util;
 using static Fenneza.Xpress.Util.WordUtils;
-using Fenneza.Xpress.Util.Tables;
 using Microsoft.Office.Core;
-using Fenneza.Xpress.Exceptions;
 
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.TableSubsystem.DataTypes;
@@ -26,11 +20,11 @@ using ElementDef = Fenneza.Xpress.SchemaLayoutManager.ElementDef;
 using XA.Core.Util.Snapshot;
 using OasisConstruct = XA.Core.UI.Constructs.MarkupDrivenTables.OasisConstruct.OasisConstruct;
 using WordOpenXml = DocumentFormat.OpenXml.Wordprocessing;
-using XA.Core.UI.Constructs.MarkupDrivenTables;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML;
 using XA.Core.Util;
 using WordTable = Word.Table;
 using WordRow = Word.Row;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.UI.EventHandlers {
     /// <summary>

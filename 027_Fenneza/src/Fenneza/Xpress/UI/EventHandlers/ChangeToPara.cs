@@ -8,7 +8,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
     using Fenneza.Xpress.GlobalData;
     using Fenneza.Xpress.Util;
     using Microsoft.Office.Core;
-    using Word;
+    using Microsoft.Office.Interop.Word;
 
     /// <summary>
     /// Changes the selected items to a paragraph

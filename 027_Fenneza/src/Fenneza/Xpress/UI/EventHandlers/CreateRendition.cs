@@ -16,9 +16,8 @@ using Fenneza.Xpress.Util;
 using Fenneza.Xpress.EI;
 using Fenneza.Xpress.Services;
 using System.Xml.Serialization;
-using rgTransformEngine;
 using System.Globalization;
-using Word;
+using Word = Microsoft.Office.Interop.Word;
 using Sgml;
 using System.Management;
 //This class is responsible for creating Transformed Outputs.

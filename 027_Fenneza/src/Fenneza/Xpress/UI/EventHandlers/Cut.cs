@@ -8,26 +8,16 @@ using XA.Core.Util.Snapshot;
 using XA.Core.TableSubsystem.Undo;
 using Fenneza.Xpress;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.XpointerSubsystem;
-using Fenneza.Xpress.XMLTree;
-using Fenneza.Xpress.ElementTypes;
 using Fenneza.Xpress.ClipboardOps;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Events;
 using Fenneza.Xpress.UI;
-using Fenneza.Xpress.RovingCursor;
 using Fenneza.Xpress.Undo;
-using Fenneza.Xpress.InlineEditorControll;
-using Fenneza.Xpress.PersistenceLayer;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.TableSubsystem;
-using Fenneza.Xpress.InlineActions;
-using Fenneza.Xpress.FindReplaceSubsystem;
 using Fenneza.Xpress.TrackChanges;
-using Fenneza.Xpress.TitleFinder;
 using Fenneza.Xpress.Services;
-using Fenneza.Xpress.Services.Logging.LoggingApi;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {

@@ -4,15 +4,9 @@ using Word = Microsoft.Office.Interop.Word;
 using Office = Microsoft.Office.Core;
 
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.SDMX;
 using Fenneza.Xpress.Undo;
-using Fenneza.Xpress.XMLTree;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.RovingCursor;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.InlineActions;
-using Fenneza.Xpress.PersistenceLayer;
-using Fenneza.Xpress.FindReplaceSubsystem;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {

@@ -10,7 +10,6 @@ using Fenneza.Xpress.UI;
 using Fenneza.Xpress.Events;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.XMLTree;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.TableSubsystem;
 

@@ -1,7 +1,6 @@
 using System;
 using Microsoft.Office.Core;
 using Fenneza.Xpress.UI;
-using Fenneza.Xpress.UI.Extensible;
 using Fenneza.Xpress.EI;
 using Fenneza.Xpress.Util;
 using System.Windows.Forms;

@@ -8,7 +8,6 @@ using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.TableSubsystem; 
 using Fenneza.Xpress.ExtensibilityDelegates; 
 using Fenneza.Xpress.Util; 
-using Fenneza.Xpress.UI.Extensible; 
 
 namespace Fenneza.Xpress.UI.EventHandlers 
 { 

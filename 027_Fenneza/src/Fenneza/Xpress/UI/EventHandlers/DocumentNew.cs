@@ -12,7 +12,6 @@ using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.ExtensibilityDelegates;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.UI.Extensible;
 using System.Globalization;
 using XA.Core.Util;
 using System.Text.RegularExpressions;

@@ -7,7 +7,6 @@ using Fenneza.Xpress.UI;
 using Fenneza.Xpress.UI.Dialogs;
 using System.Windows.Forms;
 using System.IO;
-using Fenneza.Xpress.Url.History;
 namespace Fenneza.Xpress.UI.EventHandlers
 {
     /// <summary>

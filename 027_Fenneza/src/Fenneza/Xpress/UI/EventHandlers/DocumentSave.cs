@@ -1,7 +1,6 @@
 using Microsoft.Office.Core;
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.UI;
-using Fenneza.Xpress.UI.Extensible;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.EI;
 using Fenneza.Xpress.Events;

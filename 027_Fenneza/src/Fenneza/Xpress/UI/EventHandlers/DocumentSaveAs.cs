@@ -2,7 +2,6 @@ using System;
 using Microsoft.Office.Core;
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.UI;
-using Fenneza.Xpress.UI.Extensible;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.EI;
 using Fenneza.Xpress.Util;
@@ -74,7 +73,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             if ((GData.appObj.ActiveDocument as Word._Document).Saved)
             {
                 ActiveDocControl.Instance.AutoSave.DocChanged(oldFilename, xdoc);
-                Events.EventManager.ChangeName(oldFilename, xdoc.WordDocument.FullName);
+                Fenneza.Xpress.UI.EventManager.ChangeName(oldFilename, xdoc.WordDocument.FullName);
                 (GData.appObj.ActiveDocument as Word._Document).Saved = true;
                 this.XpressDocument.DocumentSavedAs = true;
             }

@@ -5,8 +5,6 @@ using Fenneza.Xpress.EI;
 using System;
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.GlobalData;
-using MailDrop;
-using Fenneza.Xpress.UI.Extensible;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {

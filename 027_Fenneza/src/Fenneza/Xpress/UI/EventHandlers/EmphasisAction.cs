@@ -14,7 +14,6 @@ using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.Undo;
-using Fenneza.Xpress.XpressUIControl;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {

@@ -5,12 +5,10 @@ using System.Collections.Generic;
 
 using Word = Microsoft.Office.Interop.Word;
 using Office = Microsoft.Office.Core;
-using VBIDE = Microsoft.Office.Interop.VBIDE;
+using VBIDE = Microsoft.Vbe.Interop;
 using System.Reflection;
-using Fenneza.Xpress.PanelManager;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.Emphasis;
-using Fenneza.Xpress.UI.XGClient;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {

@@ -15,17 +15,12 @@ using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.Emphasis.Specialized;
-using Fenneza.Xpress.Emphasis.Specialized.Format;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.UI.Dialogs;
-using Fenneza.Xpress.DataIntegration.IntegrationAdapter;
 using Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes;
-using WorkBench;
-using Fenneza.Xpress.Events.Paste;
-using Fenneza.Xpress.DocumentFactoryManager;
 
 
 namespace Fenneza.Xpress.UI.EventHandlers

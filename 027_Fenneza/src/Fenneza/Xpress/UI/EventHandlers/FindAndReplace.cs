@@ -3,16 +3,14 @@ using System.Windows.Forms;
 using System.Reflection;
 using Office = Microsoft.Office.Core;
 using Word = Microsoft.Office.Interop.Word;
-using VBIDE = Microsoft.Office.Interop.VBIDE;
+using VBIDE = Microsoft.Vbe.Interop;
 using Microsoft.Win32;
 
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.PanelManager;
 using Fenneza.Xpress.Events;
 using Fenneza.Xpress.FindReplace;
 using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.Services;
-using Fenneza.Xpress.UI.XGClient;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {

@@ -13,6 +13,7 @@ using XA.Core.ContentObjects.Text;
 using XA.Core.Formatting;
 using XA.Core.UI.Dialogs;
 using Office = Microsoft.Office.Core;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {
@@ -110,7 +111,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
         public void ButtonPressed()
         {
-            GlobalData.WordSelection wSel = GlobalData.GData.appObj.WrappedSelection;
+            XA.Core.GlobalData.WordSelection wSel = GlobalData.GData.appObj.WrappedSelection;
             XpressDocument XDoc = this.XpressDocument;
             try
             {
@@ -168,7 +169,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
         public void ButtonDepressed()
         {
-            GlobalData.WordSelection wSel = GlobalData.GData.appObj.WrappedSelection;
+            XA.Core.GlobalData.WordSelection wSel = GlobalData.GData.appObj.WrappedSelection;
             XpressDocument XDoc = this.XpressDocument;
             try
             {
@@ -213,7 +214,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
             try
             {
-                GlobalData.WordSelection wSel = GlobalData.GData.appObj.WrappedSelection;
+                XA.Core.GlobalData.WordSelection wSel = GlobalData.GData.appObj.WrappedSelection;
                 GlobalData.TriState stateValue = GlobalData.TriState.False;
 
                 XA.Core.SchemaLayoutManager.FormattingDef formatDef = XDoc.DataManager.SLMInstance.GetFormattingDef(this.emph);
@@ -455,7 +456,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             return stateValue;
         }
         
-        bool ExecuteCFCommand(XpressDocument xDoc, GlobalData.WordSelection sel, XA.Core.SchemaLayoutManager.FormattingDef formatDef, int colorValue)
+        bool ExecuteCFCommand(XpressDocument xDoc, XA.Core.GlobalData.WordSelection sel, XA.Core.SchemaLayoutManager.FormattingDef formatDef, int colorValue)
         {
             bool isCursorSelection = false;
             int selectionEndOffset = sel.Start;
@@ -588,7 +589,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             return false;
         }
 
-        static bool ApplyCharacterFormattingAtInsertion(XpressDocument xDoc, GlobalData.WordSelection Selection, XA.Core.SchemaLayoutManager.FormattingDef formatDef, int actionValue)
+        static bool ApplyCharacterFormattingAtInsertion(XpressDocument xDoc, XA.Core.GlobalData.WordSelection Selection, XA.Core.SchemaLayoutManager.FormattingDef formatDef, int actionValue)
         {
             bool valueApplied = false;
             if (formatDef.Style != null)
@@ -1447,7 +1448,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             }
         }
 
-        bool ShowColorDialog(XpressDocument xDoc, GlobalData.WordSelection sel, ref int foreColorValue)
+        bool ShowColorDialog(XpressDocument xDoc, XA.Core.GlobalData.WordSelection sel, ref int foreColorValue)
         {
             bool screenPaused = false;
             bool selectionProcess = xDoc.SelectionChangedEvent.Process;
@@ -1597,7 +1598,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
         }
 
 
-        bool ShowHighlightColorDialog(XpressDocument xDoc, GlobalData.WordSelection sel, ref int highlightColorValue)
+        bool ShowHighlightColorDialog(XpressDocument xDoc, XA.Core.GlobalData.WordSelection sel, ref int highlightColorValue)
         {
             bool screenPaused = false;
             bool selectionProcess = xDoc.SelectionChangedEvent.Process;
@@ -1728,7 +1729,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             Word.Style paraStyle = null;
             if (isInsertionPoint)
             {
-                GlobalData.WordSelection sel = GlobalData.GData.appObj.WrappedSelection;
+                XA.Core.GlobalData.WordSelection sel = GlobalData.GData.appObj.WrappedSelection;
                 paraStyle = (Word.Style)(sel.get_Style());
             }
             else
@@ -1810,7 +1811,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             return isValidToggle;
         }
 
-        static Boolean ShouldProcessToggleCFCommand(GlobalData.WordSelection sel, Fenneza.Xpress.Emphasis.EmphInfo eInfo,
+        static Boolean ShouldProcessToggleCFCommand(XA.Core.GlobalData.WordSelection sel, Fenneza.Xpress.Emphasis.EmphInfo eInfo,
             XA.Core.SchemaLayoutManager.FormattingDef formatDef, int colorValue)
         {
             Boolean isValidToggle = true;
@@ -1826,7 +1827,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
         /// becomes a range selection. Returns true only then, and the caller puts the caret back
         /// afterwards.
         /// </summary>
-        private bool ConvertCursorSelectionToWordSelection(GlobalData.WordSelection sel)
+        private bool ConvertCursorSelectionToWordSelection(XA.Core.GlobalData.WordSelection sel)
         {
             bool selectionChanged = false;
 
@@ -1865,7 +1866,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
         /// to toggle a font flag. For a colour reset the innermost emphasis colour comes first,
         /// then the paragraph style colour.
         /// </summary>
-        static int GetCFValueToApplyAtCursor(XpressDocument xDoc, GlobalData.WordSelection sel, 
+        static int GetCFValueToApplyAtCursor(XpressDocument xDoc, XA.Core.GlobalData.WordSelection sel, 
             XA.Core.SchemaLayoutManager.FormattingDef formatDef, Fenneza.Xpress.Emphasis.EmphInfo emphInfo, int colorValue)
         {
             int actionValue = (int)CFActionValue.Toggle;
@@ -1902,7 +1903,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
         /// The caret is formatted only if no enclosing emphasis already gives the requested on/off
         /// style.
         /// </summary>
-        static Boolean ShouldProcessCFAtCursor(XpressDocument xDoc, GlobalData.WordSelection sel, 
+        static Boolean ShouldProcessCFAtCursor(XpressDocument xDoc, XA.Core.GlobalData.WordSelection sel, 
             XA.Core.SchemaLayoutManager.FormattingDef formatDef, Fenneza.Xpress.Emphasis.EmphInfo emphInfo, int colorValue)
         {
             Boolean isValidToggle = true;
@@ -1927,7 +1928,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
         /// Highlight is never applied at a bare caret, so false is returned for it. Nothing is
         /// applied either when the element's paragraph style already has the style.
         /// </summary>
-        static bool ApplyCharFormattingOnCursorPosition(XpressDocument xDoc, GlobalData.WordSelection sel, XA.Core.SchemaLayoutManager.FormattingDef formatDef, int colorValue)
+        static bool ApplyCharFormattingOnCursorPosition(XpressDocument xDoc, XA.Core.GlobalData.WordSelection sel, XA.Core.SchemaLayoutManager.FormattingDef formatDef, int colorValue)
         {
             bool cfCommandExectue = false;
 
@@ -1969,7 +1970,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             return cfCommandExectue;
         }
 
-        private static bool ApplyCFAtCursorPostionWithEInfo(XpressDocument xDoc, GlobalData.WordSelection sel, XA.Core.SchemaLayoutManager.FormattingDef formatDef, int colorValue)
+        private static bool ApplyCFAtCursorPostionWithEInfo(XpressDocument xDoc, XA.Core.GlobalData.WordSelection sel, XA.Core.SchemaLayoutManager.FormattingDef formatDef, int colorValue)
         {
             Boolean cfCommandExectue = false;
             int actionValue = (int)CFActionValue.Toggle;
@@ -1983,7 +1984,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             return cfCommandExectue;
         }
 
-        private static bool ApplyCFAtCursorPostionWithoutEInfo(XpressDocument xDoc, GlobalData.WordSelection sel, XA.Core.SchemaLayoutManager.FormattingDef formatDef, int colorValue)
+        private static bool ApplyCFAtCursorPostionWithoutEInfo(XpressDocument xDoc, XA.Core.GlobalData.WordSelection sel, XA.Core.SchemaLayoutManager.FormattingDef formatDef, int colorValue)
         {
             Boolean cfCommandExectue = false;
             int actionValue = (int)CFActionValue.Toggle;
@@ -1997,7 +1998,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
         /// shows the style on (so enclosing emphasis may be what gives it), or when a fore colour
         /// is being reset.
         /// </summary>
-        private static bool IsEInfoEvaluationRequired(XpressDocument xDoc, GlobalData.WordSelection sel, XA.Core.SchemaLayoutManager.FormattingDef formatDef, int colorValue)
+        private static bool IsEInfoEvaluationRequired(XpressDocument xDoc, XA.Core.GlobalData.WordSelection sel, XA.Core.SchemaLayoutManager.FormattingDef formatDef, int colorValue)
         {
             bool isEInfoEvalRequired = false;
             ArrayList emphList = xDoc.EM.GetEmphasisList(xDoc.CurrentKeyCode);
@@ -2201,7 +2202,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
         /// Colour buttons have no pressed state, so only on/off styles update the manager. A range
         /// selection fires a selection-changed pass to recompute states.
         /// </summary>
-        void SetCFButtonState(XpressDocument xDoc, GlobalData.WordSelection sel, XA.Core.SchemaLayoutManager.FormattingDef formatDef, Boolean buttonState)
+        void SetCFButtonState(XpressDocument xDoc, XA.Core.GlobalData.WordSelection sel, XA.Core.SchemaLayoutManager.FormattingDef formatDef, Boolean buttonState)
         {
             if (formatDef.Style.ForeColor != GlobalData.TriState.True &&
                 formatDef.Style.HighLightColor != GlobalData.TriState.True)

@@ -10,13 +10,10 @@ using System.Collections;
 using System.ComponentModel.Design;
 
 using Commands = Fenneza.Xpress.GlobalData.Constants;
-using Fenneza.Xpress.Base.v2005;
 using Fenneza.Xpress.Services;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.Events;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.Locking;
-using Fenneza.Xpress.Properties;
 using Fenneza.Xpress.SchemaLayoutManager;
 
 using XA.Core.GlobalData;

@@ -13,6 +13,7 @@ using Fenneza.Xpress.Util;
 using Fenneza.Xpress.Services;
 using Fenneza.Xpress.Undo;
 using Word = Microsoft.Office.Interop.Word;
+using Office = Microsoft.Office.Core;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {

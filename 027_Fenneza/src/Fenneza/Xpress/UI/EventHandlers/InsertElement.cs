@@ -18,7 +18,6 @@ using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Services;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.TrackChanges.Rtf;
-using Fenneza.Xpress.UI.Forms;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Util;
 using XA.Core.DataManager;

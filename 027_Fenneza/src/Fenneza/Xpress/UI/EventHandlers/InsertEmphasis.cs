@@ -7,13 +7,11 @@ using System.Xml;
 using Microsoft.Office.Core;
 using Word = Microsoft.Office.Interop.Word;
 
-using Fenneza.Exec;
 using Fenneza.Parser;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.Events;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.SchemaLayoutManager.Substyles; //For sub-style support
 using Fenneza.Xpress.Services;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.ClipboardOps;

@@ -15,15 +15,12 @@ namespace Fenneza.Xpress.UI.EventHandlers
     using Fenneza.Xpress.Events;
     using Fenneza.Xpress.UI;
     using Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes;
-    using WorkBench;
-    using Fenneza.Xpress.Events.Paste;
 
     using Word = Microsoft.Office.Interop.Word;
     using Office = Microsoft.Office.Core;
     using Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes;
     using System.Xml;
     using Fenneza.Xpress.Undo;
-    using Fenneza.Xpress.DocumentFactoryManager;
 
 
     /// <summary>

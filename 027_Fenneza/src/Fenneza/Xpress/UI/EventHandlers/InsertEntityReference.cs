@@ -2,11 +2,9 @@ namespace Fenneza.Xpress.UI.EventHandlers
 {
 	using System.Windows.Forms;
 
-	using WorkBench;
 
 	using Fenneza.Xpress;
 	using Fenneza.Xpress.GlobalData;
-	using Fenneza.Xpress.Events.Paste;
     using Fenneza.Xpress.UI;
     using Fenneza.Xpress.Emphasis.Specialized.Entities.Dialogs;
 

@@ -9,7 +9,6 @@ using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {
-    using Fenneza.Xpress.DocumentFactoryManager;
     using Fenneza.Xpress.Emphasis;
     using Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes;
     using Fenneza.Xpress.Events;

@@ -9,7 +9,6 @@ namespace Fenneza.Xpress.UI.EventHandlers
     using Fenneza.Xpress.UI.Dialogs;
     using Fenneza.Xpress.UI;
     using Fenneza.Xpress.Util;
-    using WorkBench;
 
 
 

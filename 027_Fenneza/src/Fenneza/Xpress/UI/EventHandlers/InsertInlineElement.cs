@@ -14,20 +14,16 @@ using System.Collections;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.ClipboardOps;
 using Fenneza.Xpress.Events;
-using Fenneza.Xpress.PreferencesMgr;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.ContentObjects.Media;
 using Fenneza.Xpress.ContentDataStore;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.TrackChanges;
-using Fenneza.Xpress.XPLedger;
-using Fenneza.Xpress.Bookmarks;
 using System.Globalization;
 using XA.Core.Properties;
 using Fenneza.Xpress.UI.Dialogs;
 using System.Windows.Forms;
-using Fenneza.Xpress.HookedActions;
 using XA.Core.UI.Images;
 
 namespace Fenneza.Xpress.UI.EventHandlers

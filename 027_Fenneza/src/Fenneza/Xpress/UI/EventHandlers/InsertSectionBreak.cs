@@ -8,11 +8,9 @@ using System.Xml;
 
 using Microsoft.Office.Core;
 
-using ContentIdentityManager.Interfaces;
 using Fenneza.Xpress.ClipboardOps;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Events;
-using Fenneza.Xpress.Events.DocumentEvent;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.TableSubsystem;
 
@@ -450,7 +448,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                     List<string> disAllowedUndoTags = new List<string>();
                     disAllowedUndoTags.Add("Author");
                     disAllowedUndoTags.Add("Revise");
-                    if (wordRows.CanInsert() && XA.Core.ClipboardOps.ClipboardRules.AllowPaste(xDoc,disAllowedUndoTags))
+                    if (wordRows.CanInsert() && Fenneza.Xpress.UI.ClipboardRules.AllowPaste(xDoc,disAllowedUndoTags))
                     {
                         // A blank row goes below the last row of the upper table, and the caret
                         // collapses into it, so the paste lands as new rows of that table.

@@ -18,7 +18,6 @@ using Fenneza.Xpress.TableSubsystem.Configuration.TableTemplates;
 using Fenneza.Xpress.TableSubsystem.Configuration.TableStyles;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Undo;
-using Fenneza.Xpress.HookedActions;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {

@@ -7,12 +7,12 @@ namespace Fenneza.Xpress.UI.EventHandlers
 	using Fenneza.Xpress.Undo;
 	using Fenneza.Xpress.TableSubsystem;
 	using Word = Microsoft.Office.Interop.Word;
+	using Office = Microsoft.Office.Core;
 	using Fenneza.Xpress.TableSubsystem.Model;
 	using Fenneza.Xpress.Util;
 	using Fenneza.Xpress.TrackChanges;
 	using Fenneza.Xpress.Services;
 	using System.Collections.Generic;
-	using Fenneza.Xpress.Util.IAOperations;
 	using System.Windows.Forms;
 
 	/// <summary>

@@ -7,7 +7,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
 	using TableSubsystem = Fenneza.Xpress.TableSubsystem;
 	using Word = Microsoft.Office.Interop.Word;
-	using Fenneza.Xpress.Util.IAOperations;
+	using Office = Microsoft.Office.Core;
 	using Fenneza.Xpress.TrackChanges;
     using Fenneza.Xpress.Services;
     using System.Windows.Forms;

@@ -8,7 +8,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 	using Fenneza.Xpress;
 
 	using CommandBarButton = Microsoft.Office.Core.CommandBarButton;
-	using Fenneza.Xpress.Messaging;
+	using Office = Microsoft.Office.Core;
 	using Fenneza.Xpress.Util;
 	using Fenneza.Xpress.Services;
 

@@ -6,6 +6,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 	using System.Linq;
 
 	using Word = Microsoft.Office.Interop.Word;
+	using Office = Microsoft.Office.Core;
 	using Fenneza.Xpress.TableSubsystem;
 	using Fenneza.Xpress.Undo;
 	using Fenneza.Xpress.Util;

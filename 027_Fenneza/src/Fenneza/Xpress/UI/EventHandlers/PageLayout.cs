@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Microsoft.Office.Core;
 using Word = Microsoft.Office.Interop.Word;
+using Microsoft.Office.Interop.Word;
 
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.UI.Breaks;

@@ -8,7 +8,6 @@ using Fenneza.Xpress.Util;
 using Fenneza.Xpress.ClipboardOps;
 using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.UI.InsertElements;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {

@@ -10,7 +10,6 @@ using Fenneza.Xpress.Util;
 using Office = Microsoft.Office.Core;
 using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.Events;
-using Fenneza.Xpress.Xml;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Interfaces.XmlResolvers;

@@ -3,7 +3,6 @@ using Microsoft.Office.Core;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.UI.Breaks;
-using Fenneza.Xpress.UI.RemoveSection;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.GlobalData;

@@ -13,13 +13,11 @@ using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.UI;
-using Fenneza.Xpress.UI.Forms;
 using Fenneza.Xpress.UI.Menus;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.XOMSerializer;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Services;
-using Fenneza.Xpress.Services.UserPrefsData;
 
 using Microsoft.Office.Core;
 

@@ -9,7 +9,6 @@ using Fenneza.Xpress.Services;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.ContentDataStore;
 using Fenneza.Xpress.UI;
-using Fenneza.Xpress.UI.Forms;
 
 using XA.Core.UI;
 

@@ -3,7 +3,7 @@
 using System;
 using System.Collections.Generic;
 using XA.Core.GlobalData;
-using Alrarix.XA.Core;
+using XA.Core;
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.UI.Breaks;
 using System.Reflection;

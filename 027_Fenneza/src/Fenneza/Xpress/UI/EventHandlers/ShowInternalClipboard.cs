@@ -1,6 +1,5 @@
 #region Using directives
 
-using Fenneza.Xpress.Storage;
 
 #endregion
 

@@ -9,7 +9,6 @@ using Word = Microsoft.Office.Interop.Word;
 
 using Fenneza.Xpress.UI.Dialogs;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Util.Diagnostics;
 using TL = Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.SchemaLayoutManager;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML;
@@ -17,7 +16,7 @@ using XA.Core.Util.Snapshot;
 using XA.Core.Util;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
 using XA.Core.Properties;
-using Alrarix.XA.Core;
+using XA.Core;
 using XA.Core.UI.Breaks;
 using XA.Core.TableSubsystem.Undo;
 using Fenneza.Xpress.TableSubsystem;

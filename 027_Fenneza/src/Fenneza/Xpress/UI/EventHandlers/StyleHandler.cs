@@ -10,7 +10,6 @@ using XA.Core.GlobalData;
 using XA.Core.Util.DocumentProtection;
 using XA.Core.Properties;
 using XA.Core.DataManager;
-using XA.Core.UI.DocumentModel;
 using XA.Core.DataManager.InsertablesMenuBase;
 using GData = Fenneza.Xpress.GlobalData;
 using Util = Fenneza.Xpress.Util;

@@ -14,11 +14,9 @@ using Fenneza.Xpress.UI.Dialogs;
 using Spy = Fenneza.Xpress.GlobalData.XpressSpy;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.TableSubsystem;
-using XA.XpressEngineInterop;
 using System.IO;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
-using XA.Core.Elements;
 using XA.Core.Util.Snapshot;
 using XA.Core.TableSubsystem.Undo;
 

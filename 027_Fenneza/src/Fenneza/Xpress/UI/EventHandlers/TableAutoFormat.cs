@@ -5,7 +5,6 @@ using Fenneza.Xpress.UI.Dialogs;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.Util;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
-using AuthorEngine.AuthorDataModel;
 using XA.Core;
 using Fenneza.Xpress.Undo;
 using Spy = Fenneza.Xpress.GlobalData.XpressSpy;

@@ -4,7 +4,6 @@ using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Util.WordHelpers;
 using Microsoft.Office.Core;
 using XA.Core;
 using XA.Core.TableSubsystem;

@@ -10,7 +10,6 @@ using Fenneza.Xpress.Util;
 using XA.Core.TableSubsystem.Validation;
 using Fenneza.Xpress.GlobalData;
 using System.Reflection;
-using Fenneza.Xpress.ImportExport;
 using XA.Core.TableSubsystem.Features;
 using XA.Core.TableSubsystem.Interfaces;
 using HorizontalAlignment = XA.Core.TableSubsystem.TableStyle.HorizontalAlignment;

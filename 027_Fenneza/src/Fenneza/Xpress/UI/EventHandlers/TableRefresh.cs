@@ -7,7 +7,6 @@ using XA.Core.TableSubsystem.DataTypes;
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.UI.Dialogs;
 using Office = Microsoft.Office.Core;
-using XA.Core.TableSubsystem.Validation.Status;
 using XA.Core.TableSubsystem.Validation;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML;
 using XA.Core.TableSubsystem;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Globalization;
-using Fenneza.Xpress.Attributes;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Util;
 using XA.Core.Properties;

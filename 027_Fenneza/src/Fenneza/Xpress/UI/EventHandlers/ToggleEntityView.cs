@@ -1,6 +1,5 @@
 using System;
 using Fenneza.Xpress.Events;
-using Fenneza.Xpress.Events.XPressState;
 using Fenneza.Xpress.GlobalData;
 using XA.Core.Properties;
 using Fenneza.Xpress.UI;

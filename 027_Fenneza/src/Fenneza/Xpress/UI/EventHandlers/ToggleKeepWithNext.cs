@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using Fenneza.Xpress.Attributes;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Events;
 using Fenneza.Xpress.GlobalData;

@@ -5,7 +5,6 @@ using Fenneza.Xpress.Events;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Undo;
-using Fenneza.Xpress.UI.WordApp;
 using Fenneza.Xpress.Util;
 using Microsoft.Office.Core;
 using Office = Microsoft.Office.Core;

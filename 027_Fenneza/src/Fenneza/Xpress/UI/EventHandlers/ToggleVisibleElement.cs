@@ -7,7 +7,6 @@ using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Util.XMLManagement.XPath;
 using Forms=System.Windows.Forms;
 using Microsoft.Office.Core;
 using Word = Microsoft.Office.Interop.Word;

@@ -1,7 +1,7 @@
 using Fenneza.Xpress.Interfaces;
 using System;
 using System.Windows.Forms;
-using Fenneza.XA.Core.Properties;
+using XA.Core.Properties;
 
 namespace Fenneza.Xpress.UI.ExtensibleUserInterface
 {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Alrarix.XP.UIH;
 using Alrarix.XP.UIH.Exports;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Utilities.Windows32;
+using Windows32 = Fenneza.Utilities.Windows32;
 
 namespace Fenneza.Xpress.UI.Hook
 {

@@ -6,6 +6,7 @@ using Fenneza.Utilities.Windows32.TSF;
 using Fenneza.Xpress.UI.Compositions;
 using Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.AddContent.VisibleKeys;
 using Fenneza.Xpress.Events;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.UI.Hook
 {

@@ -4,7 +4,7 @@ using Alrarix.XP.UIH;
 using Alrarix.XP.UIH.Exports;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Util;
-using Fenneza.Utilities.Windows32;
+using Windows32 = Fenneza.Utilities.Windows32;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.UI.Hook
@@ -46,7 +46,7 @@ namespace Fenneza.Xpress.UI.Hook
             if (CompositionTracker.InputManager.IsJapaneseLanguage && (int)msg.WParam == 0xe5 && _application.WrappedSelection.Type != Word.WdSelectionType.wdSelectionInlineShape)
             {
                 // The box is shown before the message reaches the base handler.
-                MessageBox.Show(Fenneza.XA.Core.Properties.Resources.msg_IMEProcessKey,
+                MessageBox.Show(XA.Core.Properties.Resources.msg_IMEProcessKey,
                     GlobalData.GData.AppTitle);
             }
             return base.handleKeyboardMessage(msg, lParam, currentKey);

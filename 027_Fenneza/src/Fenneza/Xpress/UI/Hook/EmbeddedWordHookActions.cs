@@ -1,5 +1,4 @@
 using System;
-using Fenneza.XA.Core.Interops;
 using Alrarix.XP.UIH.Exports;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.UI.MouseHooks;

@@ -1,4 +1,3 @@
-using Fenneza.Xpress.Cmd.ContextMenu;
 using Fenneza.Xpress.GlobalData;
 using Alrarix.XP.UIH.Exports;
 using System;

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using Fenneza.Xpress.GlobalData;
 using Alrarix.XP.UIH;
 using Alrarix.XP.UIH.Exports;
-using Fenneza.XA.Core.UI.KeyHooks.PostKeyHookEvents;
+using XA.Core.UI.KeyHooks.PostKeyHookEvents;
 using System.Text;
 using Word = Microsoft.Office.Interop.Word;
 

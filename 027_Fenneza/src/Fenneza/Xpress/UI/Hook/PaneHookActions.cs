@@ -1,11 +1,11 @@
 using Alrarix.XP.UIH.Exports;
-using Word = global::Word;
+using Word = Microsoft.Office.Interop.Word;
+using Office = Microsoft.Office.Core;
 using System.Runtime.InteropServices;
 using Fenneza.Xpress.UI.Hook;
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Alrarix.XP.Windows32;
 using System.Diagnostics;
 using System.Windows.Forms;
 using Fenneza.Xpress.GlobalData;

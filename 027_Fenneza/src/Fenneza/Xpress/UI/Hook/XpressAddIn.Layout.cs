@@ -89,11 +89,11 @@ namespace Fenneza.Xpress.UI.Hook
             keyHandlers.Add(Word.WdStoryType.wdPrimaryFooterStory, headerFooterKeyHook);
 
             keyHandlers.Add(Word.WdStoryType.wdCommentsStory, new Fenneza.Xpress.UI.KeyHooks.CommentsKeyHook(doc));
-            keyHandlers.Add(Word.WdStoryType.wdTextFrameStory, new Fenneza.Xpress.GlobalData.NonDocumentKeyHook(doc));
+            keyHandlers.Add(Word.WdStoryType.wdTextFrameStory, new Fenneza.Xpress.UI.NonDocumentKeyHook(doc));
 
             // The main text handler must be set on the base before it is read back through
             // base.KeyHook for registration.
-            SetKeyHook(new Fenneza.Xpress.UI.Hook.XpressKeyHook(doc.XpressDocument));
+            SetKeyHook(new Fenneza.Xpress.UI.XpressKeyHook(doc.XpressDocument));
             keyHandlers.Add(Word.WdStoryType.wdMainTextStory, base.KeyHook as XpressKeyHook);
 
             var xpressMouseHandler = new Fenneza.Xpress.UI.MouseHooks.XpressMouseHook(doc.XpressDocument);
@@ -122,7 +122,7 @@ namespace Fenneza.Xpress.UI.Hook
         /// </summary>
         private void SetSelectionChangeContext(Alrarix.XP.UIH.Exports.IKey e, Word.WdStoryType storyType)
         {
-            XpressDocument doc = Fenneza.Xpress.UI.ActiveDocControl.Instance.CurrentXpressDoc;
+            XpressDocument doc = Fenneza.Xpress.ActiveDocControl.Instance.CurrentXpressDoc;
             if (doc.DocConfig.SkipEmpties && !e.SuppressKeyPress)
             {
                 if (e.IsVirtualKey)

@@ -8,6 +8,7 @@ using Fenneza.Xpress.Util;
 using XA.Core.Util;
 using XA.Core.Util.DocumentProtection;
 using Word = Microsoft.Office.Interop.Word;
+using Office = Microsoft.Office.Core;
 using Fenneza.Xpress.DataManager;
 using System.Xml.Xsl;
 using XA.Core.UI.Images;

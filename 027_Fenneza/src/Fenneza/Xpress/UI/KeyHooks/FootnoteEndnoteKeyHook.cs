@@ -1,3 +1,4 @@
+using Word = Microsoft.Office.Interop.Word;
 namespace Fenneza.Xpress.UI.KeyHooks {
     using System;
     using Alrarix.XP.UIH.Exports;

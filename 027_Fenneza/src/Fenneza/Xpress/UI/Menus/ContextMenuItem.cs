@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml;
 using Microsoft.Office.Core;
 using Fenneza.Xpress.UI;
-using Fenneza.Xpress.XA.Core.Util;
+using XA.Core.Util;
 using System.Globalization;
 
 namespace Fenneza.Xpress.UI.Menus

@@ -10,6 +10,7 @@ using Fenneza.Xpress.ContentObjects.Media;
 using Fenneza.Xpress.GlobalData;
 using System.Reflection;
 using Fenneza.Xpress.UI.Presentation;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.Undo.Revisions
 {

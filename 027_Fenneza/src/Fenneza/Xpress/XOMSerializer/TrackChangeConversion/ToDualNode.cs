@@ -6,7 +6,6 @@ using System.Xml;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
 using System.Reflection;
-using Fenneza.Xpress.Interfaces.TrackChange;
 
 namespace Fenneza.Xpress.XOMSerializer.TrackChangeConversion
 {    

@@ -6,14 +6,11 @@ using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Util;
 using System.Text;
-using XA.Core.Application;
-using XA.Core.Configuration;
 using XA.Core.DataManager;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.Util;
 using Fenneza.Xpress.GlobalData;
 using Globals = Fenneza.Xpress.GlobalData.Globals;
-using XA.Core.Schema;
 using FieldInfo = XA.Core.Schema.FieldInfo;
 
 namespace XA.Core.ClipboardOps.ConvertToPaste

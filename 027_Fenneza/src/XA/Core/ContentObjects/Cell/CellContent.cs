@@ -3,7 +3,6 @@ using System.Reflection;
 using System.Xml;
 using System.Runtime.Serialization;
 using Word = Microsoft.Office.Interop.Word;
-using XA.Core.ContentObjects.Table;
 using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.DataManager.DM;
@@ -11,15 +10,11 @@ using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.TrackChanges;
-using Fenneza.Xpress.TransformToWord;
-using Fenneza.Xpress.TransformToWord.UndoRedoLib.Recorders;
 using Fenneza.Xpress.Util;
 using XA.Core.ContentObjects.Section;
-using XA.Core.UI.Panels;
 using XA.Core.UI.Presentation;
 using XA.Core.UI.Presentation.MarkupRendition;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
-using XA.Core.TOC;
 
 namespace XA.Core.ContentObjects.Cell
 {

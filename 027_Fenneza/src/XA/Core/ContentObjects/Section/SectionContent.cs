@@ -6,8 +6,6 @@ using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.TransformToWord;
-using Fenneza.Xpress.TransformToWord.UndoRedoLib.Recorders;
 using Fenneza.Xpress.Util;
 using XA.Core.UI.Presentation;
 using XA.Core.UI.Presentation.MarkupRendition;
@@ -15,9 +13,6 @@ using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML;
 using Fenneza.Xpress.TrackChanges;
 using DocumentFormat.OpenXml.Packaging;
-using XA.Core.ContentObjects.Common;
-using XA.Core.UI.Panels;
-using XA.Core.TOC;
 
 namespace XA.Core.ContentObjects.Section
 {

@@ -4,22 +4,13 @@ using System.Linq;
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress;
 using Fenneza.Xpress.DataManager ;
-using Fenneza.Xpress.DataManager.Entities ;
 using Fenneza.Xpress.Util;
-using XA.Core.ContentObjects.TextContentTypeManagement;
 using XA.Core.ContentObjects ;
-using XA.Core.SupportClasses ;
 using XA.Core.UI;
-using XA.Core.UC_TableBuilder;
 using XAU = XA.Core.Util;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.UserSettings;
-using Fenneza.Xpress.SchemaLayoutManager.Validation;
-using Fenneza.Xpress.Undo.ListenerApi;
-using Fenneza.Xpress.BlockElementManager;
 using XA.Core.DataManager.MoveContent.MoveContentImpl;
-using Fenneza.Xpress.Util.Validation;
 using XA.Core.Services;
 
 namespace XA.Core.DataManager.MoveContent

@@ -8,7 +8,6 @@ using Fenneza.Xpress.Util;
 using XA.Core.DataManager.MoveContent.MoveContentImpl;
 using Fenneza.Xpress.Undo;
 using XA.Core.Services;
-using XA.Core.DataManager.RevisionManager;
 
 namespace XA.Core.DataManager.MoveContent
 {

@@ -8,7 +8,6 @@ using Fenneza.Xpress;
 using Fenneza.Xpress.ExtensibilityDelegates;
 using System.Xml.Linq;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.EF;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.XOMSerializer;
 using Fenneza.Xpress.Util;

@@ -1,7 +1,6 @@
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Util;
 using System.Xml;
-using Fenneza.Xpress.SchemaEngine;
 
 namespace XA.Core.DataManager.XOMStructureModifications
 {

@@ -7,7 +7,6 @@ using Fenneza.Xpress;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.Util;
 
-using XA.Core.ContentObjects.Table;
 
 using Fenneza.Xpress.SchemaLayoutManager;
 using System.Linq;

@@ -1,7 +1,6 @@
 using System;
 using Fenneza.Xpress;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.Resources.Localization;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.XOMSerializer;

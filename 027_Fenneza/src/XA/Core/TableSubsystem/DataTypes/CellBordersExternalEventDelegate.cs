@@ -8,5 +8,5 @@ namespace XA.Core.TableSubsystem.DataTypes
     /// This delegate is used for event handling for changes made to cell borders
     /// </summary>
     public delegate void CellBordersExternalEventDelegate(Word.Cells wdCells, CellBorder border,
-                                                          TableStyle.LineStyle style, TableStyle.Color color);
+                                                          Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle style, Fenneza.Xpress.TableSubsystem.TableStyle.Color color);
 }

@@ -1,6 +1,5 @@
 using System;
 
-using XA.Core.SchemaLayout.TableSchemaManager.XA.Core;
 
 using Fenneza.Xpress.TableSubsystem;
 

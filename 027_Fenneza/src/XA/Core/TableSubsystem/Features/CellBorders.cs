@@ -250,8 +250,8 @@ namespace XA.Core.TableSubsystem.Features
 				region = new TableRegion(new TablePosition(startPosition.Row - 1, startPosition.Column), new TablePosition(endPosition.Row - 1, endPosition.Column));
 			}
 			
-			TableStyle.LineStyle bottomLine = (state) ? table.Cell(region.TopLeft).GetBorderBottomLineFromStyle() : TableStyle.LineStyle.None;
-			TableStyle.Color bottomColor = TableStyle.Color.FromString(table.Cell(region.TopLeft).GetBorderBottomColorFromStyle());
+			Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle bottomLine = (state) ? table.Cell(region.TopLeft).GetBorderBottomLineFromStyle() : Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle.None;
+			Fenneza.Xpress.TableSubsystem.TableStyle.Color bottomColor = Fenneza.Xpress.TableSubsystem.TableStyle.Color.FromString(table.Cell(region.TopLeft).GetBorderBottomColorFromStyle());
 
 			if (ExternalEvent != null && !isVirtual)
 			{
@@ -281,12 +281,12 @@ namespace XA.Core.TableSubsystem.Features
 
 				var wdCell = aboveCell.Root.Table.Data.WordCell(aboveCell.Position);
 				var lineStyle = wdCell.Borders[Word.WdBorderType.wdBorderBottom].LineStyle;
-				var tableLineStyle = TableStyle.LineStyle.FromWordStyle(lineStyle);
-				TableStyle.LineStyle belowCellLineStyle = null;
+				var tableLineStyle = Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle.FromWordStyle(lineStyle);
+				Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle belowCellLineStyle = null;
 
 				// When Word shows no bottom line here, the top line of the cell below is read
 				// instead, because Word may keep a shared edge on either cell.
-				if (tableLineStyle == TableStyle.LineStyle.None)
+				if (tableLineStyle == Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle.None)
 				{
 					if (isVirtual)
 					{
@@ -297,13 +297,13 @@ namespace XA.Core.TableSubsystem.Features
 						var belowCell = table.Cell((cell.End != null) ? new TablePosition(cell.End.Row.Index + 1, cell.Column.Index) : cell.Down.RealPosition);
 						wdCell = cell.Root.Table.Data.WordCell(belowCell.Position);
 						lineStyle = wdCell.Borders[Word.WdBorderType.wdBorderTop].LineStyle;
-						belowCellLineStyle = TableStyle.LineStyle.FromWordStyle(lineStyle);
+						belowCellLineStyle = Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle.FromWordStyle(lineStyle);
 					}
 				}
 
 				// The setting is written when a line is being drawn, or when the style, the Word
 				// line and the line below all agree.
-				if (bottomLine != TableStyle.LineStyle.None || (bottomLine == tableLineStyle && bottomLine == belowCellLineStyle))
+				if (bottomLine != Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle.None || (bottomLine == tableLineStyle && bottomLine == belowCellLineStyle))
 				{
 					setting.Value = (state) ? "1" : "0";
 				}
@@ -362,8 +362,8 @@ namespace XA.Core.TableSubsystem.Features
 
 				if(setting.IsDefined)
 				{
-					TableStyle.LineStyle lineStyle = (state) ? leftCell.GetBorderRightLineFromStyle() : TableStyle.LineStyle.None;
-					TableStyle.Color color = TableStyle.Color.FromString(leftCell.GetBorderRightColorFromStyle());
+					Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle lineStyle = (state) ? leftCell.GetBorderRightLineFromStyle() : Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle.None;
+					Fenneza.Xpress.TableSubsystem.TableStyle.Color color = Fenneza.Xpress.TableSubsystem.TableStyle.Color.FromString(leftCell.GetBorderRightColorFromStyle());
 					if (ExternalEvent != null && !isVirtual)
 					{
 						ExternalEvent(table.Data.WordCell(leftCell.Position).Range.Cells, CellBorder.Right, lineStyle, color);
@@ -371,7 +371,7 @@ namespace XA.Core.TableSubsystem.Features
 
 					Word.Cell wdCell = leftCell.Root.Table.Data.WordCell(leftCell.Position);
 					Word.WdLineStyle oldLineStyle = wdCell.Borders[Word.WdBorderType.wdBorderRight].LineStyle;
-					TableStyle.LineStyle currentLineStyle = TableStyle.LineStyle.FromWordStyle(oldLineStyle);
+					Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle currentLineStyle = Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle.FromWordStyle(oldLineStyle);
 
 					if(currentLineStyle != null)
 					{
@@ -407,7 +407,7 @@ namespace XA.Core.TableSubsystem.Features
 					{
 						var style = table.Data.WordCell(aboveCell.Position).Borders[Word.WdBorderType.wdBorderBottom].LineStyle;
 						var setting = aboveCell.Settings[TableDatatype.BORDER_BOTTOM_STYLE];
-						TableStyle.LineStyle tableStyle = TableStyle.LineStyle.FromWordStyle(style);
+						Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle tableStyle = Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle.FromWordStyle(style);
 						if (setting.IsDefined && tableStyle.Name != setting.Value)
 						{
 							setting.Value = tableStyle.Name;

@@ -6,14 +6,10 @@ using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.TableSubsystem;
-using Fenneza.Xpress.TrackChanges.UndoRedo;
 using Fenneza.Xpress.Util;
 using XA.Core.TableSubsystem.DataTypes;
-using XA.Core.TableSubsystem.Event;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML;
 using XA.Core.Util.Snapshot;
-using XA.Core.Validation;
-using XA.Core.Validation.Infrastructure;
 
 namespace XA.Core.TableSubsystem.Features
 {

@@ -4,7 +4,6 @@ using System.Reflection;
 
 using XA.Core.TableSubsystem.DataTypes;
 using XA.Core.TableSubsystem.Model;
-using XA.Core.TableSubsystem.TableRule;
 
 using Fenneza.Xpress;
 using Fenneza.Xpress.Util;

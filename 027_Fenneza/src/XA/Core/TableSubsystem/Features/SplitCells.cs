@@ -7,7 +7,6 @@ using Fenneza.Xpress.TableSubsystem.Model;
 using Fenneza.Xpress.DataManager;
 
 using XA.Core.TableSubsystem.DataTypes;
-using XA.Core.TableSubsystem.TableRule;
 
 namespace XA.Core.TableSubsystem.Features
 {
@@ -243,7 +242,7 @@ namespace XA.Core.TableSubsystem.Features
 
                     this.UnMergeRegion(region, UnMergeTypes.UNMERGE_ALL);
                     bt = type == UnMergeTypes.UNMERGE_COLUMN ?
-                        TableRegion.BreakType.BREAK_HORIZONTALLY : TableRegion.BreakType.BREAK_VERTICALLY;
+                        TableRegion.BreakType.Columns : TableRegion.BreakType.Rows;
                     this.reconfigureMergedCells(region, bt);
                     break;
             }

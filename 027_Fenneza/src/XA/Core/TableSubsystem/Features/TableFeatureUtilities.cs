@@ -9,7 +9,6 @@ namespace XA.Core.TableSubsystem.Features
     using Fenneza.Xpress.Util;
     using Fenneza.Xpress.DataManager;
     using Fenneza.Xpress.GlobalData;
-    using Fenneza.Xpress.CheckInCheckOutManager;
     using Fenneza.Xpress.TableSubsystem;
     using Fenneza.Xpress.SchemaLayoutManager;
     using XA.Core.SchemaLayoutManager.SpecializedElement;

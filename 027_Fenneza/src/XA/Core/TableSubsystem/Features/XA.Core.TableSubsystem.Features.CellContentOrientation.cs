@@ -3,7 +3,6 @@ using System;
 using Fenneza.Xpress;
 using Fenneza.Xpress.TableSubsystem;
 
-using XA.Core.SchemaLayout.TableSchemaManager.XA.Core;
 using XA.Core.TableSubsystem.DataTypes;
 using XA.Core.TableSubsystem.Interfaces;
 

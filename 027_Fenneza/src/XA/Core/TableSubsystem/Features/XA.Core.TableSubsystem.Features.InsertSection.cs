@@ -4,10 +4,8 @@ using System.Xml;
 using Fenneza.Xpress;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.TableSubsystem;
-using Fenneza.Xpress.Support;
 using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.XOMSerializer;
-using Fenneza.Xpress.XOMSerializer.Events;
 
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.TableSubsystem.Interfaces;

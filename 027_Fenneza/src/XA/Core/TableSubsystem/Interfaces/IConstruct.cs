@@ -1,7 +1,6 @@
 using System.Xml;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.TableSubsystem;
-using XA.Core.TableSubsystem.Converters;
 
 namespace XA.Core.TableSubsystem.Interfaces
 {

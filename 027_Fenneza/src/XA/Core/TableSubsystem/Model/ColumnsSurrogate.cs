@@ -4,7 +4,6 @@ using Fenneza.Xpress.TableSubsystem;
 using XA.Core.SchemaLayoutManager;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.TableSubsystem.Interfaces;
-using XA.Core.TableSubsystem.OoxmlProxy;
 
 #endregion
 

@@ -11,8 +11,6 @@ using XA.Core.TableSubsystem.Cals.Enumerators;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Util;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
-using Fenneza.Xpress.LocalWindowManager;
-using XA.Core.LocalWindow.ObjectModelInterface;
 
 namespace XA.Core.TableSubsystem.Model
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.TableSubsystem;
-using Fenneza.Xpress.XpressSchemaInterface;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.TableSubsystem.Interfaces;
 using XA.Core.Util;

@@ -1,8 +1,6 @@
 using System.Xml;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.TableSubsystem.Model;
-using Fenneza.Xpress.OpenXML;
-using XA.Core.DocumentWrapper.Word;
 using Fenneza.Xpress.Util;
 using XA.Core.TableSubsystem.Interfaces;
 using XA.Core.TableSubsystem.Cals.Enumerators;

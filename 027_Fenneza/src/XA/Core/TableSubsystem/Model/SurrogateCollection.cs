@@ -7,7 +7,6 @@ using System.Xml;
 using Fenneza.Xpress;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.TableSubsystem.Interfaces;
-using XA.Core.TableSubsystem.SupportClasses;
 
 #endregion
 

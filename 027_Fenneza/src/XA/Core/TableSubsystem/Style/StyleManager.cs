@@ -369,7 +369,7 @@ namespace XA.Core.TableSubsystem.Style
 		{
 			TextDirection direction = new TextDirection();
 
-			XmlNodeMetadata metadata = ( ( NodeWrapper ) cell ).Metadata;
+			NodeMetadata metadata = ( ( NodeWrapper ) cell ).Metadata;
 			string contentOrientation = metadata.GetMetadata( TableDatatype.CONTENT_ORIENTATION );
 			string theOrientation = ( !String.IsNullOrEmpty( contentOrientation ) ? contentOrientation : "0" );
 

@@ -8,7 +8,7 @@ namespace XA.Core.TableSubsystem.TableStyle
   /// Cell vertical alignment with three fixed instances; the base class holds the Word value as
   /// type and the text as val.
   /// </summary>
-  public sealed class VerticalAlignment : Fenneza.Elvelix.TableSubsystem.TableStyle.Alignment
+  public sealed class VerticalAlignment : Fenneza.Xpress.TableSubsystem.TableStyle.Alignment
   {
     internal static readonly VerticalAlignment Top = new VerticalAlignment(Word.WdCellVerticalAlignment.wdCellAlignVerticalTop, "top");
     internal static readonly VerticalAlignment Bottom = new VerticalAlignment(Word.WdCellVerticalAlignment.wdCellAlignVerticalBottom, "bottom");

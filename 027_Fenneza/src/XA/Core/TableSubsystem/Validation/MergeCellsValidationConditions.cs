@@ -3,7 +3,6 @@ using System.Linq;
 using XA.Core.TableSubsystem.DataTypes;
 using XA.Core.TableSubsystem.Interfaces;
 using XA.Core.TableSubsystem.Model;
-using XA.Core.NodeSystem.Interfaces;
 using Fenneza.Xpress.TableSubsystem.Model;
 using Fenneza.Xpress.TableSubsystem;
 

@@ -12,7 +12,6 @@ namespace XA.Core.TableSubsystem.Validation
 
     using XA.Core.TableSubsystem.Model;
     using XA.Core.TableSubsystem.Interfaces;
-    using XA.Core.TableSubsystem.WorkerClasses;
     using XA.Core.TableSubsystem.DataTypes;
 
     /// <summary>
@@ -52,7 +51,7 @@ namespace XA.Core.TableSubsystem.Validation
 
             try
             {
-                ICells cells = this.Range.Cells;
+                TableCells cells = this.Range.Cells;
                 TableFactory factory = new TableFactory(xDoc);
                 // Any parse or build failure falls to the catch below and reports the paste as not
                 // allowed, not as an error.

@@ -4,15 +4,12 @@ using System.Linq;
 using Word = Microsoft.Office.Interop.Word;
 using System.Xml;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.MsgManager;
-using Fenneza.Xpress.Layout;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.EI;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
 using System.Xml.XPath;
 using System.Globalization;
-using Fenneza.Xpress.UI.Metadata;
 
 namespace XA.Core.UI.Breaks
 {

@@ -3,8 +3,6 @@ using System.Linq;
 using Word = Microsoft.Office.Interop.Word;
 using System.Xml;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.MsgManager;
-using Fenneza.Xpress.Layout;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.UI.Breaks;
 using Fenneza.Xpress.Undo;
@@ -12,8 +10,6 @@ using System.Reflection;
 using Fenneza.Xpress.EI;
 using System.Windows.Forms;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
-using Fenneza.Xpress.XsltSections;
-using Fenneza.Xpress.UI.Metadata;
 
 namespace XA.Core.UI.Breaks
 {

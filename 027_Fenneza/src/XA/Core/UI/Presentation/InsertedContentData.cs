@@ -5,7 +5,6 @@ using Fenneza.Xpress;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.DataManager.DM;
 using Fenneza.Xpress.ContentObjects;
-using Fenneza.Xpress.ExtensibilityMgr;
 using Fenneza.Xpress.IAManager;
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.Util;

@@ -4,13 +4,9 @@ using Word = Microsoft.Office.Interop.Word;
 using Microsoft.Office.Core;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Services;
-using Fenneza.Xpress.EI.Addin;
 using Fenneza.Xpress;
 using Fenneza.Xpress.Emphasis;
-using Fenneza.XPressCore;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Interfaces.Logging;
-using Fenneza.Xpress.EI.UI.Errors;
 using XA.Core.GlobalData;
 
 namespace XA.Core.Util.DocumentProtection

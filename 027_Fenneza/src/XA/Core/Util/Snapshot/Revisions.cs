@@ -4,11 +4,11 @@ using System.Linq;
 using Fenneza.Xpress;
 using Fenneza.Xpress.Util;
 using System.Runtime.InteropServices;
-using Fenneza.Xpress.App;
 using System.Reflection;
 using Fenneza.Xpress.Emphasis.Specialized;
 using Fenneza.Xpress.Emphasis;
 using XA.Core.Util.DocumentProtection;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace XA.Core.Util.Snapshot
 {

@@ -29,11 +29,11 @@ namespace Fenneza.Xpress.ContentObjects.OLE.MathType
 		/// </summary>
 		public void GetClipboard()
 		{
-			bool mon = Xpress.ClipboardOps.Clipboard.Instance.DontMonitorClipboard;
-			Xpress.ClipboardOps.Clipboard.Instance.DontMonitorClipboard = true;
+			bool mon = Xpress.Clipboard.Instance.DontMonitorClipboard;
+			Xpress.Clipboard.Instance.DontMonitorClipboard = true;
 			try
 			{
-				ido = Xpress.ClipboardOps.Clipboard.GetDataObject();
+				ido = Xpress.Clipboard.GetDataObject();
 				if (ido != null)
 				{
 					foreach (string s in ido.GetFormats())
@@ -47,7 +47,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE.MathType
 			}
 			finally
 			{
-				Xpress.ClipboardOps.Clipboard.Instance.DontMonitorClipboard = mon;
+				Xpress.Clipboard.Instance.DontMonitorClipboard = mon;
 			}
 		}
 
@@ -59,8 +59,8 @@ namespace Fenneza.Xpress.ContentObjects.OLE.MathType
 			// An empty snapshot leaves the current clipboard as it is.
 			if (dataFormatsInClipboard != null && dataFormatsInClipboard.Count > 0)
 			{
-				bool mon = Xpress.ClipboardOps.Clipboard.Instance.DontMonitorClipboard;
-				Xpress.ClipboardOps.Clipboard.Instance.DontMonitorClipboard = true;
+				bool mon = Xpress.Clipboard.Instance.DontMonitorClipboard;
+				Xpress.Clipboard.Instance.DontMonitorClipboard = true;
 				var dataObject = new DataObject();
 				try
 				{
@@ -79,7 +79,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE.MathType
 				}
 				finally
 				{
-					Xpress.ClipboardOps.Clipboard.Instance.DontMonitorClipboard = mon;
+					Xpress.Clipboard.Instance.DontMonitorClipboard = mon;
 				}
 			}
 		}

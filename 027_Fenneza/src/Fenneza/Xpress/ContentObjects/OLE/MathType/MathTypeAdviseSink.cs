@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.ContentObjects.OLE.MathType
 {

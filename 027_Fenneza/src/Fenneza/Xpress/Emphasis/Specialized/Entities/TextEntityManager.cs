@@ -11,7 +11,6 @@ using Fenneza.Xpress.Util;
 using Word = Microsoft.Office.Interop.Word;
 using System.Xml.Linq;
 using XA.Core.Properties;
-using Fenneza.Xpress.Console;
 using System.Reflection;
 using Fenneza.Xpress.GlobalData;
 using System.Globalization;

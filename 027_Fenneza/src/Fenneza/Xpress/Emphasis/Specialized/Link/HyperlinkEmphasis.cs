@@ -10,6 +10,7 @@ using Fenneza.Xpress.UI;
 using Fenneza.Xpress.UI.Dialogs;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.Undo;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.Emphasis.Specialized.Link
 {

@@ -1,48 +1,19 @@
 using System;
 
-using XpressUserInterfaceHelper;
 
 using Microsoft.Office.Interop.Word;
 using Range = Microsoft.Office.Interop.Word.Range;
-using XpressSchemaDefinition;
 
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Emphasis;
-using Fenneza.Xpress.Exceptions;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Interfaces.EmphasisInterfaces;
-using Fenneza.Xpress.DocumentManager;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.Config.InstallShield;
-using Fenneza.Xpress.XMLParser;
-using Fenneza.Xpress.Config;
-using Fenneza.Xpress.ExceptionManager;
-using Fenneza.Xpress.Security;
-using Fenneza.Xpress.Console;
-using Fenneza.Xpress.SerializedCommands;
 using Fenneza.Xpress.UI.EventHandlers;
-using Fenneza.Xpress.SchemaLayoutManager.UndefinedEmphasis;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Network;
-using Aspose.Words;
-using Aspose.Words.Reporting;
 
 using Fenneza.Xpress.SchemaLayoutManager.SpecializedEmphasis;
-using Fenneza.Xpress.HYPR;
-using Fenneza.Xpress.HYPR.References;
-using Fenneza.Xpress.SchemaLayoutManager.ArrowsAndBrackets;
-using Fenneza.Xpress.UI.TaskPanes;
-using Fenneza.Xpress.Web.Transform;
-using XP.UIH;
-using Fenneza.Xpress.Tagging;
 using System.Xml.XPath;
-using Fenneza.Xpress.Import;
-using Fenneza.Xpress.DSO;
-using Fenneza.Xpress.References.Bookmark;
-using Fenneza.Xpress.SchemaLayoutManager.SpecializedEmphasis.Image;
-using Fenneza.Xpress.Emphasis.Specialized.Image;
-using Fenneza.Xpress.Interfaces.EmphasisInterfaces.SpecialEmphasisInterfaces;
-using Fenneza.Xpress.Emphasis.Specialized.Hyperlink;
 using System.Runtime.InteropServices;
 
 namespace Fenneza.Xpress.Emphasis.Specialized.Link

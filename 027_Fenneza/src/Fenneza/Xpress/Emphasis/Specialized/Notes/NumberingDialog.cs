@@ -10,11 +10,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Fenneza.Xpress.Util;
 using Word = Microsoft.Office.Interop.Word;
-using XA.Core.Helpers;
-using XA.Core.UIHelpers;
 using Fenneza.Xpress.GlobalData;
 using XA.Core.Util;
-using Fenneza.Xpress.Custom;
 using System.Globalization;
 #endregion
 namespace Fenneza.Xpress.Emphasis.Specialized.Notes

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Fenneza.Xpress.ContentManager;
 using Fenneza.Xpress.Emphasis;
-using Fenneza.Xpress.EntityManager;
 using Fenneza.Xpress.Interfaces;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Util.Components;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.Emphasis.Specialized.PI

@@ -4,7 +4,6 @@ using System.Text;
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.Util;
 using System.Xml;
-using Fenneza.Xpress.EntityManager;
 
 namespace Fenneza.Xpress.Emphasis.Specialized.PI
 {

@@ -9,7 +9,6 @@ using Fenneza.Xpress.UI.Lists;
 
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.Undo;
-using Fenneza.Xpress.WordApp;
 using Fenneza.Xpress.GlobalData;
 using System.Reflection;
 using System.Collections.Generic;

@@ -1,9 +1,6 @@
 using Fenneza.Xpress.TableSubsystem.Model;
-using Fenneza.Xpress.TableSubsystem.Util;
 using Fenneza.Xpress.TableSubsystem.TableStyle;
 using XA.Core.TableSubsystem.TableStyle;
-using Fenneza.Xpress.TableSubsystem.Model.Undo;
-using Fenneza.Xpress.TableSubsystem.Util;
 using XA.Core.Util;
 using Fenneza.Xpress.Util;
 

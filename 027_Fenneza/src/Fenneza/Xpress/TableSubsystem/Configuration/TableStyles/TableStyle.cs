@@ -2,11 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.TableSubsystem.Style;
-using Fenneza.Xpress.TableSubsystem.Util;
-using XA.Core.TableSubsystem.StaticResources;
 using Fenneza.Xpress.TableSubsystem.TableStyle;
 using XA.Core.TableSubsystem.TableStyle;
-using Fenneza.Xpress.TableSubsystem.Util;
 
 namespace Fenneza.Xpress.TableSubsystem.Configuration.TableStyles
 {

@@ -3,8 +3,6 @@ using System.Xml;
 
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using Fenneza.Xpress.TableSubsystem.Model;
-using XA.Core.TableSubsystem.Util;
-using XA.Core.Templates;
 using XA.Core.TableSubsystem.Model;
 using XA.Core.TableSubsystem;
 using XA.Core.Util;

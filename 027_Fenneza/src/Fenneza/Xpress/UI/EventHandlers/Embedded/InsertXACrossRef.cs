@@ -9,7 +9,6 @@ using Microsoft.Office.Interop.Word;
 using XA.Core.EI;
 using XA.Core.GlobalData;
 using XA.Core.UI;
-using XA.Core.OperatingSystem;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.UI.EventHandlers.Embedded

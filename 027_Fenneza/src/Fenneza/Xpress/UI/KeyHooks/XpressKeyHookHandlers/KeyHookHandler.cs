@@ -11,11 +11,8 @@ using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.ContentObjects.OLE;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.WindowSubSystem;
-using Fenneza.Xpress.Tracking;
 using Alrarix.XP.UIH.Exports;
 using XA.Core.GlobalData;
-using XA.Core.Actions;
 using XA.Core.Util.Snapshot;
 using XA.Core.Properties;
 

@@ -1,5 +1,4 @@
 using System.Xml;
-using Fenneza.Xpress.Undo.Revisions.Document;
 using Fenneza.Xpress.Util;
 using System.Collections.Generic;
 using Fenneza.Xpress.TrackChanges;

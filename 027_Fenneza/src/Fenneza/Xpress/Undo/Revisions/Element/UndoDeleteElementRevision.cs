@@ -14,14 +14,13 @@ using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.DataManager;
 using DM = Fenneza.Xpress.DataManager.DM;
 
-using AS = Fenneza.Xpress.StyleManager.AS;
-using ASDao = Fenneza.Xpress.StyleManager.ASDao;
-using CS = Fenneza.Xpress.StyleManager.CS;
-using CSDao = Fenneza.Xpress.StyleManager.CSDao;
+using AS = XA.Core.TableSubsystem.Style.StyleManager.AS;
+using ASDao = XA.Core.TableSubsystem.Style.StyleManager.ASDao;
+using CS = XA.Core.TableSubsystem.Style.StyleManager.CS;
+using CSDao = XA.Core.TableSubsystem.Style.StyleManager.CSDao;
 using DataMan = Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.StyleManager;
-using StylesType = Fenneza.Xpress.StyleManager.Styles;
+using StylesType = XA.Core.TableSubsystem.Style.StyleManager.Styles;
 
 namespace Fenneza.Xpress.Undo.Revisions.Element
 {

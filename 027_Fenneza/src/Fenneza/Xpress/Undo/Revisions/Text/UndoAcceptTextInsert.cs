@@ -6,6 +6,7 @@ using Fenneza.Xpress.Util;
 using Fenneza.Xpress.ClipboardOps;
 using System.Reflection;
 using XA.Core.GlobalData;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.Undo.Revisions.Text
 {

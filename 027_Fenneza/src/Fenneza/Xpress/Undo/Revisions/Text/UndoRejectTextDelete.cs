@@ -5,6 +5,7 @@ using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.ClipboardOps;
 using System.Reflection;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.Undo.Revisions.Text
 {

@@ -4,6 +4,7 @@ using Fenneza.Xpress.ClipboardOps;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.GlobalData;
 using XA.Core.GlobalData;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.Undo.Revisions.Text
 {

@@ -2,7 +2,6 @@ using XA.Core.Properties;
 
 using W = DocumentFormat.OpenXml.Wordprocessing;
 using XA.Core.Util;
-using Fenneza.Xpress.DocumentEngine.Word14.XmlHandlers;
 
 namespace XA.Core.ContentObjects.Text.OpenXML
 {

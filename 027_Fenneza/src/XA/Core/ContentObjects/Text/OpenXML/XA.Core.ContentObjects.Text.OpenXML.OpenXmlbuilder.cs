@@ -24,7 +24,6 @@ using DW = DocumentFormat.OpenXml.Drawing.Wordprocessing;
 using Wrd = DocumentFormat.OpenXml.Wordprocessing;
 using Fenneza.Xpress.ContentObjects.OLE.MathType;
 using System.Linq;
-using XA.Core.XSRegistry;
 
 namespace XA.Core.ContentObjects.Text.OpenXML
 {

@@ -541,12 +541,12 @@ namespace XA.Core.DataManager.MoveContent.MoveContentImpl
 				newRenditionContentData = new ParaContentDataCollector(xDoc);
 			}
 
-			var path = GlobalData.GData.TempDirectory;
+			var path = Fenneza.Xpress.GlobalData.GData.TempDirectory;
 			var renditionFactory = new RenditionFactory(xDoc.WordDocument, xDoc.UniqueDocumentId, RenditionType.OOXML);
 			var mContents = new List<string>();
 
 			using (var contentMarkupBuilderFactory =
-                renditionFactory.CreateBuilderFactory(xDoc.FD.WordTemplate, null, GlobalData.GData.TempDirectory, new PageDimensions(), false) as IMarkupBuilderFactory)
+                renditionFactory.CreateBuilderFactory(xDoc.FD.WordTemplate, null, Fenneza.Xpress.GlobalData.GData.TempDirectory, new PageDimensions(), false) as IMarkupBuilderFactory)
 			{
 				string otherMarkup = null;
 				// Application events stay off while markup is collected and are turned back on in

@@ -4,15 +4,10 @@ using Word = Microsoft.Office.Interop.Word;
 using XAU = XA.Core.Util;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.Util.Bookmarks;
-using Fenneza.Xpress.DataManager.Entities;
 using XA.Core.Services;
-using XA.Core.Util.UIExceptions;
 using XA.Core.Properties;
 using System.Xml;
-using Fenneza.Xpress.UserSettings;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.SchemaLayoutManager.Validation;
 
 namespace XA.Core.DataManager.MoveContent.Source
 {

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Xml;
 
-using Fenneza.Xpress.EngineLoad;
 using Fenneza.Xpress.SchemaLayoutManager;
 
 namespace XA.Core.SchemaLayoutManager.Attributes.Datatypes

@@ -10,13 +10,10 @@ using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Util;
-using DocumentPortionmarker.DataStore;
 using XmlNodeList = System.Xml.XmlNodeList;
 using Fenneza.Xpress.ContentObjects.Table;
-using Fenneza.Xpress.ContentObjects.Section;
 using Fenneza.Xpress.ContentObjects.OLE;
 using Fenneza.Xpress.ContentObjects.Media;
-using Fenneza.Xpress.ContentObjects.DataObjects;
 using XA.Core.ContentObjects.Section;
 using XA.Core.Properties;
 
@@ -100,7 +97,7 @@ namespace XA.Core.UI.Presentation.APIRendition
 
                 if (keyCode != 0)
                 {
-                    if (null == GlobalData.GData.appObj.WrappedSelection)
+                    if (null == Fenneza.Xpress.GlobalData.GData.appObj.WrappedSelection)
                     {                       
                     }
                     adjustedStatusBar = true;

@@ -8,7 +8,6 @@ using XA.Core.UI.Controls;
 using XA.Core.UI.Dialogs;
 using Fenneza.Xpress;
 using Fenneza.Xpress.UI;
-using Fenneza.Xpress.UI.Controls;
 using Exception=System.Exception;
 using FontStyle=System.Drawing.FontStyle;
 using Point=System.Drawing.Point;

@@ -12,6 +12,7 @@ using Fenneza.Xpress.Interfaces.EmphasisInterfaces;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.EI;
 using Fenneza.Xpress.Services;
+using Word = Microsoft.Office.Interop.Word;
 
 
 namespace Fenneza.Xpress.Emphasis.Specialized.Link.Custom
@@ -113,7 +114,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Link.Custom
                 }
                 else
                 {
-                    XpressForWordException tx = new XpressForWordException(Alrarix.XA.Core.Properties.Resources.exc_InsertLinkReturnedNullNode);
+                    XpressForWordException tx = new XpressForWordException(XA.Core.Properties.Resources.exc_InsertLinkReturnedNullNode);
                     ErrorReporter.Report(MethodBase.GetCurrentMethod(), tx, "");
                 }
             }
@@ -147,14 +148,14 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Link.Custom
                 }
                 else
                 {
-                    XpressForWordException rex = new XpressForWordException(string.Format(CultureInfo.CurrentCulture,Alrarix.XA.Core.Properties.Resources.ICustomDefintionElementDefintitionNotFound, linkEmphasisDefinition.ElementName), GetType().ToString(), MethodBase.GetCurrentMethod().Name);
+                    XpressForWordException rex = new XpressForWordException(string.Format(CultureInfo.CurrentCulture,XA.Core.Properties.Resources.ICustomDefintionElementDefintitionNotFound, linkEmphasisDefinition.ElementName), GetType().ToString(), MethodBase.GetCurrentMethod().Name);
                     ErrorReporter.Report(MethodBase.GetCurrentMethod(), rex, "");
                     throw rex;
                 }
             }
             else
             {
-                XpressForWordException herex = new XpressForWordException(string.Format(CultureInfo.CurrentCulture,Alrarix.XA.Core.Properties.Resources.EmphasisNotInBasemapper, " " + Alrarix.XA.Core.Properties.Resources.exc_CustomLinkEmphasis + " ",
+                XpressForWordException herex = new XpressForWordException(string.Format(CultureInfo.CurrentCulture,XA.Core.Properties.Resources.EmphasisNotInBasemapper, " " + XA.Core.Properties.Resources.exc_CustomLinkEmphasis + " ",
                         xDoc.FD.XpressSchema), GetType().ToString(), MethodBase.GetCurrentMethod().Name);
                 ErrorReporter.Report(MethodBase.GetCurrentMethod(), herex, "");
                 throw herex;
@@ -231,7 +232,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Link.Custom
                     {
                         return false;
                     }
-                    else if (target.TargetLocation == Alrarix.XA.Core.Properties.Resources.exc_ThisHasBeenHandled)
+                    else if (target.TargetLocation == XA.Core.Properties.Resources.exc_ThisHasBeenHandled)
                     {
                         return true;
                     }
@@ -290,23 +291,23 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Link.Custom
                         XpressForWordException rex = null;
                         if (target == null)
                         {
-                            rex = new XpressForWordException(Alrarix.XA.Core.Properties.Resources.ICustomLinkResolveLinkTargetNotFound);
+                            rex = new XpressForWordException(XA.Core.Properties.Resources.ICustomLinkResolveLinkTargetNotFound);
                         }
                         else if (!string.IsNullOrEmpty(target.ErrorMessage))
                         {
-                            rex = new XpressForWordException(string.Format(CultureInfo.CurrentCulture, Alrarix.XA.Core.Properties.Resources.ICustomLinkResolveLinkTargetErrorMessage, target.ErrorMessage));
+                            rex = new XpressForWordException(string.Format(CultureInfo.CurrentCulture, XA.Core.Properties.Resources.ICustomLinkResolveLinkTargetErrorMessage, target.ErrorMessage));
                         }
                         else if (string.IsNullOrEmpty(target.TargetLocation))
                         {
-                            rex = new XpressForWordException(string.Format(CultureInfo.CurrentCulture, Alrarix.XA.Core.Properties.Resources.ICustomLinkResolveLinkTargetErrorMessage, " "));
+                            rex = new XpressForWordException(string.Format(CultureInfo.CurrentCulture, XA.Core.Properties.Resources.ICustomLinkResolveLinkTargetErrorMessage, " "));
                         }
                         else if (!File.Exists(target.TargetLocation))
                         {
-                            rex = new XpressForWordException(string.Format(CultureInfo.CurrentCulture, Alrarix.XA.Core.Properties.Resources.ICustomLinkResolveLinkTargetErrorMessage, target.TargetLocation));
+                            rex = new XpressForWordException(string.Format(CultureInfo.CurrentCulture, XA.Core.Properties.Resources.ICustomLinkResolveLinkTargetErrorMessage, target.TargetLocation));
                         }
                         else
                         {
-                            rex = new XpressForWordException(Alrarix.XA.Core.Properties.Resources.MediaReferenceException);
+                            rex = new XpressForWordException(XA.Core.Properties.Resources.MediaReferenceException);
                         }
 
                         ErrorReporter.Report(ErrorLevel.Critical, MethodBase.GetCurrentMethod(), rex, "");
@@ -318,7 +319,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Link.Custom
 
         private void JumpToLink(XmlNode node)
         {
-            GlobalData.WordSelection oSel = GlobalData.GData._appObj.WrappedSelection;
+            XA.Core.GlobalData.WordSelection oSel = GlobalData.GData._appObj.WrappedSelection;
             int startPoint = oSel.Start;
             int endPoint = oSel.End;
             ExtensibilityDelegates.GetInstance().SelectNode(node);
@@ -374,7 +375,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Link.Custom
         /// <param name="oSel"></param>
         /// <param name="currentElementNode"></param>
         /// <returns></returns>
-        public bool IsEnabled(GlobalData.WordSelection oSel, XmlNode currentElementNode)
+        public bool IsEnabled(XA.Core.GlobalData.WordSelection oSel, XmlNode currentElementNode)
         {
             try
             {

@@ -11,6 +11,7 @@ using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.SchemaLayoutManager.SpecializedEmphasis;
 using Fenneza.Xpress.DataManager;
 using GData = Fenneza.Xpress.GlobalData;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
 {

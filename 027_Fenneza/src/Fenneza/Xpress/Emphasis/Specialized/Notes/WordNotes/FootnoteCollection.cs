@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Fenneza.XpressPrinciples;
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.Undo;
-using Fenneza.Xpress.HelperUtilities;
 using Fenneza.Xpress.GlobalData;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;

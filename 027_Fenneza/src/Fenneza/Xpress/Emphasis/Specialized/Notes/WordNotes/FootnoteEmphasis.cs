@@ -7,11 +7,7 @@ using System.Xml.Schema;
 using Fenneza.Xpress.Emphasis.Specialized;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.Snipits;
 using Fenneza.Xpress.Services;
-using Fenneza.Xpress.Editing;
-using Fenneza.Xpress.Queries;
-using Fenneza.Xpress.Interfaces.EventHandling;
 using Fenneza.Xpress.Emphasis;
 
 using Word = Microsoft.Office.Interop.Word;
@@ -50,6 +46,14 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
         {
             get { return wdFootnote; }
             set { wdFootnote = value; }
+        }
+        /// <summary>
+        /// The note whose reference mark lies in this emphasis' bookmark; null when the manager
+        /// holds none there.
+        /// </summary>
+        public Footnote WordNote
+        {
+            get { return bk == null ? null : GetXpressDocument().FootnoteMgr.Footnotes.GetFootnoteByReference(bk.Range.Duplicate); }
         }
         
 

@@ -12,20 +12,16 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes
     using Fenneza.Xpress.DataManager;
     using Fenneza.Xpress.UI;
     using Fenneza.Xpress.Util;
-    using Fenneza.Xpress.Word;
 
     using Microsoft.Office.Interop.Word;
     using System.Globalization;
 
     using Fenneza.Xpress.GlobalData;
 
-    using Alrarix.CIdM.Handlers;
-    using XA.Core.Discovery;
     using XA.Core.UI.Presentation;
     using XA.Core.Util;
     using XA.Core.Emphasis;
     using XA.Core.Emphasis.Specialized.Notes.XpressNotes;
-    using XPressWordTag;
 
     /// <summary>
     /// Endnote Area

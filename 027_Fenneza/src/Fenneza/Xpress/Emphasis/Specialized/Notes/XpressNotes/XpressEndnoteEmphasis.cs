@@ -9,12 +9,9 @@ using Word = Microsoft.Office.Interop.Word;
 using System.Windows.Forms;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.Services;
-using Fenneza.Framework.XmlDocEngine;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.SchemaLayoutManager.SpecializedEmphasis;
-using Fenneza.Xpress.UserInterfaces;
-using Fenneza.Xpress.UserInterfaces.Dialogs;
 
 
 namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes

@@ -14,7 +14,6 @@ using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.SchemaLayoutManager.SpecializedEmphasis;
 using Fenneza.Xpress.UI;
-using Fenneza.Xpress.UI.CustomDocProps;
 using Fenneza.Xpress.Util;
 
 using SLM = Fenneza.Xpress.SchemaLayoutManager.SchemaLayoutManager;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Fenneza.Xpress.Services;
-using XA.ExtensibilityDelegates.EmphasisPanel;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes

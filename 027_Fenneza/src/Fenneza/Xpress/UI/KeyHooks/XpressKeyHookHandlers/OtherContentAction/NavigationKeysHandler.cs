@@ -1,49 +1,22 @@
 using System;
 using Core = XA.Core;
-using Fenneza.Xpress.XA;
 using System.Windows.Forms;
-using SchemaPlug.Application.Content;
-using SchemaPlug.Application.Content.WordXML;
-using Fenneza.Xpress.Messages.SideText;
-using Fenneza.Xpress.TextLink;
 using Fenneza.Xpress.Events;
 using System.Collections;
 using Word = Microsoft.Office.Interop.Word;
 using Microsoft.Office.Interop.Word; // temprorily till convert to interop assemblies
-using Fenneza.Xpress.Sgml.Fragments;
 using System.Reflection;
-using SchemaPlug.Application.Content.IA;
-using StylePlugIface;
-using StylePlugIface.Std;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using Fenneza.Xpress.Dialog.XAXSLEditor;
-using Fenneza.Xpress.Sgml.Builder;
 using Microsoft.Win32;
 using System.Diagnostics;
 using Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.OtherContentAction;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.Sgml.Validate;
-using Fenneza.Xpress.Outline;
 using System.Drawing.Printing;
-using Fenneza.Xpress.XA.SchemaActions;
-using Fenneza.Xpress.Dialog;
-using Fenneza.Xpress.Diff;
-using Fenneza.Xpress.Dialog.XpressTable;
-using Fenneza.Xpress.XA.Plugin.Export;
 using Fenneza.Xpress.GlobalData;
 using GD = Fenneza.Xpress.GlobalData.GData;
-using Aspose.Words;
 using Alert = Fenneza.Xpress.CustomMessageBox;
 using System.Runtime.InteropServices;
-using Fenneza.Xpress.Hosting.Plugin;
-using Fenneza.Xpress.Log;
-using Fenneza.Xpress.Events.InsertUnusedDef;
-using Fenneza.Xpress.Sgml.Find;
-using Fenneza.Xpress.Table;
-using AppProperties = Fenneza.Xpress.Properties.Settings;
-using Fenneza.Wi.Hosting.Plugin;
-using Fenneza.Wi.Sgml.Diff;
 
 namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.OtherContentAction {
     /// <summary>

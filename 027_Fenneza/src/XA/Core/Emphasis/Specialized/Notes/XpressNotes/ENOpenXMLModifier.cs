@@ -8,7 +8,6 @@ using System.Globalization;
 using XA.Core.UI.Presentation;
 using Fenneza.Xpress;
 using Fenneza.Xpress.GlobalData;
-using XA.Core.UI.Controllers;
 using System.Diagnostics.Contracts;
 
 namespace XA.Core.Emphasis.Specialized.Notes.XpressNotes {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Word = Microsoft.Office.Interop.Word;
 using System.Runtime.InteropServices;
 using System.Xml;
-using XA.Core.UI.Presentation.MarkupRendition.Constructs.OOXMLBookmark;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.LeafConstructs.RangeMarkup;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.DocumentAssembly;

@@ -1,4 +1,3 @@
-using XA.Core.UI.Presentation.MarkupRendition.Strategies;
 
 namespace XA.Core.UI.Presentation.MarkupRendition.Interfaces
 {

@@ -1,4 +1,3 @@
-using XA.Core.UI.Presentation.MarkupRendition.Structures;
 
 namespace XA.Core.UI.Presentation.MarkupRendition.Interfaces
 {

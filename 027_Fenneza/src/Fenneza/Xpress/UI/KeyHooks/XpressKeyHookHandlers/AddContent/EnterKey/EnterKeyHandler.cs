@@ -4,7 +4,6 @@ using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Util;
-using Fenneza.Xpress.XK;
 
 
 namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.AddContent.EnterKey

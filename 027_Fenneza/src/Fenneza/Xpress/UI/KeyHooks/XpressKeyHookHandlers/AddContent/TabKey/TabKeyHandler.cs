@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 
-using Alrarix.XA.TransformEngine.Schema;
 using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.DataManager.WellKnonwAttribs;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Util;
-using Alrarix.XA.Util;
-using Alrarix.XA.TransformEngine;
 using System.Windows.Forms;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Events;
@@ -17,16 +13,11 @@ using Fenneza.Xpress.UI.MouseHooks;
 using Fenneza.Xpress.TableSubsystem;
 using XA.Core.TableSubsystem.Undo;
 using XA.Core.DataManager.XOMStructureModifications;
-using XA.Core.Events;
 using XA.Core.GlobalData;
-using XA.Core.Resources;
-using XA.Core.TableSubsystem.InsertOptions;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
-using XA.Core.XK;
 using Alrarix.XP.UIH.Exports;
 using XA.Core.SchemaLayoutManager;
-using Alrarix.XA.Interfaces;
 using Fenneza.Xpress.GlobalData;
 
 namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.AddContent.TabKey

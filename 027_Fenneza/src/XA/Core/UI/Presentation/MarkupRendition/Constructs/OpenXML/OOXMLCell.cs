@@ -3,7 +3,6 @@ using DocumentFormat.OpenXml.Wordprocessing;
 using System;
 using System.Linq;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
-using XA.Core.UI.Presentation.UIFramework;
 using System.Globalization;
 
 namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML

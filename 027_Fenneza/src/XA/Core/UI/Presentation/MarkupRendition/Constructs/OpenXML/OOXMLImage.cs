@@ -23,6 +23,7 @@ using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Parts;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.LeafConstructs.RangeMarkup;
 using XA.Core.UI.Images;
+using ImageFile = XA.Core.UI.Images.ImageFile;
 using System.Linq;
 
 namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
@@ -169,7 +170,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
             // For Word 2007 only, every %20 is escaped again to %2520. This runs before the
             // non-ASCII characters are restored, and the %20 mapping does not come from the
             // bogus-char map, because only characters above 0x7F are entered there.
-            if (GlobalData.GData.appObj.WordVersion == GlobalData.WordVersion.Word2007)    // Fix issues with MW2007 and %20
+            if (Fenneza.Xpress.GlobalData.GData.appObj.WordVersion == Fenneza.Xpress.GlobalData.WordVersion.Word2007)    // Fix issues with MW2007 and %20
                 imageFullFilepath = imageFullFilepath.Replace("%20", "%2520");
 
             // Word has issues with URL escaped image files

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Parts;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.DocumentAssembly;
-using XA.Core.UI.Presentation.MarkupRendition.Revisions.Concrete.OpenXML;
 using DocumentFormat.OpenXml.Vml;
 using DocumentFormat.OpenXml.Packaging;
 using System.IO;

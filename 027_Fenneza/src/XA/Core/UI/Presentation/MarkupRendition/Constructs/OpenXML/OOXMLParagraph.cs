@@ -6,9 +6,6 @@ using System.Text.RegularExpressions;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Wordprocessing;
 using XA.Core.ContentObjects.Text.OpenXML;
-using XA.Core.ContentObjects.Text.OpenXML.Range;
-using XA.Core.ContentObjects.Text.OpenXML.Range.ShapeObjects;
-using XA.Core.ContentObjects.Text.OpenXML.Range.ShapeObjects.OLEObjects;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.LeafConstructs.RangeMarkup;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 

@@ -1,20 +1,9 @@
 using Fenneza.Xpress;
-using Fenneza.Xpress.Utilities;
-using Fenneza.Word;
-using Fenneza.Xpress.Xml;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.Interfaces.Xml;
-using XA.Core.Business.Commands;
-using XA.Core.Util.Log;
 using XA.Core.TableSubsystem.Interfaces;
 using Fenneza.Xpress.TableSubsystem.Model;
 using Fenneza.Xpress.TableSubsystem;
-using XA.Core.Presentation.MarkupRendition.Constructs.OpenXML.Providers;
-using XA.Core.Presentation.MarkupRendition.Constructs.OpenXML.Converters;
-using XA.Core.Presentation.Wrappers;
 using XA.Core.TableSubsystem;
-using Fenneza.Xpress.DataManager.Utils;
-using XA.Core.Business.Commands.Data;
 
 namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
 {

@@ -1,21 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fenneza.Xpress.ContentObjects.SharedDefinitions;
-using XA.Core.Optimizers;
 
 using DocumentFormat.OpenXml.Packaging;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Parts;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.DocumentAssembly;
-using XA.Core.UI.Presentation.MarkupRendition.Revisions.Concrete.OpenXML;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers;
 using XA.Core.ContentObjects.Text.OpenXML;
-using Fenneza.Xpress.ContentObjects.Text;
-using XA.Core.ContentObjects.Text.OpenXML.ParagraphElements;
-using Fenneza.Xpress.Multimedia;
-using XA.Core.ContentObjects.General;
-using XA.Core.ContentObjects.OLE.OpenXML;
-using XA.Core.ContentObjects.OLE.Common;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Generators;
 using DocumentFormat.OpenXml.Wordprocessing;
 using DocumentFormat.OpenXml.Vml;
@@ -23,9 +14,7 @@ using DocumentFormat.OpenXml.Vml.Office;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using DocumentFormat.OpenXml;
 using System.Xml;
-using XA.Core.UI.Presentation.MarkupRendition.Exceptions.OpenXML;
 using System.Globalization;
-using XA.Core.Optimizers.AltMarkup;
 
 namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
 {

@@ -11,6 +11,7 @@ using System.Xml.Linq;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
 using Fenneza.Xpress.ContentObjects.Table;
 using Fenneza.Xpress.Emphasis.Specialized.Notes;
+using XpressNotes = Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes;
 
 namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
 {

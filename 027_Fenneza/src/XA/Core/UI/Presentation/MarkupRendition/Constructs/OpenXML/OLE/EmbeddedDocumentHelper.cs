@@ -69,7 +69,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.OLE
 			{
 				// Create a new Word docx file in the temp folder using the friendly name of the current ole options object
 				var friendlyName = String.IsNullOrEmpty( documentOptions.FriendlyName ) ? "OLEObject" : documentOptions.FriendlyName;
-				var documentPath = Path.Combine( GlobalData.GData.TempDirectory, friendlyName + ".docx" );
+				var documentPath = Path.Combine( Fenneza.Xpress.GlobalData.GData.TempDirectory, friendlyName + ".docx" );
 				int count = 0;
 
 				while ( File.Exists( documentPath ) )
@@ -77,7 +77,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.OLE
 					// Appends an increasing suffix until the name is free, e.g. OLEObject.docx,
 					// OLEObject1.docx, OLEObject2.docx, so files from earlier runs or earlier
 					// options are never overwritten.
-					documentPath = Path.Combine( GlobalData.GData.TempDirectory, friendlyName + ++count + ".docx" );
+					documentPath = Path.Combine( Fenneza.Xpress.GlobalData.GData.TempDirectory, friendlyName + ++count + ".docx" );
 				}
 
 				// Use the template if custom template options are not specified
@@ -165,7 +165,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.OLE
 				}
 
 				// convert docx to doc if Word 2003 or earlier
-				if ( (int)GlobalData.GData.appObj.WordVersion <= 11 )
+				if ( (int)Fenneza.Xpress.GlobalData.GData.appObj.WordVersion <= 11 )
 				{
 					string temporaryPath = documentPath;
 					documentPath = Path.ChangeExtension( documentPath, ".doc" );
@@ -258,10 +258,10 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.OLE
 
 			// The current cursor is saved so the finally block can restore it even if insertion or
 			// capture fails.
-			Word.WdCursorType ch = GlobalData.GData.appObj.System.Cursor;
-			GlobalData.GData.appObj.System.Cursor = Word.WdCursorType.wdCursorWait;
+			Word.WdCursorType ch = Fenneza.Xpress.GlobalData.GData.appObj.System.Cursor;
+			Fenneza.Xpress.GlobalData.GData.appObj.System.Cursor = Word.WdCursorType.wdCursorWait;
 
-			var word = GlobalData.GData.appObj;
+			var word = Fenneza.Xpress.GlobalData.GData.appObj;
 			// Application events are switched off while the scratch document is built and torn
 			// down, and are always switched back on in the finally block.
 			ActiveDocControl.Instance.setAppEvents( false );
@@ -306,7 +306,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.OLE
 
 				IMarkupRenditionFactory factory = new RenditionFactory( document, Guid.NewGuid(), RenditionType.OOXML );
 				IMarkupCollector collector = factory.CreateMarkupCollector();
-				string results = collector.GetMarkup( GlobalData.GData.TempDirectory, document.Range( ref changeAtt, ref changeAtt ) );
+				string results = collector.GetMarkup( Fenneza.Xpress.GlobalData.GData.TempDirectory, document.Range( ref changeAtt, ref changeAtt ) );
 
 				var oleNodes = OpenXmlUtils.GetOleObjectNodes( results );
 
@@ -356,9 +356,9 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.OLE
 			}
 			finally
 			{
-				WordUtils.RemoveTempFilesFromWordMRU( GlobalData.GData.appObj );
+				WordUtils.RemoveTempFilesFromWordMRU( Fenneza.Xpress.GlobalData.GData.appObj );
 				ActiveDocControl.Instance.setAppEvents( true );
-				GlobalData.GData.appObj.System.Cursor = ch;
+				Fenneza.Xpress.GlobalData.GData.appObj.System.Cursor = ch;
 			}
 		}
 

@@ -9,7 +9,6 @@ using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.LeafConstructs.
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Generators;
 using Word = Microsoft.Office.Interop.Word;
-using FormatXML;
 using Fenneza.Xpress.Util;
 using System.Reflection;
 

@@ -1,4 +1,3 @@
-using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Creators;
 
 namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Generators
 {

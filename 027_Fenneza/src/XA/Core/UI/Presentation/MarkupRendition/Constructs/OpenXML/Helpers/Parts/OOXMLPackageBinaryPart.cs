@@ -1,5 +1,4 @@
 using System.Xml;
-using XA.Core.UI.Presentation.MarkupRendition.Constructs.OOXMLBookmark;
 
 namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Parts
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using XA.Core.Diagnostics;
 using Word = Microsoft.Office.Interop.Word;
 using System.Reflection;
 using System.Runtime.InteropServices;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using XA.Core.Diagnostics;
 using Word = Microsoft.Office.Interop.Word;
 using System.Reflection;
 using System.Runtime.InteropServices;

@@ -6,7 +6,6 @@ using Word2013Interop = MarkupRenditionInterop.Interop.Word15;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Xml.Xsl;
-using XAVSTUtil;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using V = DocumentFormat.OpenXml.Vml;
@@ -15,7 +14,6 @@ using DocumentFormat.OpenXml.Drawing.Pictures;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Cryptography;
 using System.Linq;
-using XA.Core.Diagnostics;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.DocumentAssembly;
 
