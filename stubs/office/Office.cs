@@ -18,6 +18,7 @@ namespace Microsoft.Office.Core
     public enum MsoBarPosition { msoBarLeft = 0, msoBarTop = 1, msoBarRight = 2, msoBarBottom = 3, msoBarFloating = 4, msoBarPopup = 5, msoBarMenuBar = 6 }
     public enum MsoCTPDockPosition { msoCTPDockPositionLeft = 0, msoCTPDockPositionTop = 1, msoCTPDockPositionRight = 2, msoCTPDockPositionBottom = 3, msoCTPDockPositionFloating = 4 }
     public enum MsoCTPDockPositionRestrict { msoCTPDockPositionRestrictNone = 0, msoCTPDockPositionRestrictNoChange = 1, msoCTPDockPositionRestrictNoHorizontal = 2, msoCTPDockPositionRestrictNoVertical = 3 }
+    public enum MsoBarType { msoBarTypeNormal = 0, msoBarTypeMenuBar = 1, msoBarTypePopup = 2 }
     public enum MsoBarProtection { msoBarNoProtection = 0, msoBarNoCustomize = 1, msoBarNoResize = 2, msoBarNoMove = 4, msoBarNoChangeVisible = 8, msoBarNoChangeDock = 16, msoBarNoVerticalDock = 32, msoBarNoHorizontalDock = 64 }
     public enum RibbonControlSize { RibbonControlSizeRegular = 0, RibbonControlSizeLarge = 1 }
 
@@ -104,6 +105,8 @@ namespace Microsoft.Office.Core
         bool Enabled { get; set; }
         MsoBarPosition Position { get; set; }
         MsoBarProtection Protection { get; set; }
+        MsoBarType Type { get; }
+        bool BuiltIn { get; }
         object accFocus { get; set; }
         CommandBarControls Controls { get; }
         CommandBarControl FindControl([Optional] object Type, [Optional] object Id, [Optional] object Tag, [Optional] object Visible, [Optional] object Recursive);
@@ -179,6 +182,14 @@ namespace Microsoft.Office.Core
     public interface AnswerWizard { }
     public interface FileSearch { }
     public interface COMAddIns : IEnumerable { int Count { get; } }
+
+    [ComImport, Guid("5B1F7C62-8E0A-5C4D-B3A9-6D2E4F8A1C07")]
+    public interface COMAddIn
+    {
+        string Description { get; set; }
+        string ProgId { get; }
+        bool Connect { get; set; }
+    }
     public interface HTMLProject { }
     public interface Scripts { }
 }

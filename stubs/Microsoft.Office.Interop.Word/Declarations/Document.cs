@@ -200,6 +200,7 @@ namespace Microsoft.Office.Interop.Word
         bool get_Compatibility(WdCompatibility Type);
         void sblt(string s);
         void set_ActiveWritingStyle([Optional] ref object LanguageID, string prop);
+        void set_AttachedTemplate([In] ref object prop);
         void set_Compatibility(WdCompatibility Type, bool prop);
     }
 

@@ -38,6 +38,7 @@ namespace Microsoft.Office.Interop.Word
     public enum WdCompatibility { }
     public enum WdConstants { wdBackward = -1073741823, wdForward = 1073741823, wdToggle = 9999998, wdUndefined = 9999999 }
     public enum WdCursorMovement { wdCursorMovementLogical = 0, wdCursorMovementVisual = 1 }
+    public enum WdContinue { }
     public enum WdCursorType { wdCursorWait = 0, wdCursorIBeam = 1, wdCursorNormal = 2, wdCursorNorthwestArrow = 3 }
     public enum WdDefaultFilePath { wdDocumentsPath = 0, wdPicturesPath = 1, wdUserTemplatesPath = 2, wdWorkgroupTemplatesPath = 3, wdUserOptionsPath = 4, wdAutoRecoverPath = 5, wdToolsPath = 6, wdTutorialPath = 7, wdStartupPath = 8, wdProgramPath = 9 }
     public enum WdDefaultListBehavior { wdWord8ListBehavior = 0, wdWord9ListBehavior = 1, wdWord10ListBehavior = 2 }
@@ -115,13 +116,14 @@ namespace Microsoft.Office.Interop.Word
     public enum WdRevisionType { wdNoRevision = 0, wdRevisionInsert = 1, wdRevisionDelete = 2, wdRevisionProperty = 3 }
     public enum WdRowHeightRule { wdRowHeightAuto = 0, wdRowHeightAtLeast = 1, wdRowHeightExactly = 2 }
     public enum WdSalutationType { }
-    public enum WdSaveFormat { wdFormatDocument = 0, wdFormatTemplate = 1, wdFormatText = 2, wdFormatRTF = 6, wdFormatHTML = 8, wdFormatFilteredHTML = 10, wdFormatXML = 11, wdFormatXMLDocument = 12 }
+    public enum WdSaveFormat { wdFormatDocument = 0, wdFormatTemplate = 1, wdFormatText = 2, wdFormatRTF = 6, wdFormatHTML = 8, wdFormatWebArchive = 9, wdFormatFilteredHTML = 10, wdFormatXML = 11, wdFormatXMLDocument = 12, wdFormatXMLTemplate = 14, wdFormatPDF = 17, wdFormatXPS = 18 }
     public enum WdSaveOptions { wdPromptToSaveChanges = -2, wdSaveChanges = -1, wdDoNotSaveChanges = 0 }
     public enum WdSectionStart { wdSectionContinuous = 0, wdSectionNewColumn = 1, wdSectionNewPage = 2, wdSectionEvenPage = 3, wdSectionOddPage = 4 }
     public enum WdSeekView { wdSeekMainDocument = 0 }
     public enum WdSelectionFlags { wdSelStartActive = 1, wdSelAtEOL = 2, wdSelOvertype = 4, wdSelActive = 8, wdSelReplace = 16 }
     public enum WdSpecialPane { wdPaneNone = 0, wdPaneComments = 15, wdPaneRevisions = 23 }
     public enum WdStatistic { }
+    public enum WdStyleType { wdStyleTypeParagraph = 1 }
     public enum WdSummaryMode { }
     public enum WdTableDirection { wdTableDirectionRtl = 0, wdTableDirectionLtr = 1 }
     public enum WdTaskPanes { wdTaskPaneSearch = 8 }

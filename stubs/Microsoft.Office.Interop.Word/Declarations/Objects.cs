@@ -25,7 +25,19 @@ namespace Microsoft.Office.Interop.Word
     [ComImport, Guid("BFA5EF7F-80E4-5AFB-9F7C-277F2481AF74")]
     public partial interface AutoCaptions { }
     [ComImport, Guid("3F3E9D75-0CA1-579F-A33A-25EAEBBDFE9B")]
-    public partial interface AutoCorrectEntries { }
+    public partial interface AutoCorrectEntries : IEnumerable
+    {
+        [IndexerName("_Default")]
+        AutoCorrectEntry this[object Index] { get; }
+        AutoCorrectEntry Item([In] ref object Index);
+        AutoCorrectEntry Add(string Name, string Value);
+    }
+
+    [ComImport, Guid("E9C4B2D1-5A7F-5B3E-9C1D-2F8A6E4B7C30")]
+    public partial interface AutoCorrectEntry
+    {
+        void Delete();
+    }
     [ComImport, Guid("9D39AAF3-F2C4-51E3-BB9A-AF2E19C222CE")]
     public partial interface AutoTextEntry { }
     [ComImport, Guid("3A5FF80E-3818-5AE4-8940-02C3DFAE5A29")]
@@ -67,15 +79,31 @@ namespace Microsoft.Office.Interop.Word
     [ComImport, Guid("FA54F5BF-F12C-565D-9AD5-360AD984D5D4")]
     public partial interface LetterContent { }
     [ComImport, Guid("B476FFEF-00D2-5667-90DD-8D0E0B5BCE59")]
-    public partial interface LinkFormat { }
+    public partial interface LinkFormat
+    {
+        string SourceFullName { get; set; }
+        void BreakLink();
+    }
     [ComImport, Guid("3960FD38-0A3C-5004-A8DF-9C34A0312623")]
     public partial interface ListGalleries { }
     [ComImport, Guid("9F13ADB2-4D3D-5E89-B620-542D05532876")]
-    public partial interface ListParagraphs { }
+    public partial interface ListParagraphs : IEnumerable
+    {
+        int Count { get; }
+        [IndexerName("_Default")]
+        Paragraph this[int Index] { get; }
+        Paragraph Item(int Index);
+    }
     [ComImport, Guid("28C3A840-FC6F-566B-A69B-F865238A2CE1")]
     public partial interface Lists { }
     [ComImport, Guid("9187C67C-0B35-5C9D-917B-6F2098C89300")]
-    public partial interface ListTemplates { }
+    public partial interface ListTemplates : IEnumerable
+    {
+        [IndexerName("_Default")]
+        ListTemplate this[object Index] { get; }
+        ListTemplate Item([In] ref object Index);
+        ListTemplate Add([Optional] ref object OutlineNumbered, [Optional] ref object Name);
+    }
     [ComImport, Guid("72D21DA2-6FA8-5E7F-B09D-531EF8C29B90")]
     public partial interface MailingLabel { }
     [ComImport, Guid("336197BC-B2DF-500D-8B72-70C4A9EAF2AD")]
@@ -85,7 +113,12 @@ namespace Microsoft.Office.Interop.Word
     [ComImport, Guid("64F85D3D-BCA6-553B-B2CB-B2569B18DCA3")]
     public partial interface Mailer { }
     [ComImport, Guid("C14AD0DB-B06F-57F7-97D0-F9597373788E")]
-    public partial interface OLEFormat { }
+    public partial interface OLEFormat
+    {
+        object Object { get; }
+        void DoVerb([Optional] ref object VerbIndex);
+        void Edit();
+    }
     [ComImport, Guid("DF69B988-D8F2-5120-9F0B-D21B21369304")]
     public partial interface OtherCorrectionsExceptions { }
     [ComImport, Guid("C51E2E2F-70F0-58C5-9D93-4BAB15852D34")]
@@ -122,6 +155,8 @@ namespace Microsoft.Office.Interop.Word
     public partial interface StoryRanges : IEnumerable
     {
         int Count { get; }
+        [IndexerName("_Default")]
+        Range this[WdStoryType Index] { get; }
         Range Item(WdStoryType Index);
     }
 
@@ -142,6 +177,7 @@ namespace Microsoft.Office.Interop.Word
     public partial interface Bookmarks
     {
         int Count { get; }
+        bool Exists(string Name);
         bool ShowHidden { get; set; }
         Bookmark Item([In] ref object Index);
         Bookmark Add(string Name, [Optional] ref object Range);
@@ -178,6 +214,7 @@ namespace Microsoft.Office.Interop.Word
     {
         Borders Borders { get; set; }
         WdCellVerticalAlignment VerticalAlignment { get; set; }
+        Shading Shading { get; }
         void DistributeWidth();
         Cell Item(int Index);
     }
@@ -225,6 +262,8 @@ namespace Microsoft.Office.Interop.Word
     public partial interface Comments
     {
         int Count { get; }
+        string ShowBy { get; set; }
+        Comment Add(Range Range, [Optional] ref object Text);
         [IndexerName("_Default")]
         Comment this[int Index] { get; }
         Comment Item(int Index);
@@ -275,21 +314,27 @@ namespace Microsoft.Office.Interop.Word
     public partial interface Documents
     {
         int Count { get; }
+        Document Item([In] ref object Index);
     }
 
     [ComImport, Guid("1A123D39-E852-5E18-8508-ACB6CA55D82C")]
     public partial interface Endnote
     {
         int Index { get; }
+        object Parent { get; }
         Range Range { get; }
         Range Reference { get; }
+        void Delete();
     }
 
     [ComImport, Guid("062A556B-DD2B-5ED0-B9BE-A13FC6A8EB6F")]
     public partial interface Endnotes : IEnumerable
     {
         int Count { get; }
+        WdEndnoteLocation Location { get; set; }
+        WdNoteNumberStyle NumberStyle { get; set; }
         int StartingNumber { get; set; }
+        Endnote Add(Range Range, [Optional] ref object Reference, [Optional] ref object Text);
         [IndexerName("_Default")]
         Endnote this[int Index] { get; }
         Endnote Item(int Index);
@@ -299,15 +344,20 @@ namespace Microsoft.Office.Interop.Word
     public partial interface Footnote
     {
         int Index { get; }
+        object Parent { get; }
         Range Range { get; }
         Range Reference { get; }
+        void Delete();
     }
 
     [ComImport, Guid("61CA7A95-527A-5FEF-A4B9-3080473863D8")]
     public partial interface Footnotes : IEnumerable
     {
         int Count { get; }
+        WdFootnoteLocation Location { get; set; }
+        WdNoteNumberStyle NumberStyle { get; set; }
         int StartingNumber { get; set; }
+        Footnote Add(Range Range, [Optional] ref object Reference, [Optional] ref object Text);
         [IndexerName("_Default")]
         Footnote this[int Index] { get; }
         Footnote Item(int Index);
@@ -329,6 +379,8 @@ namespace Microsoft.Office.Interop.Word
     {
         int Count { get; }
         Field Item(int Index);
+        Field Add(Range Range, [Optional] ref object Type, [Optional] ref object Text, [Optional] ref object PreserveFormatting);
+        int Update();
     }
 
     [ComImport, Guid("F8720C8C-C925-513A-BACD-764FC7130CBE")]
@@ -337,7 +389,7 @@ namespace Microsoft.Office.Interop.Word
         bool Execute([Optional] ref object FindText, [Optional] ref object MatchCase, [Optional] ref object MatchWholeWord, [Optional] ref object MatchWildcards, [Optional] ref object MatchSoundsLike, [Optional] ref object MatchAllWordForms, [Optional] ref object Forward, [Optional] ref object Wrap, [Optional] ref object Format, [Optional] ref object ReplaceWith, [Optional] ref object Replace, [Optional] ref object MatchKashida, [Optional] ref object MatchDiacritics, [Optional] ref object MatchAlefHamza, [Optional] ref object MatchControl);
     }
 
-    [ComImport, Guid("D43B6547-A338-5ECF-9110-33410B4372F1")]
+    [ComImport, Guid("D43B6547-A338-5ECF-9110-33410B4372F1"), CoClass(typeof(FontClass))]
     public partial interface Font
     {
         int Bold { get; set; }
@@ -400,13 +452,16 @@ namespace Microsoft.Office.Interop.Word
         LinkFormat LinkFormat { get; }
         OLEFormat OLEFormat { get; }
         WdInlineShapeType Type { get; }
+        Field Field { get; }
         void Delete();
+        void Reset();
         void Select();
     }
 
     public partial interface InlineShapes
     {
         InlineShape Item(int Index);
+        InlineShape AddOLEObject([Optional] ref object ClassType, [Optional] ref object FileName, [Optional] ref object LinkToFile, [Optional] ref object DisplayAsIcon, [Optional] ref object IconFileName, [Optional] ref object IconIndex, [Optional] ref object IconLabel, [Optional] ref object Range);
     }
 
     [ComImport, Guid("B08E1B0E-DFE3-5356-A275-D3C78BACDEB6")]
@@ -450,6 +505,13 @@ namespace Microsoft.Office.Interop.Word
     [ComImport, Guid("A9F68FBC-E16B-5FAA-8628-D24E231A803D")]
     public partial interface ListFormat
     {
+        int ListLevelNumber { get; set; }
+        string ListString { get; }
+        ListTemplate ListTemplate { get; }
+        WdListType ListType { get; }
+        int ListValue { get; }
+        void ApplyListTemplate(ListTemplate ListTemplate, [Optional] ref object ContinuePreviousList, [Optional] ref object ApplyTo, [Optional] ref object DefaultListBehavior);
+        WdContinue CanContinuePreviousList(ListTemplate ListTemplate);
     }
 
     [ComImport, Guid("22192857-471B-58CB-847B-E7E1C385A862")]
@@ -532,6 +594,8 @@ namespace Microsoft.Office.Interop.Word
     public partial interface Revisions : IEnumerable
     {
         int Count { get; }
+        [IndexerName("_Default")]
+        Revision this[int Index] { get; }
         Revision Item(int Index);
         void AcceptAll();
         void RejectAll();
@@ -564,6 +628,7 @@ namespace Microsoft.Office.Interop.Word
     {
         int Count { get; }
         Section First { get; }
+        Section Last { get; }
         Section Item(int Index);
     }
 
@@ -573,6 +638,11 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         Range First { get; }
         Range Last { get; }
+    }
+
+    public partial interface Shapes
+    {
+        Shape AddLine(float BeginX, float BeginY, float EndX, float EndY, [Optional] ref object Anchor);
     }
 
     [ComImport, Guid("65956755-4599-568A-AA96-6D1A2E218DD5")]
@@ -595,6 +665,7 @@ namespace Microsoft.Office.Interop.Word
 
     public partial interface Style
     {
+        object BaseStyle { get; set; }
         string Description { get; }
         Font Font { get; set; }
         ListTemplate ListTemplate { get; }
@@ -609,6 +680,7 @@ namespace Microsoft.Office.Interop.Word
     {
         int Count { get; }
         Style Item([In] ref object Index);
+        Style Add(string Name, [Optional] ref object Type);
     }
 
     public partial interface Table
@@ -621,6 +693,7 @@ namespace Microsoft.Office.Interop.Word
         Cell Cell(int Row, int Column);
         void Delete();
         void AutoFitBehavior(WdAutoFitBehavior Behavior);
+        void UpdateAutoFormat();
     }
 
     public partial interface Tables
@@ -634,6 +707,7 @@ namespace Microsoft.Office.Interop.Word
         string Name { get; }
         string FullName { get; }
         bool Saved { get; set; }
+        void Save();
     }
 
     [ComImport, Guid("7F4BB249-ABBF-5042-8965-F9AAAA07DF75")]
@@ -654,7 +728,10 @@ namespace Microsoft.Office.Interop.Word
     public partial interface TextColumns : IEnumerable
     {
         int Count { get; }
+        int EvenlySpaced { get; set; }
+        int LineBetween { get; set; }
         TextColumn Item(int Index);
+        void SetCount(int NumColumns);
     }
 
     [ComImport, Guid("2FB6B984-5099-5AE1-9AC3-F4106D0E39F0")]
@@ -679,6 +756,7 @@ namespace Microsoft.Office.Interop.Word
     public partial interface View
     {
         WdFieldShading FieldShading { get; set; }
+        WdSeekView SeekView { get; set; }
         bool ShowFieldCodes { get; set; }
         WdSpecialPane SplitSpecial { get; set; }
         WdViewType Type { get; set; }
@@ -687,6 +765,7 @@ namespace Microsoft.Office.Interop.Word
     [ComImport, Guid("6E865BF4-A1CF-52EB-8B24-5B0B7A0E903E")]
     public partial interface Pane
     {
+        int Index { get; }
         Selection Selection { get; }
         void Activate();
     }
@@ -700,6 +779,8 @@ namespace Microsoft.Office.Interop.Word
 
     public partial interface Window
     {
+        Pane ActivePane { get; }
+        bool Visible { get; set; }
         string Caption { get; set; }
         bool DisplayRulers { get; set; }
         Document Document { get; }

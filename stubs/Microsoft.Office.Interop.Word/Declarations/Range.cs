@@ -11,6 +11,7 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         Bookmarks Bookmarks { get; }
         Cells Cells { get; }
+        Columns Columns { get; }
         Characters Characters { get; }
         Comments Comments { get; }
         Endnotes Endnotes { get; }
@@ -24,6 +25,7 @@ namespace Microsoft.Office.Interop.Word
         PageSetup PageSetup { get; set; }
         ParagraphFormat ParagraphFormat { get; set; }
         Revisions Revisions { get; }
+        Rows Rows { get; }
         Sections Sections { get; }
         Sentences Sentences { get; }
         Shading Shading { get; }
@@ -43,6 +45,7 @@ namespace Microsoft.Office.Interop.Word
         bool SpellingChecked { get; set; }
         bool IsEndOfRowMark { get; }
         int StoryLength { get; }
+        string WordOpenXML { get; }
         WdStoryType StoryType { get; }
         object Style { get; set; }
         void CheckSynonyms();
@@ -54,6 +57,8 @@ namespace Microsoft.Office.Interop.Word
         bool IsEqual(Range Range);
         void InsertAfter(string Text);
         void InsertBefore(string Text);
+        void InsertBreak([Optional] ref object Type);
+        void InsertParagraphAfter();
         void InsertFile(string FileName, [Optional] ref object Range, [Optional] ref object ConfirmConversions, [Optional] ref object Link, [Optional] ref object Attachment);
         int Move([Optional] ref object Unit, [Optional] ref object Count);
         int MoveEnd([Optional] ref object Unit, [Optional] ref object Count);
@@ -62,6 +67,7 @@ namespace Microsoft.Office.Interop.Word
         Range Previous([Optional] ref object Unit, [Optional] ref object Count);
         void SetRange(int Start, int End);
         void InsertXML(string XML, [Optional] ref object Transform);
+        string get_XML(bool DataOnly = false);
         int StartOf([Optional] ref object Unit, [Optional] ref object Extend);
         int EndOf([Optional] ref object Unit, [Optional] ref object Extend);
     }

@@ -18,6 +18,7 @@ namespace Microsoft.Office.Interop.Word
         private readonly OptionsClass options;
         private readonly AddInsClass addIns = new AddInsClass();
         private readonly SystemClass system = new SystemClass();
+        private readonly COMAddInsClass comAddIns = new COMAddInsClass();
 
         public ApplicationClass()
         {
@@ -68,6 +69,8 @@ namespace Microsoft.Office.Interop.Word
         public string StartupPath { get; set; } = string.Empty;
         public Options Options { get { return options; } }
         public AddIns AddIns { get { return addIns; } }
+        /// <summary>The COM add-ins Word has loaded: none of its own (the start program connects the product's add-in itself).</summary>
+        public Microsoft.Office.Core.COMAddIns COMAddIns { get { return comAddIns; } }
         public System System { get { return system; } }
         public Microsoft.Office.Core.LanguageSettings LanguageSettings { get { return new LanguageSettingsClass(); } }
         public Documents Documents { get { return new DocumentsClass(this); } }
@@ -227,6 +230,17 @@ namespace Microsoft.Office.Interop.Word
         public int Count { get { return application.DocumentList.Count; } }
         public IEnumerator GetEnumerator() { return application.DocumentList.ToList().GetEnumerator(); }
 
+        /// <summary>A document by its number (1-based) or by its name or full name.</summary>
+        public Document Item(ref object Index)
+        {
+            var name = Index as string;
+            var doc = name == null
+                ? application.DocumentList.ElementAtOrDefault(Convert.ToInt32(Index) - 1)
+                : application.DocumentList.FirstOrDefault(d => string.Equals(d.Name, name, StringComparison.OrdinalIgnoreCase) || string.Equals(d.FullName, name, StringComparison.OrdinalIgnoreCase));
+            if (doc == null) throw new global::System.Runtime.InteropServices.COMException("The requested member of the collection does not exist.", -2146822347);
+            return doc;
+        }
+
         public Document Add(ref object Template, ref object NewTemplate, ref object DocumentType, ref object Visible)
         {
             return application.AddDocument(RangeClass.Missing(Template) as string);
@@ -269,6 +283,13 @@ namespace Microsoft.Office.Interop.Word
             items.Add(a);
             return a;
         }
+        public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
+    }
+
+    public partial class COMAddInsClass : Microsoft.Office.Core.COMAddIns
+    {
+        private readonly List<Microsoft.Office.Core.COMAddIn> items = new List<Microsoft.Office.Core.COMAddIn>();
+        public int Count { get { return items.Count; } }
         public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
     }
 

@@ -17,6 +17,7 @@ namespace Microsoft.Office.Interop.Word
         internal readonly Dictionary<string, string> VariableValues = new Dictionary<string, string>();
         internal readonly Dictionary<string, RangeClass> BookmarkRanges = new Dictionary<string, RangeClass>();
         private string fullName;
+        private Template attachedTemplate;
 
         /// <summary>A new empty document, as Documents.Add makes it; `new Document()` makes one in a new application.</summary>
         public DocumentClass() : this(new ApplicationClass(), null) { }
@@ -68,6 +69,17 @@ namespace Microsoft.Office.Interop.Word
         public void Activate()
         {
             ApplicationObject.Activate(this);
+        }
+
+        /// <summary>The attached template: Normal until the product attaches one (by Template or by file name).</summary>
+        public object get_AttachedTemplate()
+        {
+            return attachedTemplate ?? (attachedTemplate = new TemplateClass(global::System.IO.Path.Combine(ApplicationObject.Path, "Normal.dotm")));
+        }
+
+        public void set_AttachedTemplate(ref object prop)
+        {
+            attachedTemplate = prop as Template ?? new TemplateClass(Convert.ToString(prop));
         }
 
         public void Protect(WdProtectionType Type, ref object NoReset, ref object Password) { ProtectionType = Type; }
@@ -133,6 +145,16 @@ namespace Microsoft.Office.Interop.Word
     {
         internal StyleClass(string name) { NameLocal = name; }
         public string NameLocal { get; set; }
+    }
+
+    public partial class TemplateClass : Template
+    {
+        internal TemplateClass(string fullName) { FullName = fullName; Saved = true; }
+        public string FullName { get; private set; }
+        public string Name { get { return global::System.IO.Path.GetFileName(FullName); } }
+        public bool Saved { get; set; }
+        /// <summary>The host keeps no template contents, so there is nothing to write: the template counts as saved.</summary>
+        public void Save() { Saved = true; }
     }
 
     public partial class BookmarkClass : Bookmark

@@ -103,7 +103,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word._Application.SendFax() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word._Application.GoForward() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.WdMailSystem global::Microsoft.Office.Interop.Word._Application.MailSystem { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Core.COMAddIns global::Microsoft.Office.Interop.Word._Application.COMAddIns { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Application.MathCoprocessorAvailable { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListGalleries global::Microsoft.Office.Interop.Word._Application.ListGalleries { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Dictionaries global::Microsoft.Office.Interop.Word._Application.CustomDictionaries { get { throw new global::System.NotSupportedException(); } }
@@ -127,6 +126,7 @@ namespace Microsoft.Office.Interop.Word
 
     public partial class CellsClass
     {
+        global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Cells.Shading { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Cells.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdCellVerticalAlignment global::Microsoft.Office.Interop.Word.Cells.VerticalAlignment { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Cells.DistributeWidth() { throw new global::System.NotSupportedException(); }
@@ -296,7 +296,6 @@ namespace Microsoft.Office.Interop.Word
         bool global::Microsoft.Office.Interop.Word._Document.WriteReserved { get { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word._Document._CodeName { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word._Document.get_ActiveWritingStyle(ref object LanguageID) { throw new global::System.NotSupportedException(); }
-        object global::Microsoft.Office.Interop.Word._Document.get_AttachedTemplate() { throw new global::System.NotSupportedException(); }
         object global::Microsoft.Office.Interop.Word._Document.get_ClickAndTypeParagraphStyle() { throw new global::System.NotSupportedException(); }
         bool global::Microsoft.Office.Interop.Word._Document.get_Compatibility(global::Microsoft.Office.Interop.Word.WdCompatibility Type) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word._Document.sblt(string s) { throw new global::System.NotSupportedException(); }
@@ -306,6 +305,7 @@ namespace Microsoft.Office.Interop.Word
 
     public partial class InlineShapeClass
     {
+        void global::Microsoft.Office.Interop.Word.InlineShape.Reset() { throw new global::System.NotSupportedException(); }
         float global::Microsoft.Office.Interop.Word.InlineShape.ScaleHeight { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.InlineShape.ScaleWidth { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Core.MsoTriState global::Microsoft.Office.Interop.Word.InlineShape.LockAspectRatio { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
@@ -510,6 +510,8 @@ namespace Microsoft.Office.Interop.Word
 
     public partial class RangeClass
     {
+        global::Microsoft.Office.Interop.Word.Columns global::Microsoft.Office.Interop.Word.Range.Columns { get { throw new global::System.NotSupportedException(); } }
+        string global::Microsoft.Office.Interop.Word.Range.get_XML(bool DataOnly) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Bookmarks global::Microsoft.Office.Interop.Word.Range.Bookmarks { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Characters global::Microsoft.Office.Interop.Word.Range.Characters { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Comments global::Microsoft.Office.Interop.Word.Range.Comments { get { throw new global::System.NotSupportedException(); } }
@@ -692,6 +694,7 @@ namespace Microsoft.Office.Interop.Word
 
     public partial class StyleClass
     {
+        object global::Microsoft.Office.Interop.Word.Style.BaseStyle { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word.Style.Description { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Font global::Microsoft.Office.Interop.Word.Style.Font { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListTemplate global::Microsoft.Office.Interop.Word.Style.ListTemplate { get { throw new global::System.NotSupportedException(); } }
@@ -703,6 +706,7 @@ namespace Microsoft.Office.Interop.Word
 
     public partial class TableClass
     {
+        void global::Microsoft.Office.Interop.Word.Table.UpdateAutoFormat() { throw new global::System.NotSupportedException(); }
         bool global::Microsoft.Office.Interop.Word.Table.AllowAutoFit { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Table.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Columns global::Microsoft.Office.Interop.Word.Table.Columns { get { throw new global::System.NotSupportedException(); } }
@@ -713,6 +717,7 @@ namespace Microsoft.Office.Interop.Word
 
     public partial class WindowClass
     {
+        global::Microsoft.Office.Interop.Word.Pane global::Microsoft.Office.Interop.Word.Window.ActivePane { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word.Window.DocumentMap { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         int global::Microsoft.Office.Interop.Word.Window.Left { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Panes global::Microsoft.Office.Interop.Word.Window.Panes { get { throw new global::System.NotSupportedException(); } }
@@ -721,4 +726,18 @@ namespace Microsoft.Office.Interop.Word
         object global::Microsoft.Office.Interop.Word.Window.RangeFromPoint(int x, int y) { throw new global::System.NotSupportedException(); }
     }
 
+    public partial class InlineShapesClass
+    {
+        global::Microsoft.Office.Interop.Word.InlineShape global::Microsoft.Office.Interop.Word.InlineShapes.AddOLEObject(ref object ClassType, ref object FileName, ref object LinkToFile, ref object DisplayAsIcon, ref object IconFileName, ref object IconIndex, ref object IconLabel, ref object Range) { throw new global::System.NotSupportedException(); }
+    }
+
+    public partial class ShapesClass
+    {
+        global::Microsoft.Office.Interop.Word.Shape global::Microsoft.Office.Interop.Word.Shapes.AddLine(float BeginX, float BeginY, float EndX, float EndY, ref object Anchor) { throw new global::System.NotSupportedException(); }
+    }
+
+    public partial class FontClass
+    {
+        global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Font.Shading { get { throw new global::System.NotSupportedException(); } }
+    }
 }

@@ -91,6 +91,9 @@ namespace Microsoft.Office.Interop.Word
             end.Value = at + (Text ?? string.Empty).Length;
         }
 
+        /// <summary>Adds a paragraph mark after the range; the range grows to hold it.</summary>
+        public void InsertParagraphAfter() { InsertAfter("\r"); }
+
         public void InsertBefore(string Text)
         {
             var at = Start;
@@ -114,6 +117,15 @@ namespace Microsoft.Office.Interop.Word
         public Tables Tables { get { return new TablesClass(Story.TablesIn(Start, End).Select(t => new TableClass(Story, t))); } }
 
         public Cells Cells { get { return new CellsClass(Story, Story.CellsIn(Start, End)); } }
+
+        public Rows Rows
+        {
+            get
+            {
+                var rows = Story.CellsIn(Start, End).Select(c => Story.RowOf(c)).Distinct().ToList();
+                return new RowsClass(Story, rows.Count == 0 ? null : Story.Tables.First(t => t.Rows.Contains(rows[0])), rows);
+            }
+        }
 
         public Paragraphs Paragraphs { get { return new ParagraphsClass(Story, Story.ParagraphSpans(Start, End)); } }
 
@@ -153,6 +165,22 @@ namespace Microsoft.Office.Interop.Word
         public void InsertXML(string XML, ref object Transform)
         {
             InsertXml.Insert(this, XML);
+        }
+
+        /// <summary>The range as a flat OPC package (one document part with its paragraphs, tables and content controls).</summary>
+        public string WordOpenXML { get { return WordprocessingML.FlatPackage(Story, Start, End); } }
+
+        /// <summary>A page, column or line break replaces the range (the default is a page break); the range then holds it.</summary>
+        public void InsertBreak(ref object Type)
+        {
+            var type = (WdBreakType)Convert.ToInt32(Missing(Type) ?? (int)WdBreakType.wdPageBreak);
+            switch (type)
+            {
+                case WdBreakType.wdPageBreak: Text = "\f"; break;
+                case WdBreakType.wdColumnBreak: Text = "\u000e"; break;
+                case WdBreakType.wdLineBreak: Text = "\v"; break;
+                default: throw new NotSupportedException("The in-memory Word host keeps no sections.");
+            }
         }
 
         public override string ToString() { return Text; }

@@ -70,14 +70,7 @@ namespace Microsoft.Office.Interop.Word
         public InlineShapes InlineShapes { get { return Range.InlineShapes; } }
         public ShapeRange ShapeRange { get { return Range.ShapeRange; } }
 
-        public Rows Rows
-        {
-            get
-            {
-                var rows = story.CellsIn(start.Value, end.Value).Select(c => story.RowOf(c)).Distinct().ToList();
-                return new RowsClass(story, rows.Count == 0 ? null : story.Tables.First(t => t.Rows.Contains(rows[0])), rows);
-            }
-        }
+        public Rows Rows { get { return Range.Rows; } }
 
         /// <summary>
         /// Insertion point, inline picture, whole rows (wdSelectionRow), whole cells (wdSelectionColumn), else normal.
@@ -158,6 +151,7 @@ namespace Microsoft.Office.Interop.Word
         public string Caption { get { return caption ?? DocumentObject.Name; } set { caption = value; } }
         public bool DisplayRulers { get; set; }
         public WdWindowState WindowState { get; set; }
+        public bool Visible { get; set; } = true;
         public void Activate() { DocumentObject.Activate(); }
         public void SetFocus() { }
     }

@@ -93,6 +93,8 @@ namespace Microsoft.Office.Interop.Word
         public string AlternativeText { get; set; }
         public float Width { get; set; }
         public float Height { get; set; }
+        /// <summary>A picture has no field (an embedded object would have its EMBED field).</summary>
+        public Field Field { get { return null; } }
         public void Select() { Range.Select(); }
         public void Delete() { Story.InlineShapes.Remove(this); Story.Remove(Position.Value, 1); }
     }

@@ -65,6 +65,9 @@ namespace Microsoft.Office.Interop.Word
         public bool Enabled { get; set; } = true;
         public MsoBarPosition Position { get; set; }
         public MsoBarProtection Protection { get; set; }
+        /// <summary>The "Task Pane" bar is one of Word's own toolbars.</summary>
+        public MsoBarType Type { get { return MsoBarType.msoBarTypeNormal; } }
+        public bool BuiltIn { get { return true; } }
 
         object CommandBar.accFocus { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
         CommandBarControls CommandBar.Controls { get { throw new NotSupportedException(); } }

@@ -68,7 +68,7 @@ namespace Microsoft.Office.Interop.Word
                     {
                         if (x.Name == W + "t") { story.Insert(at, x.Value); at += x.Value.Length; }
                         else if (x.Name == W + "tab") { story.Insert(at, "\t"); at++; }
-                        else if (x.Name == W + "br") { story.Insert(at, "\v"); at++; }
+                        else if (x.Name == W + "br") { story.Insert(at, BreakChar((string)x.Attribute(W + "type"))); at++; }
                     }
                     foreach (var box in e.Descendants(W + "txbxContent").Take(1))
                     {
@@ -129,6 +129,22 @@ namespace Microsoft.Office.Interop.Word
             var body = new XElement(W + "body");
             WriteRange(story, 0, story.Length, body);
             return body;
+        }
+
+        /// <summary>A span of a story as Word's flat OPC package (Range.WordOpenXML): the package relationship and the document part.</summary>
+        internal static string FlatPackage(Story story, int start, int end)
+        {
+            XNamespace pkg = "http://schemas.microsoft.com/office/2006/xmlPackage";
+            XNamespace rels = "http://schemas.openxmlformats.org/package/2006/relationships";
+            var body = new XElement(W + "body");
+            WriteRange(story, start, end, body);
+            var package = new XElement(pkg + "package", new XAttribute(XNamespace.Xmlns + "pkg", pkg.NamespaceName),
+                new XElement(pkg + "part", new XAttribute(pkg + "name", "/_rels/.rels"), new XAttribute(pkg + "contentType", "application/vnd.openxmlformats-package.relationships+xml"),
+                    new XElement(pkg + "xmlData", new XElement(rels + "Relationships",
+                        new XElement(rels + "Relationship", new XAttribute("Id", "rId1"), new XAttribute("Type", "http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument"), new XAttribute("Target", "word/document.xml"))))),
+                new XElement(pkg + "part", new XAttribute(pkg + "name", "/word/document.xml"), new XAttribute(pkg + "contentType", "application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml"),
+                    new XElement(pkg + "xmlData", new XElement(W + "document", new XAttribute(XNamespace.Xmlns + "w", W.NamespaceName), body))));
+            return "<?xml version=\"1.0\" standalone=\"yes\"?><?mso-application progid=\"Word.Document\"?>" + package.ToString(SaveOptions.DisableFormatting);
         }
 
         private static void WriteRange(Story story, int start, int end, XElement container)
@@ -199,8 +215,30 @@ namespace Microsoft.Office.Interop.Word
                 }
                 if (i < end && story.Text[i] == Story.ControlClose) i++;
                 if (paragraph == null) { paragraph = new XElement(W + "p"); container.Add(paragraph); }
-                if (sb.Length > 0) paragraph.Add(new XElement(W + "r", new XElement(W + "t", new XAttribute(XNamespace.Xml + "space", "preserve"), sb.ToString())));
+                if (sb.Length > 0) paragraph.Add(Run(sb.ToString()));
             }
+        }
+
+        /// <summary>The character Word keeps for a w:br: a page break, a column break or a line break.</summary>
+        private static string BreakChar(string type)
+        {
+            return type == "page" ? "\f" : type == "column" ? "\u000e" : "\v";
+        }
+
+        /// <summary>A run of text; page, column and line breaks in it become w:br.</summary>
+        private static XElement Run(string text)
+        {
+            var run = new XElement(W + "r");
+            var t = new StringBuilder();
+            foreach (var c in text + "\0")
+            {
+                var type = c == '\f' ? "page" : c == '\u000e' ? "column" : c == '\v' ? string.Empty : null;
+                if (type == null && c != '\0') { t.Append(c); continue; }
+                if (t.Length > 0) run.Add(new XElement(W + "t", new XAttribute(XNamespace.Xml + "space", "preserve"), t.ToString()));
+                t.Clear();
+                if (type != null) run.Add(type.Length == 0 ? new XElement(W + "br") : new XElement(W + "br", new XAttribute(W + "type", type)));
+            }
+            return run;
         }
     }
 
