@@ -1,5 +1,5 @@
 // Stand-in for the PowerPoint interop assembly and for PowerPoint: an in-memory presentation (slides from a layout,
-// their placeholders, text and pictures) that SaveAs writes as a plain XML file. Only the members 003 calls.
+// their placeholders, text and pictures) that SaveAs writes as a plain XML file. Only the members 003 and 018 call.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -21,9 +21,15 @@ namespace Microsoft.Office.Interop.PowerPoint
         ppSaveAsPresentation = 1
     }
 
-    public interface Application
+    public interface _Application
     {
         Presentations Presentations { get; }
+        MsoTriState Visible { get; set; }
+        int HWND { get; }
+    }
+
+    public interface Application : _Application
+    {
     }
 
     /// <summary>
@@ -34,6 +40,13 @@ namespace Microsoft.Office.Interop.PowerPoint
         private readonly Presentations presentations = new Presentations();
 
         public Presentations Presentations { get { return this.presentations; } }
+
+        public MsoTriState Visible { get; set; }
+
+        /// <summary>
+        /// No window is made: 0.
+        /// </summary>
+        public int HWND { get { return 0; } }
     }
 
     public class Presentations
@@ -120,7 +133,17 @@ namespace Microsoft.Office.Interop.PowerPoint
     {
         internal readonly List<Slide> Items = new List<Slide>();
 
+        // PowerPoint numbers slides of a presentation from 256 on and never reuses an ID.
+        private int nextSlideID = 256;
+
         public int Count { get { return this.Items.Count; } }
+
+        internal Slide Selected { get; set; }
+
+        public Slide FindBySlideID(int SlideID)
+        {
+            return this.Items.Find(s => s.SlideID == SlideID);
+        }
 
         /// <summary>
         /// Inserts a slide at the 1-based index, with the placeholders of its layout.
@@ -131,7 +154,7 @@ namespace Microsoft.Office.Interop.PowerPoint
             {
                 throw new ArgumentOutOfRangeException("Index");
             }
-            Slide slide = new Slide(Layout);
+            Slide slide = new Slide(Layout) { SlideID = this.nextSlideID++, Owner = this };
             this.Items.Insert(Index - 1, slide);
             for (int i = 0; i < this.Items.Count; i++)
             {
@@ -168,7 +191,14 @@ namespace Microsoft.Office.Interop.PowerPoint
 
         public PpSlideLayout Layout { get; private set; }
         public int SlideIndex { get; internal set; }
+        public int SlideID { get; internal set; }
         public Shapes Shapes { get; private set; }
+        internal Slides Owner { get; set; }
+
+        public void Select()
+        {
+            this.Owner.Selected = this;
+        }
     }
 
     public class Shapes

@@ -87,7 +87,7 @@ namespace Sgml
                     int end = html.IndexOf('>', i);
                     if (end < 0) end = html.Length;
                     string name = html.Substring(i + 2, end - i - 2).Trim();
-                    closeElement(ref current, name);
+                    closeElement(ref current, xmlName(name));
                     i = Math.Min(html.Length, end + 1);
                 }
                 else if (i + 1 < html.Length && isNameStart(html[i + 1]))

@@ -1,4 +1,5 @@
 using System;
+using TableStyle = Fenneza.Xpress.TableSubsystem.TableStyle;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -7,7 +8,7 @@ using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.Util;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
 using HighlightColorValues = DocumentFormat.OpenXml.Wordprocessing.HighlightColorValues;
-using InlineShape = Word.InlineShape;
+using InlineShape = Microsoft.Office.Interop.Word.InlineShape;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace OpenXMLRunParser
@@ -207,7 +208,7 @@ namespace OpenXMLRunParser
                                                 // colour index to a hex value; an unknown name
                                                 // throws, which ends the scan with null.
                                                 HighlightColorValues highlightColorValue = (HighlightColorValues)System.Enum.Parse(typeof(HighlightColorValues), tg.Attribute(w + "val").Value, true);
-                                                int hilitewdi = XA.Core.Formatting.FormatUtils
+                                                Word.WdColorIndex hilitewdi = XA.Core.Formatting.FormatUtils
                                                     .WdColorIndexFromOOXMLHighlightColor(highlightColorValue);
                                                 System.Drawing.Color systemColor = XA.Core.Formatting.FormatUtils
                                                     .GetSystemColorFromWdColorIndex(hilitewdi);

@@ -12,8 +12,17 @@ namespace Alrarix.XP.UIH.Exports
 
 		public IWindow Window { get; private set; }
 
+		/// <summary>
+		/// Where (screen coordinates) the right button was last pressed, in any hooked window.
+		/// </summary>
+		public static System.Drawing.Point RightClickLastPoint { get; private set; }
+
 		public virtual void OnMouse(IMouse e)
 		{
+			if (e.Operation == Operations.OnRightButtonDown)
+			{
+				RightClickLastPoint = e.Location;
+			}
 			switch (e.Operation)
 			{
 				case Operations.OnMouseHover: this.handleMouseHover(e); break;

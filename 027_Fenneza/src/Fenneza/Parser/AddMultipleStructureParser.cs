@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System;
 using System.Reflection;
-using BaseExceptions=Fenneza.Xpress.BaseExceptions;
 using Fenneza.Xpress.Util;
 using System.Globalization;
 

@@ -337,7 +337,7 @@ namespace Fenneza.Xpress
         public void Connect(IExternalUserInterface ui)
         {
             ExternalUserInterface = ui;
-            GData.SetAppObj(ui.GetApplicationObject());
+            GData.SetAppObj(ui.GetApplicationObject() as Word.Application);
             WordApplication = GData.appObj;
             // Any Word version older than 2007 is treated as Classic. In Classic mode RefreshUI
             // does not raise RefreshExternalUI.

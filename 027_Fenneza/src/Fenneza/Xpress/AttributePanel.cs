@@ -8,7 +8,6 @@ namespace Fenneza.Xpress
 	using System.Diagnostics;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using XpressDocument = Fenneza.Xpress.XpressDocument;
 	using Fenneza.Xpress.SchemaLayoutManager;
 	using Fenneza.Xpress.DataManager;
 	using Fenneza.Xpress.Interfaces;
@@ -244,7 +243,7 @@ using Fenneza.Xpress.GlobalData;
                 ChooseKeyReference chooseKeyReferenceDlg = new ChooseKeyReference(keyType);
 			
 				IWin32Window window = new Fenneza.Xpress.UI.WordHWND(GlobalData.GData.appObj.Caption);
-                if (chooseKeyReferenceDlg.ShowDialog(window) == DialogResult.OK)
+                if (chooseKeyReferenceDlg.ShowDialog(window) == System.Windows.Forms.DialogResult.OK)
                 {
                     string refKey = chooseKeyReferenceDlg.refKeySelected;
                     string refKeyVal = chooseKeyReferenceDlg.refKeyValueSelected;

@@ -30,7 +30,7 @@ namespace Fenneza.Xpress
     /// <summary>
     /// this class handles the inline attributes
     /// </summary>
-    public class IAManager : XpressDocumentInstance
+    public partial class IAManager : XpressDocumentInstance
     {
         public Fenneza.Xpress.Portionmarks.FieldTable Fields { get { return fields; } }
         internal Fenneza.Xpress.Portionmarks.UpdateOnShow UpdateOnNextShow { get { return updateOnNextShow; } }

@@ -356,7 +356,7 @@ namespace Fenneza.Xpress
                 {
                     // Cutting rows or columns while revisions are tracked asks the user first; No
                     // leaves the document and the clipboard untouched.
-                    if (cutText && xDoc.WordDocument.GetTrackRevisions())
+                    if (cutText && WordUtils.GetTrackRevisions(xDoc.WordDocument))
                     {
                             if (MessageBox.Show(XA.Core.Properties.Resources.TableStructuralRevisionsDialogMessage,
                                     XA.Core.Properties.Resources.TableStructuralRevisionsDialogTitle,
@@ -1175,7 +1175,7 @@ namespace Fenneza.Xpress
                                                      false,
                                                      xDoc,
                                                      true,
-                                                     PasteType.kMultiple);
+                                                     ClipboardOps.PasteType.kMultiple);
                                     }
                                     else
                                     {
@@ -1186,7 +1186,7 @@ namespace Fenneza.Xpress
                                                      false,
                                                      xDoc,
                                                      true,
-                                                     PasteType.kSingle);
+                                                     ClipboardOps.PasteType.kSingle);
                                     }
                                 }
                                 else
@@ -1421,7 +1421,7 @@ namespace Fenneza.Xpress
                         
                         // Answering No to the split prompt returns true, which stops the caller
                         // from falling back to text paste.
-                        if (dr == System.Windows.Forms.DialogResult.No) return true;
+                        if (dr == DialogResult.No) return true;
                         return false;
                     }
                     xDoc.Bookmarks.AdjustRangeToEndOfEmpty(wappObj.WrappedSelection.Range, true, false);
@@ -1450,7 +1450,7 @@ namespace Fenneza.Xpress
                                             false,
                                             xDoc,
                                             true,
-                                            PasteType.kMultiple);
+                                            ClipboardOps.PasteType.kMultiple);
                         }
                         else
                         {
@@ -1461,7 +1461,7 @@ namespace Fenneza.Xpress
                                             false,
                                             xDoc,
                                             true,
-                                            PasteType.kSingle);
+                                            ClipboardOps.PasteType.kSingle);
                             
                         }
                         pastedMultiPartSuccessfully = true;
@@ -1673,7 +1673,7 @@ namespace Fenneza.Xpress
                                 DialogResult dr = MessageBox.Show(
                                         XA.Core.Properties.Resources.PasteMultiPartInvalidPointPrompt,
                                         GData.AppTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                                if (dr == System.Windows.Forms.DialogResult.No)
+                                if (dr == DialogResult.No)
                                 {
                                     return; // <-- By Pass SmartPaste Back to normal paste operation.
                                 }

@@ -28,7 +28,7 @@ using Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes;
 using Fenneza.Xpress.Events;
 using Fenneza.Xpress.EI;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.IAManager;
+using static Fenneza.Xpress.IAManager;
 using Fenneza.Xpress.Interfaces;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
 using Fenneza.Xpress.Services;
@@ -679,6 +679,60 @@ namespace Fenneza.Xpress
             return openDoc(documentRootNode, filename.ToString(), expressDocumentPath, progress, useWordRendition);
         }
 
+
+        /// <summary>
+        /// Opens the document from its XOM root, as Recover does for a recovered one: the Word
+        /// document is the buddy Word rendition the BeforeOpen extension named (open docx support,
+        /// when useWordRendition), otherwise a new document; the managers are set up, the template
+        /// attached, the content loaded into Word and the document saved to its temporary file,
+        /// which is returned.
+        /// </summary>
+        private string openDoc(XmlNode documentRootNode, string tempFileName, string expressDocumentPath, IProgress progress = null, bool useWordRendition = true)
+        {
+            this.IsDocOpening = true;
+            try
+            {
+                WordApplication wordAppObj = Fenneza.Xpress.GlobalData.GData.appObj;
+                Word.Document wDoc;
+                string buddyFile = this.FD.BuddyFilePath;
+                if (useWordRendition && this.DocConfig.EnableOpenDocxSupport && !string.IsNullOrEmpty(buddyFile) && File.Exists(buddyFile))
+                {
+                    this.buddyCustomData = new BuddyCustomPartData.BuddyCustomData();
+                    this.readCustomXmlParts(buddyFile, documentRootNode, this.FD.BuddyFileSkipValidation);
+                    tempFileName = Path.ChangeExtension(tempFileName, ".docx");
+                    File.Copy(buddyFile, tempFileName, true);
+                    wDoc = this.OpenBuddyDocxFile(tempFileName);
+                }
+                else
+                {
+                    if (this.DocConfig.EnableOpenDocxSupport)
+                    {
+                        this.buddyCustomData = new BuddyCustomPartData.BuddyCustomData();
+                    }
+                    this.RenditionType = RenditionType.OOXML;
+                    wDoc = this.OpenNewDocument(tempFileName);
+                    string savedAs = ((Word._Document)wDoc).FullName;
+                    if (!string.IsNullOrEmpty(Path.GetDirectoryName(savedAs)))
+                    {
+                        tempFileName = savedAs;
+                    }
+                }
+
+                WordDocument = new WordDocument(wordAppObj, wDoc, this);
+                this.TempDocFile = tempFileName;
+                initialize(documentRootNode, documentRootNode.LocalName, false, progress);
+                this.DocVariables = new DocVariableManager(this);
+                Word.Template oTemplate = this.setTemplate();
+                this.loadContentIntoDM(oTemplate, null);
+                this.saveWordDocument(this.TempDocFile, false, false);
+                this.postInitialize(wordAppObj);
+                return this.TempDocFile;
+            }
+            finally
+            {
+                this.IsDocOpening = false;
+            }
+        }
         
         /// <summary>
         /// Reads the buddy custom XML parts from the given docx into buddyCustomData. There are
@@ -3117,7 +3171,10 @@ namespace Fenneza.Xpress
             Emphasis,
             Cell,
             Text,
-            NoneOfTheAbove
+            NoneOfTheAbove,
+            None,
+            Table,
+            Tag
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ using System.Security.Permissions;
 using Fenneza.Xpress.GlobalData;
 using System.Reflection;
 using Fenneza.Xpress.Util;
-using Directory = Fenneza.Xpress.GlobalData.Directory;
 using Fenneza.Xpress.AutoSave;
 
 using XA.Core;

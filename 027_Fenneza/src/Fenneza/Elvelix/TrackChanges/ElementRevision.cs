@@ -729,7 +729,7 @@ namespace Fenneza.Xpress.TrackChanges
             DataManager.DeleteContentManager dcm = xDoc.DeleteManager;
 
             XmlNode deleteRoot = dcm.GetDeleteRoot(node, DataManager.DeleteContentManager.SpecialDeleteRoots.None);
-            List<int> keys = dcm.GetVisibleDescendents(deleteRoot);
+            List<int> keys = dcm.GetVisibleDescendents(deleteRoot, -2);
             foreach (int key in keys)
             {
                 if (key > 0)

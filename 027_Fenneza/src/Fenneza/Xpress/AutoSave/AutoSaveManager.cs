@@ -7,7 +7,6 @@ namespace Fenneza.Xpress.AutoSave
     using System.Globalization;
     using System.Threading;
     using Word = Microsoft.Office.Interop.Word;
-    using Spidey = Fenneza.Xpress.Spidey;
     using Fenneza.Xpress.Util;
     using Fenneza.Xpress.EI;
     using Fenneza.Controls;
@@ -145,6 +144,20 @@ namespace Fenneza.Xpress.AutoSave
         /// </summary>
         public AutoSaveDocument()
         {
+        }
+
+        /// <summary>
+        /// The auto save of the document into the file at path, beside the document's temporary
+        /// Word file (whose name it keeps to find it again on recovery).
+        /// </summary>
+        public AutoSaveDocument(string path, XpressDocument xDoc)
+        {
+            this.path = path;
+            this.originalPath = path;
+            this.xDoc = xDoc;
+            this.filename = new FileInfo(xDoc.TempDocFile).Name;
+            this.isNew = xDoc.IsNew;
+            this.updateStatusBarHandler = UpdateStatusBar;
         }
 
         public void ResetAutoSaveDocumentToOriginal(XpressDocument xDoc)

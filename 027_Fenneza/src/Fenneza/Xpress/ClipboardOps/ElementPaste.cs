@@ -203,7 +203,7 @@ namespace Fenneza.Xpress.ClipboardOps
                         // stale renderer is not left behind in the list manager.
                         if (dm.listManager != null && fragRenderer != null)
                         {
-                            dm.listManager.UnregisterPreBuildOperation(fragRenderer.CreateBuilderFactory(xDoc.FD.WordTemplate, null, GData.TempDirectory, pageDim), RenditionType.OOXML);
+                            dm.listManager.UnregisterPreBuildOperation(fragRenderer.CreateBuilderFactory(xDoc.FD.WordTemplate, null, GData.TempDirectory, pageDim, false), RenditionType.OOXML);
                         }
                     }
 

@@ -322,7 +322,7 @@ namespace Fenneza.Xpress.ClipboardOps
         {
             string actualCaptionName = getActualCaptionName(captionName, calledFromMultiPaste);
 
-            XmlDocument frag = null;
+            XmlNode frag = null;
 
             XpressDocument currDoc = mXpressDocument;
 
@@ -472,9 +472,10 @@ namespace Fenneza.Xpress.ClipboardOps
                     //Due to this, there is no need to create new document.
                     //Directly append the normalized node
                     //Fix for Issue: #1301372 
-                    frag = Fenneza.Xpress.GlobalData.XmlDocumentFactory.Instance.NewDocument(mXpressDocument.FD);
+                    XmlDocument fragDoc = Fenneza.Xpress.GlobalData.XmlDocumentFactory.Instance.NewDocument(mXpressDocument.FD);
+                    frag = fragDoc;
 
-                    frag.AppendChild(frag.ImportNode(schemaNormalizedFragmentNode, true));
+                    fragDoc.AppendChild(fragDoc.ImportNode(schemaNormalizedFragmentNode, true));
 
                     // Selection events are held off during the insert and fired once afterwards.
                     // This stops intermediate selections from being handled.
@@ -482,7 +483,7 @@ namespace Fenneza.Xpress.ClipboardOps
 
 
                     PasteElementInternal(GData.appObj.WrappedSelection.Range,
-                        frag.DocumentElement, actualCaptionName != null ? actualCaptionName : displayName,
+                        fragDoc.DocumentElement, actualCaptionName != null ? actualCaptionName : displayName,
                                           createUndo, true, null, null,
                                           this.gotoPrev, false, type, DataManager.DeleteContentManager.SpecialDeleteRoots.None);
 
@@ -490,8 +491,8 @@ namespace Fenneza.Xpress.ClipboardOps
                     {
                         // Clipboard monitoring is paused so that writing the cleaned XML back does
                         // not register as a new copy. The earlier setting is restored afterwards.
-                        bool tempDMClip = Clipboard.Instance.DontMonitorClipboard;
-                        Clipboard.Instance.DontMonitorClipboard = true;
+                        bool tempDMClip = Fenneza.Xpress.Clipboard.Instance.DontMonitorClipboard;
+                        Fenneza.Xpress.Clipboard.Instance.DontMonitorClipboard = true;
 
                         try
                         {
@@ -508,7 +509,7 @@ namespace Fenneza.Xpress.ClipboardOps
                         }
                         finally
                         {
-                            Clipboard.Instance.DontMonitorClipboard = tempDMClip;
+                            Fenneza.Xpress.Clipboard.Instance.DontMonitorClipboard = tempDMClip;
                         }
                     }
 

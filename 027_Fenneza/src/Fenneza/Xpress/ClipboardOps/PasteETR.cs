@@ -76,7 +76,7 @@ namespace Fenneza.Xpress.ClipboardOps
                 // The revisions helper is created before any edit and disposed in the finally
                 // block, so it is released on every exit path, including the early return after a
                 // failed validation.
-                Revisions displayRevisions = Revisions.Create(xDoc, r, createAccepted: false);
+                Revisions displayRevisions = Revisions.Create(xDoc, r);
                 try
                 {
                     if (ValidateEmphasis(etr, null, currentParaKeyCode, xDoc))
@@ -537,7 +537,7 @@ namespace Fenneza.Xpress.ClipboardOps
                     new MarkupRevision(xDoc.WordDocument),
                     GData.TempDirectory,
                     new PageDimensions(xDoc, range),
-                    createAccepted: false) as IMarkupBuilderFactory)
+                    false) as IMarkupBuilderFactory)
                 {
                     etr.CreateMarkupContent(factory, keyCode, xDoc.Bookmarks.getDataItem(keyCode), BuildType.Element);
 
@@ -676,7 +676,7 @@ namespace Fenneza.Xpress.ClipboardOps
 
                 TransformUtil transformUtil = new TransformUtil();
 
-                foreach (var info in ei.GetAvailableEmphasis())
+                foreach (EmphInfo info in ei.GetAvailableEmphasis())
                 {
                     // Emphases ending exactly at the insertion point are kept; every other
                     // enclosing emphasis gets a filter so the pasted markup does not nest the same

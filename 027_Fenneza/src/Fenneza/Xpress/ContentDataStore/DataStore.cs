@@ -23,7 +23,7 @@ using XA.Core.UI.Images;
 using Fenneza.Xpress.Interfaces.EmphasisInterfaces;
 using DownloadMultiple = XA.Core.DownloadMultiple;
 using Properties = XA.Core.Properties;
-using WORD = Word;
+using WORD = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.ContentDataStore
 {

@@ -94,8 +94,8 @@ namespace Fenneza.Xpress.ContentObjects
     public TextRun(
       XpressDocument xDoc,
       string sXml,
-      EmphasisNameTypes type,
-      XARtfTextFormat elementStyleRtfTextFormat)
+      EmphasisNameTypes type = EmphasisNameTypes.XmlName,
+      XARtfTextFormat elementStyleRtfTextFormat = null)
       : this(xDoc)
     {
       this.init(sXml, type, elementStyleRtfTextFormat);
@@ -1025,7 +1025,7 @@ namespace Fenneza.Xpress.ContentObjects
         endOffset,
         revision.Date,
         revision.Author,
-        revision.Type);
+        (Revision.RevisionType)revision.Type);
       this.revisions.Add(revisionMapper);
     }
 

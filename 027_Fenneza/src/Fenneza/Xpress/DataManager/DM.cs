@@ -147,7 +147,7 @@ namespace Fenneza.Xpress.DataManager
         {
             get
             {
-                DocumentAccessControl dac = GetXpressDocument().AccessMode;
+                string dac = GetXpressDocument().AccessMode;
                 return dac.ToString();
             }
         }
@@ -512,7 +512,7 @@ namespace Fenneza.Xpress.DataManager
             ITable ctrlTable = doc.TableMgr.Tables[tableKeyCode];
             if (ctrlTable == null)
             {
-                TableDeserializer tableDeserializer = doc.TableMgr.Tables.Deserialize(tableKeyCode);
+                TableData tableDeserializer = doc.TableMgr.Tables.Deserialize(tableKeyCode);
                 ctrlTable = tableDeserializer.Table;
                 if (ctrlTable == null)
                 {
@@ -969,7 +969,7 @@ namespace Fenneza.Xpress.DataManager
                                     UpdateAttributeinExportedNode(tempAttr, exportedNode);
                                 }
 
-                                DirtyType dirtyType = xpressDocument.DataManager.DirtyFramework.GetDirtyType(xpressDocument, tempAttr.OwnerElement);
+                                DirtyType dirtyType = xpressDocument.DataManager.DirtyFramework.GetDirtyType(xpressDocument, tempAttr.OwnerElement, null);
                                 if (dirtyType == DirtyType.kNew && tempAttr.Prefix != "inv")
                                 {
                                     XmlAttributeCollection attrColl = null;
@@ -1021,7 +1021,7 @@ namespace Fenneza.Xpress.DataManager
                             XpressDocument xpressDocument = GetXpressDocument();
                             if (xpressDocument != null && xpressDocument.DocConfig != null && xpressDocument.DocConfig.EnableFastSave && !xpressDocument.IsDocOpening)
                             {
-                                DirtyType dirtyType = xpressDocument.DataManager.DirtyFramework.GetDirtyType(xpressDocument, tempNode);
+                                DirtyType dirtyType = xpressDocument.DataManager.DirtyFramework.GetDirtyType(xpressDocument, tempNode, null);
                                 if (dirtyType == DirtyType.kNew)
                                 {
                                     XmlAttributeCollection attrColl = null;
@@ -1090,7 +1090,7 @@ namespace Fenneza.Xpress.DataManager
                                     UpdateAttributeinExportedNode(attr, exportedNode);
                                 }
 
-                                DirtyType dirtyType = xpressDocument.DataManager.DirtyFramework.GetDirtyType(xpressDocument, attr.OwnerElement);
+                                DirtyType dirtyType = xpressDocument.DataManager.DirtyFramework.GetDirtyType(xpressDocument, attr.OwnerElement, null);
                                 if (dirtyType == DirtyType.kNew && attr.Prefix != "inv")
                                 {
                                     XmlAttributeCollection attrColl = null;
@@ -2696,7 +2696,7 @@ namespace Fenneza.Xpress.DataManager
 
                 if (!GetXpressDocument().IsDocOpening)
                 {
-                    if (ActiveDocControl != null && ActiveDocControl.ei.CustomMethodsDefined)
+                    if (ActiveDocControl.ei != null && ActiveDocControl.ei.CustomMethodsDefined)
                     {
                         ActiveDocControl.ei.InsertElementXom(this, GetXpressDocument());
                     }
@@ -3706,7 +3706,7 @@ namespace Fenneza.Xpress.DataManager
             tempDecorator.RenderContent = false;
             String template = xDoc.FD.WordTemplate;
             String docUri = renditionType == RenditionType.Content ? xDoc.WordDocument.FullName : GlobalData.GData.TempDirectory;
-            IBuilderFactory builderFactory = tempDecorator.CreateBuilderFactory(template, blockRevisionStatus, docUri, _PageDimensions);
+            IBuilderFactory builderFactory = tempDecorator.CreateBuilderFactory(template, blockRevisionStatus, docUri, _PageDimensions, false);
             if (this.listManager != null && builderFactory != null)
             {
                 listManager.RegisterPrebuildOperation(builderFactory, renditionType);
@@ -3788,7 +3788,7 @@ namespace Fenneza.Xpress.DataManager
                         decorator.RenderContent = true;
                         int start = range.Start;
                         PageDimensions pd = new PageDimensions(xDoc, range);
-                        IMarkupBuilderFactory builderFactory = decorator.CreateBuilderFactory(xDoc.FD.WordTemplate, blockRevisionStatus, GlobalData.GData.TempDirectory, pd) as IMarkupBuilderFactory;
+                        IMarkupBuilderFactory builderFactory = decorator.CreateBuilderFactory(xDoc.FD.WordTemplate, blockRevisionStatus, GlobalData.GData.TempDirectory, pd, false) as IMarkupBuilderFactory;
                         letters = decorator.CreateMarkupRenderer(builderFactory.MarkupContentMarker).Render(builderFactory.GetDocumentRenditionStrategy(), GlobalData.GData.TempDirectory,  range, xDoc.WordDocument);
                         if (letters != null && letters.Count > 0 && newRenditionContentData != null)
                         {
@@ -3920,7 +3920,7 @@ namespace Fenneza.Xpress.DataManager
                     finally
                     {
                         if (listManager!=null && tempDecorator!=null)
-                            listManager.UnregisterPreBuildOperation(tempDecorator.CreateBuilderFactory(xpressDocument.FD.WordTemplate, null, GlobalData.GData.TempDirectory, _PageDimensions), renditionType);
+                            listManager.UnregisterPreBuildOperation(tempDecorator.CreateBuilderFactory(xpressDocument.FD.WordTemplate, null, GlobalData.GData.TempDirectory, _PageDimensions, false), renditionType);
                     }
 
                     if (renditionType == RenditionType.Content)
@@ -4191,7 +4191,7 @@ namespace Fenneza.Xpress.DataManager
             try
             {
                 GetXpressDocument().TextEntityMgr.StartCollectingEntities();
-                return serializer.getDocumentRoot(contentNode, eDef, ForeignReference);
+                return serializer.getDocumentRoot(contentNode, eDef, ForeignReference, false);
             }
             catch (Exception e)
             {
@@ -4384,7 +4384,7 @@ namespace Fenneza.Xpress.DataManager
             string error = XA.Core.Properties.Resources.ExpandReferenceException;
 
             StringBuilder builder = new StringBuilder();
-            XmlNode rootNode = serializer.expandReferences(url, null, ref co, true, true, true, true, ref builder);
+            XmlNode rootNode = serializer.expandReferences(url, null, ref co, true, true, true, true, ref builder, null);
 
             if (rootNode != null)
             {
@@ -4970,8 +4970,8 @@ namespace Fenneza.Xpress.DataManager
                 }
                 range.InsertAfter(referenceFailedText);
 
-                Word.Range tmpRange = ((Word._Document)GData.appObj.ActiveDocument).Range(ref startPos, ref endPos);
-                setFont(tmpRange.Font);
+                Word.Range labelRange = ((Word._Document)GData.appObj.ActiveDocument).Range(ref startPos, ref endPos);
+                setFont(labelRange.Font);
 
                 return ChangeContainerLabelMessages.AddedFailedLabel;
             }

@@ -184,6 +184,7 @@ namespace Fenneza.Xpress.DataManager
             None,
             Table,
             TableCell,
+            TableRow,
             Replace,
             TrackingContentOnly
 
@@ -1546,7 +1547,7 @@ namespace Fenneza.Xpress.DataManager
                 // remove dimension attributes when deleting media references
                 if (paraDef != null && paraDef.IsMediaRef)
                 {
-                    foreach (var attr in paraDef.Attributes)
+                    foreach (AttributeDef attr in paraDef.Attributes)
                     {
                         switch (attr.ControlType)
                         {
@@ -2132,6 +2133,7 @@ namespace Fenneza.Xpress.DataManager
                 || (sameNeighbouringSibling(node, considerTheseNodesAsDeleted))
                 || check 
                 || (specialDeleteRoots == SpecialDeleteRoots.TableCell && elementDef is TableCellElementDef)
+                || (specialDeleteRoots == SpecialDeleteRoots.TableRow && elementDef is TableRowElementDef)
                 || (specialDeleteRoots == SpecialDeleteRoots.Table && elementDef is TableElementDef)
                 || specialDeleteRoots == SpecialDeleteRoots.Replace
                 )

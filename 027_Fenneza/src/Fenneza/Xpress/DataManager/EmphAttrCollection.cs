@@ -242,7 +242,7 @@ namespace Fenneza.Xpress.DataManager
             {
                 switch (type)
                 {
-                    case EmphasisNameTypes.Emphasis:
+                    case EmphasisNameTypes.Friendly:
                         eDef = (EmphasisDef)xDoc.DataManager.SLMInstance.GetEmphasisDefByFriendly(key);
                         break;
                     case EmphasisNameTypes.Name:
@@ -259,7 +259,7 @@ namespace Fenneza.Xpress.DataManager
             {
                 switch (type)
                 {
-                    case EmphasisNameTypes.Emphasis:
+                    case EmphasisNameTypes.Friendly:
                         eDef = (EmphasisDef)xDoc.DataManager.SLMInstance.GetEmphasisReferenceDefByFriendly(key);
                         break;
                     case EmphasisNameTypes.Name:

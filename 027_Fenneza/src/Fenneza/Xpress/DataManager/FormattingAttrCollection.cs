@@ -100,7 +100,7 @@ namespace Fenneza.Xpress.DataManager {
       XA.Core.SchemaLayoutManager.FormattingDef fDef = null;
       string emphName = emphasis != null ? emphasis.LocalName : emphasisName;
 
-      if (type == FormattingNameTypes.SgmlName) {
+      if (type == FormattingNameTypes.Friendly) {
         fDef = xDoc.DataManager.SLMInstance.GetFormattingDefByFriendly(emphName);
       }
       else if (type == FormattingNameTypes.Name) {

@@ -13,6 +13,7 @@ using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using Fenneza.Xpress.Util;
+using static Fenneza.Xpress.IAManager;
 
 namespace Fenneza.Xpress.DataManager
 {
@@ -365,7 +366,7 @@ namespace Fenneza.Xpress.DataManager
                     // cellKeyCode, attrCollection and nextKeycode are computed but not used later
                     // in this method.
                     int cellKeyCode = xDoc.DataManager.getKeyCode(currentXmlElement);
-                    AttrCollection attrCollection = xDoc.Bookmarks.getBookmarkInfo(cellKeyCode);
+                    var attrCollection = xDoc.Bookmarks.getBookmarkInfo(cellKeyCode);
 
                     int nextKeycode = xDoc.DataManager.getKeyCode(currentXmlElement.FirstChild);
                    

@@ -272,7 +272,7 @@ namespace Fenneza.Xpress.DataManager
             // InTable classifies the selection relative to tables. Each case below may add two
             // fragments, one for each side of a table boundary.
             TableCollection.SelectionPlacement sp = GetXpressDocument().TableMgr.Tables.InTable(startNode, _stopNode, startElementDef, stopElementDef);
-            if (sp != TableCollection.SelectionPlacement.NoTableElements)
+            if (sp != TableCollection.SelectionPlacement.Invalid)
             {
                 SchemaDefCollection fragment = new SchemaDefCollection();
                 switch (sp)
@@ -878,16 +878,16 @@ namespace Fenneza.Xpress.DataManager
             var sdc = new SchemaDefCollection();
             try
             {
-                ElementDef parentElementDef = dataManager.getFragmentElementDef(parent, rootNode);
+                ElementDef parentElementDef = dataManager.getFragmentElementDef(parent, rootNode, dataManager.SLMInstance.RootElementDef);
                 if (parentElementDef == null)
                     return sdc;
                 SchemaDefCollection dependentChildren = parentElementDef.DependentChildren;
                 if (parentElementDef.IsPara || parentElementDef.IsContainer || parentElementDef is TableElementDef)
                 {
                     ElementDef leftSiblingElementDef = leftSibling != null ?
-                                           dataManager.getFragmentElementDef(leftSibling, rootNode) : null;
+                                           dataManager.getFragmentElementDef(leftSibling, rootNode, dataManager.SLMInstance.RootElementDef) : null;
                     ElementDef rightSiblingElementDef = rightSibling != null ?
-                                                        dataManager.getFragmentElementDef(rightSibling, rootNode) : null;
+                                                        dataManager.getFragmentElementDef(rightSibling, rootNode, dataManager.SLMInstance.RootElementDef) : null;
                     bool insertPermitted = leftSibling == null;    //If no left child then set the flag so we insert before first child
                     _insertableElementsList.AddSeperator();
                     int choiceGroupCounter = 0;

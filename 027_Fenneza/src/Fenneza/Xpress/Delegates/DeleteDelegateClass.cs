@@ -24,6 +24,7 @@ using XA.Core.UI.Presentation.MarkupRendition;
 using XA.Core.Util;
 using XA.Core.Util.DocumentProtection;
 using XA.Core.Util.Snapshot;
+using Snapshot = XA.Core.Util.Snapshot;
 using Word=Microsoft.Office.Interop.Word;
 
 

@@ -1826,11 +1826,11 @@ namespace Fenneza.Xpress.EI
             // caller cannot tell that nothing was locked.
             if (adc != null && adc.IsXpressDoc)
             {
-                return adc.WordApplication.LockActiveDocument();
+                return (Fenneza.Xpress.ExtensibilityDelegates.LockOperationResult)adc.WordApplication.LockActiveDocument();
             }
             else
             {
-                return Fenneza.Xpress.ExtensibilityDelegates.LockOperationResult.SUCCESS;
+                return Fenneza.Xpress.ExtensibilityDelegates.LockOperationResult.Success;
             }
         }
         #endregion LockActiveDocument
@@ -1842,11 +1842,11 @@ namespace Fenneza.Xpress.EI
             // Like locking, no standalone document reports SUCCESS without doing anything.
             if (adc != null && adc.IsXpressDoc)
             {
-                return adc.WordApplication.UnlockActiveDocument();
+                return (Fenneza.Xpress.ExtensibilityDelegates.UnlockOperationResult)adc.WordApplication.UnlockActiveDocument();
             }
             else
             {
-                return Fenneza.Xpress.ExtensibilityDelegates.UnlockOperationResult.SUCCESS;
+                return Fenneza.Xpress.ExtensibilityDelegates.UnlockOperationResult.Success;
             }
         }
         #endregion UnlockActiveDocument

@@ -13,7 +13,7 @@ namespace Fenneza.Xpress.EI
     /// Implementation of IXmlExternalReferencesManager.
     /// Harvest external reference like Xslt include or xml Xinclude directives and schema from given xml data.
     /// </summary>
-    public class XmlExternalReferencesManager : Interfaces.XmlEditor.IXmlExternalReferencesManager
+    public class XmlExternalReferencesManager : IXmlExternalReferencesManager
     {
         /// <summary>
         /// Xpath to get href attribute nodes of schema import and include tags

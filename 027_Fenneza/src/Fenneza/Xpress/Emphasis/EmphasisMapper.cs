@@ -16,7 +16,7 @@ using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Parser;
 using Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.ContentObjects.TextRun;
+using static Fenneza.Xpress.ContentObjects.TextRun;
 using Fenneza.Xpress.ContentObjects;
 using XA.Core.ContentObjects.Text;
 

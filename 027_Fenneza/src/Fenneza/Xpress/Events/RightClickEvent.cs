@@ -14,6 +14,7 @@ using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.Emphasis.Specialized.Link;
 using Fenneza.Xpress.Emphasis.Specialized.Notes;
 using Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes;
+using Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SpellCheck;
 using Fenneza.Xpress.TrackChanges;
@@ -895,7 +896,7 @@ namespace Fenneza.Xpress.Events
                 XpressEndnoteEmphasis endnoteEmphasis = (XpressEndnoteEmphasis) eInfo;
                 // The key code is read when the menu is built and captured by the delegate. The
                 // delegate fetches the current document only when the button is clicked.
-                int keyCode = XpressDocument.Current.Bookmarks.getParaKeyCode(endnoteEmphasis.Node);
+                int keyCode = XpressDocument.Current.XpressEndnoteMgr.GetEndnoteKeyCode(endnoteEmphasis.BookmarkName, endnoteEmphasis.EmphasisDef);
                 addButton(controls, MsoControlType.msoControlButton, string.Empty
                                 ,ResX.GetContextMenuResourceString("Goto Endnote"), 0
                                 , delegate { ActiveDocControl.Instance.CurrentXpressDoc.XpressEndnoteMgr.GotoEndnote(keyCode); }).BeginGroup = true;

@@ -6,7 +6,6 @@ namespace Fenneza.Xpress.Events
     using System.Globalization;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
-    using Interop.MailDrop;
     using Microsoft.Office.Core;
     using Word = Microsoft.Office.Interop.Word;
     using Fenneza.Xpress;
@@ -1758,10 +1757,10 @@ namespace Fenneza.Xpress.Events
             XmlNode next = oXpressDoc.DataManager.GetNextVisibleNode(changeTargets.AllSelectedNodes[changeTargets.AllSelectedNodes.Count - 1]);
 
 
-            if (previous != null && changeMgr.AllowableTargets.GetNodeType(previous.LocalName) == NodeType.Leaf)
+            if (previous != null && changeMgr.AllowableTargets.GetNodeType(previous.LocalName) == ChangeNodeType.Para)
                 previous = previous.ParentNode;
 
-            if (next != null && changeMgr.AllowableTargets.GetNodeType(next.LocalName) == NodeType.Leaf)
+            if (next != null && changeMgr.AllowableTargets.GetNodeType(next.LocalName) == ChangeNodeType.Para)
                 next = next.ParentNode;
 
             bool prevIsListItem = previous != null && target == previous.LocalName;

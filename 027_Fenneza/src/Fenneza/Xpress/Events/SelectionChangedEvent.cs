@@ -453,7 +453,7 @@ namespace Fenneza.Xpress.Events
                                 }
                                 if ( AfterNonDocumentSelectionChanged_EventStorage != null )
                                 {
-                                    AfterNonDocumentSelectionChanged_EventStorage( new SelectionData( XpressDocument, oSelection ) );
+                                    AfterNonDocumentSelectionChanged_EventStorage( new SelectionData( XpressDocument, oSelection, null ) );
                                 }
 
                                 bool shouldProtect = ReadonlyDocumentProtection.ShouldDocumentBeProtected( XpressDocument, oSelection );
@@ -595,7 +595,7 @@ namespace Fenneza.Xpress.Events
                         {
                             Word.Range rng = oSelection.Range.Duplicate;
                             BookmarkInfo bInfo = XpressDocument.Bookmarks.getBookmarkInfo( rng );
-                            BookmarkInfo bNext = bInfo.IsEmpty ? bInfo : XpressDocument.Bookmarks.getNextBookmarkInfo( bInfo );
+                            BookmarkInfo bNext = bInfo.IsEmpty ? bInfo : XpressDocument.Bookmarks.getNextBookmarkInfo( bInfo, false );
                             // The start comparison prevents re-selecting the same spot, which
                             // would only raise another selection change for nothing.
                             if ( bNext != null && bNext.IsEmpty && rng.Start != bNext.Bookmark.End )

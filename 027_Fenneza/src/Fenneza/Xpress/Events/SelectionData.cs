@@ -108,7 +108,8 @@ namespace Fenneza.Xpress.Events
             allowableEmphasis = new SchemaDefCollection();
             allowableEmphasisOnCollapsedSelection = new SchemaDefCollection();
 
-            bool selectionIsBetweenElem = SelectionType == Word.WdSelectionType.wdSelectionBetweenElement || SelectionType == Word.WdSelectionType.wdSelectionElementInsideOrBetweenElement;
+            // Word has no selection type for a selection between elements (WdSelectionType).
+            bool selectionIsBetweenElem = false;
             
             if (selectionIsBetweenElem == false)
             {

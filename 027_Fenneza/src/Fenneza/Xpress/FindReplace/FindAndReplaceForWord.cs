@@ -1326,7 +1326,7 @@ namespace Fenneza.Xpress.FindReplace
                                 // report, which must be written before range.Text changes.
                                 TextRun origParaRun = new TextRun(xDoc, string.Format(CultureInfo.InvariantCulture, "<Para>{0}</Para>", range.Text), EmphasisNameTypes.Name);
                                 string paraXAML = origParaRun.getXMLString();
-                                xDoc.Undo.Report(UndoEngine.KeyReport.ReplacingPara, range.Start, (new TextRun(xDoc, string.Format(CultureInfo.InvariantCulture, "<Para>{0}</Para>", so.ReplacePhrase), EmphasisNameTypes.Name)), TriState.NoValue, paraXAML, range.Start, !(GData.appObj.WrappedOptions.Overtype));
+                                xDoc.Undo.Report(UndoEngine.KeyReport.Replace, range.Start, (new TextRun(xDoc, string.Format(CultureInfo.InvariantCulture, "<Para>{0}</Para>", so.ReplacePhrase), EmphasisNameTypes.Name)), TriState.NoValue, paraXAML, range.Start, !(GData.appObj.WrappedOptions.Overtype));
 
                                 string origText = range.Text;
                                 range.Text = so.ReplacePhrase;
@@ -1398,7 +1398,7 @@ namespace Fenneza.Xpress.FindReplace
                         {
                             TextRun origParaRun = new TextRun(xDoc, string.Format(CultureInfo.InvariantCulture, "<Para>{0}</Para>", range.Text), EmphasisNameTypes.Name);
                             string paraXAML = origParaRun.getXMLString();
-                            xDoc.Undo.Report(UndoEngine.KeyReport.ReplacingPara, range.Start, (new TextRun(xDoc, string.Format(CultureInfo.InvariantCulture, "<Para>{0}</Para>", so.ReplacePhrase), EmphasisNameTypes.Name)), TriState.NoValue, paraXAML, range.Start, !(GData.appObj.WrappedOptions.Overtype));
+                            xDoc.Undo.Report(UndoEngine.KeyReport.Replace, range.Start, (new TextRun(xDoc, string.Format(CultureInfo.InvariantCulture, "<Para>{0}</Para>", so.ReplacePhrase), EmphasisNameTypes.Name)), TriState.NoValue, paraXAML, range.Start, !(GData.appObj.WrappedOptions.Overtype));
 
                             range.Text = so.ReplacePhrase;
 

@@ -8,19 +8,6 @@ using System.Windows.Forms;
 
 namespace Fenneza.Xpress.FindReplace
 {
-    #region Enums
-
-    /// <summary>
-    ///     Specifies whether a particular selection is available to search
-    /// </summary>
-    public enum SelectedType
-    {
-        Selected,
-        NoSelection,
-        InvalidToReplace
-    } ;
-
-    #endregion Enums
 
     /// <summary>
     ///     The Find / Replace Business Logic.
@@ -450,7 +437,7 @@ namespace Fenneza.Xpress.FindReplace
         internal void cancelButton_Click(object sender, EventArgs e)
         {
             // Only hides the form and resets its options. It does not close the form.
-            gui.DialogResult = DialogResult.Cancel;
+            gui.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             cleanup();
         }
 

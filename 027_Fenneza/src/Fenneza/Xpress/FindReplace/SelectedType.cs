@@ -13,6 +13,11 @@ namespace Fenneza.Xpress.FindReplace
         ValidToReplace = 0,
         InvalidToReplace = 1,
         Finished = 2,
-        ContinueInOtherDirection = 3
+        ContinueInOtherDirection = 3,
+        /// <summary>
+        /// Whether a selection is available to search.
+        /// </summary>
+        Selected = 4,
+        NoSelection = 5
     }
 }

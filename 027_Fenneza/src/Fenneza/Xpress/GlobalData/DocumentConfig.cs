@@ -10,10 +10,9 @@ namespace Fenneza.Xpress.GlobalData
 	using Office = Microsoft.Office.Core;
 	using Word = Microsoft.Office.Interop.Word;
 	using Fenneza.Xpress.Services;
-	using IAManager.Office;
 	using System.Reflection;
 	using System.Globalization;
-	using Fenneza.Xpress.DataManager.LogicEngine;
+	using static Fenneza.Xpress.DataManager.LogicEngine;
 
 	/// <summary>
 	/// Settings for one document type, read from a DocConfig XML file; the XML document and

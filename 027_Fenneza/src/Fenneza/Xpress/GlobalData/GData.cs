@@ -22,6 +22,7 @@ using XA.Core.GlobalData;
 using XA.Core.Properties;
 using XA.Core.Util;
 using Word = Microsoft.Office.Interop.Word;
+using WordVersions = Fenneza.Xpress.GlobalData.WordVersion;
 namespace Fenneza.Xpress.GlobalData
 {
 	/// <summary>GData contains the AppFile property and any other objects or assemblies that need to be global in scope to the application.</summary>

@@ -9,6 +9,7 @@ using Microsoft.Win32;
 using Alrarix.XP.UIH.Exports;
 
 using Msword = Microsoft.Office.Interop.Word;
+using NativeMethods = Fenneza.Utilities.Windows32.NativeMethods;
 
 
 namespace Fenneza.Xpress.GlobalData
@@ -16,7 +17,7 @@ namespace Fenneza.Xpress.GlobalData
     /// <summary>
     /// Used ONLY for Wrapping the WordApplication, this WILL NOT and SHOULD NOT persist outside of this library
     /// </summary>
-    public sealed class WordApplication : Msword.Application, Msword._Application, Msword.ApplicationEvents2_Event, IWindow
+    public sealed partial class WordApplication : Msword.Application, Msword._Application, Msword.ApplicationEvents2_Event, IWindow
     {
         #region Implementation
 
@@ -200,7 +201,7 @@ namespace Fenneza.Xpress.GlobalData
             }
             catch (FormatException ex)
             {
-                ErrorReporter.Report(ErrorLevel.ShowUser, System.Reflection.MethodInfo.GetCurrentMethod(), ex, "");
+                ErrorReporter.Report(ErrorLevel.ShowUser, global::System.Reflection.MethodInfo.GetCurrentMethod(), ex, "");
                 this.WordVersion = WordVersion.Word2000;
             }
         }
@@ -726,7 +727,7 @@ namespace Fenneza.Xpress.GlobalData
         {
             // Read by late binding through reflection instead of the typed property. The result is
             // cast to CommandBars.
-            get { return (Microsoft.Office.Core.CommandBars)app.GetType().InvokeMember("CommandBars", System.Reflection.BindingFlags.GetProperty, null, app, null, CultureInfo.InvariantCulture); }
+            get { return (Microsoft.Office.Core.CommandBars)app.GetType().InvokeMember("CommandBars", global::System.Reflection.BindingFlags.GetProperty, null, app, null, CultureInfo.InvariantCulture); }
         }
 
         /// <summary>

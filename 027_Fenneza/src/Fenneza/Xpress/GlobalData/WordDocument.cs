@@ -13,7 +13,6 @@ using Fenneza.Xpress;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.UI.EventHandlers;
 using Fenneza.Xpress.Services;
-using MsoCommandBarButton = Office.CommandBarButton;
 using VBIDE = Microsoft.Vbe.Interop;
 using Microsoft.Win32;
 using Alrarix.XP.UIH;
@@ -31,7 +30,7 @@ namespace Fenneza.Xpress.GlobalData
     /// which Document looks up again when the cached reference is lost. FullName comes from
     /// DocumentFullName, which SaveAs keeps in step so the collection key matches the path.
     /// </summary>
-    public class WordDocument : Word.Document, Alrarix.XP.UIH.Exports.IWindow
+    public partial class WordDocument : Word.Document, Alrarix.XP.UIH.Exports.IWindow
     {
         private Word.Document document;
         internal string DocumentFullName

@@ -28,7 +28,7 @@ namespace Fenneza.Xpress.MergeComments
             XmlReader reader = null;
             StreamReader textReader = null;
 
-            FDType FD = xDoc.FD;
+            XpressSchemaParser FD = xDoc.FD;
             try
             {
 

@@ -255,7 +255,7 @@ namespace Fenneza.Xpress.MergeComments
 		//-------------------------------------------------------------------
 		private void btnSelectFiles_Click(object sender, System.EventArgs e)
 		{
-			if(this.openFileDialog1.ShowDialog(new WordHWND(GData.appObj.Caption)) == DialogResult.OK)
+			if(this.openFileDialog1.ShowDialog(new WordHWND(GData.appObj.Caption)) == System.Windows.Forms.DialogResult.OK)
 			{
 				this.populateList(this.openFileDialog1.FileNames);
 			}
@@ -296,7 +296,7 @@ namespace Fenneza.Xpress.MergeComments
                 }
 
                 // Each merge document is released once its comments are read.
-                GData.XmlDocumentFactory.Instance.ReleaseDocument(doc.doc, this.xDoc.FD, XmlAuthorOperationType.NonAuthor);
+                XmlDocumentFactory.Instance.ReleaseDocument(doc.doc, this.xDoc.FD, XmlAuthorOperationType.NonAuthor);
             }
             this.btnMerge.Enabled = true;
         }

@@ -33,6 +33,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager
     using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.OLE;
     using XA.Core.UI.Images;
     using XA.Core.SchemaLayoutManager;
+    using NamespaceManager = XA.Core.SchemaLayoutManager.NamespaceManager;
 
     public class SLM
     {

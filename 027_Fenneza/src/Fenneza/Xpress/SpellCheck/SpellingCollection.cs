@@ -14,7 +14,6 @@ using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Util;
 
 // 3rd party namespaces
-using XA = XA.Core;
 using Word = Microsoft.Office.Interop.Word;
 #endregion
 
@@ -260,7 +259,7 @@ namespace Fenneza.Xpress.SpellCheck
         {
             XpressDocument spellingDoc = GetXpressDocument();
             Fenneza.Xpress.GlobalData.WordDocument wordDocument = spellingDoc.WordDocument;
-            XA.GlobalData.WordSelection selection = Fenneza.Xpress.GlobalData.GData.appObj.WrappedSelection;
+            XA.Core.GlobalData.WordSelection selection = Fenneza.Xpress.GlobalData.GData.appObj.WrappedSelection;
             SpellingError error;
             bool trackChanges;
             Word.Range queryRange;
@@ -513,7 +512,7 @@ namespace Fenneza.Xpress.SpellCheck
     /// </summary>
     sealed class UndoSpellEdit : IUndoSpelling, IUndoable
     {
-        enum SpellEditType { Paragraph, Table }
+        internal enum SpellEditType { Paragraph, Table }
         private ArrayList EmphasisMarks;
 
         private int paragraphNumber = 0;
@@ -575,7 +574,7 @@ namespace Fenneza.Xpress.SpellCheck
             Word.Paragraph paragraph = WordUtils.GetParagraph(paragraphNumber);
             int paraKeyCode = doc.Bookmarks.getParaKeyCode(paragraph.Range.Start);
 
-            XA.GlobalData.WordSelection selection = Fenneza.Xpress.GlobalData.GData.appObj.WrappedSelection;
+            XA.Core.GlobalData.WordSelection selection = Fenneza.Xpress.GlobalData.GData.appObj.WrappedSelection;
             selection.Start = paragraph.Range.Start;
             selection.End = paragraph.Range.Start;
 

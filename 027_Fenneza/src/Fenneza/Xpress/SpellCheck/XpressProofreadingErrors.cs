@@ -5,7 +5,6 @@ using System.Collections;
 using Word = Microsoft.Office.Interop.Word;
 
 // 3rd party namespaces
-using XA = XA.Core;
 #endregion
 
 
@@ -145,7 +144,7 @@ namespace Fenneza.Xpress.SpellCheck
             // Valid indexes run from 1 to Count over all sets together.
             if ((Index < 1) || ( Index > this.Count))
             {
-                throw new ArgumentException(XA.Properties.Resources.exc_IndexOutOfRange);
+                throw new ArgumentException(XA.Core.Properties.Resources.exc_IndexOutOfRange);
             }
 
             // Example: primary has 3 and secondary 2, so index 4 is secondary item 1 and index 6

@@ -387,7 +387,7 @@ namespace Fenneza.Xpress.SpellCheck
 				// reset iterator since we might have some left
 				if (Errors.UncorrectedCount == 0)
 				{
-					this.DialogResult = DialogResult.OK;
+					this.DialogResult = System.Windows.Forms.DialogResult.OK;
 					this.Close();
 					return;
 				}
@@ -603,7 +603,7 @@ namespace Fenneza.Xpress.SpellCheck
 				{
 					int nTrackedRevisions = 0;
 
-					if (!WordUtils.RevisionView.Equals(XpressDocument.RevisionViewType.HIDE))
+					if (!WordUtils.RevisionView.Equals(WordUtils.RevisionViewType.HIDE))
 					{
 						// Counts the characters of tracked insertions that overlap the range. A
 						// revision wholly inside adds its own length. One covering the whole range
@@ -639,7 +639,7 @@ namespace Fenneza.Xpress.SpellCheck
 					// Moves the range forward past the text that is not a tracked insertion. For
 					// example, an 8-character range holding 3 inserted characters moves by 5.
 					// There is no move when nothing is left or revisions are hidden.
-					if (!WordUtils.RevisionView.Equals(XpressDocument.RevisionViewType.HIDE) && ((int)tmp - nTrackedRevisions) > 0)
+					if (!WordUtils.RevisionView.Equals(WordUtils.RevisionViewType.HIDE) && ((int)tmp - nTrackedRevisions) > 0)
 					{
 						object nn = (int)tmp - nTrackedRevisions;
 						range.Move(ref wdCharacter1, ref nn);
@@ -767,7 +767,7 @@ namespace Fenneza.Xpress.SpellCheck
 		{
 			object WdCollapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
 			GData.appObj.WrappedSelection.Collapse(ref WdCollapseEnd);
-			this.DialogResult = DialogResult.Cancel;
+			this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 
 		}
 

@@ -275,7 +275,7 @@ namespace Fenneza.Xpress.TableSubsystem
 				bool equalState = WordUtils.SuspendTrackRevisions(wDoc);
 
 				((Word.Font)this.field.Code.Font).Hidden = value ? 0 : 1;
-				this.Refresh(oXpressDoc);
+				Refresh(this.Data);
 
 				WordUtils.ResumeTrackRevisions(equalState, wDoc);
 			}

@@ -127,7 +127,7 @@ namespace Fenneza.Xpress.TableSubsystem
             XmlElement tableFragment = CreateSerializedElement(def, ctorData.Document);
             RecursivelyBuildTableFragment(def, tableFragment, ctorData);
             
-            return TableBuilder.BuildTable(tableFragment, def, this.XpressDocument, OrientationType.portrait, withDimensionsErrors: false);
+            return TableBuilder.BuildTable(tableFragment, def, this.XpressDocument, OrientationType.portrait);
         }
 
         /// <summary>
@@ -167,7 +167,7 @@ namespace Fenneza.Xpress.TableSubsystem
         /// <param name="parent">Parent under which to insert the resulting table or null if for root.</param>
         /// <param name="sibling">Sibling before which to insert the resulting table or null if not used.</param>
         /// <returns>Table node constructed if possible, null if not.</returns>
-        internal XmlNode NewTableNode(TableElementDef def, Word.Range range, TableTemplate template, TableStyle style, int rows, int cols, XmlNode tableNode, XmlNode parent, XmlNode sibling)
+        internal XmlNode NewTableNode(TableElementDef def, Word.Range range, TableTemplate template, Configuration.TableStyles.TableStyle style, int rows, int cols, XmlNode tableNode, XmlNode parent, XmlNode sibling)
         {
             const bool skipNNLP = true;
 
@@ -257,7 +257,7 @@ namespace Fenneza.Xpress.TableSubsystem
                 Section s = table.Sections.GetSection(table.Rows.First);
                 while (s != null)
                 {
-                    SpecializedTableDefinitions rowDef = s.Definition ?? s.GetRowDefinition();
+                    SpecializedTableDefinitions rowDef = (SpecializedTableDefinitions)s.Definition ?? s.GetRowDefinition();
                     // When the section definition is not a row definition, the row definition is
                     // read from the section itself.
                     TableRowElementDef trDef = (rowDef is TableRowElementDef) ? (TableRowElementDef)rowDef : s.GetRowDefinition();
@@ -385,7 +385,7 @@ namespace Fenneza.Xpress.TableSubsystem
         /// </summary>
         /// <param name="table">Table model that needs to be modified.</param>
         /// <param name="style">Table style that needs to be set in the model.</param>
-        private void setStyle(Table table, TableStyle style)
+        private void setStyle(Table table, Configuration.TableStyles.TableStyle style)
         {
             if (table == null || style == null)
             {

@@ -244,7 +244,7 @@ namespace Fenneza.Xpress.TableSubsystem
                     // A row or column count that differs between the model and the Word table
                     // means Word merged cells on delete; this is checked even when SetRange
                     // reports failure.
-                    if ((int)Fenneza.Xpress.GlobalData.GData.appObj.WordVersion >= (int)Office.MsoAppVersion.Word2013)
+                    if ((int)Fenneza.Xpress.GlobalData.GData.appObj.WordVersion >= (int)Fenneza.Xpress.GlobalData.WordVersion.Word2013)
                         blnCondition1 = (Range.Table.Rows.Count != Range.WordTable.Rows.Count) || (!(Range.Table.Columns.Count == Range.WordTable.Columns.Count)); //DI-14108; Added to check that the inserted Rows/Columns in the same document were removed or not
                 }
 
@@ -256,7 +256,7 @@ namespace Fenneza.Xpress.TableSubsystem
                 if (sel.Tables.Count > 0)
                 {
                    
-                    if (blnCondition1&& (int)Fenneza.Xpress.GlobalData.GData.appObj.WordVersion >= (int)Office.MsoAppVersion.Word2013)
+                    if (blnCondition1&& (int)Fenneza.Xpress.GlobalData.GData.appObj.WordVersion >= (int)Fenneza.Xpress.GlobalData.WordVersion.Word2013)
                     {
                         //DI-14108
                         this.ProcessWord2013InsertedRowsOrColumns(sel);

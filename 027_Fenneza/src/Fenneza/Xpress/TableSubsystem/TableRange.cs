@@ -1332,7 +1332,7 @@ namespace Fenneza.Xpress.TableSubsystem
                             }
                             if (progress != null)
                             {
-                                progress.Step();
+                                progress.Step(1);
                             }
                         }
                     }
@@ -1455,7 +1455,7 @@ namespace Fenneza.Xpress.TableSubsystem
                         }
                         if (progress != null)
                         {
-                            progress.Step();
+                            progress.Step(1);
                         }
                     }
                 }

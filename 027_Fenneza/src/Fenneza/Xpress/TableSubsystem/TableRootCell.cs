@@ -27,7 +27,7 @@ namespace Fenneza.Xpress.TableSubsystem
             get
             {
                 var list = new List <ICell>();
-                foreach (var pos in Table.Region)
+                foreach (TablePosition pos in Table.Region)
                 {
                     var cell = Table.Cell(pos);
                     if (!(cell is CellPlaceholder))

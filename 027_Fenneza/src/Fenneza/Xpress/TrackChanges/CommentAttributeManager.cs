@@ -625,14 +625,14 @@ namespace Fenneza.Xpress.TrackChanges
 		/// <param name="InsertedComments">the comments that are under the inline objects</param>
 		private void xDoc_InlineContentInserted(RangeWrapper rangeWrapper, InlineObjectsCollection InsertedInlineObjects, CommentsCollection InsertedComments)
 		{
-			if (InsertedInlineObjects != null && InsertedComments != null && rangeWrapper.InsertedRange.WordStoryType() == Word.WdStoryType.wdMainTextStory)
+			if (InsertedInlineObjects != null && InsertedComments != null && WordUtils.WordStoryType(rangeWrapper.InsertedRange) == Word.WdStoryType.wdMainTextStory)
 			{
 				List<Word.Comment> comments = new List<Word.Comment>();
 				foreach (Word.Comment wdComment in rangeWrapper.InsertedRange.Comments)
 				{
 					// Only comments whose reference falls within the inserted range are taken, and
 					// they are paired with the inserted comment details by position.
-					if (rangeWrapper.InsertedRange.RangeIntersects(wdComment.Reference))
+					if (WordUtils.RangeIntersects(rangeWrapper.InsertedRange, wdComment.Reference))
 					{
 						comments.Add(wdComment);
 					}

@@ -6,8 +6,8 @@ using System.Xml;
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.Util;
 using Snapshot = XA.Core.Util.Snapshot;
-using Range = Word.Range;
-using XW = Word;
+using Range = Microsoft.Office.Interop.Word.Range;
+using XW = Microsoft.Office.Interop.Word;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.TrackChanges
@@ -190,7 +190,7 @@ namespace Fenneza.Xpress.TrackChanges
             int revStart = revision.Range.Start;
 
             int paraKeycode = xDoc.Bookmarks.getParaKeyCode(revStart);
-            Revision.RevisionType revisionType = revision.Type;
+            Revision.RevisionType revisionType = (Revision.RevisionType)revision.Type;
             ElementRevision eleRevision = null;
 
             // A revision ending before the paragraph mark is an ordinary text edit, so no element
@@ -422,7 +422,7 @@ namespace Fenneza.Xpress.TrackChanges
             Undo.IUndoable undo = null;
             XpressDocument xDoc = GetXpressDocument();
             int revStart = revision.Range.Start;
-            Revision.RevisionType revisionType = revision.Type;
+            Revision.RevisionType revisionType = (Revision.RevisionType)revision.Type;
             int paraKeycode = xDoc.Bookmarks.getParaKeyCode(revStart);
             ElementRevision eleRevision = null;
 

@@ -157,7 +157,7 @@ namespace Fenneza.Xpress.TrackChanges
                     Word.Bookmark bookmark = selection.Bookmarks.Add("Xpress_ToggleElementVisiblility_Temp", ref range);
 
                     ToggleElementVisiblility toggle = new ToggleElementVisiblility(xDoc);
-                    VisibilityType visibility = showRevElements ? VisibilityType.Visible : VisibilityType.Hidden;
+                    VisibilityType visibility = showRevElements ? VisibilityType.Show : VisibilityType.Hide;
 
                     // Selection events are suppressed while toggling, so intermediate selections
                     // are not handled.
@@ -166,7 +166,7 @@ namespace Fenneza.Xpress.TrackChanges
 
                     try
                     {
-                        if (visibility == VisibilityType.Visible)
+                        if (visibility == VisibilityType.Show)
                         {
                             // The selection is restored only when showing; after hiding, the
                             // bookmarked range may no longer be usable.
@@ -289,13 +289,13 @@ namespace Fenneza.Xpress.TrackChanges
             insRevsVisibility = insVis;
             delRevsVisibility = delVis;
 
-            if (insVis == VisibilityType.Visible && delVis == VisibilityType.Visible)
+            if (insVis == VisibilityType.Show && delVis == VisibilityType.Show)
             {
                 showHideRevisionElements("all", true);
                 return;
             }
 
-            if (insVis == VisibilityType.Visible)
+            if (insVis == VisibilityType.Show)
             {
                 // The other kind is hidden first, then the wanted kind is shown.
                 showHideRevisionElements("delete", false);
@@ -303,7 +303,7 @@ namespace Fenneza.Xpress.TrackChanges
                 return;
             }
 
-            if (delVis == VisibilityType.Visible)
+            if (delVis == VisibilityType.Show)
             {
                 showHideRevisionElements("insert", false);
                 showHideRevisionElements("delete", true);

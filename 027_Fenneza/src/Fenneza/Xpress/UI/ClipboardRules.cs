@@ -155,7 +155,7 @@ namespace Fenneza.Xpress.UI
 
                 TableRange tableRange = xDoc.TableMgr.Range;
                 bool isTable = tableRange != null && tableRange.HasTables;
-                TableSelection tableSel = (tableRange == null) ? TableSelection.None : tableRange.GetSelectionInformation(true, true);
+                TableSelection tableSel = (tableRange == null) ? TableSelection.NotSet : tableRange.GetSelectionInformation(true, true);
                 // A table selection other than the whole table can be cut only if the selected
                 // columns or rows can be deleted.
                 if (isTable && (tableSel != TableSelection.All))
@@ -234,7 +234,7 @@ namespace Fenneza.Xpress.UI
                                 }
                         }
 
-                        if (checkEmphasisReadonly && xDoc.EM.IsEmphasisReadOnly(rng))
+                        if (checkEmphasisReadonly && xDoc.EM.IsEmphasisReadOnly(rng, false, false))
                         {
                             messageToShow = Resources.EmphasisReadOnly;
                             return false;

@@ -7,7 +7,6 @@ using System.Xml;
 using Fenneza.Xpress.Events;
 using Fenneza.Xpress.EI;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.UI.CommandBars;
 using Fenneza.Xpress.Util;
 using Microsoft.Office.Core;
 using WordXPApp = Microsoft.Office.Interop.Word.Application;

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers;
 using Fenneza.Xpress.Util;
+using XpressKeyHookHandlers = Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers;
 
 namespace Fenneza.Xpress.UI
 

@@ -17,7 +17,7 @@ namespace Fenneza.Xpress.UI
     /// The parent of the menu hierarchy, this is a wrapper around the Office Shell
     /// CommandBarControls that passes button clicks on to its actions.
     /// </summary>
-    public class MenuItem : MenuObject // , IMenuItem
+    public partial class MenuItem : MenuObject // , IMenuItem
     {
         protected CommandBarButton Button = null;                   //CommandBarButton, is less general than the CommandBar controls
         protected int ButtonID;                                     //CommandBarButton ID
@@ -73,6 +73,17 @@ namespace Fenneza.Xpress.UI
             get
             {
                 return ButtonID;
+            }
+        }
+
+        /// <summary>
+        /// The button for the menu item; null until it is added to a bar.
+        /// </summary>
+        public CommandBarButton Control
+        {
+            get
+            {
+                return this.Button;
             }
         }
 

@@ -143,7 +143,7 @@ namespace Fenneza.Xpress.UI
                         // Guarantees XAStartupKeys is never null after Init, even when the file is
                         // absent or unreadable.
                         if (XAStartupKeys == null)
-                              XAStartupKeys = new ShortcutKeys(null);
+                              XAStartupKeys = new ShortcutKeys((XmlNode)null);
 
                         StartupMenus = new XpressMenus(GlobalData.GData.StartupMenuNode, XpressMenus.MenuType.Startup);
                         StartupBars = new XpressCommandBars(GlobalData.GData.StartupCmdBarNode, XpressCommandBars.CommandBarType.Startup);
@@ -226,7 +226,7 @@ namespace Fenneza.Xpress.UI
                         }
                         // Same fallback as the classic branch: an empty key set instead of null.
                         if (XAStartupKeys == null)
-                              XAStartupKeys = new ShortcutKeys(null);
+                              XAStartupKeys = new ShortcutKeys((XmlNode)null);
 
                         ShortcutKeys.Current = null;
 

@@ -534,7 +534,7 @@ namespace Fenneza.Xpress.UI
 
 			// Setting OK before closing lets a ShowDialog caller tell a pick apart from a
 			// dismissal, since closing through Click or Deactivate does not give OK.
-			this.DialogResult = DialogResult.OK;
+			this.DialogResult = System.Windows.Forms.DialogResult.OK;
 
 			this.CloseForm( sender, e );
 		} // ButtonClicked

@@ -56,7 +56,7 @@ namespace Fenneza.Xpress.Undo
                 if (nodeToReplace != null && normalizedNode != null) {
                     ReplaceContentManager replaceManager = new ReplaceContentManager (GetXpressDocument(), true, false);
                     // Replace the old node.
-                    replaceManager.ReplaceNode (nodeToReplace, normalizedNode, ReplaceStrategy.PARTIAL, true);
+                    replaceManager.ReplaceNode (nodeToReplace, normalizedNode, ReplaceStrategy.Dynamic, true);
                 }
 
                 // Undo and redo swap the content: after each pass the stored node holds what was

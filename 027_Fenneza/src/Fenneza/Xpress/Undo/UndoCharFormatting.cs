@@ -6,7 +6,6 @@ using XA.Core.SchemaLayoutManager;
 using Fenneza.Xpress.UI.EventHandlers;
 using Fenneza.Xpress.Util;
 
-using Utils = Fenneza.Xpress.Util.Utils;
 using Word = Microsoft.Office.Interop.Word;
 using System.Reflection;
 using Fenneza.Xpress.Emphasis;

@@ -63,6 +63,7 @@ namespace Fenneza.Xpress.Undo
          Paste = 4,
          Char = 5,
          Replace = 6,
+         AcceptChanges = 7,
       }
 
       /// <summary>
@@ -489,7 +490,7 @@ namespace Fenneza.Xpress.Undo
       /// <summary>
       /// Report an action the needs to be added to the undo stack
       /// </summary>
-      public void Report(KeyReport type, int position, TextRun text)
+      public void Report(KeyReport type, int position, TextRun text = null)
       {
          this.Report(type, position, text, TriState.NoValue);
       }

@@ -25,7 +25,7 @@ namespace Fenneza.Xpress.Undo
       /// Makes an undo insert, either using the current keyCode
       ///   or the TextRun.
       /// </summary>
-      public static IUndoTextInsert CreateTextInsert(int position, int keyCode, XpressDocument xDoc, TextRun etr)
+      public static IUndoTextInsert CreateTextInsert(int position, int keyCode, XpressDocument xDoc, TextRun etr = null)
       {
          // The checks run in order: cell, footnote, comment, paragraph. A footnote or comment
          // inside a table is therefore handled as a cell.

@@ -22,7 +22,7 @@ namespace Fenneza.Xpress.Undo
         {
             try
             {
-				if (GData.GData.extendedLoggingInfo)
+				if (GData.extendedLoggingInfo)
 				{ WordUtils.UndoExtendedErrorLogging(System.Reflection.MethodBase.GetCurrentMethod(), string.Empty); }
 
                 // The delete half may come back null, so every later use of undoDelete here except

@@ -12,11 +12,11 @@ using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.XOMSerializer;
 using Fenneza.Xpress.ClipboardOps;
-using Fenneza.Xpress.DataManager.InsertableElements;
+using static Fenneza.Xpress.DataManager.InsertableElements;
 using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using Fenneza.Xpress.Services;
 using XA.Core.Util.DocumentProtection;
 using DeleteCMgr = Fenneza.Xpress.DataManager.DeleteContentManager;
@@ -79,7 +79,7 @@ namespace Fenneza.Xpress.Undo
 
             try
             {
-				if (GData.GData.extendedLoggingInfo)
+				if (GData.extendedLoggingInfo)
 				{ WordUtils.UndoExtendedErrorLogging(System.Reflection.MethodBase.GetCurrentMethod(), deleteNode); }
 					
                 XpressDocument = xDoc;
@@ -285,12 +285,12 @@ namespace Fenneza.Xpress.Undo
                     }
                 }
 
-                XA.Core.GlobalData.WordSelection sel = GData.GData.appObj.WrappedSelection;
+                XA.Core.GlobalData.WordSelection sel = GData.appObj.WrappedSelection;
                 // Bookmark positions refer to the main text story, so the selection is moved there
                 // first.
                 if (sel.StoryType != Word.WdStoryType.wdMainTextStory)
                 {
-                    GData.GData.appObj.ActiveDocument.StoryRanges[Word.WdStoryType.wdMainTextStory].Select();
+                    GData.appObj.ActiveDocument.StoryRanges[Word.WdStoryType.wdMainTextStory].Select();
                 }
 
                 if (paragraphNumber != 0)
@@ -298,7 +298,7 @@ namespace Fenneza.Xpress.Undo
                     BookmarkInfo info = xpressDoc.Bookmarks.GetBookmarkInfoFromBookmarkPosition(paragraphNumber);
                     Word.Bookmark bm = info.Bookmark;
 
-                    sel = GData.GData.appObj.WrappedSelection;
+                    sel = GData.appObj.WrappedSelection;
                     xpressDoc.TableMgr.SelectionChanged(new Events.SelectionData(xpressDoc, sel, xpressDoc.Bookmarks.getBookmarkInfo(sel.Range)));
                     Fenneza.Xpress.TableSubsystem.TableRange tbRange = xpressDoc.TableMgr.Range;
                     bool hasTableRange = tbRange != null && tbRange.HasTables;
@@ -357,7 +357,7 @@ namespace Fenneza.Xpress.Undo
                     }
                     else
                     {
-                        ElementPaste.ValidateAndPasteElement(DisplayName, ContextDisplayName, false, ElementData, true, false, xpressDoc, PasteType.kSingle);
+                        ElementPaste.ValidateAndPasteElement(DisplayName, ContextDisplayName, false, ElementData, true, false, xpressDoc, ClipboardOps.PasteType.kSingle);
                     }
                 }
 

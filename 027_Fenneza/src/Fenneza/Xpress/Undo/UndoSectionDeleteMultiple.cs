@@ -12,7 +12,6 @@ using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.XOMSerializer;
-using XpressUndoHelper = Fenneza.Xpress.Undo.UndoHelper;
 using System.Reflection;
 using System.ComponentModel;
 using T = Fenneza.Xpress.TableSubsystem;
@@ -84,6 +83,14 @@ namespace Fenneza.Xpress.Undo
 
         /// <summary> The display information of each deleted node. </summary>
         protected List<DisplayName> DisplayNames = new List<DisplayName>();
+
+        /// <summary>
+        /// Constructor for plain nodes: removeFromCache applies to each of them.
+        /// </summary>
+        public UndoSectionDeleteMultiple(List<XmlNode> nodeList, XpressDocument xDoc, SpecialDeleteRoots specialDeleteRoots, bool removeFromCache)
+            : this(nodeList.Select(n => new NodeAndRemoveFromMapper(n, removeFromCache)).ToList(), xDoc, specialDeleteRoots, removeFromCache)
+        {
+        }
 
         /// <summary>
         /// Constructor. Should only be called serverlside.

@@ -12,7 +12,7 @@ using Word = Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
 using System;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using DeleteCMgr = Fenneza.Xpress.DataManager.DeleteContentManager;
 
 namespace Fenneza.Xpress.Undo
@@ -55,7 +55,7 @@ namespace Fenneza.Xpress.Undo
         {
             try
             {
-				if (GData.GData.extendedLoggingInfo)
+				if (GData.extendedLoggingInfo)
 				{ WordUtils.UndoExtendedErrorLogging(System.Reflection.MethodBase.GetCurrentMethod(), node); }
 
                 undoSectionFromNode = true;
@@ -97,7 +97,7 @@ namespace Fenneza.Xpress.Undo
 
                 XmlNode node = xDoc.DataManager.getElementNode(keyCode);
 
-				if (GData.GData.extendedLoggingInfo)
+				if (GData.extendedLoggingInfo)
 				{ WordUtils.UndoExtendedErrorLogging(System.Reflection.MethodBase.GetCurrentMethod(), node); }
 
                 if (removeFromexportMapper)
@@ -137,7 +137,7 @@ namespace Fenneza.Xpress.Undo
         {
             DeleteCMgr deleteMgr = XpressDocument.DeleteManager;
 
-            XA.Core.GlobalData.WordSelection sel = GData.GData.appObj.WrappedSelection;
+            XA.Core.GlobalData.WordSelection sel = GData.appObj.WrappedSelection;
 
             if (undoSectionFromNode) //created from node
             {

@@ -4,7 +4,7 @@ using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.XOMSerializer;
 using Fenneza.Xpress.TrackChanges;
 using Fenneza.Xpress.SchemaLayoutManager;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using Fenneza.Xpress.DataManager;
 using Microsoft.Win32;
 

@@ -50,11 +50,11 @@ namespace Fenneza.Xpress.Undo
 		{
 			XpressDocument ixDoc = XpressDocument;
 			EmphasisHandler eHandler = null;
-			bool restoreScreenUpdating = GData.GData.appObj.ScreenUpdating;
+			bool restoreScreenUpdating = GData.appObj.ScreenUpdating;
 			try
 			{
 				// Save time and prevent flashy when undoing the split by turning off screen updating...
-				if (restoreScreenUpdating) GData.GData.appObj.ScreenUpdating = false;
+				if (restoreScreenUpdating) GData.appObj.ScreenUpdating = false;
 
 				// save the handler
 				if (ixDoc.DocumentUI.EventHandlerLibrary.ContainsKey("EmphasisHandler"))
@@ -85,8 +85,8 @@ namespace Fenneza.Xpress.Undo
 			{
 				if (restoreScreenUpdating)
 				{
-					GData.GData.appObj.ScreenUpdating = restoreScreenUpdating;
-					GData.GData.appObj.ScreenRefresh();
+					GData.appObj.ScreenUpdating = restoreScreenUpdating;
+					GData.appObj.ScreenRefresh();
 				}
 			}
 			ixDoc.SelectionChangedEvent.Process = true;

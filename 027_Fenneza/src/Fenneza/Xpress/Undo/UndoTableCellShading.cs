@@ -9,7 +9,6 @@ using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.TableSubsystem.Model;
 using Fenneza.Xpress.Util;
 
-using DefaultComponents = Fenneza.Xpress.TableSubsystem.Model.DefaultComponents;
 using WordTable = Microsoft.Office.Interop.Word.Table;
 using Model = Fenneza.Xpress.TableSubsystem.Model;
 using XmlResolvers = Fenneza.Xpress.Interfaces.XmlResolvers;
@@ -17,6 +16,7 @@ using XA.Core.TableSubsystem.Style;
 using XA.Core.TableSubsystem.DataTypes;
 using XA.Core.Util.DocumentProtection;
 using XA.Core.TableSubsystem;
+using TableStyle = Fenneza.Xpress.TableSubsystem.TableStyle;
 
 namespace Fenneza.Xpress.Undo
 {

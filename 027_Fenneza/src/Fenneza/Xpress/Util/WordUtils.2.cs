@@ -18,7 +18,7 @@ using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Interfaces.XmlResolvers;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.TableSubsystem;
-using Fenneza.Xpress.TableSubsystem.TableRows;
+using static Fenneza.Xpress.TableSubsystem.TableRows;
 using XA.Core;
 using XA.Core.TableSubsystem;
 using XA.Core.TableSubsystem.Interfaces;
@@ -1063,12 +1063,8 @@ namespace Fenneza.Xpress.Util
             foreach (XmlElement el in startNode.ChildNodes.OfType<XmlElement>().Where(
                 x =>
                 {
-                    // Anchor elements are followed only when their key code points to an element.
-                    // The attribute value must parse as an int, and its key must exist in the
-                    // table or the lookup throws.
-                    if (x.NamespaceURI == _XD_NAMESPACE)
-                        return xDoc.DataManager.anchorManager.KeyCodeNodeTable[int.Parse(x.GetAttribute(_REFKC))] is System.Xml.XmlElement;
-                    return !XmlUtils.validElementType(x) || !xDoc.DataManager.DontShowNodeInNWView(x);
+                    // Inline elements (emphasis) are no part of the visible element tree.
+                    return xDoc.DataManager.KeyMap.GetInlineKeyCode(x) <= 0;
                 }))
             {
                 GetVisibleChildList(el, ref a, xDoc);

@@ -27,6 +27,7 @@ namespace Fenneza.Xpress.Util
     using Fenneza.Xpress.Interfaces.XmlResolvers;
 
     using Word = Microsoft.Office.Interop.Word;
+    using SchemaComponentDef = XA.Core.SchemaLayoutManager.SchemaComponentDef;
     using Microsoft.Office.Interop.Word;
 
     #endregion
@@ -228,7 +229,7 @@ namespace Fenneza.Xpress.Util
         /// </summary>
         /// <param name="n"></param>
         /// <returns></returns>
-        public static string GetXPathLocation(System.Xml.XmlNode n)
+        public static string GetXPathLocation(global::System.Xml.XmlNode n)
         {
             return GetXPathLocation(n, 0, null);
         }
@@ -238,20 +239,20 @@ namespace Fenneza.Xpress.Util
         /// </summary>
         /// <param name="n"></param>
         /// <returns></returns>
-        public static string GetXPathLocation(System.Xml.XmlNode n, int offset, System.Xml.XmlNode stopNode = null)
+        public static string GetXPathLocation(global::System.Xml.XmlNode n, int offset, global::System.Xml.XmlNode stopNode = null)
         {
             StringBuilder builder = new StringBuilder();
 
             // The walk stops at stopNode only when it belongs to the same document. Otherwise it
             // stops at the document element, which is not itself included in the path.
-            for (System.Xml.XmlNode stop = (stopNode != null && stopNode.OwnerDocument == n.OwnerDocument) ? stopNode : n.OwnerDocument.DocumentElement, currNode = n; currNode != stop && currNode != null; currNode = currNode.ParentNode)
+            for (global::System.Xml.XmlNode stop = (stopNode != null && stopNode.OwnerDocument == n.OwnerDocument) ? stopNode : n.OwnerDocument.DocumentElement, currNode = n; currNode != stop && currNode != null; currNode = currNode.ParentNode)
             {
                 int position = 1;
                 if (currNode != null)
                 {
                     // The position counts every preceding sibling node, including text and
                     // whitespace, to match the node() step in the path.
-                    for (System.Xml.XmlNode previous = currNode.PreviousSibling; previous != null; previous = previous.PreviousSibling)
+                    for (global::System.Xml.XmlNode previous = currNode.PreviousSibling; previous != null; previous = previous.PreviousSibling)
                     {
                         position++;
                     }
@@ -411,7 +412,7 @@ namespace Fenneza.Xpress.Util
         {
             // The word is appended to one shared temporary .dic file that grows across calls.
             string tempDicFile = GlobalData.GData.TempDirectory + "\\XpressTemp.dic";
-            StreamWriter sw = new StreamWriter(tempDicFile, true, System.Text.Encoding.Unicode);
+            StreamWriter sw = new StreamWriter(tempDicFile, true, global::System.Text.Encoding.Unicode);
             sw.WriteLine(word);
             sw.Close();
             Word.Dictionaries allDicts = GlobalData.GData.appObj.CustomDictionaries;
@@ -455,7 +456,7 @@ namespace Fenneza.Xpress.Util
                             null,
                             GlobalData.GData.appObj,
                             null,
-                            System.Globalization.CultureInfo.InvariantCulture);
+                            global::System.Globalization.CultureInfo.InvariantCulture);
 
                         // The invariant culture is used because Word reports versions with a dot,
                         // such as "15.0", which would misparse under a comma-decimal culture.
@@ -558,8 +559,8 @@ namespace Fenneza.Xpress.Util
             // Each range is mapped to a one-unit-high rectangle on the character axis. An empty
             // range has zero width and so never intersects. Ranges that only touch, such as 0-5
             // and 5-9, do not intersect.
-            System.Drawing.Rectangle rect1 = new System.Drawing.Rectangle(r1.Start, 0, System.Math.Abs(r1.End - r1.Start), 1);
-            System.Drawing.Rectangle rect2 = new System.Drawing.Rectangle(r2.Start, 0, System.Math.Abs(r2.End - r2.Start), 1);
+            global::System.Drawing.Rectangle rect1 = new global::System.Drawing.Rectangle(r1.Start, 0, global::System.Math.Abs(r1.End - r1.Start), 1);
+            global::System.Drawing.Rectangle rect2 = new global::System.Drawing.Rectangle(r2.Start, 0, global::System.Math.Abs(r2.End - r2.Start), 1);
 
             return rect1.IntersectsWith(rect2);
         }
@@ -574,8 +575,8 @@ namespace Fenneza.Xpress.Util
         /// <returns>true if the range intersect false otherwise</returns>
         public static bool RangeIntersects(int start1, int end1, int start2, int end2)
         {
-            System.Drawing.Rectangle rect1 = new System.Drawing.Rectangle(start1, 0, System.Math.Abs(end1 - start1), 1);
-            System.Drawing.Rectangle rect2 = new System.Drawing.Rectangle(start2, 0, System.Math.Abs(end2 - start2), 1);
+            global::System.Drawing.Rectangle rect1 = new global::System.Drawing.Rectangle(start1, 0, global::System.Math.Abs(end1 - start1), 1);
+            global::System.Drawing.Rectangle rect2 = new global::System.Drawing.Rectangle(start2, 0, global::System.Math.Abs(end2 - start2), 1);
 
             return rect1.IntersectsWith(rect2);
         }
@@ -631,7 +632,7 @@ namespace Fenneza.Xpress.Util
                             null,
                             view,
                             new object[] { (int)value },
-                            System.Globalization.CultureInfo.InvariantCulture);
+                            global::System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
             }
@@ -789,7 +790,7 @@ namespace Fenneza.Xpress.Util
                 }
 
                 // If the Markup Type is simple or none then there is no deletion revision showed
-                if(markupType == MarkupTypes.wdRevisionMarkupNone
+                if(markupType == MarkupTypes.wdRevisionsMarkupNone
                     || markupType == MarkupTypes.wdRevisionsMarkupSimple)
                 {
                     isvisible = false;
@@ -1188,7 +1189,7 @@ namespace Fenneza.Xpress.Util
 
         private static List<Word.Comment> getCommentsFromRange(Range range)
         {
-            List<Comment> comments = new List<Comment>();
+            List<Word.Comment> comments = new List<Word.Comment>();
 
             // Comments are collected only for main-story ranges, and only from the first paragraph
             // of the range. A comment counts when its reference end lies in [start, end).

@@ -1,4 +1,5 @@
 using System;
+using TableStyle = Fenneza.Xpress.TableSubsystem.TableStyle;
 using System.Collections.Generic;
 using System.Linq;
 using Word = Microsoft.Office.Interop.Word;
@@ -57,7 +58,7 @@ namespace Fenneza.Xpress.Util
             }
         }
 
-        public enum RevisionViewType { Balloon, Inline, Mixed };
+        public enum RevisionViewType { Balloon, Inline, Mixed, Final, HIDE, None };
 
         /// <summary>
         /// Close the open special Pane. Code will first check that a special Pane is open, and will then check that ActiveWindow.View.Type is Print Preview. There is no documented way to close the Pane window in that view - this does the trick.

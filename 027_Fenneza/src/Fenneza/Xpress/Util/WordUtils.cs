@@ -16,7 +16,6 @@ using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Util;
 using Word = Microsoft.Office.Interop.Word;
-using WordTools = Alrarix.XA.ExtensibilityDelegates.WordUtils;
 using ExternalElementType = Fenneza.Xpress.DataManager.ExternalElementType;
 namespace Fenneza.Xpress.Util
 {

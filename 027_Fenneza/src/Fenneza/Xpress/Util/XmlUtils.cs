@@ -759,7 +759,7 @@ namespace Fenneza.Xpress.Util
                 }
                 strContentXml = strBuilder.ToString();
                 var formatNames = new System.Collections.Generic.List<string>();
-                foreach (var emphasisDef in xDoc.DataManager.SLMInstance.Emphasis)
+                foreach (Fenneza.Xpress.SchemaLayoutManager.EmphasisDef emphasisDef in xDoc.DataManager.SLMInstance.Emphasis)
                 {
                     if (emphasisDef.SpecializedType == Emphasis.EmphasisFactory.SpecializedType.WordFootnote ||
                         emphasisDef.SpecializedType == Emphasis.EmphasisFactory.SpecializedType.XpressNotes)

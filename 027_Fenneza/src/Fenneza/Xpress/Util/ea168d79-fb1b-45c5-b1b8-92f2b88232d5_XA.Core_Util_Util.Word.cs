@@ -341,7 +341,7 @@ namespace Fenneza.Xpress.Util
                 int endOfSel = app.WrappedSelection.End;
 
                 XA.Core.GlobalData.WordSelection wdSel = app.WrappedSelection;
-                if (GData.appObj.WordVersion >= 15 && wdSel.Comments.Count > 0)
+                if ((int)GData.appObj.WordVersion >= 15 && wdSel.Comments.Count > 0)
                 {
                     // Cleanup the replies.
                     object comment = getComProperty(wdSel.Comments.Item(1), "Ancestor");
@@ -410,7 +410,7 @@ namespace Fenneza.Xpress.Util
         {
             // Word 2013 introduced the Revisions pane. We need to close this when we're opening the comments pane.
             int precedingPanes = (commentsPaneOpen) ? 2 : 1;
-            if (GData.appObj.WordVersion >= 15 && (GData.appObj.ActiveDocument as Document).ActiveWindow.Panes.Count > precedingPanes
+            if ((int)GData.appObj.WordVersion >= 15 && (GData.appObj.ActiveDocument as Document).ActiveWindow.Panes.Count > precedingPanes
                 && (GData.appObj.ActiveDocument as Document).CommandBars["Revisions"].Visible)
             {
                 (GData.appObj.ActiveDocument as Document).CommandBars["Revisions"].Visible = false;
@@ -1027,7 +1027,7 @@ namespace Fenneza.Xpress.Util
                     }
                     else
                     {
-                        Range tableRng = xDoc.TableMgr.Range;
+                        Range tableRng = xDoc.TableMgr.Range.WordRange;
                         int numCols = sel.Columns.Count; // 0 for no column selection
                         // For each selected cell, the target moves into the cell when the
                         // paragraph lies before it. When the paragraph ends exactly with the cell,

@@ -175,7 +175,7 @@ namespace Fenneza.Xpress.XOMSerializer
     /// <param name="node">The revision node.</param>
     private void getRevisionPairs(Dictionary<string, RevisionPair> revPairs, XmlNode node)
     {
-      XmlAttribute idAttribute = node.Attributes[Revision.AttributeId, Constants.TrackChangesNamespace];
+      XmlAttribute idAttribute = node.Attributes["id", Constants.TrackChangesNamespace];
       // Nodes with no id, or an empty id, have no pair and keep their id unchanged.
       if (idAttribute != null && idAttribute.Value != String.Empty)
       {
@@ -486,11 +486,11 @@ namespace Fenneza.Xpress.XOMSerializer
       XmlUtils.NormalizeWhitespace(newRevNode, GetXpressDocument().DocConfig.AllowSoftLinebreaks);
       serializedParent.AppendChild(newRevNode);
 
-      if (newRevNode.LocalName == Revision.ElementInsText || newRevNode.LocalName == Revision.ElementDelText)
+      if (newRevNode.LocalName == Revision.InsertNodeName || newRevNode.LocalName == Revision.DeleteNodeName)
       {
         // Tracked revisions are recorded for start markers only; end markers, which carry the end
         // action value, add none.
-        if (newRevNode.GetAttribute(Revision.AttributeAction, Constants.TrackChangesNamespace) != Revision.ActionEndValue)
+        if (newRevNode.GetAttribute(Revision.ActionAttr, Constants.TrackChangesNamespace) != Revision.EndAction)
           RtfTrackedTextRevision.GetTrackedRevisions(this.GetXpressDocument(), revNode, 
             this.elementStyleRtfTextFormat);
       }

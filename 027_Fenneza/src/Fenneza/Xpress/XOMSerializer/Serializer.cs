@@ -2801,7 +2801,7 @@ namespace Fenneza.Xpress.XOMSerializer
         private XmlNode createSingleReviewingNode(XmlNode returnNode)
         {
             XpressDocument xDoc = GetXpressDocument();
-            if (returnNode != null && returnNode is XmlElement && (int)xDoc.DocConfig.ReviewingModel == (int)ReviewingModel.FastWithSingleNode)
+            if (returnNode != null && returnNode is XmlElement && (int)xDoc.DocConfig.ReviewingModel == (int)ReviewingModel.OneNode)
             {
                 XmlDocument newDoc = null;
                 try

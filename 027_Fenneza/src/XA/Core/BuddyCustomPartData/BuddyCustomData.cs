@@ -440,7 +440,7 @@ namespace XA.Core.BuddyCustomPartData
                 ElementDef elemDef = xDoc.DataManager.getElementDef(xomNode);
                 string refNodeAttrVal = string.Empty;
                 VariableReferenceInfo VarRefInfo = null;
-                refNodeAttrVal = WordUtils.GetReferenceAttrValue(xDoc, exportedNode, elemDef, false, out VarRefInfo);
+                refNodeAttrVal = WordUtils.GetReferenceAttrValue(xDoc, exportedNode, elemDef, false, ref VarRefInfo);
                 
                 // Nodes without a reference value get no entry in the new map. Any parts they had
                 // remain in the old map and are deleted as stale.
@@ -561,7 +561,7 @@ namespace XA.Core.BuddyCustomPartData
                 if (elemDef != null && elemDef.IsSubstituteReference)
                 {
                     VariableReferenceInfo varRefInfo = null;
-                    string attrValue = WordUtils.GetReferenceAttrValue(xDoc, exportedCacheNode, elemDef, false, out varRefInfo);
+                    string attrValue = WordUtils.GetReferenceAttrValue(xDoc, exportedCacheNode, elemDef, false, ref varRefInfo);
                     if (varRefInfo != null)
                     {
                         variableRefUrn = attrValue;
@@ -649,7 +649,7 @@ namespace XA.Core.BuddyCustomPartData
                 if (elemDef != null && elemDef.IsSubstituteReference)
                 {
                     VariableReferenceInfo varRefInfo = null;
-                    string attrValue = WordUtils.GetReferenceAttrValue(xDoc, exportedCacheNode, elemDef, false, out varRefInfo);
+                    string attrValue = WordUtils.GetReferenceAttrValue(xDoc, exportedCacheNode, elemDef, false, ref varRefInfo);
                     if (varRefInfo != null)
                     {
                         variableRefUrn = attrValue;

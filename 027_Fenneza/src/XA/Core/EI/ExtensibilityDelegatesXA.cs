@@ -27,11 +27,6 @@ using Fenneza.Xpress.Undo;
 using GlobalData = XA.Core.GlobalData;
 using Fenneza.Xpress.UI.EventHandlers;
 using Fenneza.Xpress.XOMSerializer;
-using CalloutsConfig = XA.Core.SchemaLayoutManager.CalloutsConfig;
-using XomBrowserBase = Fenneza.Xpress.ObjectModel.Controls.XomBrowserBase;
-using XomListViewBase = Fenneza.Xpress.ObjectModel.Controls.XomListViewBase;
-using XomTreeViewBase = Fenneza.Xpress.ObjectModel.Controls.XomTreeViewBase;
-using SaveModeType = Fenneza.Xpress.Interfaces.SaveModeType;
 using SchemaComponentDef = XA.Core.SchemaLayoutManager.SchemaComponentDef;
 using TableElementDef = XA.Core.SchemaLayoutManager.SpecializedElement.TableElementDef;
 using TriState = Fenneza.Xpress.GlobalData.TriState;
@@ -1214,9 +1209,9 @@ namespace XA.Core.EI
 
                 if (cloneNode != null)
                 {
-                    // preserveID keeps item IDs on the inserted node. Otherwise node-action
-                    // attributes are applied.
-                    DM.SpecialAttributeType specialAttribOp = preserveID ? DM.SpecialAttributeType.ItemId : DM.SpecialAttributeType.NodeAction;
+                    // preserveID keeps the IDs on the inserted node (only empty ones are filled);
+                    // otherwise every ID is new.
+                    DM.SpecialAttributeType specialAttribOp = preserveID ? DM.SpecialAttributeType.useUniqueIDIfEmpty : DM.SpecialAttributeType.UseUniqueIDAlways;
                     // A clone named DummyFenneza2Node is never inserted, and the method then
                     // returns false.
                     if (!cloneNode.LocalName.Equals("DummyFenneza2Node"))
@@ -1844,12 +1839,12 @@ namespace XA.Core.EI
 
         public Fenneza.Xpress.ExtensibilityDelegates.DirtyType GetNodeDirtyType(XpressDocument xDoc, XmlNode xomNode, List<string> xmlAttribList)
         {
-            Fenneza.Xpress.ExtensibilityDelegates.DirtyType retVal = Fenneza.Xpress.ExtensibilityDelegates.DirtyType.NODE_NOT_FOUND;
+            Fenneza.Xpress.ExtensibilityDelegates.DirtyType retVal = Fenneza.Xpress.ExtensibilityDelegates.DirtyType.kNone;
             try
             {
                 if (xDoc != null)
                 {
-                    retVal = xDoc.DataManager.DirtyFramework.GetDirtyType(xDoc, xomNode, xmlAttribList);
+                    retVal = (Fenneza.Xpress.ExtensibilityDelegates.DirtyType)xDoc.DataManager.DirtyFramework.GetDirtyType(xDoc, xomNode, xmlAttribList);
                 }
             }
             catch (Exception e)

@@ -79,10 +79,10 @@ namespace XA.Core.EmbeddedMetadataSupport
         /// </summary>
         static readonly Dictionary<ContentType, MetadataNodeType> contentTypeToNodeTypeMapping = new Dictionary<ContentType, MetadataNodeType>()
         {
-            { ContentType.listOrPara, MetadataNodeType.paraType },
-            { ContentType.table, MetadataNodeType.tableType },
-            { ContentType.tableRow, MetadataNodeType.tableRowType },
-            { ContentType.tableCell, MetadataNodeType.tableCellType }
+            { ContentType.Paragraph, MetadataNodeType.paraType },
+            { ContentType.Table, MetadataNodeType.tableType },
+            { ContentType.Row, MetadataNodeType.tableRowType },
+            { ContentType.Cell, MetadataNodeType.tableCellType }
         };
 
         #endregion
@@ -461,8 +461,8 @@ namespace XA.Core.EmbeddedMetadataSupport
             }
             else
             {
-                // Number items get no metadata node.
-                if (ContentType.Number != e.ContentItem.ContentType)
+                // Items of no content kind (there is no number kind in ContentType) get no metadata node.
+                if (ContentType.Invalid != e.ContentItem.ContentType)
                 {
                     addStarterNodeToDictionary(e.ContentItem);
                 }

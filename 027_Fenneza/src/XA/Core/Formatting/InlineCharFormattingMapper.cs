@@ -6,7 +6,7 @@ namespace XA.Core.Formatting
   using System.Text;
   using System.Xml;
   using Fenneza.Xpress;
-  using Fenneza.Xpress.ContentObjects.TextRun;
+  using static Fenneza.Xpress.ContentObjects.TextRun;
   using Fenneza.Xpress.DataManager;
   using Fenneza.Xpress.GlobalData;
   using Fenneza.Xpress.SchemaLayoutManager;

@@ -41,7 +41,7 @@ namespace XA.Core.Services
 
         public void Warning(object sender, object message, bool showUser)
         {
-            if (currentLogLevel > LogLevel.Warn)
+            if (currentLogLevel > LogLevel.Warning)
                 return;
             // The type test matches System.Exception exactly; derived exceptions take the message
             // path and are logged through ToString.

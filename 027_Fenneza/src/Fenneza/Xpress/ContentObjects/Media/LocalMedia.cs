@@ -143,7 +143,7 @@ namespace Fenneza.Xpress.ContentObjects.Media
             // dropped. Only the freshly read file content is appended below.
             XmlElement ret = sourceNode.CloneNode(false) as XmlElement;
 
-            ret.RemoveNonRequiredAttributes(eDef.Attributes, xDoc);
+            WordUtils.RemoveNonRequiredAttributes(ret, eDef.Attributes, xDoc);
             // When the element has no filename attribute, one is created in the schema namespace,
             // holding the media's original file name.
             XmlAttribute attr = getAttributeNode(ret, "filename");
@@ -207,7 +207,7 @@ namespace Fenneza.Xpress.ContentObjects.Media
                 }
 
                 // The whole file is read into memory and returned as one base64 text node.
-                return doc.CreateTextNode(buffer.ToBase64String());
+                return doc.CreateTextNode(Convert.ToBase64String(buffer));
             }
 
             return null;

@@ -104,7 +104,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE
 
 		public void ExportContent(ElementDef oleContentDef, int currentKeyCode, XmlNode parentNode)
 			{
-			if (oleContentDef != null && oleContentDef.OleType != OleType.NONE && keyCode > 0 && parentNode != null)
+			if (oleContentDef != null && oleContentDef.OleType != OLEType.None && keyCode > 0 && parentNode != null)
 				{
 				Word.Range elementRange = GetXpressDocument().Bookmarks.GetSectionRange(keyCode);
 				Word.InlineShape oleShape = null;

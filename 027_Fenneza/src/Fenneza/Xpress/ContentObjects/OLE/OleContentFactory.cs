@@ -62,7 +62,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE
         public static bool IsOleTypeValid(OLEType oleType)
         {
             // UndefinedOLEType is rejected before any handler is created.
-            if (oleType != OLEType.UndefinedOLEType)
+            if (oleType != OLEType.None)
             {
                 OLEContent oleContent = null;
                 switch (oleType)
@@ -85,7 +85,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE
         }
         public static bool IsOleStructureValid(OLEType oleType, XmlNode oleNode)
         {
-            if (oleType != OLEType.UndefinedOLEType)
+            if (oleType != OLEType.None)
             {
                 OLEContent oleContent = null;
                 switch (oleType)

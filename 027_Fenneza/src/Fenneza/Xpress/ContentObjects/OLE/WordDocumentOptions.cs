@@ -4,7 +4,6 @@ using System.Globalization;
 using XA.Core.Util;
 
 
-using XADSLM =Fenneza.Xpress.SchemaLayoutManager.SchemaLayoutManager;
 using XA.Core.SchemaLayoutManager;
 using Fenneza.Xpress.SchemaLayoutManager;
 using XA.Core;

@@ -12,8 +12,7 @@ using REF = System.Reflection;
 using SRZ = System.Runtime.Serialization;
 using TXT = System.Text;
 using XM = System.Xml;
-using W = Word;
-using O = Office;
+using W = Microsoft.Office.Interop.Word;
 
 using S_XPRESS_CO = Fenneza.Xpress.ContentObjects;
 using S_XPRESS_CO_TABLE = Fenneza.Xpress.ContentObjects.Table;

@@ -37,11 +37,11 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle
         /// <returns></returns>
         public AttrCollection CopyAttributes(ElementDef newDef, XmlNode newFragment, XmlNode originalNode, bool preserveUniqueIDs)
         {
-            // Defaults and unique values are always filled in; a null definition uses the default
-            // element definition type instead of AutoInsert.
+            // Defaults and unique values are always filled in; with a null definition the
+            // definition is looked up by the element name, otherwise from the node itself.
             AttrCollection ac = dm.populateAttrCollection(newFragment,
                 DM.SpecialAttributeType.UseDefaultAndUniqueValuesAlways,
-                newDef == null ? DM.ElementDefType.Default : DM.ElementDefType.AutoInsert, null, false);// default values
+                newDef == null ? DM.ElementDefType.GenericDef : DM.ElementDefType.InstanceDef, null, false);// default values
 
             // The fixed attribute is set after defaults, so its value overrides any default.
             if (newDef != null)

@@ -10,7 +10,7 @@ using System.Xml;
 using System.Globalization;
 using System.Reflection;
 
-using Fenneza.Xpress.ActiveDocControl;
+using static Fenneza.Xpress.ActiveDocControl;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.GlobalData;
 using Word = Microsoft.Office.Interop.Word;

@@ -202,9 +202,9 @@ namespace Fenneza.Xpress.DataManager.ReplaceContent
                                 ErrorReporter.Report(MethodInfo.GetCurrentMethod(), e1);
                             }
 
-                            // preserveID picks the articular-clause variant, which is passed both
-                            // to serialization and to paste so they agree.
-                            DM.SpecialAttributeType specialAttributeType = (preserveID) ? DM.SpecialAttributeType.RedrawReplaceArticularClause : DM.SpecialAttributeType.RedrawReplace;
+                            // preserveID keeps the ids (only empty ones are filled), otherwise every id is
+                            // new; the same type goes to serialization and to paste so they agree.
+                            DM.SpecialAttributeType specialAttributeType = (preserveID) ? DM.SpecialAttributeType.useUniqueIDIfEmpty : DM.SpecialAttributeType.UseUniqueIDAlways;
                             XmlNode serializedRepalcedNode = new Serializer(xDoc).SerializeFragmentFromDefinition(replaceNode, replaceNodeDef, Revision.RevisionType.None,
                                 specialAttributeType, null);
 

@@ -62,7 +62,7 @@ namespace Fenneza.Xpress.DataManager.ReplaceContent
         public bool ReplaceNode(XmlNode xomNode, XmlNode replaceNode, Fenneza.Xpress.ExtensibilityDelegates.ReplaceStrategy replaceStrategy, bool preserveID = true)
         {
             // Redraw does not need the normalized export of the original node, so it is skipped.
-            XmlNode appliedExportedNode = replaceStrategy == Fenneza.Xpress.ExtensibilityDelegates.ReplaceStrategy.RedrawReplace ? null : new Serializer(this.GetXpressDocument()).NormalizeFragment(xomNode, true);
+            XmlNode appliedExportedNode = replaceStrategy == Fenneza.Xpress.ExtensibilityDelegates.ReplaceStrategy.Redraw ? null : new Serializer(this.GetXpressDocument()).NormalizeFragment(xomNode, true);
             return this.ReplaceNode(xomNode, appliedExportedNode, replaceNode, replaceStrategy, null, preserveID, false);
         }
 
@@ -202,7 +202,7 @@ namespace Fenneza.Xpress.DataManager.ReplaceContent
 
                     // Redraw is used when asked for, or when the visible structure differs and the
                     // caller did not force the in-place strategy.
-                    if (replaceStrategy == Fenneza.Xpress.ExtensibilityDelegates.ReplaceStrategy.RedrawReplace || (!this.visibleContentMatch() && !forceStrategy))
+                    if (replaceStrategy == Fenneza.Xpress.ExtensibilityDelegates.ReplaceStrategy.Redraw || (!this.visibleContentMatch() && !forceStrategy))
                         rManager = new RedrawReplace(this.GetXpressDocument(), addUndo);
                     else rManager = new XA.Core.DataManager.ReplaceContent.CSRSingleNode(this.GetXpressDocument(), xomMap, addUndo, forceStrategy);
 

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 
 using XA.Core.SchemaLayoutManager.Attributes;
 using Fenneza.Xpress.Emphasis;
-using Fenneza.Xpress.Emphasis.Specialized.Notes.NumberingDialog;
+using static Fenneza.Xpress.Emphasis.Specialized.Notes.NumberingDialog;
 
 namespace Fenneza.Xpress.SchemaLayoutManager.SpecializedEmphasis
 {

@@ -218,7 +218,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
 				this.start = this;
 				this.end = mc;
 
-				foreach (var p in tr)
+				foreach (TablePosition p in tr)
 				{
 					// Skips the origin cell and the bottom-right corner; the corner is stored
 					// after the loop.

@@ -14,7 +14,6 @@ using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.TableSubsystem.Cals.Enumerators;
 using XA.Core.TableSubsystem;
 
-using Log = XA.Core.LogBroker.LogBroker;
 #endregion
 
 namespace Fenneza.Xpress.TableSubsystem.Model

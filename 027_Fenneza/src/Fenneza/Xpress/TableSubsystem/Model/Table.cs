@@ -24,7 +24,6 @@ using Fenneza.Xpress.UI;
 using Fenneza.Xpress.UI.Breaks;
 using Fenneza.Xpress.UI.EventHandlers;
 using Fenneza.Xpress.Util;
-using FennezaWord = Fenneza.Xpress.WordInterop;
 using Fenneza.Xpress.TableSubsystem.TableStyle;
 using Microsoft.Office.Interop.Word;
 using Rectangle = Microsoft.Office.Interop.Word.Rectangle;

@@ -11,7 +11,7 @@ using WordApp = Microsoft.Office.Interop.Word.Application;
 
 using XA.Core.Properties;
 
-namespace Fenneza.Xpress.UI.CommandBars
+namespace Fenneza.Xpress.UI
 {
     /// <summary>
     /// Menu item read from XML config; it orders by optional position and resolves its caption from

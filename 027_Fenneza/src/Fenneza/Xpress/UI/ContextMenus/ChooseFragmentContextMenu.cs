@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Reflection;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Util;
 using Microsoft.Office.Core;
@@ -160,7 +160,7 @@ namespace Fenneza.Xpress.UI.ContextMenus
                     }
                     else
                     {
-                        ElementPaste.PasteElementFromClipboard(elementDef.DisplayName, captionOrDisplayName, true, false, doc, true, PasteType.kSingle);
+                        ElementPaste.PasteElementFromClipboard(elementDef.DisplayName, captionOrDisplayName, true, false, doc, true, ClipboardOps.PasteType.kSingle);
                     }
                 }               
                 

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Reflection;
 using Fenneza.Xpress.ClipboardOps;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Util;
 using Microsoft.Office.Core;

@@ -7,7 +7,7 @@ using Fenneza.Xpress.Util;
 using Fenneza.Xpress.UI.Menus;
 using Fenneza.Xpress.UI.EventHandlers;
 using Fenneza.Xpress.ClipboardOps;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using Microsoft.Office.Core;
 
 namespace Fenneza.Xpress.UI.ContextMenus

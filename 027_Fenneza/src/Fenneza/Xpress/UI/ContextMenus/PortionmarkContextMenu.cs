@@ -17,7 +17,7 @@ namespace Fenneza.Xpress.UI.ContextMenus
     /// Menu of external marking actions; each button runs its item's external method through the
     /// extensibility interface.
     /// </summary>
-    public class PortionmarkContextMenu : ContextMenu
+    public partial class PortionmarkContextMenu : ContextMenu
     {
         /// <summary>
         /// Event handler for context menu item

@@ -18,12 +18,9 @@ using IRow = Fenneza.Xpress.TableSubsystem.IRow;
 using ICell = Fenneza.Xpress.TableSubsystem.ICell;
 using ElementDef = Fenneza.Xpress.SchemaLayoutManager.ElementDef;
 using XA.Core.Util.Snapshot;
-using OasisConstruct = XA.Core.UI.Constructs.MarkupDrivenTables.OasisConstruct.OasisConstruct;
 using WordOpenXml = DocumentFormat.OpenXml.Wordprocessing;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML;
 using XA.Core.Util;
-using WordTable = Word.Table;
-using WordRow = Word.Row;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace Fenneza.Xpress.UI.EventHandlers {

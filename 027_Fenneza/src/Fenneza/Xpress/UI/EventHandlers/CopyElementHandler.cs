@@ -24,7 +24,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
             // Elements defined as inline are copied in both formats, others only as Open XML.
             ElementDef eDef = doc.DataManager.SLMInstance.GetInlineElementDef(eleToCopy.LocalName, false);
-            ElementCopy copyOp = new ElementCopy(eleToCopy, false, false, XpressDocument, eDef != null ? ElementCopy.TextRunCopyFormat.Dual : ElementCopy.TextRunCopyFormat.OpenXml);
+            ElementCopy copyOp = new ElementCopy(eleToCopy, false, false, XpressDocument, eDef != null ? ElementCopy.TextRunCopyFormat.Wrapper : ElementCopy.TextRunCopyFormat.None);
         }
     }
 }

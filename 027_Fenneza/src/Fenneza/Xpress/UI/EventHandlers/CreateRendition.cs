@@ -18,6 +18,8 @@ using Fenneza.Xpress.Services;
 using System.Xml.Serialization;
 using System.Globalization;
 using Word = Microsoft.Office.Interop.Word;
+using WdSaveFormat = Microsoft.Office.Interop.Word.WdSaveFormat;
+using WdInlineShapeType = Microsoft.Office.Interop.Word.WdInlineShapeType;
 using Sgml;
 using System.Management;
 //This class is responsible for creating Transformed Outputs.
@@ -837,7 +839,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                         dlgSaveFile.FilterIndex = 1;
                         dlgSaveFile.RestoreDirectory = true;
                         // The dialog is owned by the Word window, found by its caption.
-                        if (dlgSaveFile.ShowDialog(new WordHWND(objCurrApp.ActiveWindow.Caption)) == DialogResult.OK)
+                        if (dlgSaveFile.ShowDialog(new WordHWND(objCurrApp.ActiveWindow.Caption)) == System.Windows.Forms.DialogResult.OK)
                         {
                             fileName = dlgSaveFile.FileName;
                         }

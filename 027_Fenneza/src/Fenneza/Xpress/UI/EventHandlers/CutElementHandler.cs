@@ -33,8 +33,8 @@ namespace Fenneza.Xpress.UI.EventHandlers
             ElementDef elementDef = doc.DataManager.SLMInstance.GetInlineElementDef(targetNode.LocalName, false);
             
             ElementCopy.TextRunCopyFormat textRunFormat =
-                                            (elementDef != null) ? ElementCopy.TextRunCopyFormat.Required
-                                                                 : ElementCopy.TextRunCopyFormat.Optional;
+                                            (elementDef != null) ? ElementCopy.TextRunCopyFormat.Wrapper
+                                                                 : ElementCopy.TextRunCopyFormat.None;
             // The instance is not kept after construction.
             ElementCut cut = new ElementCut(targetNode, doc, textRunFormat);
 		}

@@ -13,6 +13,7 @@ using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Events;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.TableSubsystem;
+using Fenneza.Xpress.DataManager;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {

@@ -12,12 +12,20 @@ using Fenneza.Xpress.Util;
 namespace Fenneza.Xpress.UI.EventHandlers 
 { 
 	/// <summary>
-	/// Has no code of its own; all behaviour comes from InternalXpressClickable.
+	/// Closes the active document as Word's own Close does, asking to save changes; the
+	/// document's before-close event does the rest.
 	/// </summary>
 	public class DocumentClose : InternalXpressClickable 
     { 
 	public DocumentClose() 
 	{ 
 	} 
+
+	public override void Execute(CommandBarButton oButton)
+	{
+		object saveChanges = Word.WdSaveOptions.wdPromptToSaveChanges;
+		object missing = System.Type.Missing;
+		((Word._Document)GData.appObj.ActiveDocument).Close(ref saveChanges, ref missing, ref missing);
+	}
   } 
 } 

@@ -78,7 +78,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 dialog.FileOk += new CancelEventHandler(XACancelEventHandler);
 
                 WordHWND hwnd = new WordHWND(GData.appObj.Caption);
-                if (dialog.ShowDialog(hwnd) == DialogResult.OK)
+                if (dialog.ShowDialog(hwnd) == System.Windows.Forms.DialogResult.OK)
                 {
                     showProgressDialog(progress);
                     OpenFile(dialog.FileName, progress, useWordRendition);

@@ -341,7 +341,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 					_EI = null;
 				}
 
-				EmphasisDefCollection emphDefs = xDoc.EM.GetAvailableEmphasis(keyCode);
+				SchemaDefCollection emphDefs = xDoc.EM.GetAvailableEmphasis(keyCode);
 				ArrayList irE = _EI != null ? _EI.Root.GetAvailableEmphasisNames(true) : new ArrayList();
 				SchemaDefCollection formatting = null;
 				if (maindef != null)

@@ -376,7 +376,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
                     // Where editing is not allowed, the list holds only the current emphasis at
                     // index 1, so the shown value cannot be changed to another.
-                    if (!doc.GetAccessMode().AllowEditing || !WordUtils.IsEditableElement(iKeyCode, doc) || EM.IsEmphasisReadOnly(selection.Range))
+                    if (!doc.GetAccessMode().AllowEditing || !WordUtils.IsEditableElement(iKeyCode, doc) || EM.IsEmphasisReadOnly(selection.Range, false, false))
                     {
                         ComboBox.Clear();
                         listIndices.Clear();

@@ -40,7 +40,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 		/// <summary>
 		/// The emphasis that need to be inserted.
 		/// </summary>
-		private List<InsertElement> emphasisBeingInserted;
+		private List<AddMultipleParser.InsertElement> emphasisBeingInserted;
 
 		/// <summary>
 		/// Initializes the emphasis validator.
@@ -68,7 +68,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
         /// </summary>
         /// <param name="data">Data to be checked for insertion.</param>
         /// <param name="list">The emphasis that need to be inserted.</param>
-        public EmphasisItemValidator(ISelectionData data, List<InsertElement> list)
+        public EmphasisItemValidator(ISelectionData data, List<AddMultipleParser.InsertElement> list)
         {
             dataToBeChecked = data;
             this.emphasisBeingInserted = list;
@@ -160,7 +160,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 								// can be compared with DisplayName of emphases that stay open
 								// around the cursor.
 								List<string> emphasisBeingInsertedFriendlyNames = new List<string>();
-								foreach (InsertElement element in emphasisBeingInserted)
+								foreach (AddMultipleParser.InsertElement element in emphasisBeingInserted)
 								{
 									string nameToInsert = element.Name;
 									if (!nameToInsert.ToUpper(CultureInfo.InvariantCulture).Equals(EmphasisManager.Normal.ToUpper(CultureInfo.InvariantCulture)))
@@ -196,7 +196,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
 							if (childrenAreValid)
 							{
-								foreach (InsertElement element in emphasisBeingInserted)
+								foreach (AddMultipleParser.InsertElement element in emphasisBeingInserted)
 								{
 									// Only top-level entries (no Parent) are checked against the
 									// cursor; nested entries are governed by their own parent.
@@ -286,7 +286,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 				{
 					bool flg = false;	// default insertion
 					// Check all the items in the list to be inserted. They have to be available in the schema.
-					foreach(InsertElement element in this.emphasisBeingInserted)
+					foreach (AddMultipleParser.InsertElement element in this.emphasisBeingInserted)
 					{
 						string str = element.Name;
 						// Normal is skipped because it is the default style rather than a schema

@@ -14,6 +14,7 @@ using XA.Core.TableSubsystem.DataTypes;
 using XA.Core.Util.DocumentProtection;
 using Fenneza.Xpress.TableSubsystem;
 using Word = Microsoft.Office.Interop.Word;
+using TableStyle = Fenneza.Xpress.TableSubsystem.TableStyle;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {
@@ -111,7 +112,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                     currentCol = Color.Transparent; // some inconsistency, fall back to transparent
 
                 XA.Core.UI.Dialogs.frmTableCellShading sw = new XA.Core.UI.Dialogs.frmTableCellShading( currentCol, availableColors, null );
-                if ( sw.ShowDialog( new WordHWND( GlobalData.GData.appObj.Caption ) ) == DialogResult.OK )
+                if ( sw.ShowDialog( new WordHWND( GlobalData.GData.appObj.Caption ) ) == System.Windows.Forms.DialogResult.OK )
                 {
                     // Take a snap shot of the old data for the undo queue
                     UndoTableCellShading undoSettings = new UndoTableCellShading( range.Cells, sw.SelectedColor );

@@ -14,6 +14,7 @@ using XA.Core.Formatting;
 using XA.Core.UI.Dialogs;
 using Office = Microsoft.Office.Core;
 using Word = Microsoft.Office.Interop.Word;
+using TableStyle = Fenneza.Xpress.TableSubsystem.TableStyle;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {
@@ -1564,7 +1565,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
                 frmTableCellShading dlgMarkInstruction = new frmTableCellShading(systemColor,
                     availableColors.Count > 0 ? availableColors : null, XA.Core.Properties.CoreUI.TextFontColorDlg_title);
-                if (dlgMarkInstruction.ShowDialog(new WordHWND(GlobalData.GData.appObj.Caption)) == DialogResult.OK)
+                if (dlgMarkInstruction.ShowDialog(new WordHWND(GlobalData.GData.appObj.Caption)) == System.Windows.Forms.DialogResult.OK)
                 {
                     // Picking Transparent means "remove colour" and gives NoColor (-1), which
                     // later becomes the base colour.
@@ -1677,7 +1678,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 System.Drawing.Color systemColor = XA.Core.Formatting.FormatUtils.GetSystemColorFromWdColorIndex(startColorIndex);
 
                 frmTableCellShading dlgMarkInstruction = new frmTableCellShading(systemColor, highlightColors, XA.Core.Properties.CoreUI.HighlightColorDlg_title);
-                if (dlgMarkInstruction.ShowDialog(new WordHWND(GlobalData.GData.appObj.Caption)) == DialogResult.OK)
+                if (dlgMarkInstruction.ShowDialog(new WordHWND(GlobalData.GData.appObj.Caption)) == System.Windows.Forms.DialogResult.OK)
                 {
                     highlightColorValue = (int)XA.Core.Formatting.FormatUtils.GetWDColorIndexFromSystemColor(dlgMarkInstruction.SelectedColor);
                     OKButtonClicked = true;
@@ -2096,7 +2097,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                         }
                         if (fDef != null)
                         {
-                            XmlElement eNode = xDoc.DataManager.getElementNode(iKeyCode);
+                            XmlNode eNode = xDoc.DataManager.getElementNode(iKeyCode);
                             if (!Fenneza.Xpress.Util.WordUtils.IsEditableElement(eNode))
                             {
                                 return true;

@@ -18,8 +18,6 @@ using Fenneza.Xpress.SchemaLayoutManager;
 
 using XA.Core.GlobalData;
 using XA.Core.DataManager.XOMStructureModifications;
-using XALog = XA.Core.Services.XALog;
-using LoggingSource = XA.Core.Services.XALog.LoggingSource;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {
@@ -133,7 +131,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 if (validSelection(topLevelNodes, xDoc.DataManager))
                 {
                     IndentFactory fac = new IndentFactory();
-                    XOMStructureModification mod =
+                    Indent mod =
                         fac.CreateIndent(type);
                     mod.Execute(xDoc, topLevelNodes, true);
                 }
@@ -422,7 +420,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                     List<XmlNode> selectedNodes = new List<XmlNode>();
                     selectedNodes.Add(xDoc.DataManager.getElementNode(iKeyCode));
                     IndentFactory fac = new IndentFactory();
-                    XOMStructureModification mod =
+                    Indent mod =
                         fac.CreateIndent(indentType);
                     mod.Execute(xDoc, selectedNodes, true);
                 }

@@ -180,7 +180,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 					}
 					else
 					{
-						if (GData.appObj.WordVersion >= Fenneza.Xpress.XpressDocument.WordVersion.Word2010)
+						if (GData.appObj.WordVersion >= Fenneza.Xpress.GlobalData.WordVersion.Word2010)
 						{
 							bool wasScreenUpdating = GData.appObj.ScreenUpdating;
 							if (wasScreenUpdating == true)

@@ -353,7 +353,7 @@ namespace Fenneza.Xpress.UI.EventHandlers{
                     // Only an XmlElement result is pasted. Any other non-null result, or null,
                     // still reports External, so the caller treats it as handled.
                     if(result != null && result is XmlElement){
-                        ElementPaste.ValidateAndPasteElement(initialElement, insElem.Name, true, ((XmlElement)result).OuterXml, false, insertPrevious, xDoc, PasteType.kSingle);
+                        ElementPaste.ValidateAndPasteElement(initialElement, insElem.Name, true, ((XmlElement)result).OuterXml, false, insertPrevious, xDoc, ClipboardOps.PasteType.kSingle);
                         if(xDoc.DocConfig.SkipEmpties){
                             WordUtils.MoveSelectionToPrevNonEmpty(xDoc, true, false);
                             selAlreadyInNonEmpty = true;
@@ -475,7 +475,7 @@ namespace Fenneza.Xpress.UI.EventHandlers{
                 }//if
                 ofd.InitialDirectory = GData.GData.PictureDirectory;
                 ofd.Multiselect = false;
-                if(ofd.ShowDialog(new WordHWND(GData.GData.appObj.Caption))==DialogResult.OK){
+                if(ofd.ShowDialog(new WordHWND(GData.GData.appObj.Caption))==System.Windows.Forms.DialogResult.OK){
                     string filePath = ofd.FileName;
                     GData.GData.PictureDirectory = System.IO.Path.GetDirectoryName(filePath);
                     if(!ImageFile.ValidateImageFile(filePath, ofd.Filter)){

@@ -130,7 +130,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                         HyperlinkDialog hyperlinkDialog = new HyperlinkDialog(isDirRef, (isDirRef ? "<<SelectionInDocument>>" : selection.Text), isIndirectRef);
 
 
-                        if (hyperlinkDialog.ShowDialog(new WordHWND(GData.appObj.Caption)) == DialogResult.OK)
+                        if (hyperlinkDialog.ShowDialog(new WordHWND(GData.appObj.Caption)) == System.Windows.Forms.DialogResult.OK)
                         {
                             // Typing is cleared before insertion so the key hook does not treat
                             // the inserted text as user typing.

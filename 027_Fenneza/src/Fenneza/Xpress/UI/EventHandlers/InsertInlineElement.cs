@@ -271,7 +271,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                                                 object tagContent = null;
                                                 try
                                                 {
-                                                      tagContent = this.ActiveDocControl.ei.InvokeExternalMethod(eDef.ExternalMethodID, xDoc, null, parameters, false, true);
+                                                      tagContent = ActiveDocControl.ei.InvokeExternalMethod(eDef.ExternalMethodID, xDoc, null, parameters, false, true);
                                                 }
                                                 catch (Exception e)
                                                 {
@@ -494,7 +494,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                   dialogImage.InitialDirectory = GData.PictureDirectory;
                   dialogImage.Multiselect = false;
 
-                  if (dialogImage.ShowDialog(new WordHWND(GData.appObj.Caption)) == DialogResult.OK)
+                  if (dialogImage.ShowDialog(new WordHWND(GData.appObj.Caption)) == System.Windows.Forms.DialogResult.OK)
                   {
                         string fn = dialogImage.FileName;
                         GData.PictureDirectory = Path.GetDirectoryName(fn);
@@ -673,10 +673,10 @@ namespace Fenneza.Xpress.UI.EventHandlers
                                                       {
                                                             SchemaDefCollection keepMediaElementDefs = new SchemaDefCollection();
 
-                                                            // With "none" the element's own list is used; with
+                                                            // With "yes" the element's own list is used; with
                                                             // "restricted" the emphasis decides; any other value
                                                             // leaves the list empty so nothing is added.
-                                                            if (uniqueIdDef.AllowMedia == AllowInlineElementType.none)
+                                                            if (uniqueIdDef.AllowMedia == AllowInlineElementType.yes)
                                                             {
                                                                   keepMediaElementDefs = mediaElementDefs;
                                                             }
@@ -687,7 +687,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
                                                             SchemaDefCollection keepOleElementDefs = new SchemaDefCollection();
 
-                                                            if (uniqueIdDef.AllowOLE == AllowInlineElementType.none)
+                                                            if (uniqueIdDef.AllowOLE == AllowInlineElementType.yes)
                                                             {
                                                                   keepOleElementDefs = oleElementDefs;
                                                             }

@@ -102,7 +102,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                     // By passing the Word window we establish a shared identity, and because of this the dialog will appear 
                     // on top of Word without ever going behind.
                     var fHWND = new WordHWND(GlobalData.GData.appObj.Caption);
-                    if (dlg.ShowDialog(fHWND) == DialogResult.OK)
+                    if (dlg.ShowDialog(fHWND) == System.Windows.Forms.DialogResult.OK)
                     {                        
                         XmlNode exportedNode = null;
                         bool isValidInsertionPossibleForDialogSelection = false;
@@ -217,7 +217,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                                         elementdef, false, dlg.NodePath,refInfo, true);
 
                                     ElementPaste.ValidateAndPasteElement(elementNodeTypeToBeInserted,
-                                        elementNodeTypeToBeInserted, true, (exportedNode as XmlElement).OuterXml, false, false, XpressDocument, PasteType.kSingle);
+                                        elementNodeTypeToBeInserted, true, (exportedNode as XmlElement).OuterXml, false, false, XpressDocument, ClipboardOps.PasteType.kSingle);
 
                                     // MoveSelectionToPrevNonEmpty
                                     if (XpressDocument.DocConfig.SkipEmpties)

@@ -83,7 +83,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             {
                 // The index passed to Rows is one less than the row number used for WordCell
                 // below.
-                Word.Row wordRow = xDoc.TableMgr.Range.Table.Rows[wordRowIndex - 1];
+                IRow wordRow = xDoc.TableMgr.Range.Table.Rows[wordRowIndex - 1];
 
                 Word.Cell topLeftCell = xDoc.TableMgr.Range.Table.Data.WordCell(wordRowIndex, 1);
                 Word.Cell bottomRightCell = xDoc.TableMgr.Range.Table.Data.WordCell(xDoc.TableMgr.Range.Table.Rows.Last.Row.Index,
@@ -247,7 +247,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                         //Paste the rows in the beginning of the next element
                         Fenneza.Xpress.SchemaLayoutManager.ElementDef def = xDoc.DataManager.getElementDef(tableKeyCode);
 
-                        ElementPaste.PasteElementFromClipboard(def.DisplayName, null, true, false, xDoc, true, PasteType.kSingle);
+                        ElementPaste.PasteElementFromClipboard(def.DisplayName, null, true, false, xDoc, true, ClipboardOps.PasteType.kSingle);
 
                         // The element after the pasted one becomes the place where the break is
                         // inserted.
@@ -801,7 +801,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 {
                     enabled = false;
                 }
-                else if (getBreakRestrictionType(data.XpressDocument) == BreakRestrictionType.disabled)
+                else if (getBreakRestrictionType(data.XpressDocument) == BreakRestrictionType.restricted)
                 {
                     BookmarkInfo nextBkInfo = null;
                     try 

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Fenneza.Xpress.Util;
+using Fenneza.Xpress.Services;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.UI.Dialogs;
@@ -72,7 +73,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                               string styleName = GetAttribute(EventParamName.style.ToString());
                               if (!string.IsNullOrEmpty(styleName))
                               {
-                                    TableStyles styles = this.definition.Configuration.TableStyles;
+                                    var styles = this.definition.Configuration.TableStyles;
                                     this.style = (styles.ContainsKey(styleName)) ? styles[styleName] : styles.Default;
                               }
                         }
@@ -219,7 +220,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                   using (frmInsertTable dialog = new frmInsertTable())
                   {
                         dialog.AllowableTableDefinitions.AddRange(this.allowableTableDefinitions);
-                        if (dialog.ShowDialog(new WordHWND(Xpress.GlobalData.GData.appObj.Caption)) == DialogResult.OK)
+                        if (dialog.ShowDialog(new WordHWND(Xpress.GlobalData.GData.appObj.Caption)) == System.Windows.Forms.DialogResult.OK)
                         {
                               this.insert(dialog.Definition, dialog.Template, dialog.Style, dialog.Rows, dialog.Columns);
                         }

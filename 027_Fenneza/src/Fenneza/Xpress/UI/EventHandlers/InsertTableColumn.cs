@@ -182,7 +182,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 				// rightmost for a right insert.
 				IColumn column = sideToInsertInto == Direction.Left ? columns.First.Column : columns.Last.Column;
 
-				int startColumn = column.RealPosition;
+				int startColumn = column.RealPosition.Column;
 				if (sideToInsertInto == Direction.Left)
 				{
 					column = column.Previous;

@@ -10,6 +10,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 	using Office = Microsoft.Office.Core;
 	using Fenneza.Xpress.TrackChanges;
     using Fenneza.Xpress.Services;
+    using Fenneza.Xpress.Util;
     using System.Windows.Forms;
 
     /// <summary>

@@ -14,7 +14,6 @@ using Microsoft.Office.Core;
 using Fenneza.Xpress.TableSubsystem.Model;
 using Fenneza.Xpress.Events;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
-using OasisConstruct = XA.Core.UI.Constructs.MarkupDrivenTables.OasisConstruct.OasisConstruct;
 using WordOpenXml = DocumentFormat.OpenXml.Wordprocessing;
 using XA.Core.TableSubsystem.Features;
 using XA.Core.TableSubsystem.DataTypes;

@@ -33,7 +33,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             object missingValue = System.Reflection.Missing.Value;
 
             //Versions after Word 2010 get the simple markup options
-            if (GData.appObj.WordVersion > AppVersion.WORD14)
+            if (GData.appObj.WordVersion > WordVersion.Word2010)
             {
                 ComboBox.AddItem("Simple Markup", missingValue);
                 ComboBox.AddItem("All Markup", missingValue);
@@ -80,7 +80,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
         public void ShowAllMarkup()
         {
             if (!Initialized) return;
-            if (GData.appObj.WordVersion > AppVersion.WORD14)
+            if (GData.appObj.WordVersion > WordVersion.Word2010)
             {
                 SetCombo("All Markup");
             }
@@ -135,7 +135,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
         {
             XpressDocument doc = XpressDocument;
             WordDocument wordDoc = doc.WordDocument;
-            Word.Document d = wordDoc.WrappedApplication;
+            Word.Document d = wordDoc;
             try
             {
                 // Names with no matching case, including null, leave the view unchanged.

@@ -156,7 +156,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 							mergedWordCells.Add(dataObj.Cell(cell));
 						}
 
-						Fenneza.Xpress.TableSubsystem.TableRegion exiting = new Fenneza.Xpress.TableSubsystem.TableRegion(tableRange.GetRegion());
+						Fenneza.Xpress.TableSubsystem.TableRegion exiting = new Fenneza.Xpress.TableSubsystem.TableRegion(tableRange.GetRegion(false));
 
 						tableRange.Cells.Merge();
 

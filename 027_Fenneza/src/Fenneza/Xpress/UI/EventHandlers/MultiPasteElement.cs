@@ -81,7 +81,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                             // After a split the paste goes to the previous part.
                             goPrevious = true;
                         }
-                        ElementPaste.PasteElementFromClipboard(oButton.Parameter, oButton.Parameter, true, goPrevious, this.XpressDocument, true, PasteType.kMultiple);
+                        ElementPaste.PasteElementFromClipboard(oButton.Parameter, oButton.Parameter, true, goPrevious, this.XpressDocument, true, ClipboardOps.PasteType.kMultiple);
 
 					}
 					catch

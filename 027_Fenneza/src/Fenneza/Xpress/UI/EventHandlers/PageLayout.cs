@@ -7,6 +7,7 @@ using Microsoft.Office.Interop.Word;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.UI.Breaks;
 using Fenneza.Xpress.UI.Breaks.Dialogs;
+using PageSetup = Fenneza.Xpress.UI.Breaks.Dialogs.PageSetup;
 using Fenneza.Xpress.Util;
 
 
@@ -37,7 +38,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                     // The orientation is captured before the dialog runs so that a change made in
                     // the dialog can be detected after it closes.
                     OrientationType origOrientationToSet = ps.OrientationChosen;
-                    if (ps.ShowDialog(new WordHWND(GData.appObj.Caption)) != DialogResult.OK)
+                    if (ps.ShowDialog(new WordHWND(GData.appObj.Caption)) != System.Windows.Forms.DialogResult.OK)
                     {
                         return;
                     }

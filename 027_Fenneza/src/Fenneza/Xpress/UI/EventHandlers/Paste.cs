@@ -252,7 +252,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 ed = this.XpressDocument.DataManager.getElementDef(xn);
             }
 
-            this.ActiveDocControl.ei.InsertComponent(xDoc, xn, xDoc);
+            ActiveDocControl.ei.InsertComponent(xDoc, xn, xDoc);
 
             return prevMediaMetadata;
         }
@@ -535,7 +535,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             ofd.Title = XA.Core.Properties.Resources.InsertPictureTitlebar;
             ofd.InitialDirectory = GData.PictureDirectory;
             ofd.Multiselect = false;
-            if (ofd.ShowDialog(new WordHWND(GData.appObj.Caption)) == DialogResult.OK)
+            if (ofd.ShowDialog(new WordHWND(GData.appObj.Caption)) == System.Windows.Forms.DialogResult.OK)
             {
                 string media_url = ofd.FileName;
                 // The folder is remembered even if the chosen file then fails validation.

@@ -120,7 +120,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                             if (bi.KeyCode > 0)
                             {
                                 TextRun cut = this.XpressDocument.EM.GetEmphasisTextRun(currentSelectedTextRange, bi.KeyCode);
-                                this.XpressDocument.Undo.Report(Undo.UndoEngine.KeyReport.Cut, startPos, cut);
+                                this.XpressDocument.Undo.Report(Fenneza.Xpress.Undo.UndoEngine.KeyReport.Cut, startPos, cut);
                                 WordUtils.DeleteEmphasis(currentSelectedTextRange, string.Empty, this.XpressDocument);
                             }
                         }
@@ -139,12 +139,12 @@ namespace Fenneza.Xpress.UI.EventHandlers
                         }
                         if (Parameters != null && Parameters.ContainsKey(DuplicateCaptionParameterName))
                         {
-                            ElementPaste.PasteElementFromClipboard(elementDisplayName, Parameters[DuplicateCaptionParameterName] as string, true, gotoPrevious, this.XpressDocument, true, PasteType.kSingle);
+                            ElementPaste.PasteElementFromClipboard(elementDisplayName, Parameters[DuplicateCaptionParameterName] as string, true, gotoPrevious, this.XpressDocument, true, ClipboardOps.PasteType.kSingle);
                         }
                         else
                         {
 
-                            ElementPaste.PasteElementFromClipboard(elementDisplayName, oButton.Caption, true, false, this.XpressDocument, true, PasteType.kSingle);
+                            ElementPaste.PasteElementFromClipboard(elementDisplayName, oButton.Caption, true, false, this.XpressDocument, true, ClipboardOps.PasteType.kSingle);
                         }
 
                     }
@@ -157,7 +157,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                         // step.
                         int finalUndoCount = this.XpressDocument.Undo.Count;
                         if ((finalUndoCount - initialUndoCount) > 1)
-                            this.XpressDocument.Undo.Add(new Undo.UndoMultiple(finalUndoCount - initialUndoCount));
+                            this.XpressDocument.Undo.Add(new Fenneza.Xpress.Undo.UndoMultiple(finalUndoCount - initialUndoCount));
                     }
                 }
             }             

@@ -29,7 +29,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                   return keyCode > 0;
             }
 
-            protected override Fenneza.Xpress.Bookmarks.BookmarkInfo getSectionBreakBookmarkInfo(
+            protected override Fenneza.Xpress.BookmarkInfo getSectionBreakBookmarkInfo(
                         XpressDocument xDoc,
                         Microsoft.Office.Interop.Word.Range range)
             {

@@ -519,7 +519,7 @@ namespace Fenneza.Xpress.UI.EventHandlers {
                 // again.
                 replaceNode.SetAttribute("_already_down_loaded_", "true");
                 // elemDef.DisplayName is read even when no definition was found.
-                ElementPaste.ValidateAndPasteElement(elemDef.DisplayName, originalCaption, true , replaceNode.OuterXml, true, false, xDoc, PasteType.kSingle);
+                ElementPaste.ValidateAndPasteElement(elemDef.DisplayName, originalCaption, true , replaceNode.OuterXml, true, false, xDoc, ClipboardOps.PasteType.kSingle);
                 status = true;
             }
             if (!status) {

@@ -59,10 +59,10 @@ namespace Fenneza.Xpress.UI.EventHandlers
 					// The dialog is shown only when errors exist. "Complete" is reported when
 					// there were none or the user finished with OK.
 					if (errorCount > 0)
-						retVal = spellCheckDlg.ShowDialog(new WordHWND(xDoc.WordDocument.Name));
+						retVal = (DialogResult)spellCheckDlg.ShowDialog(new WordHWND(xDoc.WordDocument.Name));
 
 					if ((errorCount == 0) || (retVal == DialogResult.OK))
-						MessageBox.Show(new WordHWND(xDoc.WordDocument.Name), Resources.SpellCheckComplete, Resources.MicrosoftWord, System.Windows.Forms.MessageBoxButtons.OK, 
+						System.Windows.Forms.MessageBox.Show(new WordHWND(xDoc.WordDocument.Name), Resources.SpellCheckComplete, Resources.MicrosoftWord, System.Windows.Forms.MessageBoxButtons.OK, 
 							System.Windows.Forms.MessageBoxIcon.Information);
 				}
 			}

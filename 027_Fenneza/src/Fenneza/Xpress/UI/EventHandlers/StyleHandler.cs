@@ -10,7 +10,7 @@ using XA.Core.GlobalData;
 using XA.Core.Util.DocumentProtection;
 using XA.Core.Properties;
 using XA.Core.DataManager;
-using XA.Core.DataManager.InsertablesMenuBase;
+using InsertableMetadata = XA.Core.DataManager.InsertablesMenuBase.InsertableMetadata;
 using GData = Fenneza.Xpress.GlobalData;
 using Util = Fenneza.Xpress.Util;
 using SchemaLayoutMgr = Fenneza.Xpress.SchemaLayoutManager;

@@ -11,7 +11,6 @@ using Word = Microsoft.Office.Interop.Word;
 using XP = XA.Core.Properties;
 using System.Windows.Forms;
 using Fenneza.Xpress.UI.Dialogs;
-using Spy = Fenneza.Xpress.GlobalData.XpressSpy;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.TableSubsystem;
 using System.IO;

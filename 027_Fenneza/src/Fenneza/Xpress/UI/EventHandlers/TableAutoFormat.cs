@@ -7,7 +7,6 @@ using Fenneza.Xpress.Util;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core;
 using Fenneza.Xpress.Undo;
-using Spy = Fenneza.Xpress.GlobalData.XpressSpy;
 using System.Windows.Forms;
 using Word = Microsoft.Office.Interop.Word;
 using XA.Core.TableSubsystem.Undo;
@@ -112,7 +111,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             // The current style is preselected in the dialog and kept, so choosing the same style
             // again does nothing.
             string orgStyle = dlg.DefaultStyle = range.Table.Settings[XA.Core.TableSubsystem.TableDatatype.TABLE_STYLE].Value;
-            if (DialogResult.OK == dlg.ShowDialog( new Fenneza.Xpress.UI.WordHWND(GlobalData.GData.appObj.Caption) ))
+            if (System.Windows.Forms.DialogResult.OK == dlg.ShowDialog( new Fenneza.Xpress.UI.WordHWND(GlobalData.GData.appObj.Caption) ))
             {
                 if (orgStyle != dlg.SelectedStyle.Name)
                 {

@@ -65,7 +65,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 // && short-circuit in Enabled to run only after AreWeInATable is true.
                 if ( Manager.Range != null && Manager.Range.HasTables )
                 {
-                    System.Xml.XmlElement node = Manager.Range.Table.Node;
+                    System.Xml.XmlNode node = Manager.Range.Table.Node;
                     return ( WordUtils.IsConrefElement( node, null ) );
                 }
                 else

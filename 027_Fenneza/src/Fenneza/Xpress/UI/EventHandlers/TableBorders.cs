@@ -8,6 +8,7 @@ using Fenneza.Xpress.Util;
 using Word = Microsoft.Office.Interop.Word;
 using Microsoft.Office.Core;
 using TableDatatype = XA.Core.TableSubsystem.TableDatatype;
+using TableStyle = Fenneza.Xpress.TableSubsystem.TableStyle;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {

@@ -14,6 +14,7 @@ using XA.Core.TableSubsystem.Features;
 using XA.Core.TableSubsystem.Interfaces;
 using HorizontalAlignment = XA.Core.TableSubsystem.TableStyle.HorizontalAlignment;
 using VerticalAlignment = XA.Core.TableSubsystem.TableStyle.VerticalAlignment;
+using TableStyle = XA.Core.TableSubsystem.TableStyle;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {
@@ -216,7 +217,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
       }
 
       frmCellAlignment form = (frmCellAlignment)sender;
-      if(form.DialogResult == DialogResult.OK)
+      if(form.DialogResult == System.Windows.Forms.DialogResult.OK)
       {
         // Update button's associated icon
         if(form.FaceId != 0 && Control != null)

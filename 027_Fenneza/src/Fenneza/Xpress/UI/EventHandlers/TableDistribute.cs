@@ -51,7 +51,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
           if(range != null && range.HasTables)
           {
             // Only the first column's constraints decide whether the widths can change.
-            if(!range.Columns.First.Constraints.CanModifyColumnWidth)
+            if(!((TableConstraints)range.Columns.First.Constraints).CanModifyColumnWidth)
             {
               value = false;
             }

@@ -41,7 +41,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
       dlg.AddTest(new HeadingRowsRepeatTest());
       dlg.AddTest(new InsertDeleteColumns());
       // Owned by the Word window so the dialog stays in front of the document.
-      if(dlg.ShowDialog(new WordHWND(GData.appObj.Caption)) == DialogResult.OK)
+      if(dlg.ShowDialog(new WordHWND(GData.appObj.Caption)) == System.Windows.Forms.DialogResult.OK)
       {
         ITest test = dlg.SelectedTest;
         int iterations = dlg.Iterations;

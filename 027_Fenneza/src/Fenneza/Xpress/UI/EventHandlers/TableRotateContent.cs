@@ -11,6 +11,8 @@ using XA.Core.TableSubsystem.DataTypes;
 using XA.Core.TableSubsystem.Interfaces;
 using XA.Core.TableSubsystem.Validation;
 using Orientation = XA.Core.TableSubsystem.Orientation;
+using Fenneza.Xpress.TableSubsystem;
+using XA.Core.GlobalData;
 
 namespace Fenneza.Xpress.UI.EventHandlers
 {
@@ -49,7 +51,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
           break;
       }
 
-      DialogResult result = dlg.ShowDialog(new WordHWND((string)GData.appObj.Caption));
+      DialogResult result = (DialogResult)dlg.ShowDialog(new WordHWND((string)GData.appObj.Caption));
       if(result != DialogResult.OK)
       {
           return;

@@ -304,6 +304,27 @@ namespace Fenneza.Xpress.UI.EventHandlers
         }
 
         /// <summary>
+        /// Spacing of the empty paragraph of a break element: in the alternate state the fixed
+        /// section break spacing, so the break stays visible; otherwise the saved empty style spacing.
+        /// </summary>
+        public void RefreshSectionbreakEmpty(int keyCode, bool altState)
+        {
+            Word.Bookmark bookmark = XpressDocument.Bookmarks.getBookmarkForKeyCode(keyCode);
+            if (bookmark == null)
+            {
+                return;
+            }
+            Word.ParagraphFormat format = bookmark.Range.ParagraphFormat;
+            format.LineSpacingRule = altState ? Word.WdLineSpacing.wdLineSpaceExactly : emptyLineSpacingRule;
+            if (altState || emptyLineSpacingRule == Word.WdLineSpacing.wdLineSpaceExactly ||
+                emptyLineSpacingRule == Word.WdLineSpacing.wdLineSpaceMultiple ||
+                emptyLineSpacingRule == Word.WdLineSpacing.wdLineSpaceAtLeast)
+            {
+                format.LineSpacing = altState ? SectionBreakLineSpacing : emptylineSpacing;
+            }
+        }
+
+        /// <summary>
         /// Converts color value from string to Word.WdColor type.
         /// </summary>
         /// <param name="color">Color value as string</param>

@@ -7,7 +7,7 @@ using Fenneza.Xpress.Events;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.TableSubsystem;
-using Fenneza.Xpress.TableSubsystem.TableRows;
+using static Fenneza.Xpress.TableSubsystem.TableRows;
 using Fenneza.Xpress.Util;
 using Microsoft.Office.Core;
 using Word = Microsoft.Office.Interop.Word;

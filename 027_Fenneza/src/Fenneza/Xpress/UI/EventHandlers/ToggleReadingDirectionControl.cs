@@ -120,7 +120,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                         EnableButton = true;
                         var bInfo = XpressDocument.Bookmarks.getBookmarkInfo(doc.CurrentKeyCode);
                         var cursorNode = doc.DataManager.getElementNode(doc.CurrentKeyCode);
-                        if (bInfo != null && bInfo.DataItem != null && WordUtils.IsEditableElement(cursorNode: cursorNode))
+                        if (bInfo != null && bInfo.DataItem != null && WordUtils.IsEditableElement(cursorNode))
                         {
                             var readingDirection = GetAttribute("directionAttribute");
 

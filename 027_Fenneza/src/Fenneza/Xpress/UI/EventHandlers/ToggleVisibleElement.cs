@@ -61,7 +61,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
                     try
                     {
-                        if (visibilityType == ToggleElementVisiblility.VisibilityType.Visible)
+                        if (visibilityType == ToggleElementVisiblility.VisibilityType.Show)
                         {
                             // The position is restored only when making visible; the bookmark is
                             // then removed, and failures are ignored because it may be gone.

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using Fenneza.Xpress.GlobalData;
-using Fenneza.Xpress.UI.CommandBars;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.Util;
 using Microsoft.Office.Core;

@@ -7,7 +7,6 @@ using Fenneza.Xpress.Events;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.AddContent.VisibleKeys;
-using Fenneza.Xpress.UI.CommandBars;
 using Fenneza.Xpress.Util;
 using Microsoft.Office.Core;
 using XA.Core.Properties;

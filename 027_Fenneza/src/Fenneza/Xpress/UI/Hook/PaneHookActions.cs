@@ -10,6 +10,7 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Emphasis;
+using WordVersions = Fenneza.Xpress.GlobalData.WordVersion;
 
 namespace Fenneza.Xpress.UI.Hook
 {
@@ -90,7 +91,7 @@ namespace Fenneza.Xpress.UI.Hook
                     return;
                 }
 
-                this.Type = this.Application.ActiveWindow.View.SplitSpecial;
+                this.Type = (PaneType)this.Application.ActiveWindow.View.SplitSpecial;
 
                 // SplitSpecial reports None while the document map is open, so the map has to be
                 // detected separately.

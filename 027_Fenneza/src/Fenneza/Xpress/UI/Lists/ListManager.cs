@@ -657,7 +657,7 @@ namespace Fenneza.Xpress.UI.Lists
                 var dlg = new SetNumberingDialog();
                 dlg.StartAtNumber = item.GetCurrentNumber();
 
-                if (dlg.ShowDialog(new WordHWND(GlobalData.GData.appObj.Caption)) == DialogResult.OK)
+                if (dlg.ShowDialog(new WordHWND(GlobalData.GData.appObj.Caption)) == System.Windows.Forms.DialogResult.OK)
                 {
                     // The undo entry stores the numbering attribute from before the change, so it
                     // must be created before SetNumbering changes it.
@@ -1541,7 +1541,7 @@ namespace Fenneza.Xpress.UI.Lists
                 var dlg = new SetNumberingDialog();
                 dlg.StartAtNumber = item.GetCurrentNumber();
 
-                if (dlg.ShowDialog(new WordHWND(GlobalData.GData.appObj.Caption)) == DialogResult.OK)
+                if (dlg.ShowDialog(new WordHWND(GlobalData.GData.appObj.Caption)) == System.Windows.Forms.DialogResult.OK)
                 {
                     // The undo entry records the new start value that was entered.
                     var undo = new OutlineUndoListSetAt(GetListItemHandler, keyCode, dlg.StartAtNumber);

@@ -347,7 +347,7 @@ namespace Fenneza.Xpress.XOMSerializer.TrackChangeConversion
                     string action = rni.GetAttribute("action");
                     if (action == "start")
                     {
-                        rni.ElementType = isIns ? TrackChangeElementType.Ins : TrackChangeElementType.Del;
+                        rni.ElementType = isIns ? TrackChangeElementType.InsS : TrackChangeElementType.DelS;
                     }
                     else if (action == "end")
                     {

@@ -10,8 +10,6 @@ using XA.Core.DataManager;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.Util;
 using Fenneza.Xpress.GlobalData;
-using Globals = Fenneza.Xpress.GlobalData.Globals;
-using FieldInfo = XA.Core.Schema.FieldInfo;
 
 namespace XA.Core.ClipboardOps.ConvertToPaste
 {

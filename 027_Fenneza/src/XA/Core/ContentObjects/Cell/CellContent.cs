@@ -3,9 +3,10 @@ using System.Reflection;
 using System.Xml;
 using System.Runtime.Serialization;
 using Word = Microsoft.Office.Interop.Word;
+using Fenneza.Xpress;
 using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.TableSubsystem;
@@ -97,6 +98,14 @@ namespace XA.Core.ContentObjects.Cell
         /// When not refreshing, markup comes from the held Content. When refreshing, the cell node
         /// is reparsed, and each nested CellContent found replaces Content and adds its markup.
         /// </summary>
+        /// <summary>
+        /// Cells are rendered with their table (as for TableContent, rendering through Word is
+        /// not used).
+        /// </summary>
+        public override void Render(AttrCollection attrs, Word.Range range, bool originalTC, bool comingFromUndo, int elementKeyCode)
+        {
+        }
+
         internal override string CreateMarkupContent(IBuilderFactory builderFactory, int keyCode, InlineDataItem idi, BuildType type)
         {
             DataItemHandler insertSectionHandler = null;

@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Runtime.Serialization;
 using Word = Microsoft.Office.Interop.Word;
+using Fenneza.Xpress;
 using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.GlobalData;
@@ -148,7 +149,7 @@ namespace XA.Core.ContentObjects.Section
             {
                 // Registers the attribute against the element key so that later changes to it can
                 // be tied back to this element.
-                this.GetXpressDocument().AttributeChangedEvent.RegisterAttribute(attr.AttrNode, elementKeyCode);
+                this.GetXpressDocument().AttributeChangedEvent.RegisterAttribute(attr.AttrNode as System.Xml.XmlAttribute, elementKeyCode);
                 attribute = attr.AttrNode.InnerText;
             }
 

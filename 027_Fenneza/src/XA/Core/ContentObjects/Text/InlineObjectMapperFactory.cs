@@ -12,14 +12,14 @@ using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible;
 using System.Globalization;
 using Fenneza.Xpress.XOMSerializer;
-using OpenXMLRunParser.RunEngine;
+using static OpenXMLRunParser.RunEngine;
 using Fenneza.Xpress.ContentObjects;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.ContentObjects.Media;
 using Fenneza.Xpress.ContentObjects.OLE;
-using Fenneza.Xpress.ContentObjects.TextRun;
+using static Fenneza.Xpress.ContentObjects.TextRun;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Emphasis.Specialized.Notes;
 using Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes;
@@ -71,16 +71,16 @@ namespace XA.Core.ContentObjects.Text
                         if (xpressDocument.Images.IsValidImage(paraKey, inlineShape.AlternativeText))
                         {
                             MediaContent mediaContent = xpressDocument.Images.GetMediaContent(paraKey, inlineShape.AlternativeText);
-                            InlineShapeMapper shapeMapper = new InlineShapeMapper(xpressDocument, mediaContent, mediaContent.Definition, xomInlineNode);
-                            XmlNode image = new CalsPara(xpressDocument, xpressDocument.DataManager.KeyMap).NormalizeShape(paraKey, shapeMapper.Definition, shapeMapper.Content, xomInlineNode);
+                            InlineShapeMapper shapeMapper = new InlineShapeMapper(xpressDocument, mediaContent, mediaContent.Definition, xomInlineNode, 0);
+                            XmlNode image = new CalsPara(xpressDocument, xpressDocument.DataManager.KeyMap, null).NormalizeShape(paraKey, shapeMapper.Definition, shapeMapper.Content, xomInlineNode, false, false);
                             shapeMapper.OfflineXmlString = image != null ? image.OuterXml : string.Empty;
                             return shapeMapper;
                         }
                         else if (xpressDocument.OLEContentMgr.IsValidOLEObject(paraKey, inlineShape.AlternativeText))
                         {
                             OLEContent oleContent = xpressDocument.OLEContentMgr.GetOLEObject(paraKey, inlineShape.AlternativeText);
-                            InlineShapeMapper shapeMapper = new InlineShapeMapper(xpressDocument, oleContent, oleContent.Definition, xomInlineNode);
-                            XmlNode ole = new CalsPara(xpressDocument, xpressDocument.DataManager.KeyMap).NormalizeShape(paraKey, shapeMapper.Definition, shapeMapper.Content, xomInlineNode);
+                            InlineShapeMapper shapeMapper = new InlineShapeMapper(xpressDocument, oleContent, oleContent.Definition, xomInlineNode, 0);
+                            XmlNode ole = new CalsPara(xpressDocument, xpressDocument.DataManager.KeyMap, null).NormalizeShape(paraKey, shapeMapper.Definition, shapeMapper.Content, xomInlineNode, false, false);
                             shapeMapper.OfflineXmlString = ole != null ? ole.OuterXml : string.Empty;
                             // Only OLE shapes record an offline size, measured as the character
                             // span the shape occupies in the document.
@@ -213,7 +213,7 @@ namespace XA.Core.ContentObjects.Text
                         elementMapper.Parent = parent;
                         elementMapper.Level = parent.Level + 1;
                         elementMapper.IsVisible = xomInlineNode != null ? !ToggleElementVisiblility.IsHiddenElement(xomInlineNode) : true;
-                        XmlNode node = new CalsPara(xDoc, xDoc.DataManager.KeyMap).NormalizeShape(xDoc.Bookmarks.getParaKeyCode(inlineElementRange.Start), mediaOrEmbeddedNode.Definition, mediaOrEmbeddedNode, xomInlineNode);
+                        XmlNode node = new CalsPara(xDoc, xDoc.DataManager.KeyMap, null).NormalizeShape(xDoc.Bookmarks.getParaKeyCode(inlineElementRange.Start), mediaOrEmbeddedNode.Definition, mediaOrEmbeddedNode, xomInlineNode, false, false);
                         ((InlineShapeMapper)elementMapper).OfflineXmlString = node != null ? node.OuterXml : string.Empty;
                         if (isEmbeddedObject)
                         {

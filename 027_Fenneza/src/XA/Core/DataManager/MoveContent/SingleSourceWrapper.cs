@@ -11,6 +11,7 @@ using XA.Core.Properties;
 using Word = Microsoft.Office.Interop.Word;
 using System.Linq.Expressions;
 using XA.Core.Services;
+using DM = Fenneza.Xpress.DataManager.DM;
 
 namespace XA.Core.DataManager.MoveContent
 {

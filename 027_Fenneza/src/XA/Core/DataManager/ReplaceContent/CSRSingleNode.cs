@@ -5,7 +5,7 @@ using Fenneza.Xpress.Undo;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.DataManager.ReplaceContent;
 using Fenneza.Xpress.EI;
-using Fenneza.Xpress.ActiveDocControl;
+using static Fenneza.Xpress.ActiveDocControl;
 using Fenneza.Xpress.GlobalData;
 using Microsoft.Office.Interop.Word;
 using Fenneza.Xpress;

@@ -174,7 +174,7 @@ namespace XA.Core.DataManager.XOMStructureModifications
 							{
 								SchemaDefCollection schemaDefCollection = this.getSiblingInsertables(xmlNode.ParentNode.ParentNode);
 								ReplaceContentManager replaceContentManager2 = new ReplaceContentManager(xDoc, false);
-								replaceContentManager2.ReplaceNode(xmlNode.ParentNode, xmlNode2, exportedCurrentNode3, ReplaceStrategy.RemapOnlyChanges, (schemaDefCollection.Count == 0) ? null : schemaDefCollection, true, true);
+								replaceContentManager2.ReplaceNode(xmlNode.ParentNode, xmlNode2, exportedCurrentNode3, ReplaceStrategy.Dynamic, (schemaDefCollection.Count == 0) ? null : schemaDefCollection, true, true);
 							}
 						}
 					}

@@ -156,7 +156,7 @@ namespace XA.Core.DataManager.XOMStructureModifications
                   SchemaDefCollection parentSiblingInsertables = getSiblingInsertables(xomParentNode.ParentNode);
                   ReplaceContentManager rcm = new ReplaceContentManager(xDoc, false);
                   // An empty insertables collection is passed as null, not as an empty collection.
-                  rcm.ReplaceNode(xomParentNode, backupXomNode, xomNodeToBackup, ReplaceStrategy.Replace, (parentSiblingInsertables.Count == 0) ? null : parentSiblingInsertables, true, true);
+                  rcm.ReplaceNode(xomParentNode, backupXomNode, xomNodeToBackup, ReplaceStrategy.Dynamic, (parentSiblingInsertables.Count == 0) ? null : parentSiblingInsertables, true, true);
                 }
               }
             }

@@ -220,7 +220,7 @@ namespace XA.Core.DataManager.XOMStructureModifications {
                     if (node != null && childDef != null) {
                         // A read-only dependent child aborts the whole rename, so no partial
                         // indent is applied silently.
-                        if (!node.IsEditableElement()) {
+                        if (!WordUtils.IsEditableElement(node)) {
                             throw new InvalidOperationException("Dependent List Item is read only.");
                         }
 

@@ -5,7 +5,7 @@ using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress.XOMSerializer;
 using Fenneza.Xpress.TrackChanges;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using Fenneza.Xpress.DataManager;
 using XA.Core.TableSubsystem.DataTypes;
 using XA.Core.Util.Snapshot;

@@ -250,7 +250,7 @@ namespace XA.Core.TableSubsystem.Features
 				region = new TableRegion(new TablePosition(startPosition.Row - 1, startPosition.Column), new TablePosition(endPosition.Row - 1, endPosition.Column));
 			}
 			
-			Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle bottomLine = (state) ? table.Cell(region.TopLeft).GetBorderBottomLineFromStyle() : Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle.None;
+			Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle bottomLine = (state) ? (Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle)table.Cell(region.TopLeft).GetBorderBottomLineFromStyle() : Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle.None;
 			Fenneza.Xpress.TableSubsystem.TableStyle.Color bottomColor = Fenneza.Xpress.TableSubsystem.TableStyle.Color.FromString(table.Cell(region.TopLeft).GetBorderBottomColorFromStyle());
 
 			if (ExternalEvent != null && !isVirtual)
@@ -362,7 +362,7 @@ namespace XA.Core.TableSubsystem.Features
 
 				if(setting.IsDefined)
 				{
-					Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle lineStyle = (state) ? leftCell.GetBorderRightLineFromStyle() : Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle.None;
+					Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle lineStyle = (state) ? (Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle)leftCell.GetBorderRightLineFromStyle() : Fenneza.Xpress.TableSubsystem.TableStyle.LineStyle.None;
 					Fenneza.Xpress.TableSubsystem.TableStyle.Color color = Fenneza.Xpress.TableSubsystem.TableStyle.Color.FromString(leftCell.GetBorderRightColorFromStyle());
 					if (ExternalEvent != null && !isVirtual)
 					{

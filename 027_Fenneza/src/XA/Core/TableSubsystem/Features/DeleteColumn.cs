@@ -8,7 +8,7 @@ using XA.Core.TableSubsystem.DataTypes;
 using XA.Core.TableSubsystem.Validation;
 using Fenneza.Xpress.SchemaLayoutManager;
 using System.Xml;
-using Fenneza.Xpress.Util.WordUtils;
+using static Fenneza.Xpress.Util.WordUtils;
 using Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.TableSubsystem.Model;
 

@@ -8,7 +8,7 @@ using System.Linq;
 using System.Xml;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.TableSubsystem.Model;
-using Fenneza.Xpress.Util.WordUtils;
+using static Fenneza.Xpress.Util.WordUtils;
 using Fenneza.Xpress.DataManager;
 
 namespace XA.Core.TableSubsystem.Features

@@ -4,13 +4,13 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using Fenneza.Xpress;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.SchemaLayoutManager;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.TrackChanges;
-using Fenneza.Xpress.TrackChanges.Revision;
+using static Fenneza.Xpress.TrackChanges.Revision;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.UI.Presentation;
 using Fenneza.Xpress.Util;
@@ -271,7 +271,7 @@ namespace XA.Core.TableSubsystem.Features
                     // Filled columns copy source column 1, 2 and so on. Example: 2 source columns
                     // into a 5-wide region gives copies of columns 1, 2 and 1 at 3, 4 and 5.
                     var index = offset + col;
-                    foreach (var cell in row)
+                    foreach (ICell cell in row)
                     {
                         var xnew = cell.Clone();
                         xnew.Node.InnerXml = cell.Node.InnerXml;
@@ -297,7 +297,7 @@ namespace XA.Core.TableSubsystem.Features
                     container.InsertNullRow(container.Rows.Count, Direction.After);
                     var column = container[row, 0] as IRow;
                     var index = offset + row;
-                    foreach (var cell in column)
+                    foreach (ICell cell in column)
                     {
                         var xnew = cell.Clone();
                         xnew.Node.InnerXml = cell.Node.InnerXml;
@@ -420,10 +420,7 @@ namespace XA.Core.TableSubsystem.Features
                         {
                             List<XmlNode> lstDelNodes;
                             XmlNode destCleanNode = ser.NormalizeFragment(
-                                                    destination.Node, matchMSWordRevisions: true,
-                                                    XOODirectives: false,
-                                                    leveledUndoContext: false,
-                                                    useOrgFormatting: false);
+                                                    destination.Node, true);
                             XmlNode deletedNode = ser.SerializeFragmentFromDefinition(destCleanNode, destination.Definition, RevisionType.Delete, Fenneza.Xpress.DataManager.DM.SpecialAttributeType.useUniqueIDIfEmpty);
                             deletedNode = destParent.OwnerDocument.ImportNode(deletedNode.CloneNode(true), true);
                             lstDelNodes = deletedNode.ChildNodes.Cast<XmlNode>().ToList();

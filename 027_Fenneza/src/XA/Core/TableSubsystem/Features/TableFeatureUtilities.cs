@@ -121,7 +121,7 @@ namespace XA.Core.TableSubsystem.Features
                 throw new ArgumentNullException("refCell");
             }
             if ((dir == Direction.After) || (dir == Direction.Before) || (dir == Direction.Down) ||
-                 (dir == Direction.Nowhere) || (dir == Direction.Up))
+                 (dir == Direction.Invalid) || (dir == Direction.Up))
             {
                 throw new ArgumentOutOfRangeException("dir");
             }

@@ -1,5 +1,6 @@
 #region Using Directives
 
+using Fenneza.Xpress;
 using Fenneza.Xpress.TableSubsystem;
 using XA.Core.SchemaLayoutManager;
 using XA.Core.SchemaLayoutManager.SpecializedElement;

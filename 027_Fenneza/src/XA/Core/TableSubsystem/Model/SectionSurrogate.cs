@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
+using Fenneza.Xpress;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.SchemaLayoutManager;
 using Fenneza.Xpress.Util;

@@ -120,6 +120,13 @@ namespace XA.Core.TableSubsystem.Model {
 		internal virtual ICell CreateCell(XmlNode node, TablePosition p, CellNodePreprocessor functor) {
 			return null;
 		}
+		/// <summary>
+		/// A surrogate has no node of its own; the ones holding wrapped objects rebind them to the
+		/// new node. Returns the node replaced, or null.
+		/// </summary>
+		internal virtual XmlNode ReplaceNode(XmlNode node) {
+			return null;
+		}
 		protected override Fenneza.Xpress.SchemaLayoutManager.ElementDef getDefinition() {
 			return Definition;
 		}

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using Fenneza.Xpress;
+using Fenneza.Xpress.TableSubsystem;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.TableSubsystem.Interfaces;
 
@@ -13,7 +14,6 @@ using XA.Core.TableSubsystem.Interfaces;
 namespace XA.Core.TableSubsystem.Model
 {
 
-    public delegate void SurrogateCollectionChangedEventHandler(Surrogate surrogate);
 
     /// <summary>
     /// Holds child surrogates keyed by Identifier and keeps the keys in step when a child's

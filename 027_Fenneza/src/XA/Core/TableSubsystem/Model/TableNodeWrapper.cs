@@ -112,6 +112,18 @@ namespace XA.Core.TableSubsystem.Model
             private set;
         }
 
+        /// <summary>
+        /// Ties each setting to the metadata of the same datatype the node holds, so reading or
+        /// writing a setting reads or writes the node's metadata.
+        /// </summary>
+        protected void initializeSettings()
+        {
+            foreach (var entry in Metadata.DatatypeToMetadataMap)
+            {
+                ((Setting)Settings[entry.Key]).Metadata = entry.Value;
+            }
+        }
+
         #endregion        
     }
 }

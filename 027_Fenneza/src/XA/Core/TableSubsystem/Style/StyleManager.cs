@@ -685,7 +685,7 @@ namespace XA.Core.TableSubsystem.Style
 			bool validSetting = true;
 
 			TableRowElementDef tableRowElementDef = (TableRowElementDef) row.Definition;
-			if (tableRowElementDef.HeaderType == TableRow.HEADER_ALL)
+			if (tableRowElementDef.HeaderType == SpecializedTableDefinitions.ElementTypeHeaderNonHeader.RepeatingHeader)
 			{
 				SectionSurrogate owningSection = row.Owner as XA.Core.TableSubsystem.Model.SectionSurrogate;
 				if (owningSection != null)
@@ -725,7 +725,7 @@ namespace XA.Core.TableSubsystem.Style
 			tableRowElementDef = (TableRowElementDef) row.Definition;
 			// A row is a candidate when it, its section, or its owning row is marked to repeat on
 			// every page.
-			if (tableRowElementDef.HeaderType == TableRow.HEADER_ALL)
+			if (tableRowElementDef.HeaderType == SpecializedTableDefinitions.ElementTypeHeaderNonHeader.RepeatingHeader)
 			{
 				repeatHeaderRows = true;
 			}
@@ -735,12 +735,12 @@ namespace XA.Core.TableSubsystem.Style
 				tableRowElementDef = row.Owner.Definition as TableRowElementDef;
 				if (tableSectionElementDef != null)
 				{
-					if (tableSectionElementDef.HeaderType == TableRow.HEADER_ALL)
+					if (tableSectionElementDef.HeaderType == SpecializedTableDefinitions.ElementTypeHeaderNonHeader.RepeatingHeader)
 					{
 						repeatHeaderRows = true;
 					}
 				}
-				else if (tableRowElementDef != null && tableRowElementDef.HeaderType == TableRow.HEADER_ALL)
+				else if (tableRowElementDef != null && tableRowElementDef.HeaderType == SpecializedTableDefinitions.ElementTypeHeaderNonHeader.RepeatingHeader)
 				{
 					repeatHeaderRows = true;
 				}
@@ -759,7 +759,7 @@ namespace XA.Core.TableSubsystem.Style
 				tableRowElementDef = row.Previous.Owner.Definition as TableRowElementDef;
 				if (tableSectionElementDef != null)
 				{
-					if (tableSectionElementDef.HeaderType == TableRow.HEADER_ALL)
+					if (tableSectionElementDef.HeaderType == SpecializedTableDefinitions.ElementTypeHeaderNonHeader.RepeatingHeader)
 					{
 						repeatHeaderRows = true;
 					}
@@ -771,7 +771,7 @@ namespace XA.Core.TableSubsystem.Style
 				}
 				else if (tableRowElementDef != null)
 				{
-					if (tableRowElementDef.HeaderType == TableRow.HEADER_ALL)
+					if (tableRowElementDef.HeaderType == SpecializedTableDefinitions.ElementTypeHeaderNonHeader.RepeatingHeader)
 					{
 						repeatHeaderRows = true;
 					}

@@ -1,6 +1,7 @@
 namespace XA.Core.TableSubsystem.Validation
 {
 	using System.Collections.Generic;
+	using Fenneza.Xpress;
 	using Fenneza.Xpress.DataManager;
 	using Fenneza.Xpress.TableSubsystem;
 	using Fenneza.Xpress.Util;

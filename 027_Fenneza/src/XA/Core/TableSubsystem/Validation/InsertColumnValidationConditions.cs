@@ -20,7 +20,7 @@ namespace XA.Core.TableSubsystem.Validation
         public bool Validate()
         {
             // table must implement tr repeatsegment constraint.
-            if (!this.Columns.First.Constraints.CanInsertDeleteColumns)
+            if (!((TableConstraints)this.Columns.First.Constraints).CanInsertDeleteColumns)
             {
                 return false;
             }

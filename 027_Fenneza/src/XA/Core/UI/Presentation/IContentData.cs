@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Xml;
 using Fenneza.Xpress.ContentObjects;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using Fenneza.Xpress.Util;
 
 namespace XA.Core.UI.Presentation

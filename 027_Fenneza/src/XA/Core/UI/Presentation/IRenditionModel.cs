@@ -1,6 +1,6 @@
 using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using Fenneza.Xpress.Util;
 using Alrarix.ContentIdentityManager;
 using XA.Core.DataManager;

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Xml;
 using Fenneza.Xpress;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using Fenneza.Xpress.ContentObjects;
-using Fenneza.Xpress.IAManager;
+using static Fenneza.Xpress.IAManager;
 using Fenneza.Xpress.Emphasis;
 using Fenneza.Xpress.Util;
 

@@ -166,8 +166,8 @@ namespace XA.Core.Util.DocumentProtection
             {
                 // Images are editable unless marked read-only, while OLE objects must be
                 // explicitly marked editable; a required node is never editable.
-                bool notReadonly = isImage ? !xmlNode.IsReadOnlyElement() : xmlNode.IsEditableElement();
-                var isline = xmlNode.IsRequiredElement();
+                bool notReadonly = isImage ? !WordUtils.IsReadOnlyElement(xmlNode) : WordUtils.IsEditableElement(xmlNode);
+                var isline = WordUtils.IsRequiredElement(xmlNode);
                 editable = isline ? false : notReadonly;
             }
 
@@ -262,7 +262,7 @@ namespace XA.Core.Util.DocumentProtection
                                 else if (bk.DataItem.IsEditable)
                                 {
                                     var node = xDoc.DataManager.getElementNode(bk.KeyCode);
-                                    if (node != null && !node.IsRequiredElement() && node.IsEditableElement())
+                                    if (node != null && !WordUtils.IsRequiredElement(node) && WordUtils.IsEditableElement(node))
                                     {
 
                                         var saveProtect = protectForSingleShape(sel, xDoc);

@@ -26,6 +26,7 @@ using XA.Core.UI.Presentation;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML;
+using NativeMethods = Fenneza.Utilities.Windows32.NativeMethods;
 
 namespace Fenneza.Xpress.ContentObjects.OLE.MathType
 {
@@ -264,6 +265,14 @@ namespace Fenneza.Xpress.ContentObjects.OLE.MathType
 
 
     #region markup generation
+
+    /// <summary>
+    /// In the content rendition the object is built as in the markup rendition.
+    /// </summary>
+    internal override string CreateInsertedContent(IBuilderFactory builderFactory, int keyCode, InlineDataItem idi, BuildType type)
+    {
+      return CreateMarkupContent(builderFactory, keyCode, idi, type);
+    }
 
     internal override string CreateMarkupContent(IBuilderFactory builderFactory, int keyCode, InlineDataItem idi, BuildType type)
     {
@@ -756,7 +765,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE.MathType
       // The equation data is stored on every event, not only on change, so GetMTEF returns the
       // latest data.
       Data = underlyingData;
-      if (eventType == MathTypeAdviseSink.AdviseEventType.ADVISE_CHANGE)
+      if (eventType == MathTypeAdviseSink.AdviseEventType.DataChange)
       {
         try
         {

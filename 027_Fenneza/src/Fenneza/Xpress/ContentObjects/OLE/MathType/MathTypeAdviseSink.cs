@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using Word = Microsoft.Office.Interop.Word;
+using NativeMethods = Fenneza.Utilities.Windows32.NativeMethods;
 
 namespace Fenneza.Xpress.ContentObjects.OLE.MathType
 {

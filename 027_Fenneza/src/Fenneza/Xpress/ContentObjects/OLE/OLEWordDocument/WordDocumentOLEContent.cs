@@ -9,7 +9,6 @@ using Fenneza.Xpress.GlobalData;
 using XA.Core.Util;
 using Fenneza.Xpress.SchemaLayoutManager;
 using System.Runtime.Serialization;
-using XRECT = XA.Core.UI.Marshal.NativeMethods.RECT;
 using XA.Core.UI.Presentation;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
@@ -29,6 +28,7 @@ using XA.Core.UI.Presentation.MarkupRendition;
 
 namespace Fenneza.Xpress.ContentObjects.OLE.OLEWordDocument
 {
+    using Util = TransformEngine.Util;
     /// <summary>
     /// Word document embedded as an OLE object in an element. The packed document travels
     /// gzip-compressed and base64-encoded inside a WordprocessingML child, and the preview picture
@@ -70,7 +70,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE.OLEWordDocument
             {
                 // Must agree with extension below: Word later than 2003 pairs "Word.Document.12"
                 // with "docx", and anything older pairs "Word.Document.8" with "doc".
-                if (GlobalData.GData.appObj.WordVersion > WordVersion.WORDVERSION_2003)
+                if (GlobalData.GData.appObj.WordVersion > WordVersion.Word2003)
                     return "Word.Document.12";
                 return "Word.Document.8";
             }
@@ -80,7 +80,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE.OLEWordDocument
         {
             get
             {
-                if (GlobalData.GData.appObj.WordVersion > WordVersion.WORDVERSION_2003)
+                if (GlobalData.GData.appObj.WordVersion > WordVersion.Word2003)
                     return "docx";
                 return "doc";
             }
@@ -206,6 +206,14 @@ namespace Fenneza.Xpress.ContentObjects.OLE.OLEWordDocument
         /// Returns null when no element exists for keyCode. In that case ID is not regenerated and
         /// no shape is queued.
         /// </summary>
+        /// <summary>
+        /// In the content rendition the object is built as in the markup rendition.
+        /// </summary>
+        internal override string CreateInsertedContent(IBuilderFactory builderFactory, int keyCode, InlineDataItem idi, BuildType type)
+        {
+            return CreateMarkupContent(builderFactory, keyCode, idi, type);
+        }
+
         internal override string CreateMarkupContent(IBuilderFactory builderFactory, int keyCode, InlineDataItem idi, BuildType type)
         {
             XpressDocument xpressDocument = GetXpressDocument();
@@ -613,7 +621,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE.OLEWordDocument
                             List<string> metaIds = GetMetaIdsFromOLEBinary(_metadataMapId, oOLEProperty.EmbeddedOleBinary);
                             
                             ContentInformation contentInfo = new ContentInformation(null, metaIds);
-                            IExportTransform exportTransform = ExportFactory.CreateFlatOpcToSmartContentTransform(SchemaValidationType.NONE, handlers, contentInfo);
+                            IExportTransform exportTransform = ExportFactory.CreateFlatOpcToSmartContentTransform(SchemaValidationType.NoValidation, handlers, contentInfo);
 
                             try
                             {
@@ -645,7 +653,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE.OLEWordDocument
                                 #region transform SC 2.0 to SC 1.1
                                 // The 1.1 transform reads the raw 2.0 output before metadata is
                                 // restored, and metadata is restored on its own output afterwards.
-                                exportTransform = ExportFactory.CreateSmartContentToSimpleContentTransform(SchemaValidationType.NONE, handlers, null);
+                                exportTransform = ExportFactory.CreateSmartContentToSimpleContentTransform(SchemaValidationType.NoValidation, handlers, null);
 
                                 try
                                 {

@@ -45,7 +45,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.List
 		protected override bool changeTo(List<XmlNode> topLevelNodes, ChangeNodeType topLevelNodeType, Insertable targetInsertable, ICopyAttributeHandler cah)
 		{
 			//we only need to remove the parent list if it's referring to the same topLevelNodeType (list or list-item)
-			XmlNode parentListToRemove = (topLevelNodeType == ChangeNodeType.ListItem) ? getListParentIfAllChildrenSelected(topLevelNodes) : null;
+			XmlNode parentListToRemove = (topLevelNodeType == ChangeNodeType.List) ? getListParentIfAllChildrenSelected(topLevelNodes) : null;
 			ElementDef targetDef = targetInsertable.Definition;
 
 			// topLevelNodes must hold at least one node.
@@ -86,7 +86,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.List
 
 			// For list items the old parent list is the source of attributes and revision marks;
 			// for paragraphs the top-level nodes are used.
-			XmlNode moveUpLevelIfNecessary = topLevelNodeType == ChangeNodeType.ListItem && topLevelNodes[0].ParentNode != null
+			XmlNode moveUpLevelIfNecessary = topLevelNodeType == ChangeNodeType.List && topLevelNodes[0].ParentNode != null
 			                                 	? topLevelNodes[0].ParentNode : null;
 			cah.CopyAttributes(targetDef, schemaElem, moveUpLevelIfNecessary, false);
 
@@ -102,7 +102,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.List
 			}
 
 			//may or may not be null (if null type is para)
-			XmlNode parentNode = topLevelNodeType == ChangeNodeType.ListItem
+			XmlNode parentNode = topLevelNodeType == ChangeNodeType.List
 				? topLevelNodes[0].ParentNode
 				: null;
 

@@ -158,7 +158,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.List
 
 			if (currentParent != null)
 			{
-				if (topLevelNodeType == ChangeNodeType.ListItem)
+				if (topLevelNodeType == ChangeNodeType.List)
 				{
 					//logic to select the current top level nodes if all of the chilren are selected.
 					//dom document contains a property for the count of child elements, but since this

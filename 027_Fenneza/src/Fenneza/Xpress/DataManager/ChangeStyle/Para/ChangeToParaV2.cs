@@ -47,7 +47,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.Para
 
             //The list parent is removed after the change when all of its children were selected
             XmlNode listParentToRemove = null;
-            if (topLevelNodeType == ChangeNodeType.ListItem)
+            if (topLevelNodeType == ChangeNodeType.List)
             {
                 // Checked before any node moves, because once the selected items are removed the
                 // list parent can no longer be compared against its original children.
@@ -64,7 +64,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.Para
             XmlDocument rootNode = topLevelNodes[0].OwnerDocument;
 
             XmlNode listParent = null;
-            if (topLevelNodeType == ChangeNodeType.ListItem)
+            if (topLevelNodeType == ChangeNodeType.List)
             {
                 // The first item's parent is taken as the list for the whole selection, so all
                 // selected list items are expected to share that parent.

@@ -162,7 +162,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.TargetCalculation
                 String topLevelSelectedNodeLocalName = String.Empty;
 
                 //If the TN was actually an OL, we need to get its closest actual LI parent.
-                if (this.selectedNodesType == ChangeNodeType.ListItem) //Actually an OL (if entireList is false and the selected nodes are not LI)
+                if (this.selectedNodesType == ChangeNodeType.List) //Actually an OL (if entireList is false and the selected nodes are not LI)
                 {
                     XmlNode topLevelNode = topLevelNodes[0];
 
@@ -273,7 +273,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.TargetCalculation
         {
             //Since List Promote/Demote is only relevant to OLs, if the user has selected anything other than OL, the Possibilities
             //Should be limited to just eligible, standard targets.
-            if (this.selectedNodesType == ChangeNodeType.ListItem)
+            if (this.selectedNodesType == ChangeNodeType.List)
             {
                 if (this.topLevelNodes.Count > 0 && this.listItemTypeNodes != null && this.listOnlyTypeNodes != null)
                 {

@@ -52,7 +52,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.TargetCalculation
             //We need to group the topLevelNodes by the GroupType
             List<TopLevelNode>  topLevelGroups = new List<TopLevelNode>();
            
-            if (type == ChangeNodeType.ListItem)
+            if (type == ChangeNodeType.List)
             {
                 //If all the selected nodes are LI's AND they are the full list, call optionedListCalculator.
                 int i = 0;

@@ -147,7 +147,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Entities
                     if( val != null )
                     {
                         frmNewEntity fne = new frmNewEntity( er.LocalName, val );
-                        if( fne.ShowDialog( new WordHWND( GlobalData.GData.appObj.Caption ) ) == DialogResult.OK )
+                        if( fne.ShowDialog( new WordHWND( GlobalData.GData.appObj.Caption ) ) == System.Windows.Forms.DialogResult.OK )
                         {
                             // The new content is compared with the reference's current InnerText,
                             // not with the stored value. An unchanged OK does nothing.

@@ -275,7 +275,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Link
                 readOnlyTextToDisplay ? "<<SelectionInDocument>>" : selection.Text, supportVariableRef);
             hyperlinkDialog.Address = Address;
             hyperlinkDialog.IndirectRefKey = IndirectAddress;
-            if (hyperlinkDialog.ShowDialog(new WordHWND(GlobalData.GData.appObj.Caption)) == DialogResult.OK)
+            if (hyperlinkDialog.ShowDialog(new WordHWND(GlobalData.GData.appObj.Caption)) == System.Windows.Forms.DialogResult.OK)
             {
                 bool oldVal = WordUtils.SuspendTrackRevisions(wDoc);
                 try

@@ -196,7 +196,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.OK;
+            DialogResult = System.Windows.Forms.DialogResult.OK;
             Close();
         }
 
@@ -354,7 +354,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes
             // btnCancel
             // 
             resources.ApplyResources(this.btnCancel, "btnCancel");
-            this.btnCancel.DialogResult = DialogResult.Cancel;
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.UseVisualStyleBackColor = true;
             // 

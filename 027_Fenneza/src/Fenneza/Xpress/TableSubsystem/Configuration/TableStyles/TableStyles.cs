@@ -9,6 +9,7 @@ using Fenneza.Xpress.TableSubsystem.TableStyle;
 using XA.Core.TableSubsystem.Style;
 using XA.Core.Util;
 using Fenneza.Xpress.GlobalData;
+using XA.Core.TableSubsystem.Configuration.TableStyles;
 
 namespace Fenneza.Xpress.TableSubsystem.Configuration.TableStyles
 {

@@ -32,7 +32,7 @@ namespace Fenneza.Xpress.TableSubsystem.Configuration.TableTemplates
         // template" resource name.
         Name = Resources.NoTemplateSelected;
         var factory = new TableFactory(XpressDocument.Current);
-        TableFragment = factory.NewTableNode(Definition, null, null, null, -1, -1);
+        TableFragment = factory.NewTableNode(Definition, null, null, null, -1, -1, null, null, null);
       }
     }
 

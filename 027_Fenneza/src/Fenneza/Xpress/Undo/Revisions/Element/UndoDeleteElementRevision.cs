@@ -14,13 +14,8 @@ using Fenneza.Xpress.ContentObjects;
 using Fenneza.Xpress.DataManager;
 using DM = Fenneza.Xpress.DataManager.DM;
 
-using AS = XA.Core.TableSubsystem.Style.StyleManager.AS;
-using ASDao = XA.Core.TableSubsystem.Style.StyleManager.ASDao;
-using CS = XA.Core.TableSubsystem.Style.StyleManager.CS;
-using CSDao = XA.Core.TableSubsystem.Style.StyleManager.CSDao;
 using DataMan = Fenneza.Xpress.DataManager;
 using Fenneza.Xpress.SchemaLayoutManager;
-using StylesType = XA.Core.TableSubsystem.Style.StyleManager.Styles;
 
 namespace Fenneza.Xpress.Undo.Revisions.Element
 {

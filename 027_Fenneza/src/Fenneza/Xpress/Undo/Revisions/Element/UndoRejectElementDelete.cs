@@ -71,7 +71,7 @@ namespace Fenneza.Xpress.Undo.Revisions.Element
                     object m = System.Type.Missing;
                     Word.Paragraph pPara = null;
                     
-                    BookmarkInfo mPreviousBI = xDoc.Bookmarks.getPreviousBookmarkInfo(revision.KeyCode);
+                    BookmarkInfo mPreviousBI = xDoc.Bookmarks.getPreviousBookmarkInfo(revision.KeyCode, true);
                     if (mPreviousBI != null)
                     {
                         pPara = mPreviousBI.Bookmark.Range.Paragraphs.First;

@@ -346,7 +346,7 @@ namespace XA.Core.ContentObjects.Text.OpenXML
                         XpressDocument emphDocument = mapper.GetXpressDocument();
                         if (asContainerLevel0)
                         {
-                            AddInlineObjectOptions add = emphMapper.IsVisible ? AddInlineObjectOptions.visible : AddInlineObjectOptions.hidden;
+                            AddInlineObjectOptions add = emphMapper.IsVisible ? AddInlineObjectOptions.AddToXOMAndUI : AddInlineObjectOptions.AddToXOM;
                             if (emphDocument.RenditionType == XA.Core.UI.Presentation.MarkupRendition.Interfaces.RenditionType.Content)
                             {
                                 // When a bookmark name exists in the exported copy, it replaces
@@ -676,7 +676,7 @@ namespace XA.Core.ContentObjects.Text.OpenXML
                 if (shapeMapper.Content != null)
                 {
                     //In case of MathTypeEquation with None version, we will treat it as image.
-                    if (shapeMapper.Content is MathEquationOLEContent && MathEquationOLEContent.VersionInfo == MathVersionInfo.None)
+                    if (shapeMapper.Content is MathEquationOLEContent && MathEquationOLEContent.VersionInfo == Fenneza.Xpress.ContentObjects.OLE.MathType.Version.notInstalled)
                     {
                         MathEquationOLEContent mt = shapeMapper.Content as MathEquationOLEContent;
                         shapeRun.Type = ShapeType.Image;

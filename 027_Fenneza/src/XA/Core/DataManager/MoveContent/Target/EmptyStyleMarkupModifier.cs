@@ -6,7 +6,6 @@ using System.Xml;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using Word = Microsoft.Office.Interop.Word;
-using XALog = XA.Core.Util.LogRecorder;
 using Fenneza.Xpress;
 using XA.Core.UI.Presentation;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Util;
 using Fenneza.Xpress;

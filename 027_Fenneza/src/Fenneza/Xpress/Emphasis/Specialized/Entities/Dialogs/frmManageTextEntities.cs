@@ -16,6 +16,7 @@ using Resources=XA.Core.Properties.Resources;
 using DialogResult=Fenneza.Xpress.DialogResult;
 using Keys=System.Windows.Forms.Keys;
 using MessageBox=System.Windows.Forms.MessageBox;
+using Fenneza.Xpress.UI.Controls;
 
 namespace Fenneza.Xpress.Emphasis.Specialized.Entities.Dialogs
 {
@@ -128,7 +129,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Entities.Dialogs
 				return;
 			}
 			if (MessageBox.Show(Resources.prompt_DeleteEntity, Resources.caption_DeleteEntity, MessageBoxButtons.YesNo, MessageBoxIcon.Question)
-			    != System.Windows.Forms.DialogResult.Yes) { return; }
+			    != Fenneza.Xpress.DialogResult.Yes) { return; }
 			// The list row is removed only when the manager reports success, so the list never
 			// drops an entity the document still holds.
 			if (xDoc.TextEntityMgr.RemoveEntity(item.Text))

@@ -103,7 +103,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Link.Custom
                     try
                     {
                         curr = oXpressDoc.DataManager.getElementNode(oXpressDoc.CurrentKeyCode);
-                        ExtensibilityDelegates.GetInstance().insertEmphasisFragment(generatedCrossRefNode, curr, false, WordUtils.GetTrackRevisions(docObj), false);
+                        EI.ExtensibilityDelegates.GetInstance().insertEmphasisFragment(generatedCrossRefNode, curr, false, WordUtils.GetTrackRevisions(docObj), false);
                         ActiveDocControl.ei.Remove(oXpressDoc, curr, null, true, false);
                     }
                     catch (Exception e)
@@ -248,7 +248,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Link.Custom
                             ErrorReporter.Report(MethodBase.GetCurrentMethod(), e, "");
                         }
 
-                        if (fileType == Fenneza.Xpress.UI.EventHandlers.DocumentOpen.FileType.Xml)
+                        if (fileType == Fenneza.Xpress.UI.EventHandlers.DocumentOpen.FileType.XA)
                         {
                             if (!string.IsNullOrEmpty(target.TargetElementXPath))
                             {
@@ -322,7 +322,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Link.Custom
             XA.Core.GlobalData.WordSelection oSel = GlobalData.GData._appObj.WrappedSelection;
             int startPoint = oSel.Start;
             int endPoint = oSel.End;
-            ExtensibilityDelegates.GetInstance().SelectNode(node);
+            EI.ExtensibilityDelegates.GetInstance().SelectNode(node);
             if (oSel.Start != startPoint && oSel.End != endPoint)
             {
                 object direction = Word.WdCollapseDirection.wdCollapseStart;

@@ -277,7 +277,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
             // An empty custom mark means the note stays numeric. The chosen format and start are
             // then applied across every numeric note of the same kind, and the start number is
             // written with invariant digits.
-            if (numberingDialog.ShowDialog(new UI.WordHWND(GData.appObj.Caption)) == DialogResult.OK)
+            if (numberingDialog.ShowDialog(new UI.WordHWND(GData.appObj.Caption)) == System.Windows.Forms.DialogResult.OK)
             {
                 if (string.IsNullOrEmpty(numberingDialog.CustomMark))
                 {
@@ -642,7 +642,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
                                 int wEnd = revKeyPair.Key.endOffset - numOfCharsAdded;
 
                                 // collect footnote text.  
-                                if (WordUtils.RevisionView == RevisionViewState.Edit)
+                                if (WordUtils.RevisionView == WordUtils.RevisionViewType.Inline)
                                 {
                                     wRange.SetRange(revKeyPair.Key.startOffset, wEnd);
                                 }

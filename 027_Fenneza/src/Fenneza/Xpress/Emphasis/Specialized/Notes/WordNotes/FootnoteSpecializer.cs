@@ -120,7 +120,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
             if (Text == null)
                 return " ";
 
-            return WordUtils.ChangeControlCharacters(Text);
+            return WordUtils.ChangeControlCharacters(Text, true);
         }
         public override Word.Range GetAlternateRange(Word.Range range)
         {

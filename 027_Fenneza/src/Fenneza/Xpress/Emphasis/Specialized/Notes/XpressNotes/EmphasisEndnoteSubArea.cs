@@ -365,7 +365,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes
                     latestCreatedEndnote = newEni.EndnoteItemElement;
                 }
             }
-            catch (System.Exception e)
+            catch (global::System.Exception e)
             {
                 ErrorReporter.Report(MethodBase.GetCurrentMethod(), e, "");
             }
@@ -925,7 +925,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes
                     }
                 }
             }
-            catch (System.Exception e)
+            catch (global::System.Exception e)
             {
                 ErrorReporter.Report(MethodBase.GetCurrentMethod(), e, "");
             }

@@ -16,7 +16,6 @@ using Fenneza.Xpress.SchemaLayoutManager.SpecializedEmphasis;
 using Fenneza.Xpress.UI;
 using Fenneza.Xpress.Util;
 
-using SLM = Fenneza.Xpress.SchemaLayoutManager.SchemaLayoutManager;
 using Word = Microsoft.Office.Interop.Word;
 
 using XA.Core;

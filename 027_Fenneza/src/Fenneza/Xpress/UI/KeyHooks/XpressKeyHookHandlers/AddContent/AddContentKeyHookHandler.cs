@@ -24,6 +24,7 @@ using XA.Core.Formatting;
 using XA.Core.GlobalData;
 using XA.Core.SchemaLayoutManager.SpecializedElement;
 using XA.Core.Util;
+using DocumentProtection = XA.Core.Util.DocumentProtection;
 
 namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.AddContent
 {

@@ -15,7 +15,6 @@ using Fenneza.Xpress.Util;
 using System.Drawing.Printing;
 using Fenneza.Xpress.GlobalData;
 using GD = Fenneza.Xpress.GlobalData.GData;
-using Alert = Fenneza.Xpress.CustomMessageBox;
 using System.Runtime.InteropServices;
 
 namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.OtherContentAction {

@@ -778,7 +778,7 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.RemoveContent
         private void stretchAcrossReadOnlyEmphasis(Word.Range range, int keyCode)
         {
             EmphasisManager emphasisManager = xDoc.EM;
-            List<EmphMgr.EmphInfo> allEmphs = emphasisManager.GetAllEmphInfoForRange(range, keyCode, includingAttributeEmphases: false);
+            List<EmphMgr.EmphInfo> allEmphs = emphasisManager.GetAllEmphInfoForRange(range, keyCode, false);
             var readOnlyEmphasis = allEmphs.Where(eInfo => eInfo.EmphasisDef.IsReadOnly || (eInfo.Node != null && !INV.WordUtils.IsEditableElement(eInfo.Node)));
             foreach (var emphasis in readOnlyEmphasis)
             {

@@ -207,7 +207,7 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.RemoveContent
                 bool foundInvalidStructure = false;
                 // Cells are processed from last to first so that deleting one cell does not shift
                 // the nodes still to be processed.
-                foreach (XmlNode xn in removableCells.Reverse())
+                foreach (XmlNode xn in Enumerable.Reverse(removableCells))
                 {
                     IEnumerable<XmlElement> childElements = xn.ChildNodes.OfType<XmlElement>();
                     listToDelete = childElements.Select(child => new WordUtils.NodeAndTypeStruct(child, elemType)).ToList();

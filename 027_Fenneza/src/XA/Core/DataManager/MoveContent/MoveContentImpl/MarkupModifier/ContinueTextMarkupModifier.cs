@@ -4,8 +4,9 @@ using System.Linq;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using System.Xml;
 using System.Globalization;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using XA.Core.Services;
+using InlineDataItem = Fenneza.Xpress.DataManager.InlineDataItem;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
 using XA.Core.UI.Presentation;
 

@@ -4,7 +4,7 @@ using System.Linq;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using System.Xml;
 using System.Globalization;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using XA.Core.Services;
 using Fenneza.Xpress;
 using XA.Core.UI.Presentation.MarkupRendition.Util;

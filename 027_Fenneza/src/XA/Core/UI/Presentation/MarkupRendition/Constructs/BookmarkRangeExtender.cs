@@ -7,6 +7,7 @@ using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.LeafConstructs.
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.DocumentAssembly;
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Generators;
+using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers;
 namespace XA.Core.UI.Presentation.MarkupRendition.Constructs
 {
     /// <summary>

@@ -53,7 +53,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Factories
 
         #region IMarkupRenditionFactory Members
 
-        IMarkupBuilderFactory IMarkupRenditionFactory.CreateMarkupBuilderFactory(string templateLocation, IMarkupRevision blockRevisionState, string tempLocation, PageDimensions pageDimensions, bool createInMemory)
+        IBuilderFactory IRenditionFactory.CreateBuilderFactory(string templateLocation, IMarkupRevision blockRevisionState, string tempLocation, PageDimensions pageDimensions, bool createInMemory)
         {
             return new OOXMLMarkupBuilderFactory(templateLocation, this.currentDocID, tempLocation, pageDimensions, createInMemory) { BlockRevisionDetails = blockRevisionState };
         }

@@ -69,7 +69,7 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.AddContent.TabKey
                 bool successful = true;
                 bool selCut = false;
 
-                IndentType indentType = cks.Shift ? IndentType.Decrease : IndentType.Increase;
+                IndentType indentType = cks.Shift ? IndentType.DecreaseIndent : IndentType.IncreaseIndent;
 
                 // Used to test whether the caret is at the first adjustable position of the
                 // paragraph. Only then does Tab change the indent instead of inserting a tab.
@@ -101,7 +101,7 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.AddContent.TabKey
                             this.xDoc.SelectionChangedEvent.Process = true;
                             // successful stays true only when a data item exists and IndentSingle
                             // returns false, so a tab character is then inserted as well.
-                            successful = did != null && !new IndentElement().IndentSingle(indentType, keyCode, cks.IsEditable, cks.Control);
+                            successful = did != null && !new IndentElement().IndentSingle(indentType, keyCode, cks.IsEditable, cks.Control, false);
                         }
                     }
                     finally

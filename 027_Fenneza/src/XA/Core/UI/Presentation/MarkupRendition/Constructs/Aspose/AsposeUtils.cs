@@ -2,7 +2,6 @@ using System.Text;
 using Aspose.Words;
 using Aspose.Words.Saving;
 using System.IO;
-using System.Xml.Linq;
 
 namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.Aspose
 {

@@ -92,12 +92,12 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
                 // The block's own revision wins over the element revision, but only when its type
                 // is not None. If the block revision exists but is None, the element revision is
                 // used instead.
-                IMarkupRevision tmpMarkupRevision = BlockRevisionDetails != null && BlockRevisionDetails.Type != RevisionType.None ? BlockRevisionDetails : elementRevision;
+                IMarkupRevision tmpMarkupRevision = BlockRevisionDetails != null && BlockRevisionDetails.Type != RevisionType.Normal ? BlockRevisionDetails : elementRevision;
 
                 OpenXmlElement revisionWrapper = leafElement;
                 // A revision of type None leaves revisionWrapper equal to leafElement, so the
                 // caller receives the unwrapped element.
-                if (tmpMarkupRevision != null && tmpMarkupRevision.Type != RevisionType.None)
+                if (tmpMarkupRevision != null && tmpMarkupRevision.Type != RevisionType.Normal)
                 {
                     // Every type other than Insert and None is treated as a deletion.
                     if (tmpMarkupRevision.Type == RevisionType.Insert)
@@ -476,7 +476,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
                     }
                     else
                     {
-                        string processingDocID = iMarkupBuilderFactory.CurrentDocID;
+                        Guid processingDocID = iMarkupBuilderFactory.CurrentDocID;
                         OOXMLDocumentInfo docInfo = OpenDocumentsInfo.GetInstance().GetDocumentInfo(iMarkupBuilderFactory.CurrentDocID);
                         if (docInfo != null)
                         {
@@ -559,8 +559,8 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
 
                         Wordprocessing.Table table = outerElement as Wordprocessing.Table;
                         // Only external or failed-external elements get cell shading;
-                        // ExternalElementType.None leaves the table untouched.
-                        if (idi.ElementType != ExternalElementType.None)
+                        // ExternalElementType.NotExternalElement leaves the table untouched.
+                        if (idi.ElementType != ExternalElementType.NotExternalElement)
                         {
                             IEnumerable<Wordprocessing.TableCell> tableCells = table.Descendants<Wordprocessing.TableCell>();
                             foreach (Wordprocessing.TableCell cellElement in tableCells)
@@ -960,7 +960,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
         private void addParaBackgroundColor(IContentData insertedData, InlineDataItem idi, ParagraphProperties paraProp)
         {
             // Paragraph shading applies only to external and failed-external elements.
-            if (paraProp == null ||( idi.ElementType == ExternalElementType.None))
+            if (paraProp == null ||( idi.ElementType == ExternalElementType.NotExternalElement))
             {
                 return;
             }
@@ -973,7 +973,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
 
         private void addTableBackgroundColor(IContentData insertedData, InlineDataItem idi, TableProperties tableProp)
         {
-            if (tableProp == null || (idi.ElementType == ExternalElementType.None))
+            if (tableProp == null || (idi.ElementType == ExternalElementType.NotExternalElement))
             {
                 return;
             }
@@ -986,7 +986,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
 
         private void addTableCellBackgroundColor(IContentData insertedData, InlineDataItem idi, TableCellProperties tableCellProp)
         {
-            if (tableCellProp == null || (idi.ElementType == ExternalElementType.None))
+            if (tableCellProp == null || (idi.ElementType == ExternalElementType.NotExternalElement))
             {
                 return;
             }
@@ -999,7 +999,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
 
         private Shading getShading(IContentData insertedData, InlineDataItem idi)
         {
-            if (idi == null || insertedData == null || (idi.ElementType == ExternalElementType.None))
+            if (idi == null || insertedData == null || (idi.ElementType == ExternalElementType.NotExternalElement))
             {
                 return null;
             }
@@ -1040,7 +1040,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
         /// </summary>
         /// <param name="runProperties1">OOXML representation for the run property</param>
         /// <param name="pr">Property object for the run</param>
-        protected void FillRunProperties(RunProperties runProperties1, Properties pr)
+        protected void FillRunProperties(RunProperties runProperties1, ContentObjects.Text.OpenXML.Properties pr)
         {
             if (pr != null)
             {

@@ -207,7 +207,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
 
             string relationshipId = mainPart.GetIdOfPart(dataPart);
             // For image parts, the content type reported still comes from the OLE settings.
-            this.FireOnPartsCreated(relationshipId, this.generateOlePart? OpenXmlPartType.EmbeddedObject : OpenXmlPartType.Image, currentOLESettings.PkgContentType, binaryData);
+            this.FireOnPartsCreated(relationshipId, this.generateOlePart? OpenXmlPartType.OLE : OpenXmlPartType.Image, currentOLESettings.PkgContentType, binaryData);
             
             return dataPart;
         }

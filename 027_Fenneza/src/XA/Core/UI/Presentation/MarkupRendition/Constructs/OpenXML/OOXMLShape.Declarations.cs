@@ -195,7 +195,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
         public string FileName { get; set; }
         public string ProgID { get; set; }
 
-        public Properties styles { get; set; }
+        public ContentObjects.Text.OpenXML.Properties styles { get; set; }
         #endregion
     }
 }

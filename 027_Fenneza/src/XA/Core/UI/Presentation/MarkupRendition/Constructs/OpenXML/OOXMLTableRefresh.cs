@@ -114,7 +114,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
 
                         InlineDataItem idi = new InlineDataItem(Data.Table.Definition, Data.Table.Node, XpressDocument);
                         idi.ContentObject = new CellContent(XpressDocument, cell);
-                        idi.ContentObject.Refreshing = true;
+                        ((CellContent)idi.ContentObject).Refreshing = true;
 
                         // The Word cell is looked up by logical Position, not RealPosition.
                         Word.Cell wordCell = this.Data.WordCell(cell.Position);

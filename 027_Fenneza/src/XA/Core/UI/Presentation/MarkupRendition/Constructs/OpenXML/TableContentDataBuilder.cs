@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenneza.Xpress.DataManager;
-using Fenneza.Xpress.DataManager.DM;
+using static Fenneza.Xpress.DataManager.DM;
 using Fenneza.Xpress.TableSubsystem;
 using Fenneza.Xpress.Util;
 using System.Xml;

@@ -414,7 +414,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
 
             // The table's autofit behaviour follows the markup layout; a missing tblLayout element
             // is read as autofit.
-            Table.AutoFitBehavior = (tlv == TableLayoutValues.Fixed ? AutoFitBehavior.FixedWidth : AutoFitBehavior.AutoFit);
+            Table.AutoFitBehavior = (tlv == TableLayoutValues.Fixed ? AutoFitBehavior.Fixed : AutoFitBehavior.Proportional);
             try
             {
                 // 1. First go based on the OOXML rows

@@ -306,7 +306,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.OLE
 
 				IMarkupRenditionFactory factory = new RenditionFactory( document, Guid.NewGuid(), RenditionType.OOXML );
 				IMarkupCollector collector = factory.CreateMarkupCollector();
-				string results = collector.GetMarkup( Fenneza.Xpress.GlobalData.GData.TempDirectory, document.Range( ref changeAtt, ref changeAtt ) );
+				string results = collector.GetMarkup( Fenneza.Xpress.GlobalData.GData.TempDirectory, document.Range( ref changeAtt, ref changeAtt ), null );
 
 				var oleNodes = OpenXmlUtils.GetOleObjectNodes( results );
 

@@ -20,6 +20,7 @@ using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Rendere
 using XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.LeafConstructs.RangeMarkup;
 using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
+using OpcHelper = TransformEngine.Util.PartExtensions;
 
 namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.DocumentAssembly
 {

@@ -11,6 +11,7 @@ using System.IO;
 using XA.Core.UI.Presentation.MarkupRendition.Util;
 using System.Globalization;
 using Word = Microsoft.Office.Interop.Word;
+using OpcHelper = TransformEngine.Util.PartExtensions;
 
 namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.DocumentAssembly
 {

@@ -11,7 +11,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Par
 
         public readonly string commentNodeXPath = string.Format(CultureInfo.InvariantCulture
                 , "//*[local-name()='{0}' and namespace-uri()='{1}']"
-                , OOXMLCommentConst.comment, OOXMLHelper.WordprocessingMLMainNamespace);
+                , LeafConstructs.RangeMarkup.OOXMLComment.commentName, OOXMLHelper.WordprocessingMLMainNamespace);
 
         public OOXMLPackageCommentsPart(XmlElement partsNode) : base(partsNode)
         {
