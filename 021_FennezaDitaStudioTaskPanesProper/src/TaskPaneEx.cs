@@ -12,7 +12,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow
     /// Task pane that hosts the property panels and keeps their order and open state in a
     /// PanelLayout across document changes.
     /// </summary>
-    public class TaskPaneEx : TaskPane
+    public class TaskPaneEx : Fenneza.UI.Controls.ExplorerBar.TaskPane
     {
         private PanelLayout layout = null;
 
@@ -20,7 +20,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow
 
         private Wrapper current_wrapper = null;
 
-        private Timer refreshTimer;
+        private System.Windows.Forms.Timer refreshTimer;
         private IContainer components;
 
         private bool isCalledFromEI = false;
@@ -137,7 +137,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow
         {
             if (refreshTimer == null)
             {
-                refreshTimer = new Timer();
+                refreshTimer = new System.Windows.Forms.Timer();
                 refreshTimer.Interval = 1000;
             }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers;
 using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Widgets;
+using Data_Types = Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers.Data_Types;
 
 namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow
 {

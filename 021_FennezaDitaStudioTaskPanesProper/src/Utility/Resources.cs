@@ -196,7 +196,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Utility
                     string locFile = a.Location;
                     // Removes the file name and appends the resources subfolder. For example,
                     // C:\App\Panes\X.dll becomes C:\App\Panes\resources.
-                    string resPath = locFile.Substring(0, locFile.LastIndexOf("\\")) + "\\resources";
+                    string resPath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(locFile), "resources");
                     // A file-based manager loads PropertiesWindow.resources from that folder, plus
                     // culture-specific files named PropertiesWindow.<culture>.resources. Passing
                     // null selects the default resource set type.

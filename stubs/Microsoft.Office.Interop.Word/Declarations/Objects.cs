@@ -786,6 +786,7 @@ namespace Microsoft.Office.Interop.Word
         Document Document { get; }
         bool DocumentMap { get; set; }
         int Left { get; set; }
+        int Width { get; set; }
         Panes Panes { get; }
         View View { get; }
         WdWindowState WindowState { get; set; }

@@ -152,6 +152,7 @@ namespace Microsoft.Office.Interop.Word
         public bool DisplayRulers { get; set; }
         public WdWindowState WindowState { get; set; }
         public bool Visible { get; set; } = true;
+        public int Width { get; set; }
         public void Activate() { DocumentObject.Activate(); }
         public void SetFocus() { }
     }

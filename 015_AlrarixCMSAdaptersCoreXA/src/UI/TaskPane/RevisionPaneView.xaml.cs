@@ -3,7 +3,6 @@ using System.Windows.Input;
 using System.Xml;
 using Alrarix.CMSAdapters.Core.Data;
 using Alrarix.CMSAdapters.Core.Interfaces;
-using Alrarix.XA.Interfaces;
 
 namespace Alrarix.CMSAdapters.Core.XA.UI.TaskPane
 {

@@ -12,7 +12,6 @@ using Alrarix.CMSAdapters.Core.Interfaces;
 using Alrarix.CMSAdapters.Core.XA.Data;
 using Alrarix.CMSAdapters.Core.XA.UI.TaskPane.Commands;
 using Alrarix.QPP.Client.Framework.UI;
-using Alrarix.XA.Interfaces;
 using ExtensibilityDelegates = Fenneza.Xpress.ExtensibilityDelegates;
 
 namespace Alrarix.CMSAdapters.Core.XA.UI.TaskPane
@@ -272,9 +271,9 @@ namespace Alrarix.CMSAdapters.Core.XA.UI.TaskPane
     {
       foreach (var kvp in mCommands)
       {
-        // PART_FILE commands appear only in ReferenceView, WHERE_USED commands only in
+        // REFERENCES commands appear only in ReferenceView, WHERE_USED commands only in
         // UsagePaneView, and BOTH in either.
-        if (kvp.Value.View == ViewChoices.BOTH || (kvp.Value.View == ViewChoices.PART_FILE && view is ReferenceView) || (kvp.Value.View == ViewChoices.WHERE_USED && view is UsagePaneView))
+        if (kvp.Value.View == ViewChoices.BOTH || (kvp.Value.View == ViewChoices.REFERENCES && view is ReferenceView) || (kvp.Value.View == ViewChoices.WHERE_USED && view is UsagePaneView))
         {
           var item = new MenuItem();
           item.Command = kvp.Key;

@@ -1,4 +1,3 @@
-using Fenneza.XMLTools.Xom;
 
 using System;
 using System.Xml;

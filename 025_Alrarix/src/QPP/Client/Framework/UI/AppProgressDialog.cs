@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Interop;
@@ -31,6 +32,15 @@ namespace Alrarix.QPP.Client.Framework.UI
             {
                 new WindowInteropHelper(this).Owner = owner.Handle;
             }
+        }
+
+        /// <summary>
+        /// Runs work in the background while the dialog is shown, then closes it and calls
+        /// completed (if any); an error of work is thrown again here.
+        /// </summary>
+        public void ShowProgressAsync(ThreadStart work, Action completed)
+        {
+            ShowProgressAsync((sender, e) => work(), completed == null ? (RunWorkerCompletedEventHandler)null : (sender, e) => completed());
         }
 
         /// <summary>

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Utility;
 using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.XpressAuthorAdapter.Wrappers;
 using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Interfaces;
-using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Dialogs;
 
 using Fenneza.UI.Controls.ExplorerBar;
 using Fenneza.UI.Controls.ExplorerBar.Info;
@@ -211,7 +210,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.XpressAuthorAdapter
 				throw new InvalidOperationException(XA.PropertiesAdapter.Resources.Resources.InvalidOperationExceptionInvalidAdapterDocument);
 
 			// Add our taskpane to the tabbed pane
-			this.docLevelTaskpane = new TaskPaneEx(doc, "title");
+			this.docLevelTaskpane = new TaskPaneEx(doc, new[] { "title" });
 
 			this.SetTaskPaneAttributes(this.docLevelTaskpane);	// Explorer bar Set-up colors, images and styles
 		    this.title = Resources.DocumentPropertiesTitle;
@@ -301,7 +300,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.XpressAuthorAdapter
 
         private void CreateElementLevelTaskPane()
         {
-            this.elementLevelTaskpane = new TaskPaneEx("title");
+            this.elementLevelTaskpane = new TaskPaneEx(new[] { "title" });
 
             this.SetTaskPaneAttributes(this.elementLevelTaskpane);	// Explorer bar Set-up colors, images and styles
             this.elementLevelTaskpane.Name = "ElementLevelTaskPane";

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using Altova.Xml;
-using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Dialogs;
 using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Interfaces;
 
 namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.XpressAuthorAdapter

@@ -1,0 +1,9 @@
+namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Interfaces
+{
+    /// <summary>
+    /// Interface of a reference topic.
+    /// </summary>
+    public interface IPropertiesReference : IPropertiesTopic
+    {
+    }
+}

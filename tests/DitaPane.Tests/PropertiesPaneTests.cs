@@ -1,0 +1,145 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using Node = Altova.Xml.Node;
+using Fenneza.DitaStudio.TaskPanes.PropertiesWindow;
+using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Interfaces;
+using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Widgets;
+using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers;
+using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers.Data_Types;
+using Xunit;
+using Ditabase = Fenneza.DitaStudio.Dita.Ditabase;
+using DitaMap = Fenneza.DitaStudio.Dita.Map;
+
+namespace DitaPane.Tests
+{
+	/// <summary>The properties pane (021) over a topic and a map, as its host hands them in.</summary>
+	public class PropertiesPaneTests
+	{
+		const string Topic =
+			"<topic id='install'><title>Installing</title><titlealts><navtitle>Install</navtitle></titlealts>" +
+			"<prolog><author type='creator'>Ann Lee</author>" +
+			"<metadata><audience type='administrator' job='installing' experiencelevel='novice' name='admins'/>" +
+			"<keywords><keyword>setup</keyword></keywords>" +
+			"<prodinfo><prodname>Widget</prodname><vrmlist><vrm version='2'/></vrmlist><brand>Acme</brand></prodinfo>" +
+			"</metadata></prolog><body/></topic>";
+
+		const string Map =
+			"<map title='User guide'><topicmeta><author>Bob</author></topicmeta>" +
+			"<topicref href='install.dita' navtitle='Install' toc='no'/></map>";
+
+		/// <summary>The host side of a topic, as 039's TopicAdapter gives it.</summary>
+		internal class TopicHost : IPropertiesTopic
+		{
+			readonly XmlElement element;
+			public readonly List<PropertyXmlChangedEventArgs> Changes = new List<PropertyXmlChangedEventArgs>();
+			public TopicHost(XmlElement element) { this.element = element; }
+			public Node Node { get { return new Ditabase.topic_class(element); } }
+			public void OnXmlChanged(object sender, PropertyXmlChangedEventArgs e) { Changes.Add(e); }
+			public bool ReadOnly { get; set; }
+			public event ReadOnlyChangedEventHandler ReadOnlyChanged;
+		}
+
+		/// <summary>The host side of a map, as 039's MapAdapter gives it.</summary>
+		internal class MapHost : IPropertiesMap
+		{
+			readonly XmlElement element;
+			public readonly List<PropertyXmlChangedEventArgs> Changes = new List<PropertyXmlChangedEventArgs>();
+			public MapHost(XmlElement element) { this.element = element; }
+			public Node Node { get { return new DitaMap.map_class(element); } }
+			public void OnXmlChanged(object sender, PropertyXmlChangedEventArgs e) { Changes.Add(e); }
+			public bool ReadOnly { get; set; }
+			public event ReadOnlyChangedEventHandler ReadOnlyChanged;
+		}
+
+		internal static XmlDocument Load(string xml)
+		{
+			var doc = new XmlDocument();
+			doc.LoadXml(xml);
+			return doc;
+		}
+
+		internal static IEnumerable<Control> All(Control parent)
+		{
+			foreach (Control c in parent.Controls)
+			{
+				yield return c;
+				foreach (Control d in All(c))
+					yield return d;
+			}
+		}
+
+		static T Find<T>(Control pane, string name) where T : Control
+		{
+			return All(pane).OfType<T>().First(c => c.Name == name);
+		}
+
+		[Fact]
+		public void TopicPaneShowsAndWritesPrologMetadata()
+		{
+			XmlDocument xml = Load(Topic);
+			var host = new TopicHost(xml.DocumentElement);
+			var pane = new TaskPane(host, new string[0]);
+
+			Assert.Equal("Installing", Find<TextBox>(pane, "Title").Text);
+			Assert.Equal("Install", Find<TextBox>(pane, "NavigationTitle").Text);
+			Assert.Equal("Widget", Find<TextBox>(pane, "Name").Text);
+			Assert.Equal("Acme", Find<TextBox>(pane, "Brand").Text);
+			var links = All(pane).OfType<LinkGroupWidget>().ToDictionary(w => w.LinkGroup.Text, w => w.LinkGroup.Controls.OfType<LinkLabel>().Where(l => l != w.LinkLabelControl).Select(l => l.Text).ToArray());
+			Assert.Equal(new[] { "setup" }, links["Keywords"]);
+			Assert.Contains("admins", links["Audience"][0]);
+			Assert.Contains("Ann Lee", links["Author"][0]);
+
+			Find<TextBox>(pane, "NavigationTitle").Text = "Setup";
+			Find<TextBox>(pane, "Brand").Text = "Acme Corp";
+
+			Assert.Equal("Setup", xml.SelectSingleNode("/topic/titlealts/navtitle").InnerText);
+			Assert.Equal("Acme Corp", xml.SelectSingleNode("/topic/prolog/metadata/prodinfo/brand").InnerText);
+
+			// What the link group dialog does on OK: a new item from the group's Create, then its properties.
+			var topic = new Document(host);
+			new Keyword(topic).Create().Property["Keyword"].Value = "install";
+			var audience = (Audience)new Audience(topic).Create();
+			audience.Name = "users";
+			audience.Type = MetadataType.User;
+			audience.Experience = MetadataExperience.Expert;
+
+			Assert.Equal(new[] { "setup", "install" }, topic.GetKeywords().Select(k => k.Value).ToArray());
+			var added = (XmlElement)xml.SelectNodes("/topic/prolog/metadata/audience")[1];
+			Assert.Equal("users", added.GetAttribute("name"));
+			Assert.Equal("user", added.GetAttribute("type"));
+			Assert.Equal("expert", added.GetAttribute("experiencelevel"));
+			Assert.Equal(MetadataJob.Installing, topic.GetAudiences()[0].Job);
+		}
+
+		[Fact]
+		public void MapPaneShowsAndWritesMapMetadata()
+		{
+			XmlDocument xml = Load(Map);
+			var pane = new TaskPane(new MapHost(xml.DocumentElement), new string[0]);
+
+			Assert.Equal("User guide", Find<TextBox>(pane, "Title").Text);
+			var author = All(pane).OfType<LinkGroupWidget>().First(w => w.LinkGroup.Text == "Author");
+			Assert.Contains(author.LinkGroup.Controls.OfType<LinkLabel>(), l => l.Text == "Bob");
+
+			Find<TextBox>(pane, "Title").Text = "Admin guide";
+			Find<TextBox>(pane, "Platform").Text = "linux";
+			var toc = Find<CheckBox>(pane, "TOC");
+			Assert.Equal(CheckState.Indeterminate, toc.CheckState);
+			toc.Checked = false;	// an indeterminate box reads as checked: the first click unchecks it
+
+			XmlElement map = xml.DocumentElement;
+			Assert.Equal("Admin guide", map.GetAttribute("title"));
+			Assert.Equal("linux", map.GetAttribute("platform"));
+			Assert.Equal("no", map.GetAttribute("toc"));
+
+			var wrapper = new Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers.Map(new MapHost(map));
+			((Author)new Author(wrapper).Create()).Name = "Carol";
+			new Keyword(wrapper).Create().Property["Keyword"].Value = "guide";
+			Assert.Equal(new[] { "Bob", "Carol" }, wrapper.GetAuthor().Select(a => a.Name).ToArray());
+			Assert.Equal("guide", xml.SelectSingleNode("/map/topicmeta/keywords/keyword").InnerText);
+			Assert.Equal(TriState.False, wrapper.TOC);
+		}
+	}
+}
