@@ -22,5 +22,10 @@ namespace Alrarix.CMSAdapters.Core.XA
         public XmlNode XomRoot { get; private set; }
 
         public string Urn { get; private set; }
+
+        /// <summary>
+        /// The element a handler inserted for the dropped link.
+        /// </summary>
+        public XmlElement DroppedElement { get; set; }
     }
 }

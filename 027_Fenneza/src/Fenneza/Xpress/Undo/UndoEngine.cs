@@ -64,6 +64,7 @@ namespace Fenneza.Xpress.Undo
          Char = 5,
          Replace = 6,
          AcceptChanges = 7,
+         EmphasisRemove = 8,
       }
 
       /// <summary>
@@ -522,6 +523,7 @@ namespace Fenneza.Xpress.Undo
                      report = this.ProcessBackspace(xDoc.CurrentKeyCode, position, text);
                   break;
 
+               case KeyReport.EmphasisRemove:
                case KeyReport.Delete:
                   report = this.ProcessDelete(xDoc.CurrentKeyCode, position, text, false);
                   break;
