@@ -8,7 +8,6 @@ using System.Xml.Xsl;
 using System.Windows;
 using System.Runtime.Serialization;
 
-using Ei = Alrarix.XMLAuthor.EI.EIEntryPoint;
 using EiCommonUtils = Alrarix.XMLAuthor.EI.Common.CommonEIUtils;
 using CmsUtility = Alrarix.CMSAdapters.Core.UtilityExtensions;
 using CmsCore = Alrarix.CMSAdapters.Core;
@@ -46,7 +45,7 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables
                     excelApp.Visible = true;
                     // Excel is brought to the front before the workbook opens so the writer sees
                     // it instead of the authoring tool.
-                    Utilities.SetForegroundWindow(new IntPtr(excelApp.Hwnd));
+                    Alrarix.QPP.Client.Framework.UI.Utilities.SetForegroundWindow(new IntPtr(excelApp.Hwnd));
                     workbooks = excelApp.Workbooks;
                     workbook = workbooks.Open(e.FilePath);
                     // The window state is set after the workbook opens, so a minimized or

@@ -114,7 +114,7 @@ namespace Alrarix.CMSAdapters.Core.XA.Publishing.QPP
 							tempFile = Path.GetTempPath() + "Book_" + Guid.NewGuid() + ".xlsx";
 							Services.ClipboardService.GetInstance().ReadServerClipboard(tempFile, new string[] { excelChartType, excelTableType }, out excelTypeReceived);
 							// load the items in local file
-							List<ChartsCore.ReadableItem> items = new ChartsCore.FileSource() { Location = tempFile }.BuildItems((excelTypeReceived == excelChartType) ? ChartsCore.ItemType.Chart : ChartsCore.ItemType.Table);
+							List<ChartsCore.ReadableItem> items = new ChartsCore.FileSource() { Location = tempFile }.BuildItems((excelTypeReceived == excelChartType) ? ChartsCore.ItemType.kChart : ChartsCore.ItemType.kRange);
 							
 							if (items.Count > 0 && items[0].Children.Count > 0)
 							{

@@ -143,7 +143,7 @@ namespace Alrarix.CMSAdapters.Core.XA.Publishing.QPP
 		/// <summary>
 		/// Checks if user can use the specified server url
 		/// </summary>
-		public static bool IsSupported(string uri)
+		public static bool IsSupported(this string uri)
 		{
 			return uri.StartsWith(CmsAdapters.SpecializationService.GetInstance().ContentManager.ReferenceManager.URNPrefix);
 		}

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
-using Alrarix.CMSAdapters.Core.CMSModels;
 using Alrarix.CMSAdapters.Core.Data;
 using Alrarix.CMSAdapters.Core.Interfaces;
 using Alrarix.CMSAdapters.Core.Specializations;
@@ -10,13 +9,13 @@ using Alrarix.CMSAdapters.Core.Specializations;
 namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables.Core
 {
     /// <summary>
-    /// Puts the Excel component info into a URN's query string and takes it back out.
+    /// Puts the Office component info (Excel, PowerPoint, Visio) into a URN's query string and takes it back out.
     /// </summary>
     public class ExcelComponentParser : IComponentParser
     {
         public string BuildUrn(string urn, ComponentInfo componentInfo)
         {
-            ExcelComponentInfo exlCompInfo = componentInfo as ExcelComponentInfo;
+            OfficeComponentInfo exlCompInfo = componentInfo as OfficeComponentInfo;
             if (exlCompInfo != null)
             {
                 // Adds with "&" if the URN already has a query, else with "?": "urn:a?x=1" becomes
@@ -41,7 +40,7 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables.Core
                     componentInfo = nvc.ToComponentInfo();
                     // The component info's own keys are read back from a query string and removed
                     // from nvc, so only foreign parameters stay behind.
-                    NameValueCollection infoParams = ("?" + (componentInfo as ExcelComponentInfo).ToQueryParameters()).GetQueryParameters();
+                    NameValueCollection infoParams = ("?" + (componentInfo as OfficeComponentInfo).ToQueryParameters()).GetQueryParameters();
                     foreach (string key in infoParams.AllKeys)
                     {
                         nvc.Remove(key);

@@ -505,13 +505,14 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables.InterOp {
                     OutputStream = clipboard.GetImageData(OutputMime);
                 }
                 else if (!Utility.Utility.IsHtmlMime(OutputMime)) {
-                    var sgmlDoc = SPClipboard.GetSgml();
+                    bool? isOfficeContent;
+                    var sgmlDoc = SPClipboard.GetSgml(out isOfficeContent);
                     var spTransform = new SPTransform();
 
                     var config = Assembly.GetExecutingAssembly().GetExeConfiguration();
-                    var clipboardTransform = config.AppSettings.Settings["ClipboardTransform"].Value.GetAbsolutePath(null);
-                    var filterTransform = config.AppSettings.Settings["FilterTransform"].Value.GetAbsolutePath(null);
-                    var smartPasteTransform = config.AppSettings.Settings["SmartPasteTransform"].Value.GetAbsolutePath(null);
+                    var clipboardTransform = config.AppSettings.Settings["ClipboardTransform"].Value.GetAbsolutePath();
+                    var filterTransform = config.AppSettings.Settings["FilterTransform"].Value.GetAbsolutePath();
+                    var smartPasteTransform = config.AppSettings.Settings["SmartPasteTransform"].Value.GetAbsolutePath();
 
                     // The order is filter, then clipboard, then smart paste. Each step reloads
                     // sgmlDoc from the previous step's output. All three settings must exist, or

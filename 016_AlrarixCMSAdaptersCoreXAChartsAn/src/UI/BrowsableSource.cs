@@ -206,7 +206,7 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables.UI
                     Preview preview =
                         new Preview(SelectedItem, previewFormat)
                         {
-                            Owner = Utility.FindLogicalAncestor<Window>(this),
+                            Owner = Alrarix.CMSAdapters.Core.Utility.FindLogicalAncestor<Window>(this),
                         };
 
                     preview.ShowDialog();

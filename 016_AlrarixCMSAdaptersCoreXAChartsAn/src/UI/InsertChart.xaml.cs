@@ -5,7 +5,6 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables.UI
     using System.Diagnostics;
     using System.Windows;
     using System.Windows.Controls;
-    using Logging;
     using QPP.Client.Framework.UI;
 
     /// <summary>

@@ -6,7 +6,6 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables.UI
     using System.Windows;
     using System.Windows.Controls;
     using Core;
-    using Logging;
     using QPP.Client.Framework.UI;
 
     /// <summary>

@@ -1,4 +1,3 @@
-using Fenneza.Xpress.Common.Util;
 using Alrarix.CMSAdapters.Core.Data;
 using System;
 using System.Diagnostics;

@@ -1,4 +1,3 @@
-using Fenneza.Xpress.Common.Util;
 using Alrarix.CMSAdapters.Core.Data;
 using Alrarix.CMSAdapters.Core.XA.ChartsAndTables.Core;
 using System;
@@ -135,7 +134,7 @@ namespace Alrarix.CMSAdapters.Core.XA.Publishing.QPP.Services
                     else
                     {
                         requestUrl = publishingSettings.GetRestServicePrefix() + info.ToOfficeContext()
-                                                      + "?" + (useFileLink ? "uri=" + urn : null) + info.ToQueryParameters()
+                                                      + "?" + (useFileLink ? "uri=" + urn + "&" : null) + info.ToQueryParameters()
                                                       + publishingSettings.GetRestServiceSuffix();
                     }
 

@@ -1,4 +1,3 @@
-using Fenneza.Xpress.Common.Util;
 using Fenneza.Xpress.ExtensibilityDelegates;
 using Alrarix.CMSAdapters.Core;
 using Alrarix.CMSAdapters.Core.Data;

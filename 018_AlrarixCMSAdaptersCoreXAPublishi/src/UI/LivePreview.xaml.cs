@@ -17,7 +17,6 @@ using Fenneza.Xpress;
 using Fenneza.Xpress.ExtensibilityDelegates;
 using Fenneza.Xpress.Services;
 using Fenneza.Xpress.UI;
-using Fenneza.XU.CommonUtils;
 using Alrarix.CMSAdapters.Core.XA.Publishing.QPP.Data;
 using Alrarix.CMSAdapters.Core.XA.Publishing.QPP.Services;
 using WinForms = System.Windows.Forms;
@@ -468,7 +467,7 @@ namespace Alrarix.CMSAdapters.Core.XA.Publishing.QPP.UI
                     }
                     else
                     {
-                        publishingException.LogError();
+                        publishingException.LogError(null);
                     }
 
                     //Display information in the browser about the failure

@@ -1,10 +1,7 @@
 using com.alrarix.qpp.core.asset.service.dto;
-using com.alrarix.qpp.core.search.xmlmodel;
 using Alrarix.CMSAdapters.Core;
 using Alrarix.CMSAdapters.Core.Data;
 using Alrarix.CMSAdapters.Core.XA.Publishing.QPP.Services;
-using Alrarix.XA.EI.CommonUtils.Diagnostics;
-using Alrarix.XA.ExtensibilityDelegates;
 using System;
 using System.Diagnostics;
 using System.IO;

@@ -1,5 +1,3 @@
-using Fenneza.Xpress.Common.Util;
-using Fenneza.Xpress.CommonUI;
 using Alrarix.CMSAdapters.Core;
 using Alrarix.CMSAdapters.Core.Data;
 using Alrarix.CMSAdapters.Core.Interfaces;

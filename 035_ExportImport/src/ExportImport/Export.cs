@@ -133,7 +133,7 @@ namespace ExportImport
                 XmlElement emphElement = einfo.Node as XmlElement;
                 // The first pass handles note emphasis only and records each node in
                 // processedXPressNoteElements, so the second pass skips it.
-                if (einfo.EmphasisDef.SpecializedType == Emphasis.EmphasisFactory.SpecializedType.Notes &&
+                if (einfo.EmphasisDef.SpecializedType == Emphasis.EmphasisFactory.SpecializedType.XpressNotes &&
                     !emphNodesInRefNodes.Contains(einfo))
                 {
                     Word.Range eRange = ((Word.Bookmark)einfo.Emph_BK).Range.Duplicate;
@@ -149,7 +149,7 @@ namespace ExportImport
                 XmlElement emphElement = einfo.Node as XmlElement;
                 if (!emphNodesInRefNodes.Contains(einfo) && !processedXPressNoteElements.Contains(einfo.Node))
                 {
-                    Emphasis.EmphasisDef edef = einfo.EmphasisDef;
+                    SchemaLayoutManager.EmphasisDef edef = einfo.EmphasisDef;
 
                     bool valid = true;
                     Word.Range eRange = ((Word.Bookmark)einfo.Emph_BK).Range.Duplicate;
@@ -294,7 +294,7 @@ namespace ExportImport
                         {
                             HandleTableNode(curVisibleNode);
                         }
-                        else if (elementDef != null && elementDef.IsList == Fenneza.Xpress.GlobalData.TriState.TRUE)
+                        else if (elementDef != null && elementDef.IsList == Fenneza.Xpress.GlobalData.TriState.True)
                         { // Lists need to be handled as a whole
                           // Check if the node is editable; if not treat as readonly CC
                             bool isReadonlyCC = elementDef.IsEditable && !Fenneza.Xpress.Util.WordUtils.IsReadOnlyElement(curVisibleNode);
@@ -366,7 +366,7 @@ namespace ExportImport
             // The whole table is wrapped last, with an empty tag and locked contents, after its
             // inner controls exist.
             Word.Range tableRange = GetNodeRange(tableNode,true);
-            Word.ContentControl cc = InsertContentControl(tableRange, string.Empty, string.Empty, true, Word.WdContentControlType.wdContentControlRichText);
+            Word.ContentControl tableCC = InsertContentControl(tableRange, string.Empty, string.Empty, true, Word.WdContentControlType.wdContentControlRichText);
         }
 
         private void HandleInlineEquation(XmlNode parentNode)

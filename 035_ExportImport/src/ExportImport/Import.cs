@@ -17,6 +17,9 @@ using System.Xml.Linq;
 using System.Runtime.InteropServices.ComTypes;
 using Fenneza.Xpress.GlobalData;
 using Fenneza.Xpress.Util;
+using GlobalData = Fenneza.Xpress.GlobalData;
+using SchemaLayoutManager = Fenneza.Xpress.SchemaLayoutManager;
+using Util = Fenneza.Xpress.Util;
 
 namespace ExportImport
 {

@@ -67,6 +67,7 @@ namespace Microsoft.Office.Interop.Word
         Range Previous([Optional] ref object Unit, [Optional] ref object Count);
         void SetRange(int Start, int End);
         void InsertXML(string XML, [Optional] ref object Transform);
+        void PasteSpecial([Optional] ref object IconIndex, [Optional] ref object Link, [Optional] ref object Placement, [Optional] ref object DisplayAsIcon, [Optional] ref object DataType, [Optional] ref object IconFileName, [Optional] ref object IconLabel);
         string get_XML(bool DataOnly = false);
         int StartOf([Optional] ref object Unit, [Optional] ref object Extend);
         int EndOf([Optional] ref object Unit, [Optional] ref object Extend);

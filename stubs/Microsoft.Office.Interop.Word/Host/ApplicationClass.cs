@@ -74,6 +74,9 @@ namespace Microsoft.Office.Interop.Word
         public System System { get { return system; } }
         public Microsoft.Office.Core.LanguageSettings LanguageSettings { get { return new LanguageSettingsClass(); } }
         public Documents Documents { get { return new DocumentsClass(this); } }
+        public Templates Templates { get { return new TemplatesClass(this); } }
+        public Template NormalTemplate { get { return normalTemplate ?? (normalTemplate = new TemplateClass(global::System.IO.Path.Combine(Path, "Normal.dotm"))); } }
+        private Template normalTemplate;
 
         /// <summary>The late-bound undo record the product reaches by reflection (StartCustomRecord / EndCustomRecord).</summary>
         public UndoRecordClass UndoRecord { get; private set; }
@@ -167,12 +170,17 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
+        /// <summary>A save made by a handler of DocumentBeforeSave (the handler saving the document itself) raises it no more.</summary>
         internal bool RaiseDocumentBeforeSave(DocumentClass document, ref bool saveAsUI)
         {
+            if (inBeforeSave) return true;
             var cancel = false;
-            var h = documentBeforeSave; if (h != null) h(document, ref saveAsUI, ref cancel);
+            inBeforeSave = true;
+            try { var h = documentBeforeSave; if (h != null) h(document, ref saveAsUI, ref cancel); }
+            finally { inBeforeSave = false; }
             return !cancel;
         }
+        private bool inBeforeSave;
 
         internal bool RaiseDocumentBeforeClose(DocumentClass document)
         {

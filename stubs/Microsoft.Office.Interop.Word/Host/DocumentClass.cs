@@ -74,7 +74,7 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>The attached template: Normal until the product attaches one (by Template or by file name).</summary>
         public object get_AttachedTemplate()
         {
-            return attachedTemplate ?? (attachedTemplate = new TemplateClass(global::System.IO.Path.Combine(ApplicationObject.Path, "Normal.dotm")));
+            return attachedTemplate ?? (attachedTemplate = ApplicationObject.NormalTemplate);
         }
 
         public void set_AttachedTemplate(ref object prop)
@@ -155,6 +155,27 @@ namespace Microsoft.Office.Interop.Word
         public bool Saved { get; set; }
         /// <summary>The host keeps no template contents, so there is nothing to write: the template counts as saved.</summary>
         public void Save() { Saved = true; }
+    }
+
+    /// <summary>The templates Word has loaded: those attached to the open documents, and Normal.</summary>
+    public partial class TemplatesClass : Templates
+    {
+        private readonly List<Template> items;
+        internal TemplatesClass(ApplicationClass application)
+        {
+            items = application.DocumentList.Select(d => (Template)d.get_AttachedTemplate()).ToList();
+            items.Add(application.NormalTemplate);
+            items = items.Distinct().ToList();
+        }
+        public int Count { get { return items.Count; } }
+        public Template Item(ref object Index)
+        {
+            var name = Index as string;
+            var t = name != null ? items.FirstOrDefault(i => i.Name == name || i.FullName == name) : items.ElementAtOrDefault(Convert.ToInt32(Index) - 1);
+            if (t == null) throw new global::System.Runtime.InteropServices.COMException("The requested member of the collection does not exist.", -2146822347);
+            return t;
+        }
+        public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
     }
 
     public partial class BookmarkClass : Bookmark

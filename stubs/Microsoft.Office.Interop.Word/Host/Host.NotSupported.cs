@@ -66,7 +66,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.FontNames global::Microsoft.Office.Interop.Word._Application.FontNames { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.SynonymInfo global::Microsoft.Office.Interop.Word._Application.get_SynonymInfo(string Word, ref object LanguageID) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Core.AnswerWizard global::Microsoft.Office.Interop.Word._Application.AnswerWizard { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Template global::Microsoft.Office.Interop.Word._Application.NormalTemplate { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Application.Repeat(ref object Times) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Languages global::Microsoft.Office.Interop.Word._Application.Languages { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Application.AddAddress(ref global::System.Array TagID, ref global::System.Array Value) { throw new global::System.NotSupportedException(); }
@@ -91,7 +90,6 @@ namespace Microsoft.Office.Interop.Word
         object global::Microsoft.Office.Interop.Word._Application.CustomizationContext { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Application.KeyboardBidi() { throw new global::System.NotSupportedException(); }
         float global::Microsoft.Office.Interop.Word._Application.LinesToPoints(float Lines) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Templates global::Microsoft.Office.Interop.Word._Application.Templates { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Tasks global::Microsoft.Office.Interop.Word._Application.Tasks { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Application.AutomaticChange() { throw new global::System.NotSupportedException(); }
         bool global::Microsoft.Office.Interop.Word._Application.Dummy1 { get { throw new global::System.NotSupportedException(); } }
@@ -530,7 +528,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Range.Shading { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ProofreadingErrors global::Microsoft.Office.Interop.Word.Range.SpellingErrors { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Words global::Microsoft.Office.Interop.Word.Range.Words { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Range.FormattedText { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Range.NextStoryRange { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdCharacterCase global::Microsoft.Office.Interop.Word.Range.Case { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdColorIndex global::Microsoft.Office.Interop.Word.Range.HighlightColorIndex { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
@@ -551,8 +548,6 @@ namespace Microsoft.Office.Interop.Word
         int global::Microsoft.Office.Interop.Word.Range.StartOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.EndOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Font global::Microsoft.Office.Interop.Word.Range.Font { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        void global::Microsoft.Office.Interop.Word.Range.Copy() { throw new global::System.NotSupportedException(); }
-        void global::Microsoft.Office.Interop.Word.Range.Paste() { throw new global::System.NotSupportedException(); }
     }
 
     public partial class SelectionClass
@@ -622,7 +617,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.InsertRowsAbove(ref object NumRows) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.InsertRowsBelow(ref object NumRows) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.InsertSymbol(int CharacterNumber, ref object Font, ref object Unicode, ref object Bias) { throw new global::System.NotSupportedException(); }
-        bool global::Microsoft.Office.Interop.Word.Selection.IsEndOfRowMark { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word.Selection.IsEqual(global::Microsoft.Office.Interop.Word.Range Range) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.ItalicRun() { throw new global::System.NotSupportedException(); }
         bool global::Microsoft.Office.Interop.Word.Selection.LanguageDetected { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }

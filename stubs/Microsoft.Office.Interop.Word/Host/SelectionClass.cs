@@ -71,6 +71,8 @@ namespace Microsoft.Office.Interop.Word
         public ShapeRange ShapeRange { get { return Range.ShapeRange; } }
 
         public Rows Rows { get { return Range.Rows; } }
+        /// <summary>Collapsed on the mark that ends a table row.</summary>
+        public bool IsEndOfRowMark { get { return start.Value == end.Value && story.Tables.Any(t => t.Rows.Any(r => r.Mark.Value == start.Value)); } }
 
         /// <summary>
         /// Insertion point, inline picture, whole rows (wdSelectionRow), whole cells (wdSelectionColumn), else normal.

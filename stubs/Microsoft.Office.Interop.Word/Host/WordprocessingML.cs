@@ -147,7 +147,7 @@ namespace Microsoft.Office.Interop.Word
             return "<?xml version=\"1.0\" standalone=\"yes\"?><?mso-application progid=\"Word.Document\"?>" + package.ToString(SaveOptions.DisableFormatting);
         }
 
-        private static void WriteRange(Story story, int start, int end, XElement container)
+        internal static void WriteRange(Story story, int start, int end, XElement container)
         {
             var i = start;
             XElement paragraph = null;
@@ -258,6 +258,7 @@ namespace Microsoft.Office.Interop.Word
                         {
                             LoadBody(document, XDocument.Load(s));
                         }
+                        ReadCustomXml(document, zip);
                         return;
                     }
                 }
@@ -288,6 +289,33 @@ namespace Microsoft.Office.Interop.Word
                 Put(zip, "[Content_Types].xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/word/document.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml\"/></Types>");
                 Put(zip, "_rels/.rels", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"word/document.xml\"/></Relationships>");
                 Put(zip, "word/document.xml", xml.Declaration + xml.ToString(SaveOptions.DisableFormatting));
+                // The custom XML parts added to the document, related from the document part.
+                var rels = new StringBuilder("<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">");
+                var parts = document.CustomXMLParts.Parts;
+                for (var i = CustomXMLPartsClass.BuiltIn; i < parts.Count; i++)
+                {
+                    var n = i - CustomXMLPartsClass.BuiltIn + 1;
+                    Put(zip, "customXml/item" + n + ".xml", parts[i].XML);
+                    rels.Append("<Relationship Id=\"rIdXml" + n + "\" Type=\"" + CustomXmlRelationship + "\" Target=\"../customXml/item" + n + ".xml\"/>");
+                }
+                if (parts.Count > CustomXMLPartsClass.BuiltIn) Put(zip, "word/_rels/document.xml.rels", rels.Append("</Relationships>").ToString());
+            }
+        }
+
+        private const string CustomXmlRelationship = "http://schemas.openxmlformats.org/officeDocument/2006/relationships/customXml";
+
+        private static void ReadCustomXml(DocumentClass document, ZipArchive zip)
+        {
+            var rels = zip.GetEntry("word/_rels/document.xml.rels");
+            if (rels == null) return;
+            XDocument xml;
+            using (var s = rels.Open()) xml = XDocument.Load(s);
+            foreach (var r in xml.Root.Elements().Where(r => (string)r.Attribute("Type") == CustomXmlRelationship))
+            {
+                var target = (string)r.Attribute("Target");
+                var entry = zip.GetEntry(target.StartsWith("../", StringComparison.Ordinal) ? target.Substring(3) : "word/" + target);
+                if (entry == null) continue;
+                using (var s = new StreamReader(entry.Open())) document.CustomXMLParts.Add(s.ReadToEnd());
             }
         }
 

@@ -1,6 +1,5 @@
 namespace Fenneza.Xpress.Extensible
 {
-    using Fenneza.Xpress.Extensible.Utilities;
     using System;
     using System.Drawing;
     using System.IO;
@@ -210,7 +209,7 @@ namespace Fenneza.Xpress.Extensible
                     // The img width and height come from the clipboard bitmap, not from the
                     // package parts. When there is no bitmap, img is null and the exception is
                     // swallowed below, so null is returned.
-                    Image img = System.Windows.Forms.Clipboard.GetImage();
+                    System.Drawing.Image img = System.Windows.Forms.Clipboard.GetImage();
 
                     // If no image part was written, path is null and the src ends up as the bare
                     // file URL prefix.

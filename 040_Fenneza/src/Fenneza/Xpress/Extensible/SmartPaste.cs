@@ -4,7 +4,7 @@ namespace Fenneza.Xpress.Extensible
 	using System.IO;
 	using System.Reflection;
 	using System.Xml;
-    using Word;
+    using Word = Microsoft.Office.Interop.Word;
 	using Fenneza.Xpress;
 	using XA.SmartPaste.Properties;
 using XA.Core.GlobalData;
@@ -188,9 +188,9 @@ using XA.Core.GlobalData;
 
 				this.transform.ImageAction = imageAction;
 				XmlDocument doc = null;
-				if (a.Contains("HTML="))
+				if (a.Contains("HTML"))
 				{
-					doc = SPClipboard.ProcessHtml(a["HTML="], out isOfficeObject);
+					doc = SPClipboard.ProcessHtml(a["HTML"], out isOfficeObject);
 				}
 				else
 				{

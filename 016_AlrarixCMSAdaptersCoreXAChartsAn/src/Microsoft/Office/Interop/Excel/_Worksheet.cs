@@ -5,16 +5,15 @@ namespace Microsoft.Office.Interop.Excel {
     using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
-    /// Embedded interop type: the GUID must match the worksheet interface the host registers, and
+    /// Worksheet interface: the GUID must match the worksheet interface the host registers, and
     /// each DispId must match the dispatch ID the host expects, or calls bind to the wrong member.
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("000208D8-0000-0000-C000-000000000046")]
-    [TypeIdentifierAttribute()]
     public interface _Worksheet {
 
         [DispIdAttribute(150)]
-        object Parent {
+        dynamic Parent {
             // InternalCall marks the body as supplied by the runtime through COM, so no
             // implementation exists in managed code.
             [MethodImplAttribute(MethodImplOptions.InternalCall)]

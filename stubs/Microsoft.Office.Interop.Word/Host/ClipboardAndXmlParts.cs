@@ -1,0 +1,195 @@
+// Stand-in for Word (in-memory host): the clipboard, formatted text and custom XML parts. Copy puts a range on the
+// clipboard as HTML, as Word does (content controls as w:Sdt with their Title and SdtTag), and keeps it as
+// WordprocessingML for a paste back into a document of this Word; Paste takes that back, or else the clipboard's text.
+// FormattedText copies a range with its paragraphs, tables and content controls. A document holds Word's three
+// built-in custom XML parts before those added; the added ones are saved with it (customXml/itemN.xml) and read back.
+using global::System;
+using global::System.Collections;
+using global::System.Collections.Generic;
+using global::System.Net;
+using global::System.Text;
+using global::System.Xml.Linq;
+using Forms = global::System.Windows.Forms;
+
+namespace Microsoft.Office.Interop.Word
+{
+    public partial class RangeClass
+    {
+        /// <summary>The last range copied (WordprocessingML) and the HTML it put on the clipboard.</summary>
+        private static string copiedXml;
+        private static string copiedHtml;
+
+        public Range FormattedText
+        {
+            get { return Duplicate; }
+            set
+            {
+                var source = (RangeClass)value;
+                InsertXml.Insert(this, Fragment(source.Story, source.Start, source.End));
+            }
+        }
+
+        public void Copy()
+        {
+            copiedXml = Fragment(Story, Start, End);
+            copiedHtml = HtmlClipboard.Write(XDocument.Parse(copiedXml).Root);
+            Forms.Clipboard.SetText(copiedHtml, Forms.TextDataFormat.Html);
+        }
+
+        public void Paste()
+        {
+            var html = Forms.Clipboard.ContainsText(Forms.TextDataFormat.Html) ? Forms.Clipboard.GetText(Forms.TextDataFormat.Html) : null;
+            if (copiedXml != null && html == copiedHtml)
+            {
+                InsertXml.Insert(this, copiedXml);
+                return;
+            }
+            Text = Forms.Clipboard.GetText() ?? string.Empty;
+        }
+
+        public void PasteSpecial(ref object IconIndex, ref object Link, ref object Placement, ref object DisplayAsIcon, ref object DataType, ref object IconFileName, ref object IconLabel)
+        {
+            Paste();
+        }
+
+        /// <summary>A range as a WordprocessingML document (w:document/w:body).</summary>
+        internal static string Fragment(Story story, int start, int end)
+        {
+            var W = WordprocessingML.W;
+            var body = new XElement(W + "body");
+            WordprocessingML.WriteRange(story, start, end, body);
+            return new XDocument(new XElement(W + "document", new XAttribute(XNamespace.Xmlns + "w", W.NamespaceName), body)).ToString(SaveOptions.DisableFormatting);
+        }
+    }
+
+    /// <summary>WordprocessingML as the clipboard's HTML format (CF_HTML: a header of offsets, then the page).</summary>
+    internal static class HtmlClipboard
+    {
+        internal static string Write(XElement document)
+        {
+            var sb = new StringBuilder();
+            Blocks(document.Element(WordprocessingML.W + "body"), sb);
+            var head = "<html xmlns:o=\"urn:schemas-microsoft-com:office:office\" xmlns:w=\"urn:schemas-microsoft-com:office:word\" xmlns=\"http://www.w3.org/TR/REC-html40\"><body><!--StartFragment-->";
+            var tail = "<!--EndFragment--></body></html>";
+            const string header = "Version:0.9\r\nStartHTML:{0:D10}\r\nEndHTML:{1:D10}\r\nStartFragment:{2:D10}\r\nEndFragment:{3:D10}\r\n";
+            var headerLength = string.Format(header, 0, 0, 0, 0).Length;
+            var fragment = sb.ToString();
+            int startHtml = headerLength;
+            int startFragment = startHtml + Encoding.UTF8.GetByteCount(head);
+            int endFragment = startFragment + Encoding.UTF8.GetByteCount(fragment);
+            int endHtml = endFragment + Encoding.UTF8.GetByteCount(tail);
+            return string.Format(header, startHtml, endHtml, startFragment, endFragment) + head + fragment + tail;
+        }
+
+        private static void Blocks(XElement container, StringBuilder sb)
+        {
+            var W = WordprocessingML.W;
+            foreach (var e in container.Elements())
+            {
+                if (e.Name == W + "p")
+                {
+                    sb.Append("<p class=MsoNormal>");
+                    Runs(e, sb);
+                    sb.Append("</p>");
+                }
+                else if (e.Name == W + "tbl")
+                {
+                    sb.Append("<table class=MsoTableGrid>");
+                    foreach (var tr in e.Elements(W + "tr"))
+                    {
+                        sb.Append("<tr>");
+                        foreach (var tc in tr.Elements(W + "tc"))
+                        {
+                            sb.Append("<td>");
+                            Blocks(tc, sb);
+                            sb.Append("</td>");
+                        }
+                        sb.Append("</tr>");
+                    }
+                    sb.Append("</table>");
+                }
+                else if (e.Name == W + "sdt")
+                {
+                    Sdt(e, sb, true);
+                }
+            }
+        }
+
+        private static void Runs(XElement container, StringBuilder sb)
+        {
+            var W = WordprocessingML.W;
+            foreach (var e in container.Elements())
+            {
+                if (e.Name == W + "r")
+                {
+                    foreach (var t in e.Elements(W + "t")) sb.Append(WebUtility.HtmlEncode(t.Value));
+                }
+                else if (e.Name == W + "sdt")
+                {
+                    Sdt(e, sb, false);
+                }
+            }
+        }
+
+        private static void Sdt(XElement sdt, StringBuilder sb, bool block)
+        {
+            var W = WordprocessingML.W;
+            var pr = sdt.Element(W + "sdtPr") ?? new XElement(W + "sdtPr");
+            sb.AppendFormat("<w:Sdt Title=\"{0}\" SdtTag=\"{1}\" ID=\"{2}\">",
+                WebUtility.HtmlEncode((string)pr.Element(W + "alias")?.Attribute(W + "val") ?? string.Empty),
+                WebUtility.HtmlEncode((string)pr.Element(W + "tag")?.Attribute(W + "val") ?? string.Empty),
+                (string)pr.Element(W + "id")?.Attribute(W + "val") ?? string.Empty);
+            var content = sdt.Element(W + "sdtContent");
+            if (content != null)
+            {
+                if (block) Blocks(content, sb); else Runs(content, sb);
+            }
+            sb.Append("</w:Sdt>");
+        }
+    }
+
+    public partial class DocumentClass
+    {
+        private CustomXMLPartsClass customXmlParts;
+
+        /// <summary>Word's CustomXMLParts (the product reaches it late-bound).</summary>
+        public CustomXMLPartsClass CustomXMLParts
+        {
+            get { return customXmlParts ?? (customXmlParts = new CustomXMLPartsClass()); }
+        }
+    }
+
+    public class CustomXMLPartsClass : IEnumerable
+    {
+        /// <summary>Word's own parts (cover page, core and extended properties), which every document holds.</summary>
+        internal const int BuiltIn = 3;
+
+        internal readonly List<CustomXMLPartClass> Parts = new List<CustomXMLPartClass>
+        {
+            new CustomXMLPartClass("<CoverPageProperties xmlns=\"http://schemas.microsoft.com/office/2006/coverPageProps\"/>"),
+            new CustomXMLPartClass("<cp:coreProperties xmlns:cp=\"http://schemas.openxmlformats.org/package/2006/metadata/core-properties\"/>"),
+            new CustomXMLPartClass("<Properties xmlns=\"http://schemas.openxmlformats.org/officeDocument/2006/extended-properties\"/>"),
+        };
+
+        public int Count { get { return Parts.Count; } }
+
+        /// <summary>The part at a 1-based index.</summary>
+        public CustomXMLPartClass this[object Index] { get { return Parts[Convert.ToInt32(Index) - 1]; } }
+
+        public CustomXMLPartClass Add(string XML = "")
+        {
+            var part = new CustomXMLPartClass(XML);
+            Parts.Add(part);
+            return part;
+        }
+
+        public IEnumerator GetEnumerator() { return Parts.GetEnumerator(); }
+    }
+
+    public class CustomXMLPartClass
+    {
+        internal CustomXMLPartClass(string xml) { XML = xml ?? string.Empty; }
+
+        public string XML { get; private set; }
+    }
+}
