@@ -162,6 +162,7 @@ namespace Microsoft.Office.Interop.Word
         internal void Remove(DocumentClass document)
         {
             DocumentList.Remove(document);
+            WindowClass.DestroyWindow(document.Window.Frame);
             if (active == document)
             {
                 active = null;

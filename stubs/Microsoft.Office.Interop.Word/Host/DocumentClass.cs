@@ -26,8 +26,8 @@ namespace Microsoft.Office.Interop.Word
         {
             ApplicationObject = application;
             Main = new Story(this, WdStoryType.wdMainTextStory, null);
-            Window = new WindowClass(this);
             fullName = fileName ?? ("Document" + application.NextDocumentNumber());
+            Window = new WindowClass(this);
             Saved = true;
         }
 
@@ -38,6 +38,8 @@ namespace Microsoft.Office.Interop.Word
         public string Path { get { var d = global::System.IO.Path.GetDirectoryName(fullName); return d ?? string.Empty; } }
         public bool Saved { get; set; }
         public bool TrackRevisions { get; set; }
+        /// <summary>Word 2007 and later (the product sets it by late binding).</summary>
+        public bool TrackFormatting { get; set; } = true;
         public WdProtectionType ProtectionType { get; private set; } = WdProtectionType.wdNoProtection;
         public Window ActiveWindow { get { return Window; } }
         public Range Content { get { return new RangeClass(Main, 0, Main.Length); } }
@@ -96,7 +98,7 @@ namespace Microsoft.Office.Interop.Word
         public void SaveAs(ref object FileName, ref object FileFormat, ref object LockComments, ref object Password, ref object AddToRecentFiles, ref object WritePassword, ref object ReadOnlyRecommended, ref object EmbedTrueTypeFonts, ref object SaveNativePictureFormat, ref object SaveFormsData, ref object SaveAsAOCELetter)
         {
             var name = RangeClass.Missing(FileName) as string;
-            if (name != null) fullName = global::System.IO.Path.GetFullPath(name);
+            if (name != null) { fullName = global::System.IO.Path.GetFullPath(name); Window.RetitleFrame(); }
             var saveAsUI = false;
             if (!ApplicationObject.RaiseDocumentBeforeSave(this, ref saveAsUI)) return;
             DocxFile.Write(this, fullName);

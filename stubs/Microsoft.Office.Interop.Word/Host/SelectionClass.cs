@@ -145,17 +145,55 @@ namespace Microsoft.Office.Interop.Word
         {
             DocumentObject = document;
             SelectionObject = new SelectionClass(this);
+            // Word's windows for the document: the frame (titled "<caption> - Word") and the editing pane inside it.
+            Frame = CreateWindowEx(0, "OpusApp", FrameTitle, 0, 0, 0, 0, 0, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
+            CreateWindowEx(0, "_WwG", string.Empty, 0, 0, 0, 0, 0, CreateWindowEx(0, "_WwB", string.Empty, 0, 0, 0, 0, 0, CreateWindowEx(0, "_WwF", string.Empty, 0, 0, 0, 0, 0, Frame, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
         }
+
+        internal readonly IntPtr Frame;
+        private string FrameTitle { get { return Caption + " - Word"; } }
+        internal void RetitleFrame() { SetWindowText(Frame, FrameTitle); }
+        // The windows live in the Windows API stand-in (stubs/user32), loaded from the program's folder, also when a
+        // test runner runs this assembly from a copy elsewhere.
+        static WindowClass() { dlopen(global::System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libuser32.so"), 0x102); }
+        [global::System.Runtime.InteropServices.DllImport("libdl.so.2")] private static extern IntPtr dlopen(string file, int mode);
+        [global::System.Runtime.InteropServices.DllImport("libuser32.so")] internal static extern IntPtr CreateWindowEx(uint exStyle, string className, string windowName, uint style, int x, int y, int width, int height, IntPtr parent, IntPtr menu, IntPtr instance, IntPtr param);
+        [global::System.Runtime.InteropServices.DllImport("libuser32.so")] private static extern bool SetWindowText(IntPtr hWnd, string text);
+        [global::System.Runtime.InteropServices.DllImport("libuser32.so")] internal static extern bool DestroyWindow(IntPtr hWnd);
 
         public Selection Selection { get { return SelectionObject; } }
         public Document Document { get { return DocumentObject; } }
         private string caption;
-        public string Caption { get { return caption ?? DocumentObject.Name; } set { caption = value; } }
+        public string Caption { get { return caption ?? DocumentObject.Name; } set { caption = value; RetitleFrame(); } }
         public bool DisplayRulers { get; set; }
+        public bool DocumentMap { get; set; }
         public WdWindowState WindowState { get; set; }
         public bool Visible { get; set; } = true;
         public int Width { get; set; }
         public void Activate() { DocumentObject.Activate(); }
         public void SetFocus() { }
+        /// <summary>One pane (no split), shown in print layout.</summary>
+        public Pane ActivePane { get { return new PaneClass(this); } }
+        public View View { get { return view; } }
+        private readonly ViewClass view = new ViewClass();
+    }
+
+    public partial class PaneClass : Pane
+    {
+        private readonly WindowClass window;
+        internal PaneClass(WindowClass window) { this.window = window; }
+        public int Index { get { return 1; } }
+        public Selection Selection { get { return window.SelectionObject; } }
+        public void Activate() { }
+    }
+
+    /// <summary>The view keeps what the product sets.</summary>
+    public partial class ViewClass : View
+    {
+        public WdFieldShading FieldShading { get; set; }
+        public WdSeekView SeekView { get; set; }
+        public bool ShowFieldCodes { get; set; }
+        public WdSpecialPane SplitSpecial { get; set; }
+        public WdViewType Type { get; set; } = WdViewType.wdPrintView;
     }
 }

@@ -37,9 +37,9 @@ namespace Alrarix.Fenneza.WordAddIn2007
 		internal RibbonUI()
 		{
 			this.controller = new Controller();
-			// CodeBase is a file URI, so the scheme prefix is stripped to get a directory path
-			// before locating the core assembly next to this one.
-			FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine( Path.GetDirectoryName(Assembly.GetCallingAssembly().CodeBase.Replace("file:///","")), "Alrarix.XA.Core.dll"));
+			// CodeBase is a file URI, so its local path gives the directory before locating the
+			// core assembly next to this one.
+			FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine( Path.GetDirectoryName(new Uri(Assembly.GetCallingAssembly().CodeBase).LocalPath), "Alrarix.XA.Core.dll"));
 			this.version = String.Format(CultureInfo.CurrentUICulture, "{0} {1} ({2} {3}-bit)", XA.WordAddIn2007.Properties.Resources.versionString, info.ProductVersion, info.FileVersion, IntPtr.Size == 4 ?"32":"64");
 			this.ForceDisable = false;
 		}

@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Fenneza.Xpress;
+using Fenneza.Xpress.AutoSave;
+using Fenneza.Xpress.Remoting;
+using Fenneza.Xpress.UI;
+using WordAddInHost;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+namespace AddIn.Tests
+{
+    /// <summary>
+    /// The add-in started once per test run as Word starts it (WordAddInHost's WordHost: OnConnection,
+    /// OnStartupComplete, GetCustomUI, OnLoad). There is no licence, so ActiveDocControl.Connect stops at the
+    /// licence check; tests of the commands then create what Connect creates after that check.
+    /// </summary>
+    public sealed class AddInFixture : IDisposable
+    {
+        private Word.Document sample;
+
+        public AddInFixture()
+        {
+            App = new Word.Application();
+            Host = new WordHost(App);
+            Host.Start();
+            RefusedAtLicenceCheck = ActiveDocControl.Instance.GetUI() == null;
+            StartState = Host.State.ToDictionary(kv => kv.Key, kv => new Dictionary<string, object>(kv.Value));
+        }
+
+        public Word.Application App { get; private set; }
+        public WordHost Host { get; private set; }
+        public bool RefusedAtLicenceCheck { get; private set; }
+        public Dictionary<string, Dictionary<string, object>> StartState { get; private set; }
+
+        public static string TestFolder
+        {
+            get { return Path.GetDirectoryName(typeof(AddInFixture).Assembly.Location); }
+        }
+
+        /// <summary>
+        /// What ActiveDocControl.Connect creates after the licence check (no licence is made or read), then the
+        /// sample document opened in the Word stand-in; returns the Word document the add-in shows it in.
+        /// </summary>
+        public Word.Document OpenSampleBehindLicenceCheck()
+        {
+            if (sample == null)
+            {
+                ActiveDocControl adc = ActiveDocControl.Instance;
+                Set(adc, "autoSave", new AutoSaveManager());
+                Call(adc.WordApplication.WrappedOptions, "StoreWordOptions", (object)null);
+                Call(adc, "setAppEvents", true);
+                adc.ExternalEvents = new RemotingProxy();
+                adc.ExternalEvents.GenericEvent += new ExternalGenericEvent(adc.ExternalGenericEventHandler);
+                adc.ExternalEvents.Start();
+                UserInterface ui = new UserInterface(adc.ServiceProvider);
+                Set(adc, "UI", ui);
+                ui.Init();
+                ActiveDocControl.ei.Connect();
+
+                object path = Path.Combine(TestFolder, "Sample.xml");
+                App.Documents.Open(ref path);
+                sample = App.ActiveDocument;
+            }
+            sample.Activate();
+            return sample;
+        }
+
+        public RibbonControl Control(string id)
+        {
+            return new RibbonControl(id, App.ActiveWindow, string.Empty);
+        }
+
+        private static void Call(object target, string method, params object[] arguments)
+        {
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, arguments);
+        }
+
+        private static void Set(object target, string field, object value)
+        {
+            target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+        }
+
+        public void Dispose()
+        {
+            Host.Stop();
+        }
+    }
+
+    [CollectionDefinition("AddIn")]
+    public sealed class AddInCollection : ICollectionFixture<AddInFixture>
+    {
+    }
+}
