@@ -16,6 +16,7 @@ namespace Microsoft.Office.Interop.Word
         internal readonly WindowClass Window;
         internal readonly Dictionary<string, string> VariableValues = new Dictionary<string, string>();
         internal readonly Dictionary<string, RangeClass> BookmarkRanges = new Dictionary<string, RangeClass>();
+        internal readonly PageSetupClass PageSetupObject = new PageSetupClass();
         private string fullName;
         private Template attachedTemplate;
 
@@ -193,15 +194,34 @@ namespace Microsoft.Office.Interop.Word
         public void Delete() { document.BookmarkRanges.Remove(Name); }
     }
 
+    // One section: the page setup of every range is the document's; Word's defaults (Letter, 1-inch margins).
+    public partial class PageSetupClass : PageSetup
+    {
+        public float TopMargin { get; set; } = 72;
+        public float BottomMargin { get; set; } = 72;
+        public float LeftMargin { get; set; } = 72;
+        public float RightMargin { get; set; } = 72;
+        public float PageHeight { get; set; } = 792;
+        public float PageWidth { get; set; } = 612;
+        public int DifferentFirstPageHeaderFooter { get; set; }
+        public int OddAndEvenPagesHeaderFooter { get; set; }
+        public WdOrientation Orientation { get; set; }
+        public WdSectionStart SectionStart { get; set; } = WdSectionStart.wdSectionNewPage;
+        TextColumns PageSetup.TextColumns { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
+    }
+
     public partial class BookmarksClass : Bookmarks
     {
         private readonly DocumentClass document;
-        internal BookmarksClass(DocumentClass document) { this.document = document; }
-        public int Count { get { return document.BookmarkRanges.Count; } }
+        private readonly RangeClass within;
+        internal BookmarksClass(DocumentClass document, RangeClass within = null) { this.document = document; this.within = within; }
+        // A range's bookmarks are those that touch it, in document order.
+        private List<string> Names { get { return within == null ? document.BookmarkRanges.Keys.ToList() : document.BookmarkRanges.Where(b => b.Value.Story == within.Story && b.Value.Start <= within.End && b.Value.End >= within.Start).OrderBy(b => b.Value.Start).Select(b => b.Key).ToList(); } }
+        public int Count { get { return Names.Count; } }
         public bool ShowHidden { get; set; }
         public Bookmark Item(ref object Index)
         {
-            var name = Index as string ?? document.BookmarkRanges.Keys.ElementAt(Convert.ToInt32(Index) - 1);
+            var name = Index as string ?? Names.ElementAt(Convert.ToInt32(Index) - 1);
             if (!document.BookmarkRanges.ContainsKey(name)) throw new global::System.Runtime.InteropServices.COMException("The requested member of the collection does not exist.", -2146822347);
             return new BookmarkClass(document, name);
         }
@@ -212,7 +232,7 @@ namespace Microsoft.Office.Interop.Word
             return new BookmarkClass(document, Name);
         }
         public bool Exists(string Name) { return document.BookmarkRanges.ContainsKey(Name); }
-        public IEnumerator GetEnumerator() { return document.BookmarkRanges.Keys.ToList().Select(n => (Bookmark)new BookmarkClass(document, n)).GetEnumerator(); }
+        public IEnumerator GetEnumerator() { return Names.Select(n => (Bookmark)new BookmarkClass(document, n)).GetEnumerator(); }
     }
 
     public partial class VariableClass : Variable

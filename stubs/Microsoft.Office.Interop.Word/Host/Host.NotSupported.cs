@@ -510,7 +510,6 @@ namespace Microsoft.Office.Interop.Word
     {
         global::Microsoft.Office.Interop.Word.Columns global::Microsoft.Office.Interop.Word.Range.Columns { get { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word.Range.get_XML(bool DataOnly) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Bookmarks global::Microsoft.Office.Interop.Word.Range.Bookmarks { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Characters global::Microsoft.Office.Interop.Word.Range.Characters { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Comments global::Microsoft.Office.Interop.Word.Range.Comments { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Endnotes global::Microsoft.Office.Interop.Word.Range.Endnotes { get { throw new global::System.NotSupportedException(); } }
@@ -520,7 +519,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Hyperlinks global::Microsoft.Office.Interop.Word.Range.Hyperlinks { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListFormat global::Microsoft.Office.Interop.Word.Range.ListFormat { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListParagraphs global::Microsoft.Office.Interop.Word.Range.ListParagraphs { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.PageSetup global::Microsoft.Office.Interop.Word.Range.PageSetup { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ParagraphFormat global::Microsoft.Office.Interop.Word.Range.ParagraphFormat { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Revisions global::Microsoft.Office.Interop.Word.Range.Revisions { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Sections global::Microsoft.Office.Interop.Word.Range.Sections { get { throw new global::System.NotSupportedException(); } }
@@ -541,7 +539,6 @@ namespace Microsoft.Office.Interop.Word
         object global::Microsoft.Office.Interop.Word.Range.get_Information(global::Microsoft.Office.Interop.Word.WdInformation Type) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.SpellingSuggestions global::Microsoft.Office.Interop.Word.Range.GetSpellingSuggestions(ref object CustomDictionary, ref object IgnoreUppercase, ref object MainDictionary, ref object SuggestionMode, ref object CustomDictionary2, ref object CustomDictionary3, ref object CustomDictionary4, ref object CustomDictionary5, ref object CustomDictionary6, ref object CustomDictionary7, ref object CustomDictionary8, ref object CustomDictionary9, ref object CustomDictionary10) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Range.GoTo(ref object What, ref object Which, ref object Count, ref object Name) { throw new global::System.NotSupportedException(); }
-        void global::Microsoft.Office.Interop.Word.Range.InsertFile(string FileName, ref object Range, ref object ConfirmConversions, ref object Link, ref object Attachment) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.Move(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.MoveEnd(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.MoveStart(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }

@@ -53,6 +53,8 @@ namespace Microsoft.Office.Interop.Word
         public WdStoryType StoryType { get { return Story.Type; } }
         public int StoryLength { get { return Story.Length; } }
         public Range Duplicate { get { return new RangeClass(Story, Start, End); } }
+        public Bookmarks Bookmarks { get { return new BookmarksClass(Story.Document, this); } }
+        PageSetup Range.PageSetup { get { return Story.Document.PageSetupObject; } set { throw new NotSupportedException(); } }
 
         public void SetRange(int Start, int End)
         {
@@ -162,6 +164,12 @@ namespace Microsoft.Office.Interop.Word
         /// Inserts a WordprocessingML fragment: the paragraphs' text, and for each text box a floating shape anchored here
         /// with the content controls of its text (Host/InsertXml.cs).
         /// </summary>
+        /// <summary>The body of a .docx (or WordprocessingML .xml) goes in at the range, as InsertXML; the range then spans it.</summary>
+        public void InsertFile(string FileName, ref object Range, ref object ConfirmConversions, ref object Link, ref object Attachment)
+        {
+            InsertXml.Insert(this, DocxFile.DocumentXml(FileName));
+        }
+
         public void InsertXML(string XML, ref object Transform)
         {
             InsertXml.Insert(this, XML);

@@ -1,6 +1,6 @@
 // Stand-in for Word (in-memory host): reading and writing the WordprocessingML the host keeps: paragraphs and their
-// text, tables, content controls (w:sdt with w:id, w:alias, w:tag) and text boxes (a shape with its own text). Used
-// by Documents.Open / Document.SaveAs (.docx files) and Range.InsertXML (flat OPC fragments).
+// text, tables, content controls (w:sdt with w:id, w:alias, w:tag), bookmarks and text boxes (a shape with its own text). Used
+// by Documents.Open / Document.SaveAs (.docx files), Range.InsertFile and Range.InsertXML (flat OPC fragments).
 using global::System;
 using global::System.IO;
 using global::System.IO.Compression;
@@ -45,6 +45,7 @@ namespace Microsoft.Office.Interop.Word
                     }
                     at = model.End;
                 }
+                else if (e.Name == W + "bookmarkStart" || e.Name == W + "bookmarkEnd") Bookmark(story, e, at, document);
                 else if (e.Name == W + "sdt")
                 {
                     var start = at;
@@ -86,6 +87,7 @@ namespace Microsoft.Office.Interop.Word
                         if (end > 0 && shape.TextStory.Text[end - 1] == '\r' && end == shape.TextStory.Length - 1) shape.TextStory.Remove(end - 1, 1);
                     }
                 }
+                else if (e.Name == W + "bookmarkStart" || e.Name == W + "bookmarkEnd") Bookmark(story, e, at, document);
                 else if (e.Name == W + "sdt")
                 {
                     var start = at;
@@ -100,6 +102,21 @@ namespace Microsoft.Office.Interop.Word
                 }
             }
             return at;
+        }
+
+        // Bookmarks started and not yet ended, by w:id: name and start.
+        private static readonly global::System.Collections.Generic.Dictionary<string, Tuple<string, int>> openBookmarks = new global::System.Collections.Generic.Dictionary<string, Tuple<string, int>>();
+
+        private static void Bookmark(Story story, XElement e, int at, DocumentClass document)
+        {
+            var id = (string)e.Attribute(W + "id") ?? string.Empty;
+            Tuple<string, int> start;
+            if (e.Name == W + "bookmarkStart") openBookmarks[id] = Tuple.Create((string)e.Attribute(W + "name"), at);
+            else if (openBookmarks.TryGetValue(id, out start))
+            {
+                openBookmarks.Remove(id);
+                document.BookmarkRanges[start.Item1] = new RangeClass(story, start.Item2, at);
+            }
         }
 
         private static void AddControl(Story story, XElement sdt, int start, int end)
@@ -270,6 +287,19 @@ namespace Microsoft.Office.Interop.Word
             }
             var text = File.ReadAllText(path).Replace("\r\n", "\r").Replace('\n', '\r');
             document.Main.Insert(0, text.EndsWith("\r") ? text.Substring(0, text.Length - 1) : text);
+        }
+
+        internal static string DocumentXml(string path)
+        {
+            // A package (zip) whatever its extension, else XML text.
+            var bytes = File.ReadAllBytes(path);
+            if (bytes.Length < 2 || bytes[0] != 'P' || bytes[1] != 'K') return File.ReadAllText(path);
+            using (var zip = ZipFile.OpenRead(path))
+            using (var s = zip.GetEntry("word/document.xml").Open())
+            using (var reader = new StreamReader(s))
+            {
+                return reader.ReadToEnd();
+            }
         }
 
         private static void LoadBody(DocumentClass document, XDocument xml)

@@ -684,7 +684,7 @@ namespace Fenneza.Xpress
         /// Opens the document from its XOM root, as Recover does for a recovered one: the Word
         /// document is the buddy Word rendition the BeforeOpen extension named (open docx support,
         /// when useWordRendition), otherwise a new document; the managers are set up, the template
-        /// attached, the content loaded into Word and the document saved to its temporary file,
+        /// attached, the first empty bookmark (key 0) placed, the content loaded into Word and the document saved to its temporary file,
         /// which is returned.
         /// </summary>
         private string openDoc(XmlNode documentRootNode, string tempFileName, string expressDocumentPath, IProgress progress = null, bool useWordRendition = true)
@@ -723,6 +723,7 @@ namespace Fenneza.Xpress
                 initialize(documentRootNode, documentRootNode.LocalName, false, progress);
                 this.DocVariables = new DocVariableManager(this);
                 Word.Template oTemplate = this.setTemplate();
+                this.Bookmarks.AddFirstEmpty(wordAppObj.WrappedSelection.Range);
                 this.loadContentIntoDM(oTemplate, null);
                 this.saveWordDocument(this.TempDocFile, false, false);
                 this.postInitialize(wordAppObj);
