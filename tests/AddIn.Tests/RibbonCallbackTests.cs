@@ -18,7 +18,7 @@ namespace AddIn.Tests
             f = fixture;
         }
 
-        [Fact(Skip = "The editor does not load the sample yet: the markup renderer releases Word objects with Marshal.ReleaseComObject, which refuses the stand-in objects (issue 7)")]
+        [Fact]
         public void State_callbacks_follow_the_XML_document()
         {
             Word.Document doc = f.OpenSampleBehindLicenceCheck();
@@ -32,7 +32,7 @@ namespace AddIn.Tests
             Assert.Equal(string.Empty, addIn.GetLabel(f.Control("NoSuchControl")));
         }
 
-        [Fact(Skip = "The editor does not load the sample yet: the markup renderer releases Word objects with Marshal.ReleaseComObject, which refuses the stand-in objects (issue 7)")]
+        [Fact]
         public void OnToggleAction_reaches_the_handler_bound_to_the_control()
         {
             f.OpenSampleBehindLicenceCheck();
@@ -45,7 +45,7 @@ namespace AddIn.Tests
             Assert.Equal(!before, addIn.GetPressed(f.Control("ToggleTrackChange")));
         }
 
-        [Fact(Skip = "The editor does not load the sample yet: the markup renderer releases Word objects with Marshal.ReleaseComObject, which refuses the stand-in objects (issue 7)")]
+        [Fact]
         public void Item_callbacks_list_the_styles_of_the_current_element()
         {
             f.OpenSampleBehindLicenceCheck();

@@ -55,7 +55,7 @@ namespace ExportImport.Tests
             return (string)ActiveDocControl.ei.InvokeExternalMethod("Import", Current, methods, new Hashtable { { "_Filename_", path } }, false, true);
         }
 
-        [Fact(Skip = "The editor does not load the sample yet: the markup renderer releases Word objects with Marshal.ReleaseComObject, which refuses the stand-in objects (issue 7)")]
+        [Fact(Skip = "The review export does not yet write a control for every emphasis of the sample over the Word stand-in (issue 7)")]
         public void ExportWritesTheReviewDocumentWithTaggedControlsAndTheXml()
         {
             int controlsBefore = word.App.ActiveDocument.ContentControls.Count;
@@ -81,7 +81,7 @@ namespace ExportImport.Tests
             Assert.Equal(controlsBefore, word.App.ActiveDocument.ContentControls.Count);
         }
 
-        [Fact(Skip = "The editor does not load the sample yet: the markup renderer releases Word objects with Marshal.ReleaseComObject, which refuses the stand-in objects (issue 7)")]
+        [Fact]
         public void TheUnchangedReviewDocumentImportsAsTheDocumentWithNothingMarkedModified()
         {
             string path = Export("wdAllowOnlyRevisions");
@@ -95,7 +95,7 @@ namespace ExportImport.Tests
             Assert.Null(imported.SelectSingleNode("//*[@modified]"));
         }
 
-        [Fact(Skip = "The editor does not load the sample yet: the markup renderer releases Word objects with Marshal.ReleaseComObject, which refuses the stand-in objects (issue 7)")]
+        [Fact]
         public void ImportWithoutAFileGivesNothing()
         {
             Assert.Null(Import(null));

@@ -20,6 +20,11 @@ namespace Microsoft.Office.Interop.Word
         private readonly SystemClass system = new SystemClass();
         private readonly COMAddInsClass comAddIns = new COMAddInsClass();
 
+        static ApplicationClass()
+        {
+            ComRelease.Install();
+        }
+
         public ApplicationClass()
         {
             options = new OptionsClass(this);

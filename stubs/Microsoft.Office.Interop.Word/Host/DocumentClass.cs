@@ -47,6 +47,7 @@ namespace Microsoft.Office.Interop.Word
         public Shapes Shapes { get { return new ShapesClass(this); } }
         public Tables Tables { get { return new TablesClass(Main.Tables.OrderBy(t => t.Start).Select(t => new TableClass(Main, t))); } }
         public Paragraphs Paragraphs { get { return Content.Paragraphs; } }
+        public Sections Sections { get { return new SectionsClass(this); } }
         public InlineShapes InlineShapes { get { return Content.InlineShapes; } }
         public ContentControls ContentControls { get { return new ContentControlsClass(Main, null, Main.Controls.OrderBy(c => c.OpenPos.Value)); } }
         public Bookmarks Bookmarks { get { return new BookmarksClass(this); } }
@@ -67,6 +68,10 @@ namespace Microsoft.Office.Interop.Word
         }
 
         public bool Undo(ref object Times) { return false; }
+        public void UndoClear() { }
+
+        /// <summary>Word has a container only for a document embedded in another; the stand-in's documents never are.</summary>
+        public object Container { get { throw new global::System.Runtime.InteropServices.COMException("Command failed", -2146824090); } }
         public bool Redo(ref object Times) { return false; }
 
         public void Activate()
@@ -117,6 +122,14 @@ namespace Microsoft.Office.Interop.Word
         }
 
         internal Style StyleNamed(string name) { return new StyleClass(name); }
+
+        /// <summary>The names of the styles the document holds beside Word's built-in ones.</summary>
+        internal readonly HashSet<string> StyleNames = new HashSet<string>();
+
+        public void CopyStylesFromTemplate(string Template) { StyleNames.UnionWith(DocxFile.StyleNames(Template)); }
+
+        /// <summary>The stand-in keeps no formatting, so there is nothing to bring up to date.</summary>
+        public void UpdateStyles() { }
 
         #region Events
         private DocumentEvents_NewEventHandler newEvent;
@@ -184,11 +197,15 @@ namespace Microsoft.Office.Interop.Word
     public partial class BookmarkClass : Bookmark
     {
         private readonly DocumentClass document;
+        private readonly RangeClass predefined;
         internal BookmarkClass(DocumentClass document, string name) { this.document = document; Name = name; }
+        /// <summary>One of Word's predefined bookmarks, over the span Word gives it at the time it is asked for.</summary>
+        internal BookmarkClass(DocumentClass document, string name, RangeClass predefined) : this(document, name) { this.predefined = predefined; }
+        private RangeClass Span { get { return predefined ?? document.BookmarkRanges[Name]; } }
         public string Name { get; private set; }
-        public Range Range { get { var r = document.BookmarkRanges[Name]; return new RangeClass(r.Story, r.Start, r.End); } }
-        public int Start { get { return document.BookmarkRanges[Name].Start; } set { document.BookmarkRanges[Name].Start = value; } }
-        public int End { get { return document.BookmarkRanges[Name].End; } set { document.BookmarkRanges[Name].End = value; } }
+        public Range Range { get { var r = Span; return new RangeClass(r.Story, r.Start, r.End); } }
+        public int Start { get { return Span.Start; } set { Span.Start = value; } }
+        public int End { get { return Span.End; } set { Span.End = value; } }
         public Application Application { get { return document.Application; } }
         public void Select() { Range.Select(); }
         public void Delete() { document.BookmarkRanges.Remove(Name); }
@@ -222,6 +239,8 @@ namespace Microsoft.Office.Interop.Word
         public Bookmark Item(ref object Index)
         {
             var name = Index as string ?? Names.ElementAt(Convert.ToInt32(Index) - 1);
+            var span = Predefined(name);
+            if (span != null) return new BookmarkClass(document, name, span);
             if (!document.BookmarkRanges.ContainsKey(name)) throw new global::System.Runtime.InteropServices.COMException("The requested member of the collection does not exist.", -2146822347);
             return new BookmarkClass(document, name);
         }
@@ -232,6 +251,16 @@ namespace Microsoft.Office.Interop.Word
             return new BookmarkClass(document, Name);
         }
         public bool Exists(string Name) { return document.BookmarkRanges.ContainsKey(Name); }
+
+        /// <summary>Word's predefined bookmarks the product reads: \StartOfDoc, and \Char (the character at the start of
+        /// the range or selection whose bookmarks these are). Their names are not case-sensitive.</summary>
+        private RangeClass Predefined(string name)
+        {
+            if (string.Equals(name, @"\StartOfDoc", StringComparison.OrdinalIgnoreCase)) return new RangeClass(document.Main, 0, 0);
+            if (string.Equals(name, @"\Char", StringComparison.OrdinalIgnoreCase) && within != null)
+                return new RangeClass(within.Story, within.Start, Math.Min(within.Start + 1, within.Story.Length));
+            return null;
+        }
         public IEnumerator GetEnumerator() { return Names.Select(n => (Bookmark)new BookmarkClass(document, n)).GetEnumerator(); }
     }
 

@@ -153,9 +153,7 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word._Document.Compare(string Name) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word._Document.ComputeStatistics(global::Microsoft.Office.Interop.Word.WdStatistic Statistic, ref object IncludeFootnotesAndEndnotes) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word._Document.ConsecutiveHyphensLimit { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        object global::Microsoft.Office.Interop.Word._Document.Container { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Document.ConvertNumbersToText(ref object NumberType) { throw new global::System.NotSupportedException(); }
-        void global::Microsoft.Office.Interop.Word._Document.CopyStylesFromTemplate(string Template) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word._Document.CountNumberedItems(ref object NumberType, ref object Level) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.LetterContent global::Microsoft.Office.Interop.Word._Document.CreateLetterContent(string DateFormat, bool IncludeHeaderFooter, string PageDesign, global::Microsoft.Office.Interop.Word.WdLetterStyle LetterStyle, bool Letterhead, global::Microsoft.Office.Interop.Word.WdLetterheadLocation LetterheadLocation, float LetterheadSize, string RecipientName, string RecipientAddress, string Salutation, global::Microsoft.Office.Interop.Word.WdSalutationType SalutationType, string RecipientReference, string MailingInstructions, string AttentionLine, string Subject, string CCList, string ReturnAddress, string SenderName, string Closing, string SenderCompany, string SenderJobTitle, string SenderInitials, int EnclosureNumber, ref object InfoBlock, ref object RecipientCode, ref object RecipientGender, ref object ReturnAddressShortForm, ref object SenderCity, ref object SenderCode, ref object SenderGender, ref object SenderReference) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word._Document.Creator { get { throw new global::System.NotSupportedException(); } }
@@ -250,7 +248,6 @@ namespace Microsoft.Office.Interop.Word
         bool global::Microsoft.Office.Interop.Word._Document.SaveFormsData { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Document.SaveSubsetFonts { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Core.Scripts global::Microsoft.Office.Interop.Word._Document.Scripts { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Sections global::Microsoft.Office.Interop.Word._Document.Sections { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Document.Select() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word._Document.SendFax(string Address, ref object Subject) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word._Document.SendMail() { throw new global::System.NotSupportedException(); }
@@ -276,8 +273,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.TablesOfFigures global::Microsoft.Office.Interop.Word._Document.TablesOfFigures { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Document.ToggleFormsDesign() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.WdDocumentType global::Microsoft.Office.Interop.Word._Document.Type { get { throw new global::System.NotSupportedException(); } }
-        void global::Microsoft.Office.Interop.Word._Document.UndoClear() { throw new global::System.NotSupportedException(); }
-        void global::Microsoft.Office.Interop.Word._Document.UpdateStyles() { throw new global::System.NotSupportedException(); }
         bool global::Microsoft.Office.Interop.Word._Document.UpdateStylesOnOpen { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Document.UpdateSummaryProperties() { throw new global::System.NotSupportedException(); }
         bool global::Microsoft.Office.Interop.Word._Document.UserControl { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
@@ -494,8 +489,6 @@ namespace Microsoft.Office.Interop.Word
         int global::Microsoft.Office.Interop.Word.Paragraph.WidowControl { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdReadingOrder global::Microsoft.Office.Interop.Word.Paragraph.ReadingOrder { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Paragraph.Shading { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Paragraph global::Microsoft.Office.Interop.Word.Paragraph.Next(ref object Count) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Paragraph global::Microsoft.Office.Interop.Word.Paragraph.Previous(ref object Count) { throw new global::System.NotSupportedException(); }
         object global::Microsoft.Office.Interop.Word.Paragraph.Style { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Paragraph.set_Style(ref object prop) { throw new global::System.NotSupportedException(); }
         float global::Microsoft.Office.Interop.Word.Paragraph.LineSpacing { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
@@ -513,15 +506,12 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Characters global::Microsoft.Office.Interop.Word.Range.Characters { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Comments global::Microsoft.Office.Interop.Word.Range.Comments { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Endnotes global::Microsoft.Office.Interop.Word.Range.Endnotes { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Fields global::Microsoft.Office.Interop.Word.Range.Fields { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Find global::Microsoft.Office.Interop.Word.Range.Find { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Footnotes global::Microsoft.Office.Interop.Word.Range.Footnotes { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Hyperlinks global::Microsoft.Office.Interop.Word.Range.Hyperlinks { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListFormat global::Microsoft.Office.Interop.Word.Range.ListFormat { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListParagraphs global::Microsoft.Office.Interop.Word.Range.ListParagraphs { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ParagraphFormat global::Microsoft.Office.Interop.Word.Range.ParagraphFormat { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Revisions global::Microsoft.Office.Interop.Word.Range.Revisions { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Sections global::Microsoft.Office.Interop.Word.Range.Sections { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Sentences global::Microsoft.Office.Interop.Word.Range.Sentences { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Range.Shading { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ProofreadingErrors global::Microsoft.Office.Interop.Word.Range.SpellingErrors { get { throw new global::System.NotSupportedException(); } }
@@ -536,7 +526,6 @@ namespace Microsoft.Office.Interop.Word
         bool global::Microsoft.Office.Interop.Word.Range.IsEndOfRowMark { get { throw new global::System.NotSupportedException(); } }
         object global::Microsoft.Office.Interop.Word.Range.Style { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Range.CheckSynonyms() { throw new global::System.NotSupportedException(); }
-        object global::Microsoft.Office.Interop.Word.Range.get_Information(global::Microsoft.Office.Interop.Word.WdInformation Type) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.SpellingSuggestions global::Microsoft.Office.Interop.Word.Range.GetSpellingSuggestions(ref object CustomDictionary, ref object IgnoreUppercase, ref object MainDictionary, ref object SuggestionMode, ref object CustomDictionary2, ref object CustomDictionary3, ref object CustomDictionary4, ref object CustomDictionary5, ref object CustomDictionary6, ref object CustomDictionary7, ref object CustomDictionary8, ref object CustomDictionary9, ref object CustomDictionary10) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Range.GoTo(ref object What, ref object Which, ref object Count, ref object Name) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.Move(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
@@ -549,10 +538,8 @@ namespace Microsoft.Office.Interop.Word
 
     public partial class SelectionClass
     {
-        bool global::Microsoft.Office.Interop.Word.Selection.Active { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Selection.BoldRun() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.BookmarkID { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Bookmarks global::Microsoft.Office.Interop.Word.Selection.Bookmarks { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Selection.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.Selection.Calculate() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Characters global::Microsoft.Office.Interop.Word.Selection.Characters { get { throw new global::System.NotSupportedException(); } }
@@ -679,7 +666,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.TypeBackspace() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.WholeStory() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Words global::Microsoft.Office.Interop.Word.Selection.Words { get { throw new global::System.NotSupportedException(); } }
-        object global::Microsoft.Office.Interop.Word.Selection.get_Information(global::Microsoft.Office.Interop.Word.WdInformation type) { throw new global::System.NotSupportedException(); }
         object global::Microsoft.Office.Interop.Word.Selection.get_Style() { throw new global::System.NotSupportedException(); }
     }
 

@@ -54,6 +54,30 @@ namespace Microsoft.Office.Interop.Word
         public int StoryLength { get { return Story.Length; } }
         public Range Duplicate { get { return new RangeClass(Story, Start, End); } }
         public Bookmarks Bookmarks { get { return new BookmarksClass(Story.Document, this); } }
+        /// <summary>What Word tells of a range's place. The stand-in's stories are the main text and text frames (no
+        /// comments, notes, headers or footers) and it lays out no lines: a paragraph counts as one line.</summary>
+        public object get_Information(WdInformation Type)
+        {
+            switch (Type)
+            {
+                case WdInformation.wdWithInTable:
+                    return Story.Tables.Any(t => t.Start <= Start && Start < t.End);
+                case WdInformation.wdInCommentPane:
+                case WdInformation.wdInEndnote:
+                case WdInformation.wdInFootnote:
+                case WdInformation.wdInFootnoteEndnotePane:
+                case WdInformation.wdInHeaderFooter:
+                    return false;
+                case WdInformation.wdFirstCharacterLineNumber:
+                    return Story.ParagraphSpans(0, Start).Count(p => p[1] <= Start) + 1;
+                default:
+                    throw new NotSupportedException();
+            }
+        }
+
+        public Hyperlinks Hyperlinks { get { return new HyperlinksClass(); } }
+        public Fields Fields { get { return new FieldsClass(); } }
+        public Sections Sections { get { return new SectionsClass(Story.Document); } }
         PageSetup Range.PageSetup { get { return Story.Document.PageSetupObject; } set { throw new NotSupportedException(); } }
 
         public void SetRange(int Start, int End)
@@ -160,16 +184,16 @@ namespace Microsoft.Office.Interop.Word
             return t == null ? null : new RangeClass(Story, t.Start, t.End);
         }
 
-        /// <summary>
-        /// Inserts a WordprocessingML fragment: the paragraphs' text, and for each text box a floating shape anchored here
-        /// with the content controls of its text (Host/InsertXml.cs).
-        /// </summary>
         /// <summary>The body of a .docx (or WordprocessingML .xml) goes in at the range, as InsertXML; the range then spans it.</summary>
         public void InsertFile(string FileName, ref object Range, ref object ConfirmConversions, ref object Link, ref object Attachment)
         {
             InsertXml.Insert(this, DocxFile.DocumentXml(FileName));
         }
 
+        /// <summary>
+        /// Inserts a WordprocessingML fragment: the paragraphs' text, and for each text box a floating shape anchored here
+        /// with the content controls of its text (WordprocessingML.cs, InsertXml).
+        /// </summary>
         public void InsertXML(string XML, ref object Transform)
         {
             InsertXml.Insert(this, XML);
@@ -192,5 +216,26 @@ namespace Microsoft.Office.Interop.Word
         }
 
         public override string ToString() { return Text; }
+    }
+
+    /// <summary>The fields of a range. The stand-in's text holds no fields (inserted WordprocessingML keeps only the text
+    /// of its runs), so the collection is empty. So are its hyperlinks (below).</summary>
+    public partial class FieldsClass : Fields
+    {
+        public int Count { get { return 0; } }
+        public Field Item(int Index) { throw new ArgumentOutOfRangeException("Index"); }
+        public Field Add(Range Range, ref object Type, ref object Text, ref object PreserveFormatting) { throw new NotSupportedException(); }
+        public int Update() { return 0; }
+        public IEnumerator GetEnumerator() { yield break; }
+    }
+
+    public partial class HyperlinksClass : Hyperlinks
+    {
+        public int Count { get { return 0; } }
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
+        public Hyperlink this[object Index] { get { throw new ArgumentOutOfRangeException("Index"); } }
+        public Hyperlink Item(ref object Index) { return this[Index]; }
+        public Hyperlink Add(object Anchor, ref object Address, ref object SubAddress, ref object ScreenTip, ref object TextToDisplay, ref object Target) { throw new NotSupportedException(); }
+        public IEnumerator GetEnumerator() { yield break; }
     }
 }

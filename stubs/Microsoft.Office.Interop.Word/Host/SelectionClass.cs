@@ -55,10 +55,13 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
+        public bool Active { get { return true; } }
         public int Start { get { return start.Value; } set { Select(story, value, Math.Max(value, end.Value)); } }
         public int End { get { return end.Value; } set { Select(story, Math.Min(start.Value, value), value); } }
         public void SetRange(int Start, int End) { Select(story, Start, End); }
         public Range Range { get { return new RangeClass(story, start.Value, end.Value); } }
+        public object get_Information(WdInformation type) { return Range.get_Information(type); }
+        public Bookmarks Bookmarks { get { return Range.Bookmarks; } }
         public WdStoryType StoryType { get { return story.Type; } }
         public Application Application { get { return window.DocumentObject.Application; } }
         public Document Document { get { return window.DocumentObject; } }
@@ -193,6 +196,8 @@ namespace Microsoft.Office.Interop.Word
         public WdFieldShading FieldShading { get; set; }
         public WdSeekView SeekView { get; set; }
         public bool ShowFieldCodes { get; set; }
+        /// <summary>Read late-bound, as Word's View has it from Word 2002 on.</summary>
+        public bool ShowComments { get; set; }
         public WdSpecialPane SplitSpecial { get; set; }
         public WdViewType Type { get; set; } = WdViewType.wdPrintView;
     }

@@ -137,6 +137,41 @@ namespace Microsoft.Office.Interop.Word
         internal ParagraphClass(Story story, int start, int end) { Story = story; range = new RangeClass(story, start, end); }
         public Range Range { get { return range; } }
         public Application Application { get { return Story.Document.Application; } }
+        public Paragraph Next(ref object Count) { return Neighbour(Steps(Count)); }
+        public Paragraph Previous(ref object Count) { return Neighbour(-Steps(Count)); }
+
+        private static int Steps(object count) { return count == null || count is global::System.Reflection.Missing ? 1 : Convert.ToInt32(count); }
+
+        /// <summary>The paragraph so many paragraphs after (before, when negative) this one; null past either end.</summary>
+        private Paragraph Neighbour(int steps)
+        {
+            var spans = Story.ParagraphSpans(0, Story.Length);
+            var i = spans.FindIndex(s => s[0] <= range.Start && range.Start < s[1]) + steps;
+            return i < 0 || i >= spans.Count ? null : new ParagraphClass(Story, spans[i][0], spans[i][1]);
+        }
+    }
+
+    /// <summary>The document's sections: one, the whole main story, with the document's page setup.</summary>
+    public partial class SectionsClass : Sections
+    {
+        private readonly SectionClass section;
+        internal SectionsClass(DocumentClass document) { section = new SectionClass(document); }
+        public int Count { get { return 1; } }
+        public Section First { get { return section; } }
+        public Section Last { get { return section; } }
+        public Section Item(int Index) { if (Index != 1) throw new ArgumentOutOfRangeException("Index"); return section; }
+        public IEnumerator GetEnumerator() { yield return section; }
+    }
+
+    public partial class SectionClass : Section
+    {
+        private readonly DocumentClass document;
+        internal SectionClass(DocumentClass document) { this.document = document; }
+        public int Index { get { return 1; } }
+        public PageSetup PageSetup { get { return document.PageSetupObject; } set { throw new NotSupportedException(); } }
+        public Range Range { get { return new RangeClass(document.Main, 0, document.Main.Length); } }
+        HeadersFooters Section.Headers { get { throw new NotSupportedException(); } }
+        HeadersFooters Section.Footers { get { throw new NotSupportedException(); } }
     }
 
     public partial class ParagraphsClass : Paragraphs

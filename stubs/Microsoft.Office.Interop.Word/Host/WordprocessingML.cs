@@ -164,13 +164,15 @@ namespace Microsoft.Office.Interop.Word
             return "<?xml version=\"1.0\" standalone=\"yes\"?><?mso-application progid=\"Word.Document\"?>" + package.ToString(SaveOptions.DisableFormatting);
         }
 
-        internal static void WriteRange(Story story, int start, int end, XElement container)
+        /// <summary>Writes a span of a story; <paramref name="cellOf"/> is the table whose cell the span is (its first cell
+        /// starts where the table does, so that table is not begun again there).</summary>
+        internal static void WriteRange(Story story, int start, int end, XElement container, TableModel cellOf = null)
         {
             var i = start;
             XElement paragraph = null;
             while (i < end)
             {
-                var table = story.Tables.FirstOrDefault(t => t.Start == i);
+                var table = story.Tables.FirstOrDefault(t => t.Start == i && t != cellOf);
                 var control = story.Controls.FirstOrDefault(c => c.OpenPos.Value == i);
                 if (table != null && paragraph == null)
                 {
@@ -181,7 +183,7 @@ namespace Microsoft.Office.Interop.Word
                         foreach (var cell in row.Cells)
                         {
                             var tc = new XElement(W + "tc");
-                            WriteRange(story, cell.Start.Value, cell.Mark.Value, tc);
+                            WriteRange(story, cell.Start.Value, cell.Mark.Value, tc, table);
                             if (!tc.Elements(W + "p").Any()) tc.Add(new XElement(W + "p"));
                             tr.Add(tc);
                         }
@@ -225,7 +227,7 @@ namespace Microsoft.Office.Interop.Word
                     continue;
                 }
                 var sb = new StringBuilder();
-                while (i < end && !"\r\a".Contains(story.Text[i]) && story.Text[i] != Story.ControlOpen && story.Text[i] != Story.ControlClose && !story.Tables.Any(t => t.Start == i))
+                while (i < end && !"\r\a".Contains(story.Text[i]) && story.Text[i] != Story.ControlOpen && story.Text[i] != Story.ControlClose && !story.Tables.Any(t => t.Start == i && t != cellOf))
                 {
                     if (story.Text[i] != Story.InlineShapeChar && story.Text[i] != Story.ShapeAnchorChar) sb.Append(story.Text[i]);
                     i++;
@@ -287,6 +289,21 @@ namespace Microsoft.Office.Interop.Word
             }
             var text = File.ReadAllText(path).Replace("\r\n", "\r").Replace('\n', '\r');
             document.Main.Insert(0, text.EndsWith("\r") ? text.Substring(0, text.Length - 1) : text);
+        }
+
+        /// <summary>The names of the styles a package (document or template) defines.</summary>
+        internal static string[] StyleNames(string path)
+        {
+            using (var zip = ZipFile.OpenRead(path))
+            {
+                var entry = zip.GetEntry("word/styles.xml");
+                if (entry == null) return new string[0];
+                using (var s = entry.Open())
+                {
+                    return XDocument.Load(s).Descendants(WordprocessingML.W + "style").Select(e => e.Element(WordprocessingML.W + "name"))
+                        .Where(n => n != null).Select(n => (string)n.Attribute(WordprocessingML.W + "val")).ToArray();
+                }
+            }
         }
 
         internal static string DocumentXml(string path)

@@ -3153,7 +3153,7 @@ namespace Fenneza.Xpress
                     }
                 }
 
-                BookmarkInfo preceedingInfo = this.Bookmarks.getPreviousBookmarkInfo(paras[0], true);
+                BookmarkInfo preceedingInfo = paras.Count == 0 ? null : this.Bookmarks.getPreviousBookmarkInfo(paras[0], true);
 
                 if (preceedingInfo == null)
                 {
