@@ -1,8 +1,26 @@
 // Stand-in for WPF's WindowsBase (run-time only, under Mono): dispatcher, dependency objects,
-// freezables and sizes, with the members the CMS adapters reach outside their windows.
+// freezables and sizes, with the members the CMS adapters reach outside their windows; its System.IO.Packaging
+// types are forwarded to the System.IO.Packaging package.
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using System.Threading;
+
+[assembly: TypeForwardedTo(typeof(System.IO.FileFormatException))]
+[assembly: TypeForwardedTo(typeof(System.IO.Packaging.CompressionOption))]
+[assembly: TypeForwardedTo(typeof(System.IO.Packaging.EncryptionOption))]
+[assembly: TypeForwardedTo(typeof(System.IO.Packaging.Package))]
+[assembly: TypeForwardedTo(typeof(System.IO.Packaging.PackagePart))]
+[assembly: TypeForwardedTo(typeof(System.IO.Packaging.PackagePartCollection))]
+[assembly: TypeForwardedTo(typeof(System.IO.Packaging.PackageProperties))]
+[assembly: TypeForwardedTo(typeof(System.IO.Packaging.PackageRelationship))]
+[assembly: TypeForwardedTo(typeof(System.IO.Packaging.PackageRelationshipCollection))]
+[assembly: TypeForwardedTo(typeof(System.IO.Packaging.PackageRelationshipSelector))]
+[assembly: TypeForwardedTo(typeof(System.IO.Packaging.PackageRelationshipSelectorType))]
+[assembly: TypeForwardedTo(typeof(System.IO.Packaging.PackUriHelper))]
+[assembly: TypeForwardedTo(typeof(System.IO.Packaging.TargetMode))]
+[assembly: TypeForwardedTo(typeof(System.IO.Packaging.ZipPackage))]
+[assembly: TypeForwardedTo(typeof(System.IO.Packaging.ZipPackagePart))]
 
 namespace System.Windows.Threading
 {

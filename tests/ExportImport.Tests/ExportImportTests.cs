@@ -55,7 +55,7 @@ namespace ExportImport.Tests
             return (string)ActiveDocControl.ei.InvokeExternalMethod("Import", Current, methods, new Hashtable { { "_Filename_", path } }, false, true);
         }
 
-        [Fact(Skip = "The review export does not yet write a control for every emphasis of the sample over the Word stand-in (issue 7)")]
+        [Fact]
         public void ExportWritesTheReviewDocumentWithTaggedControlsAndTheXml()
         {
             int controlsBefore = word.App.ActiveDocument.ContentControls.Count;
@@ -69,7 +69,8 @@ namespace ExportImport.Tests
                     .Select(p => p.GetFirstChild<Tag>().Val.Value + " " + p.GetFirstChild<SdtAlias>().Val.Value).ToList();
                 Assert.Contains("/1/1 Editable Element", controls);
                 Assert.Contains("/1/2 Editable Element", controls);
-                Assert.Contains("/1/2/2 Emphasis Element", controls);
+                // The editor's model keeps the paragraph's text out of its nodes, so the emphasis is the first child.
+                Assert.Contains("/1/2/1 Emphasis Element", controls);
 
                 XmlDocument embedded = new XmlDocument();
                 embedded.Load(docx.MainDocumentPart.CustomXmlParts.Single().GetStream());

@@ -89,7 +89,7 @@ namespace MapLink.Tests
             return doc.DocumentElement;
         }
 
-        [Fact(Skip = Editor.NoDocument)]
+        [Fact]
         public void Dropped_topic_becomes_a_reference_with_its_title()
         {
             XmlElement map = Map("<map><title>Guide</title></map>");
@@ -103,7 +103,7 @@ namespace MapLink.Tests
             Assert.StartsWith("fileNet://", drop.DroppedElement.GetAttribute("href"));
         }
 
-        [Fact(Skip = Editor.NoDocument)]
+        [Fact]
         public void Title_update_reaches_the_copies_in_topic_groups()
         {
             XmlElement map = Map("<map><topicref id=\"r1\" href=\"" + urn + "\" navtitle=\"old\"/>"

@@ -22,10 +22,11 @@ namespace MapLink.Tests
     public sealed class Editor : IDisposable
     {
         /// <summary>
-        /// Skip reason of the tests that need an open document: the core does not yet get through Connect's steps and
-        /// a document open on the Word stand-in under Mono (stand-in members it calls throw NotSupportedException).
+        /// Skip reason of the test whose document the studio opens through ActiveDocControl.DocOpenDirect: it names the
+        /// new document from the UI resources NewDocumentTitle and FilterDefault1, whose values here ("New Document",
+        /// "All Files (*.*)|*.*") give a name without an extension, which DocumentNew.AssignDocNumber refuses.
         /// </summary>
-        public const string NoDocument = "the editor core does not yet open a document over the Word stand-in";
+        public const string NoDocument = "DocOpenDirect's default file name from the UI resources has no extension";
 
         public Editor()
         {

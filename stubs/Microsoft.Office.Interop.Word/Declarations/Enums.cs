@@ -130,6 +130,7 @@ namespace Microsoft.Office.Interop.Word
     public enum WdTextOrientation { wdTextOrientationHorizontal = 0, wdTextOrientationUpward = 2, wdTextOrientationDownward = 3 }
     public enum WdTriState { wdTrue = -1, wdFalse = 0 }
     public enum WdUnderline { wdUnderlineNone = 0, wdUnderlineSingle = 1 }
+    public enum WdRevisionsMode { wdBalloonRevisions = 0, wdInLineRevisions = 1, wdMixedRevisions = 2 }
     public enum WdViewType { wdNormalView = 1, wdOutlineView = 2, wdPrintView = 3, wdPrintPreview = 4, wdMasterView = 5, wdWebView = 6 }
     public enum WdVisualSelection { }
     public enum WdWindowState { wdWindowStateNormal = 0, wdWindowStateMaximize = 1, wdWindowStateMinimize = 2 }

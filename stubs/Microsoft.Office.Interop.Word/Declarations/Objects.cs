@@ -760,6 +760,7 @@ namespace Microsoft.Office.Interop.Word
         bool ShowFieldCodes { get; set; }
         WdSpecialPane SplitSpecial { get; set; }
         WdViewType Type { get; set; }
+        WdRevisionsMode RevisionsMode { get; set; }
     }
 
     [ComImport, Guid("6E865BF4-A1CF-52EB-8B24-5B0B7A0E903E")]

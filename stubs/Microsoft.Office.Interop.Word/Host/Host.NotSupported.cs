@@ -237,7 +237,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word._Document.Repaginate() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word._Document.Reply() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word._Document.ReplyAll() { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Revisions global::Microsoft.Office.Interop.Word._Document.Revisions { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Document.Route() { throw new global::System.NotSupportedException(); }
         bool global::Microsoft.Office.Interop.Word._Document.Routed { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.RoutingSlip global::Microsoft.Office.Interop.Word._Document.RoutingSlip { get { throw new global::System.NotSupportedException(); } }
@@ -504,21 +503,18 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Columns global::Microsoft.Office.Interop.Word.Range.Columns { get { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word.Range.get_XML(bool DataOnly) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Characters global::Microsoft.Office.Interop.Word.Range.Characters { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Comments global::Microsoft.Office.Interop.Word.Range.Comments { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Endnotes global::Microsoft.Office.Interop.Word.Range.Endnotes { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Find global::Microsoft.Office.Interop.Word.Range.Find { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Footnotes global::Microsoft.Office.Interop.Word.Range.Footnotes { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListFormat global::Microsoft.Office.Interop.Word.Range.ListFormat { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListParagraphs global::Microsoft.Office.Interop.Word.Range.ListParagraphs { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ParagraphFormat global::Microsoft.Office.Interop.Word.Range.ParagraphFormat { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Revisions global::Microsoft.Office.Interop.Word.Range.Revisions { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Sentences global::Microsoft.Office.Interop.Word.Range.Sentences { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Range.Shading { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ProofreadingErrors global::Microsoft.Office.Interop.Word.Range.SpellingErrors { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Words global::Microsoft.Office.Interop.Word.Range.Words { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Range.NextStoryRange { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdCharacterCase global::Microsoft.Office.Interop.Word.Range.Case { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.WdColorIndex global::Microsoft.Office.Interop.Word.Range.HighlightColorIndex { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdLanguageID global::Microsoft.Office.Interop.Word.Range.LanguageID { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         int global::Microsoft.Office.Interop.Word.Range.NoProofing { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdTextOrientation global::Microsoft.Office.Interop.Word.Range.Orientation { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
@@ -533,7 +529,6 @@ namespace Microsoft.Office.Interop.Word
         int global::Microsoft.Office.Interop.Word.Range.MoveStart(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.StartOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.EndOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Font global::Microsoft.Office.Interop.Word.Range.Font { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
     }
 
     public partial class SelectionClass
@@ -545,7 +540,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Characters global::Microsoft.Office.Interop.Word.Selection.Characters { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word.Selection.ColumnSelectMode { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Columns global::Microsoft.Office.Interop.Word.Selection.Columns { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Comments global::Microsoft.Office.Interop.Word.Selection.Comments { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Table global::Microsoft.Office.Interop.Word.Selection.ConvertToTable(ref object Separator, ref object NumRows, ref object NumColumns, ref object InitialColumnWidth, ref object Format, ref object ApplyBorders, ref object ApplyShading, ref object ApplyFont, ref object ApplyColor, ref object ApplyHeadingRows, ref object ApplyLastRow, ref object ApplyFirstColumn, ref object ApplyLastColumn, ref object AutoFit, ref object AutoFitBehavior, ref object DefaultTableBehavior) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Table global::Microsoft.Office.Interop.Word.Selection.ConvertToTableOld(ref object Separator, ref object NumRows, ref object NumColumns, ref object InitialColumnWidth, ref object Format, ref object ApplyBorders, ref object ApplyShading, ref object ApplyFont, ref object ApplyColor, ref object ApplyHeadingRows, ref object ApplyLastRow, ref object ApplyFirstColumn, ref object ApplyLastColumn, ref object AutoFit) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.Copy() { throw new global::System.NotSupportedException(); }
@@ -659,7 +653,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.SortAscending() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.SortDescending() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.SortOld(ref object ExcludeHeader, ref object FieldNumber, ref object SortFieldType, ref object SortOrder, ref object FieldNumber2, ref object SortFieldType2, ref object SortOrder2, ref object FieldNumber3, ref object SortFieldType3, ref object SortOrder3, ref object SortColumn, ref object Separator, ref object CaseSensitive, ref object LanguageID) { throw new global::System.NotSupportedException(); }
-        bool global::Microsoft.Office.Interop.Word.Selection.StartIsActive { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         int global::Microsoft.Office.Interop.Word.Selection.StartOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.StoryLength { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Tables global::Microsoft.Office.Interop.Word.Selection.TopLevelTables { get { throw new global::System.NotSupportedException(); } }

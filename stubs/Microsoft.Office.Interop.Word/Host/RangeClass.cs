@@ -1,5 +1,6 @@
 // Stand-in for Word (in-memory host): a range of one story. Its start and end move with edits before them, as Word's
 // ranges do. Only the members the product calls are real; the rest throw NotSupportedException (Host/*.NotSupported.cs).
+// The text keeps no character formatting: a range's Font is a font object of its own, and no range has a highlight.
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
@@ -75,6 +76,10 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
+        public Font Font { get { return new FontClass(); } set { } }
+        public WdColorIndex HighlightColorIndex { get { return WdColorIndex.wdNoHighlight; } set { } }
+        public Comments Comments { get { return new CommentsClass(); } }
+        public Revisions Revisions { get { return new RevisionsClass(); } }
         public Hyperlinks Hyperlinks { get { return new HyperlinksClass(); } }
         public Fields Fields { get { return new FieldsClass(); } }
         public Sections Sections { get { return new SectionsClass(Story.Document); } }
@@ -219,7 +224,8 @@ namespace Microsoft.Office.Interop.Word
     }
 
     /// <summary>The fields of a range. The stand-in's text holds no fields (inserted WordprocessingML keeps only the text
-    /// of its runs), so the collection is empty. So are its hyperlinks (below).</summary>
+    /// of its runs), so the collection is empty. So are its hyperlinks and comments (below), and its revisions: the
+    /// stand-in applies every edit at once, tracked or not.</summary>
     public partial class FieldsClass : Fields
     {
         public int Count { get { return 0; } }
@@ -236,6 +242,28 @@ namespace Microsoft.Office.Interop.Word
         public Hyperlink this[object Index] { get { throw new ArgumentOutOfRangeException("Index"); } }
         public Hyperlink Item(ref object Index) { return this[Index]; }
         public Hyperlink Add(object Anchor, ref object Address, ref object SubAddress, ref object ScreenTip, ref object TextToDisplay, ref object Target) { throw new NotSupportedException(); }
+        public IEnumerator GetEnumerator() { yield break; }
+    }
+
+    public partial class CommentsClass : Comments
+    {
+        public int Count { get { return 0; } }
+        public string ShowBy { get; set; }
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
+        public Comment this[int Index] { get { throw new ArgumentOutOfRangeException("Index"); } }
+        public Comment Item(int Index) { return this[Index]; }
+        public Comment Add(Range Range, ref object Text) { throw new NotSupportedException(); }
+        public IEnumerator GetEnumerator() { yield break; }
+    }
+
+    public partial class RevisionsClass : Revisions
+    {
+        public int Count { get { return 0; } }
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
+        public Revision this[int Index] { get { throw new ArgumentOutOfRangeException("Index"); } }
+        public Revision Item(int Index) { return this[Index]; }
+        public void AcceptAll() { }
+        public void RejectAll() { }
         public IEnumerator GetEnumerator() { yield break; }
     }
 }

@@ -56,12 +56,15 @@ namespace Microsoft.Office.Interop.Word
         }
 
         public bool Active { get { return true; } }
+        /// <summary>Which end moves when the selection is extended; Word starts with the end.</summary>
+        public bool StartIsActive { get; set; }
         public int Start { get { return start.Value; } set { Select(story, value, Math.Max(value, end.Value)); } }
         public int End { get { return end.Value; } set { Select(story, Math.Min(start.Value, value), value); } }
         public void SetRange(int Start, int End) { Select(story, Start, End); }
         public Range Range { get { return new RangeClass(story, start.Value, end.Value); } }
         public object get_Information(WdInformation type) { return Range.get_Information(type); }
         public Bookmarks Bookmarks { get { return Range.Bookmarks; } }
+        public Comments Comments { get { return Range.Comments; } }
         public WdStoryType StoryType { get { return story.Type; } }
         public Application Application { get { return window.DocumentObject.Application; } }
         public Document Document { get { return window.DocumentObject; } }
@@ -198,6 +201,8 @@ namespace Microsoft.Office.Interop.Word
         public bool ShowFieldCodes { get; set; }
         /// <summary>Read late-bound, as Word's View has it from Word 2002 on.</summary>
         public bool ShowComments { get; set; }
+        /// <summary>The stand-in draws no balloons: revisions show in line.</summary>
+        public WdRevisionsMode RevisionsMode { get; set; } = WdRevisionsMode.wdInLineRevisions;
         public WdSpecialPane SplitSpecial { get; set; }
         public WdViewType Type { get; set; } = WdViewType.wdPrintView;
     }
