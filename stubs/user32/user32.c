@@ -1,4 +1,4 @@
-/* Stand-in for the Windows API calls the add-in makes (user32, kernel32), for Mono on Linux: a desktop with no
+/* Stand-in for the Windows API calls the add-in makes (user32, kernel32, a shell32 call), for Mono on Linux: a desktop with no
    Win32 windows but those the host stand-ins create (WinForms under Mono draws through X11, not user32), no Win32
    message queue and no keys held down. Built as libuser32.so; the *.dll.config files map the product's DllImports to it. */
 #include <stdint.h>
@@ -137,3 +137,8 @@ intptr_t GetActiveWindow(void) { return 0; }
 
 /* Keyboard: no key is down or toggled. */
 short GetKeyState(int nVirtKey) { return 0; }
+
+/* shell32: the shell's recent-documents list. This desktop keeps none, so a document added to it is not recorded. */
+void SHAddToRecentDocs(unsigned int uFlags, const void *pv)
+{
+}

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Xml;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
 
@@ -43,6 +45,31 @@ namespace AddIn.Tests
 
             Assert.Equal(!before, f.App.ActiveDocument.TrackRevisions);
             Assert.Equal(!before, addIn.GetPressed(f.Control("ToggleTrackChange")));
+        }
+
+        [Fact]
+        public void OnAction_reaches_the_handler_bound_to_the_control()
+        {
+            f.OpenSampleBehindLicenceCheck();
+            string path = Path.Combine(AddInFixture.TestFolder, "Sample.xml");
+            string original = File.ReadAllText(path);
+            DateTime old = new DateTime(2000, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+            File.SetLastWriteTimeUtc(path, old);
+            try
+            {
+                // DocumentSave writes the document's XML back to its file.
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+
+                Assert.True(File.GetLastWriteTimeUtc(path) > old);
+                XmlDocument saved = new XmlDocument();
+                saved.Load(path);
+                Assert.Equal("doc", saved.DocumentElement.LocalName);
+                Assert.Contains("The last paragraph.", saved.DocumentElement.InnerText);
+            }
+            finally
+            {
+                File.WriteAllText(path, original);
+            }
         }
 
         [Fact]

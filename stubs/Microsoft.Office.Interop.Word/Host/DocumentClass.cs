@@ -49,6 +49,7 @@ namespace Microsoft.Office.Interop.Word
         public Paragraphs Paragraphs { get { return Content.Paragraphs; } }
         public Sections Sections { get { return new SectionsClass(this); } }
         public Revisions Revisions { get { return new RevisionsClass(); } }
+        public Comments Comments { get { return new CommentsClass(); } }
         public InlineShapes InlineShapes { get { return Content.InlineShapes; } }
         public ContentControls ContentControls { get { return new ContentControlsClass(Main, null, Main.Controls.OrderBy(c => c.OpenPos.Value)); } }
         public Bookmarks Bookmarks { get { return new BookmarksClass(this); } }
@@ -225,7 +226,33 @@ namespace Microsoft.Office.Interop.Word
         public int OddAndEvenPagesHeaderFooter { get; set; }
         public WdOrientation Orientation { get; set; }
         public WdSectionStart SectionStart { get; set; } = WdSectionStart.wdSectionNewPage;
-        TextColumns PageSetup.TextColumns { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
+        private TextColumnsClass textColumns;
+        public TextColumns TextColumns { get { return textColumns ?? (textColumns = new TextColumnsClass(this)); } set { throw new NotSupportedException(); } }
+    }
+
+    /// <summary>The text columns of the page: one to begin with, evenly spaced half an inch apart across the width
+    /// between the margins.</summary>
+    public partial class TextColumnsClass : TextColumns
+    {
+        private readonly PageSetupClass page;
+        private int count = 1;
+        internal const float Spacing = 36;
+        internal TextColumnsClass(PageSetupClass page) { this.page = page; }
+        public int Count { get { return count; } }
+        public int EvenlySpaced { get; set; } = -1;
+        public int LineBetween { get; set; }
+        public void SetCount(int NumColumns) { if (NumColumns < 1) throw new ArgumentOutOfRangeException("NumColumns"); count = NumColumns; }
+        internal float ColumnWidth { get { return (page.PageWidth - page.LeftMargin - page.RightMargin - Spacing * (count - 1)) / count; } }
+        public TextColumn Item(int Index) { if (Index < 1 || Index > count) throw new ArgumentOutOfRangeException("Index"); return new TextColumnClass(this, Index == count ? 0 : Spacing); }
+        public IEnumerator GetEnumerator() { for (var i = 1; i <= count; i++) yield return Item(i); }
+    }
+
+    public partial class TextColumnClass : TextColumn
+    {
+        private readonly TextColumnsClass columns;
+        internal TextColumnClass(TextColumnsClass columns, float spaceAfter) { this.columns = columns; SpaceAfter = spaceAfter; }
+        public float Width { get { return columns.ColumnWidth; } set { throw new NotSupportedException(); } }
+        public float SpaceAfter { get; set; }
     }
 
     public partial class BookmarksClass : Bookmarks

@@ -149,7 +149,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word._Document.ClosePrintPreview() { throw new global::System.NotSupportedException(); }
         string global::Microsoft.Office.Interop.Word._Document.CodeName { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Core.CommandBars global::Microsoft.Office.Interop.Word._Document.CommandBars { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Comments global::Microsoft.Office.Interop.Word._Document.Comments { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Document.Compare(string Name) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word._Document.ComputeStatistics(global::Microsoft.Office.Interop.Word.WdStatistic Statistic, ref object IncludeFootnotesAndEndnotes) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word._Document.ConsecutiveHyphensLimit { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
@@ -524,9 +523,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Range.CheckSynonyms() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.SpellingSuggestions global::Microsoft.Office.Interop.Word.Range.GetSpellingSuggestions(ref object CustomDictionary, ref object IgnoreUppercase, ref object MainDictionary, ref object SuggestionMode, ref object CustomDictionary2, ref object CustomDictionary3, ref object CustomDictionary4, ref object CustomDictionary5, ref object CustomDictionary6, ref object CustomDictionary7, ref object CustomDictionary8, ref object CustomDictionary9, ref object CustomDictionary10) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Range.GoTo(ref object What, ref object Which, ref object Count, ref object Name) { throw new global::System.NotSupportedException(); }
-        int global::Microsoft.Office.Interop.Word.Range.Move(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
-        int global::Microsoft.Office.Interop.Word.Range.MoveEnd(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
-        int global::Microsoft.Office.Interop.Word.Range.MoveStart(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.StartOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.EndOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
     }
@@ -679,7 +675,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Table.UpdateAutoFormat() { throw new global::System.NotSupportedException(); }
         bool global::Microsoft.Office.Interop.Word.Table.AllowAutoFit { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Table.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Columns global::Microsoft.Office.Interop.Word.Table.Columns { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Table.Shading { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Table.AutoFitBehavior(global::Microsoft.Office.Interop.Word.WdAutoFitBehavior Behavior) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Table.set_Style(ref object prop) { throw new global::System.NotSupportedException(); }

@@ -49,6 +49,65 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
+        /// <summary>Moves the start by characters or paragraphs (Count 1 when missing); returns the units moved.</summary>
+        public int MoveStart(ref object Unit, ref object Count)
+        {
+            int moved;
+            Start = Step(Start, Unit, Count, out moved);
+            return moved;
+        }
+
+        /// <summary>Moves the end by characters or paragraphs (Count 1 when missing); returns the units moved.</summary>
+        public int MoveEnd(ref object Unit, ref object Count)
+        {
+            int moved;
+            End = Step(End, Unit, Count, out moved);
+            return moved;
+        }
+
+        /// <summary>Collapses the range (to its end going forward, its start going back) and moves it.</summary>
+        public int Move(ref object Unit, ref object Count)
+        {
+            int moved;
+            var count = Missing(Count) == null ? 1 : Convert.ToInt32(Count);
+            var at = Step(count > 0 ? End : Start, Unit, Count, out moved);
+            start.Value = end.Value = at;
+            return moved;
+        }
+
+        /// <summary>A position moved by Count units: characters, or paragraphs (to the end of the next paragraph, or the
+        /// start of this or the previous one going back). Only those units are kept by the stand-in.</summary>
+        private int Step(int position, object unit, object count, out int moved)
+        {
+            var n = Missing(count) == null ? 1 : Convert.ToInt32(count);
+            var u = Missing(unit) == null ? WdUnits.wdCharacter : (WdUnits)Convert.ToInt32(unit);
+            moved = 0;
+            if (u == WdUnits.wdCharacter)
+            {
+                var to = Math.Max(0, Math.Min(Story.Length, position + n));
+                moved = to - position;
+                return to;
+            }
+            if (u != WdUnits.wdParagraph) throw new NotSupportedException();
+            for (; n > 0 && position < Story.Length; n--, moved++)
+                position = NextMark(position) + 1;
+            for (; n < 0 && position > 0; n++, moved--)
+                position = PreviousMark(position - 1) + 1;
+            return position;
+        }
+
+        private int NextMark(int from)
+        {
+            for (var i = from; i < Story.Length; i++) if (Story.Text[i] == '\r' || Story.Text[i] == Story.CellMark) return i;
+            return Story.Length - 1;
+        }
+
+        private int PreviousMark(int before)
+        {
+            for (var i = before - 1; i >= 0; i--) if (Story.Text[i] == '\r' || Story.Text[i] == Story.CellMark) return i;
+            return -1;
+        }
+
         public Application Application { get { return Story.Document.Application; } }
         public object Parent { get { return Story.Document; } }
         public WdStoryType StoryType { get { return Story.Type; } }

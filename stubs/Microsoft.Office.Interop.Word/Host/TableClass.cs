@@ -16,6 +16,7 @@ namespace Microsoft.Office.Interop.Word
 
         public Range Range { get { return new RangeClass(Story, Model.Start, Model.End); } }
         public Rows Rows { get { return new RowsClass(Story, Model, Model.Rows); } }
+        public Columns Columns { get { return new ColumnsClass(Model); } }
         public object Style { get { return Story.Document.StyleNamed(Model.Style as string ?? ((Style)Model.Style).NameLocal); } set { Model.Style = value is Style ? ((Style)value).NameLocal : Convert.ToString(value); } }
         public string ID { get { return Model.ID; } set { Model.ID = value; } }
         public void Select() { Range.Select(); }
@@ -29,6 +30,31 @@ namespace Microsoft.Office.Interop.Word
             Story.DeleteText(s, e);
             for (var i = Math.Min(e, Story.Length) - 1; i >= s; i--) if (Story.Text[i] == global::Microsoft.Office.Interop.Word.Story.CellMark) Story.Remove(i, 1);
         }
+    }
+
+    /// <summary>A table's columns: as many as its widest row has cells; a column's width is that of its cells.</summary>
+    public partial class ColumnsClass : Columns
+    {
+        private readonly TableModel model;
+        internal ColumnsClass(TableModel model) { this.model = model; }
+        public int Count { get { return model.Rows.Max(r => r.Cells.Count); } }
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
+        public Column this[int Index] { get { if (Index < 1 || Index > Count) throw new ArgumentOutOfRangeException("Index"); return new ColumnClass(model, Index - 1); } }
+        public Column Item(int Index) { return this[Index]; }
+        public IEnumerator GetEnumerator() { for (var i = 1; i <= Count; i++) yield return this[i]; }
+        float Columns.PreferredWidth { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
+        void Columns.DistributeWidth() { throw new NotSupportedException(); }
+    }
+
+    public partial class ColumnClass : Column
+    {
+        private readonly TableModel model;
+        private readonly int index;
+        internal ColumnClass(TableModel model, int index) { this.model = model; this.index = index; }
+        private IEnumerable<CellModel> Cells { get { return model.Rows.Where(r => r.Cells.Count > index).Select(r => r.Cells[index]); } }
+        public float Width { get { return Cells.First().Width; } set { foreach (var c in Cells) c.Width = value; } }
+        public float PreferredWidth { get { return Width; } set { Width = value; } }
+        void Column.Select() { throw new NotSupportedException(); }
     }
 
     public partial class TablesClass : Tables
@@ -170,8 +196,30 @@ namespace Microsoft.Office.Interop.Word
         public int Index { get { return 1; } }
         public PageSetup PageSetup { get { return document.PageSetupObject; } set { throw new NotSupportedException(); } }
         public Range Range { get { return new RangeClass(document.Main, 0, document.Main.Length); } }
-        HeadersFooters Section.Headers { get { throw new NotSupportedException(); } }
-        HeadersFooters Section.Footers { get { throw new NotSupportedException(); } }
+        public HeadersFooters Headers { get { return new HeadersFootersClass(true); } }
+        public HeadersFooters Footers { get { return new HeadersFootersClass(false); } }
+    }
+
+    /// <summary>A section's headers or footers: the stand-in's documents have none, so none of the three exists.</summary>
+    public partial class HeadersFootersClass : HeadersFooters
+    {
+        private readonly bool headers;
+        internal HeadersFootersClass(bool headers) { this.headers = headers; }
+        public int Count { get { return 3; } }
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
+        public HeaderFooter this[WdHeaderFooterIndex Index] { get { return new HeaderFooterClass(Index, headers); } }
+        public HeaderFooter Item(WdHeaderFooterIndex Index) { return this[Index]; }
+        public IEnumerator GetEnumerator() { for (var i = 1; i <= 3; i++) yield return this[(WdHeaderFooterIndex)i]; }
+    }
+
+    public partial class HeaderFooterClass : HeaderFooter
+    {
+        internal HeaderFooterClass(WdHeaderFooterIndex index, bool isHeader) { Index = index; IsHeader = isHeader; }
+        public bool Exists { get { return false; } set { throw new NotSupportedException(); } }
+        public WdHeaderFooterIndex Index { get; private set; }
+        public bool IsHeader { get; private set; }
+        public bool LinkToPrevious { get; set; }
+        public Range Range { get { throw new NotSupportedException(); } }
     }
 
     public partial class ParagraphsClass : Paragraphs

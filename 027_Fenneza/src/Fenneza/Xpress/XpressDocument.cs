@@ -684,7 +684,7 @@ namespace Fenneza.Xpress
         /// Opens the document from its XOM root, as Recover does for a recovered one: the Word
         /// document is the buddy Word rendition the BeforeOpen extension named (open docx support,
         /// when useWordRendition), otherwise a new document; the managers are set up, the template
-        /// attached, the first empty bookmark (key 0) placed, the content loaded into Word and the document saved to its temporary file,
+        /// attached, the autosave identity given, the first empty bookmark (key 0) placed, the content loaded into Word and the document saved to its temporary file,
         /// which is returned.
         /// </summary>
         private string openDoc(XmlNode documentRootNode, string tempFileName, string expressDocumentPath, IProgress progress = null, bool useWordRendition = true)
@@ -722,6 +722,8 @@ namespace Fenneza.Xpress
                 this.TempDocFile = tempFileName;
                 initialize(documentRootNode, documentRootNode.LocalName, false, progress);
                 this.DocVariables = new DocVariableManager(this);
+                // The identity under which autosave keeps and later recovers this document.
+                this.DocVariables[XA.Core.Const.ENTITY_NAME_AUTO_SAVE_GUID] = Guid.NewGuid().ToString();
                 Word.Template oTemplate = this.setTemplate();
                 this.Bookmarks.AddFirstEmpty(wordAppObj.WrappedSelection.Range);
                 this.loadContentIntoDM(oTemplate, null);
