@@ -10,21 +10,14 @@ namespace Microsoft.Office.Interop.Word
 {
     internal static class ComRelease
     {
-        private static bool installed;
-
+        /// <summary>Called once, from ApplicationClass's static constructor.</summary>
         internal static void Install()
         {
-            lock (typeof(ComRelease))
-            {
-                if (installed)
-                    return;
-                installed = true;
-                var harmony = new Harmony("Microsoft.Office.Interop.Word.StandIn");
-                var prefix = new HarmonyMethod(typeof(ComRelease).GetMethod(nameof(ReleaseStandInObject),
-                    global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic));
-                harmony.Patch(typeof(Marshal).GetMethod(nameof(Marshal.ReleaseComObject)), prefix: prefix);
-                harmony.Patch(typeof(Marshal).GetMethod(nameof(Marshal.FinalReleaseComObject)), prefix: prefix);
-            }
+            var harmony = new Harmony("Microsoft.Office.Interop.Word.StandIn");
+            var prefix = new HarmonyMethod(typeof(ComRelease).GetMethod(nameof(ReleaseStandInObject),
+                global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic));
+            harmony.Patch(typeof(Marshal).GetMethod(nameof(Marshal.ReleaseComObject)), prefix: prefix);
+            harmony.Patch(typeof(Marshal).GetMethod(nameof(Marshal.FinalReleaseComObject)), prefix: prefix);
         }
 
         private static bool ReleaseStandInObject(object o, ref int __result)

@@ -125,12 +125,9 @@ namespace Microsoft.Office.Interop.Word
 
         internal Style StyleNamed(string name) { return new StyleClass(name); }
 
-        /// <summary>The names of the styles the document holds beside Word's built-in ones.</summary>
-        internal readonly HashSet<string> StyleNames = new HashSet<string>();
-
-        public void CopyStylesFromTemplate(string Template) { StyleNames.UnionWith(DocxFile.StyleNames(Template)); }
-
-        /// <summary>The stand-in keeps no formatting, so there is nothing to bring up to date.</summary>
+        /// <summary>The stand-in keeps no formatting: a style is a name (StyleNamed), so styles copied from a template or
+        /// brought up to date change nothing it holds.</summary>
+        public void CopyStylesFromTemplate(string Template) { }
         public void UpdateStyles() { }
 
         #region Events

@@ -53,7 +53,7 @@ namespace Microsoft.Office.Interop.Word
         public int MoveStart(ref object Unit, ref object Count)
         {
             int moved;
-            Start = Step(Start, Unit, Count, out moved);
+            Start = Step(Start, Unit, CountOrOne(Count), out moved);
             return moved;
         }
 
@@ -61,7 +61,7 @@ namespace Microsoft.Office.Interop.Word
         public int MoveEnd(ref object Unit, ref object Count)
         {
             int moved;
-            End = Step(End, Unit, Count, out moved);
+            End = Step(End, Unit, CountOrOne(Count), out moved);
             return moved;
         }
 
@@ -69,18 +69,19 @@ namespace Microsoft.Office.Interop.Word
         public int Move(ref object Unit, ref object Count)
         {
             int moved;
-            var count = Missing(Count) == null ? 1 : Convert.ToInt32(Count);
-            var at = Step(count > 0 ? End : Start, Unit, Count, out moved);
-            start.Value = end.Value = at;
+            var n = CountOrOne(Count);
+            start.Value = end.Value = Step(n > 0 ? End : Start, Unit, n, out moved);
             return moved;
         }
 
-        /// <summary>A position moved by Count units: characters, or paragraphs (to the end of the next paragraph, or the
+        /// <summary>A Count argument of Word's: 1 when missing.</summary>
+        internal static int CountOrOne(object count) { return Convert.ToInt32(Missing(count) ?? 1); }
+
+        /// <summary>A position moved by n units: characters, or paragraphs (to the end of the next paragraph, or the
         /// start of this or the previous one going back). Only those units are kept by the stand-in.</summary>
-        private int Step(int position, object unit, object count, out int moved)
+        private int Step(int position, object unit, int n, out int moved)
         {
-            var n = Missing(count) == null ? 1 : Convert.ToInt32(count);
-            var u = Missing(unit) == null ? WdUnits.wdCharacter : (WdUnits)Convert.ToInt32(unit);
+            var u = (WdUnits)Convert.ToInt32(Missing(unit) ?? (int)WdUnits.wdCharacter);
             moved = 0;
             if (u == WdUnits.wdCharacter)
             {
@@ -89,23 +90,12 @@ namespace Microsoft.Office.Interop.Word
                 return to;
             }
             if (u != WdUnits.wdParagraph) throw new NotSupportedException();
+            var spans = Story.ParagraphSpans(0, Story.Length);
             for (; n > 0 && position < Story.Length; n--, moved++)
-                position = NextMark(position) + 1;
+                position = spans.First(p => p[1] > position)[1];
             for (; n < 0 && position > 0; n++, moved--)
-                position = PreviousMark(position - 1) + 1;
+                position = spans.Last(p => p[0] < position)[0];
             return position;
-        }
-
-        private int NextMark(int from)
-        {
-            for (var i = from; i < Story.Length; i++) if (Story.Text[i] == '\r' || Story.Text[i] == Story.CellMark) return i;
-            return Story.Length - 1;
-        }
-
-        private int PreviousMark(int before)
-        {
-            for (var i = before - 1; i >= 0; i--) if (Story.Text[i] == '\r' || Story.Text[i] == Story.CellMark) return i;
-            return -1;
         }
 
         public Application Application { get { return Story.Document.Application; } }
@@ -121,7 +111,7 @@ namespace Microsoft.Office.Interop.Word
             switch (Type)
             {
                 case WdInformation.wdWithInTable:
-                    return Story.Tables.Any(t => t.Start <= Start && Start < t.End);
+                    return Story.TablesIn(Start, Start).Any();
                 case WdInformation.wdInCommentPane:
                 case WdInformation.wdInEndnote:
                 case WdInformation.wdInFootnote:

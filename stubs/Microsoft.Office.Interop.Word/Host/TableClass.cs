@@ -163,10 +163,8 @@ namespace Microsoft.Office.Interop.Word
         internal ParagraphClass(Story story, int start, int end) { Story = story; range = new RangeClass(story, start, end); }
         public Range Range { get { return range; } }
         public Application Application { get { return Story.Document.Application; } }
-        public Paragraph Next(ref object Count) { return Neighbour(Steps(Count)); }
-        public Paragraph Previous(ref object Count) { return Neighbour(-Steps(Count)); }
-
-        private static int Steps(object count) { return count == null || count is global::System.Reflection.Missing ? 1 : Convert.ToInt32(count); }
+        public Paragraph Next(ref object Count) { return Neighbour(RangeClass.CountOrOne(Count)); }
+        public Paragraph Previous(ref object Count) { return Neighbour(-RangeClass.CountOrOne(Count)); }
 
         /// <summary>The paragraph so many paragraphs after (before, when negative) this one; null past either end.</summary>
         private Paragraph Neighbour(int steps)

@@ -291,21 +291,6 @@ namespace Microsoft.Office.Interop.Word
             document.Main.Insert(0, text.EndsWith("\r") ? text.Substring(0, text.Length - 1) : text);
         }
 
-        /// <summary>The names of the styles a package (document or template) defines.</summary>
-        internal static string[] StyleNames(string path)
-        {
-            using (var zip = ZipFile.OpenRead(path))
-            {
-                var entry = zip.GetEntry("word/styles.xml");
-                if (entry == null) return new string[0];
-                using (var s = entry.Open())
-                {
-                    return XDocument.Load(s).Descendants(WordprocessingML.W + "style").Select(e => e.Element(WordprocessingML.W + "name"))
-                        .Where(n => n != null).Select(n => (string)n.Attribute(WordprocessingML.W + "val")).ToArray();
-                }
-            }
-        }
-
         internal static string DocumentXml(string path)
         {
             // A package (zip) whatever its extension, else XML text.
