@@ -561,7 +561,10 @@ namespace Alrarix.CMSAdapters.Core.XA
                 return null;
             }
             var data = File.ReadAllBytes(filePath);
-            contentType = Path.GetExtension(filePath).Equals(".xml", StringComparison.OrdinalIgnoreCase) ? "text/xml" : new MemoryStream(data).GetMimeType();
+            // XML by its extension, or for a CMS document when the content manager says so (a DITA topic is a .dita file).
+            var isXml = Path.GetExtension(filePath).Equals(".xml", StringComparison.OrdinalIgnoreCase)
+                || (!isLocal && SpecializationService.GetInstance().ContentManager.ReferenceManager.GetContentInfo(documentUrn).ContentType == ContentTypes.XML);
+            contentType = isXml ? "text/xml" : new MemoryStream(data).GetMimeType();
             return new MemoryStream(data);
         }
 

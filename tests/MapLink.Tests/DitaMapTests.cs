@@ -98,8 +98,10 @@ namespace MapLink.Tests
             MapEI.UrlDropHandler(this, drop);
 
             Assert.True(drop.Handled);
+            // The map reference builder (MapReferenceBuilderXslt) makes the topic a topicref.
+            Assert.Equal("topicref", drop.DroppedElement.LocalName);
+            Assert.Equal("dita", drop.DroppedElement.GetAttribute("format"));
             Assert.Equal("pumps.dita", drop.DroppedElement.GetAttribute("navtitle"));
-            Assert.Equal("pumps", drop.DroppedElement.GetAttribute("id"));
             Assert.StartsWith("fileNet://", drop.DroppedElement.GetAttribute("href"));
         }
 

@@ -1,0 +1,132 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Xml;
+using Alrarix.CMSAdapters.Core;
+using Alrarix.CMSAdapters.Core.Data;
+using Alrarix.CMSAdapters.Core.XA;
+using Alrarix.CMSAdapters.Core.XA.Data;
+using Alrarix.CMSAdapters.FileNet.Data;
+using Fenneza.Xpress;
+using Fenneza.Xpress.ContentDataStore;
+using FileNet.Api.StandIn;
+using QppServer;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+namespace AddIn.Tests
+{
+    /// <summary>
+    /// The CMS adapters as the add-in's configuration joins them (AppConfig's ResolveReferences, the Connect event and
+    /// the extension methods of the extensibility section, the ribbon group GroupCMS), behind the licence check, over
+    /// the FileNet content engine stand-in named in Alrarix.CMSAdapters.config (localhost:9080, /Docs/pumps.dita and
+    /// /Docs/deck.pptx) and the publishing-server stand-in (user "qpp").
+    /// </summary>
+    [Collection("AddIn")]
+    public class CmsJoinTests
+    {
+        private static PublishingServer server;
+        private static string topicUrn;
+        private static string deckUrn;
+        private readonly AddInFixture f;
+
+        public CmsJoinTests(AddInFixture fixture)
+        {
+            f = fixture;
+            f.OpenSampleBehindLicenceCheck();
+            if (server == null)
+            {
+                string appData = Path.Combine(Path.GetTempPath(), "addin-cms-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(appData);
+                Environment.SetEnvironmentVariable("APPDATA", appData);
+                ContentEngineServer engine = ContentEngineServer.Start("localhost", 9080);
+                engine.AddUser("alice", "secret");
+                var store = engine.AddObjectStore("OS1");
+                engine.AddDocument(store, "/Docs", "pumps.dita", "Document", "text/xml", Encoding.UTF8.GetBytes("<topic id=\"pumps\"><title>Pumps</title></topic>"), true, "alice");
+                engine.AddDocument(store, "/Docs", "deck.pptx", "Document", "application/vnd.ms-powerpoint", new byte[] { 80, 75, 3, 4 }, true, "alice");
+                server = new PublishingServer();
+                server.Users["qpp"] = "pw";
+                server.Start();
+                PreferenceService.GetInstance().SetPreference(ConnectionSettings.PREFERENCE_KEY, new ConnectionSettings { UserName = "alice", Password = "secret" });
+                PreferenceService.GetInstance().SetPreference("Publishing Settings", new PublishingSettings { ServerName = "127.0.0.1", Port = server.Port.ToString(), UserName = "qpp", Password = "pw" });
+                Assert.True(SpecializationService.GetInstance().ContentManager.ValidateSession(true));
+                var model = new BrowserViewModel();
+                model.LoadData(false);
+                model.SelectFolder(new List<string> { "OS1", "Docs" }, model.RootFolders);
+                var items = model.ResultItems.Cast<ResultViewFileItem>().ToList();
+                topicUrn = items.Single(i => i.Name == "pumps.dita").Urn;
+                deckUrn = items.Single(i => i.Name == "deck.pptx").Urn;
+            }
+        }
+
+        private static XpressDocument Current
+        {
+            get { return ActiveDocControl.Instance.CurrentXpressDoc; }
+        }
+
+        [Fact]
+        public void Connect_hands_the_editor_delegates_to_the_document_service()
+        {
+            // The adapter reads the open document through the core's GetExportedNode delegate.
+            XmlDocument saved = DocumentService.GetInstance().GetSavedDocument(Current.XomRoot);
+
+            Assert.Equal("doc", saved.DocumentElement.LocalName);
+            Assert.NotNull(saved.SelectSingleNode("//*[local-name()='p'][@id='p2']"));
+        }
+
+        [Fact]
+        public void A_CMS_reference_is_downloaded_through_ResolveReferences()
+        {
+            XmlNode topic = new DataStore().GetFromRepository(topicUrn);
+
+            Assert.Equal("topic", topic.LocalName);
+            Assert.Equal("Pumps", topic.SelectSingleNode("title").InnerText);
+        }
+
+        [Fact]
+        public void A_slide_reference_resolves_through_the_publishing_server()
+        {
+            server.AddRendition("powerpoint", deckUrn, "slideid=256", new byte[] { 1, 2, 3 });
+            // The slide's component info goes into the URN through the configured component parser.
+            string slideUrn = DocumentService.GetInstance().BuildUrn(deckUrn, new PowerPointComponentInfo { SlideId = "256", OutputMime = "image/png" });
+            Assert.NotEqual(deckUrn, slideUrn);
+
+            string contentType;
+            new DataStore();
+            using (Stream stream = DataStore.ResolveReferencesDelegate(slideUrn, out contentType))
+            {
+                var data = new MemoryStream();
+                stream.CopyTo(data);
+                Assert.Equal(new byte[] { 1, 2, 3 }, data.ToArray());
+            }
+            Assert.Equal("image/png", contentType);
+        }
+
+        [Fact]
+        public void The_ribbon_changes_the_component_a_reference_points_at()
+        {
+            Word.Document doc = f.App.ActiveDocument;
+            int start = doc.Content.Text.IndexOf("A paragraph", StringComparison.Ordinal);
+            f.App.Selection.SetRange(start + 2, start + 2);
+            XmlElement reference = (XmlElement)Current.XomCurrentNode;
+            // The writer's choice in the component dialog (WPF, which Mono lacks).
+            EventHandler<ComponentChangeEventArgs> choose = (sender, e) => { e.Urn = deckUrn; e.Handled = true; };
+            DocumentService.GetInstance().ComponentChange += choose;
+            reference.SetAttribute("href", topicUrn);
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("CMSChangeComponent"));
+
+                Assert.Equal(deckUrn, reference.GetAttribute("href"));
+            }
+            finally
+            {
+                DocumentService.GetInstance().ComponentChange -= choose;
+                reference.RemoveAttribute("href");
+            }
+        }
+    }
+}
