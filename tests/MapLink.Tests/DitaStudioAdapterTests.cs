@@ -9,18 +9,11 @@ using Xunit;
 namespace MapLink.Tests
 {
     /// <summary>
-    /// 023: the adapter connects to DITA Studio's core service and registers its document factory (once a process,
-    /// as in the editor); the DITA Studio stand-in then opens a topic through that factory.
+    /// 023: the adapter that the core's Connect event creates (AppConfig's extensibility section) has connected to
+    /// DITA Studio's core service and registered its document factory; the DITA Studio stand-in opens documents through it.
     /// </summary>
     public abstract class StudioTests : IDisposable
     {
-        private static readonly Lazy<Adapter> adapter = new Lazy<Adapter>(() =>
-        {
-            Adapter connected = new Adapter();
-            connected.Connect(new Delegate[0]);
-            return connected;
-        });
-
         private readonly string folder = Path.Combine(Path.GetTempPath(), "maplink-studio-" + Guid.NewGuid().ToString("N"));
         protected readonly DitaStudioRemotingServer Studio;
 
@@ -30,7 +23,6 @@ namespace MapLink.Tests
             File.Copy(Path.Combine(Editor.Folder, "Sample.xml"), Path.Combine(folder, "guide.xml"));
             Studio = new DitaStudioRemotingServer(folder);
             Studio.Start();
-            Assert.NotNull(adapter.Value);
         }
 
         /// <summary>Runs a call of DITA Studio on its own thread while this (the editor's UI) thread pumps.</summary>
@@ -50,8 +42,13 @@ namespace MapLink.Tests
         }
     }
 
+    [Collection("Editor")]
     public class DitaStudioAdapterTests : StudioTests
     {
+        public DitaStudioAdapterTests(Editor editor)
+        {
+        }
+
         [Fact]
         public void Studio_gets_an_editor_document_from_the_registered_factory()
         {
@@ -69,7 +66,7 @@ namespace MapLink.Tests
         {
         }
 
-        [Fact(Skip = Editor.NoDocument)]
+        [Fact]
         public void Studio_opens_the_document_in_the_editor_and_reads_it_back()
         {
             FromStudio(() => { Studio.OpenDocument("guide"); return true; });

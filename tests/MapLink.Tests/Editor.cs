@@ -21,13 +21,6 @@ namespace MapLink.Tests
     /// </summary>
     public sealed class Editor : IDisposable
     {
-        /// <summary>
-        /// Skip reason of the test whose document the studio opens through ActiveDocControl.DocOpenDirect: it names the
-        /// new document from the UI resources NewDocumentTitle and FilterDefault1, whose values here ("New Document",
-        /// "All Files (*.*)|*.*") give a name without an extension, which DocumentNew.AssignDocNumber refuses.
-        /// </summary>
-        public const string NoDocument = "DocOpenDirect's default file name from the UI resources has no extension";
-
         public Editor()
         {
             App = new Word.Application();
