@@ -85,7 +85,8 @@ namespace Alrarix.CMSAdapters.Core.XA
         }
 
         /// <summary>
-        /// Called by the core when a link (Tag) is dropped on the document.
+        /// Called by the core when a link (Tag) is dropped on the document: the element a UrlDrop subscriber builds
+        /// for it goes in at the drop position (the current node).
         /// </summary>
         public bool LinkDropHandler(XmlNode XomRoot, object Tag)
         {
@@ -94,6 +95,11 @@ namespace Alrarix.CMSAdapters.Core.XA
             {
                 var args = new UrlDropEventArgs(XomRoot, Tag.ToString().Trim());
                 handler(GetInstance(), args);
+                if (args.Handled && args.DroppedElement != null)
+                {
+                    var configuration = ConfigurationService.GetInstance();
+                    configuration.GetDelegate<InsertNode>().Invoke(configuration.GetDelegate<GetCurrentNode>().Invoke(), args.DroppedElement, null, false, true);
+                }
                 return args.Handled;
             }
             return false;

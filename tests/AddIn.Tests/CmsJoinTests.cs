@@ -12,6 +12,7 @@ using Alrarix.CMSAdapters.Core.XA.Data;
 using Alrarix.CMSAdapters.FileNet.Data;
 using Fenneza.Xpress;
 using Fenneza.Xpress.ContentDataStore;
+using Fenneza.Xpress.EI;
 using FileNet.Api.StandIn;
 using QppServer;
 using Xunit;
@@ -103,6 +104,34 @@ namespace AddIn.Tests
                 Assert.Equal(new byte[] { 1, 2, 3 }, data.ToArray());
             }
             Assert.Equal("image/png", contentType);
+        }
+
+        [Fact]
+        public void A_CMS_topic_dropped_on_a_map_goes_in_as_a_topicref()
+        {
+            object path = Path.Combine(AddInFixture.TestFolder, "DitaMap.xml");
+            Word.Document map = f.App.Documents.Open(ref path);
+            try
+            {
+                XpressDocument xDoc = Current;
+                XmlElement first = (XmlElement)xDoc.XomRoot.SelectSingleNode("topicref");
+                // The map namespace's BeforeOpen method (017 BeforeDocOpen) gave every topicref a format.
+                Assert.Equal("dita", first.GetAttribute("format"));
+                ExtensibilityDelegates.GetInstance().SelectNode(first);
+
+                // What the core does with a link dropped on the map: the method its schema names for the element.
+                string handler = xDoc.DataManager.getElementDef(xDoc.XomRoot).LinkDropHandlerID;
+                ActiveDocControl.ei.InvokeExternalMethod(handler, xDoc, null, new Hashtable { { "Tag", topicUrn } }, false, true);
+
+                XmlElement dropped = xDoc.XomRoot.SelectNodes("topicref").Cast<XmlElement>().Single(e => e.GetAttribute("href") == topicUrn);
+                Assert.Equal("pumps.dita", dropped.GetAttribute("navtitle"));
+                Assert.Equal("dita", dropped.GetAttribute("format"));
+            }
+            finally
+            {
+                object save = false, missing = Type.Missing;
+                map.Close(ref save, ref missing, ref missing);
+            }
         }
 
         [Fact]
