@@ -135,6 +135,33 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void A_CMS_topic_dropped_on_an_empty_topicref_becomes_its_reference()
+        {
+            object path = Path.Combine(AddInFixture.TestFolder, "DitaMap.xml");
+            Word.Document map = f.App.Documents.Open(ref path);
+            try
+            {
+                XpressDocument xDoc = Current;
+                XmlElement topicref = (XmlElement)xDoc.XomRoot.SelectSingleNode("topicref");
+                topicref.RemoveAttribute("href");
+                ExtensibilityDelegates.GetInstance().SelectNode(topicref);
+
+                // The dropped link in the URL form HandleDrop reads (GetURLInfo).
+                string url = SpecializationService.GetInstance().ContentManager.ReferenceManager.URLPrefix + topicUrn;
+                string handler = xDoc.DataManager.getElementDef(topicref).LinkDropHandlerID;
+                ActiveDocControl.ei.InvokeExternalMethod(handler, xDoc, null, new Hashtable { { "Tag", url } }, false, true);
+
+                Assert.Equal(topicUrn, topicref.GetAttribute("href"));
+                Assert.Equal("pumps.dita", topicref.GetAttribute("navtitle"));
+            }
+            finally
+            {
+                object save = false, missing = Type.Missing;
+                map.Close(ref save, ref missing, ref missing);
+            }
+        }
+
+        [Fact]
         public void The_ribbon_changes_the_component_a_reference_points_at()
         {
             Word.Document doc = f.App.ActiveDocument;
