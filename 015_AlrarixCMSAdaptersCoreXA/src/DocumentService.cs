@@ -85,7 +85,8 @@ namespace Alrarix.CMSAdapters.Core.XA
         }
 
         /// <summary>
-        /// Called by the core when a link (Tag) is dropped on the document.
+        /// Called by the core when a link (Tag) is dropped on the document: the element a UrlDrop subscriber builds
+        /// for it goes in at the drop position (the current node).
         /// </summary>
         public bool LinkDropHandler(XmlNode XomRoot, object Tag)
         {
@@ -94,6 +95,11 @@ namespace Alrarix.CMSAdapters.Core.XA
             {
                 var args = new UrlDropEventArgs(XomRoot, Tag.ToString().Trim());
                 handler(GetInstance(), args);
+                if (args.Handled && args.DroppedElement != null)
+                {
+                    var configuration = ConfigurationService.GetInstance();
+                    configuration.GetDelegate<InsertNode>().Invoke(configuration.GetDelegate<GetCurrentNode>().Invoke(), args.DroppedElement, null, false, true);
+                }
                 return args.Handled;
             }
             return false;
@@ -561,7 +567,10 @@ namespace Alrarix.CMSAdapters.Core.XA
                 return null;
             }
             var data = File.ReadAllBytes(filePath);
-            contentType = Path.GetExtension(filePath).Equals(".xml", StringComparison.OrdinalIgnoreCase) ? "text/xml" : new MemoryStream(data).GetMimeType();
+            // XML by its extension, or for a CMS document when the content manager says so (a DITA topic is a .dita file).
+            var isXml = Path.GetExtension(filePath).Equals(".xml", StringComparison.OrdinalIgnoreCase)
+                || (!isLocal && SpecializationService.GetInstance().ContentManager.ReferenceManager.GetContentInfo(documentUrn).ContentType == ContentTypes.XML);
+            contentType = isXml ? "text/xml" : new MemoryStream(data).GetMimeType();
             return new MemoryStream(data);
         }
 
