@@ -1,10 +1,12 @@
 using System;
 using System.IO;
 using System.Threading;
+using System.Xml;
 using DitaStudio;
 using Fenneza.Xpress;
 using Fenneza.Xpress.DitaStudioAdapter;
 using Xunit;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace MapLink.Tests
 {
@@ -14,14 +16,14 @@ namespace MapLink.Tests
     /// </summary>
     public abstract class StudioTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "maplink-studio-" + Guid.NewGuid().ToString("N"));
+        protected readonly string StudioFolder = Path.Combine(Path.GetTempPath(), "maplink-studio-" + Guid.NewGuid().ToString("N"));
         protected readonly DitaStudioRemotingServer Studio;
 
         protected StudioTests()
         {
-            Directory.CreateDirectory(folder);
-            File.Copy(Path.Combine(Editor.Folder, "Sample.xml"), Path.Combine(folder, "guide.xml"));
-            Studio = new DitaStudioRemotingServer(folder);
+            Directory.CreateDirectory(StudioFolder);
+            File.Copy(Path.Combine(Editor.Folder, "Sample.xml"), Path.Combine(StudioFolder, "guide.xml"));
+            Studio = new DitaStudioRemotingServer(StudioFolder);
             Studio.Start();
         }
 
@@ -38,7 +40,7 @@ namespace MapLink.Tests
         public void Dispose()
         {
             Studio.Stop();
-            Directory.Delete(folder, true);
+            Directory.Delete(StudioFolder, true);
         }
     }
 
@@ -73,6 +75,41 @@ namespace MapLink.Tests
 
             Assert.Equal("doc", ActiveDocControl.Instance.CurrentXpressDoc.XomRoot.LocalName);
             Assert.Contains("The last paragraph.", FromStudio(() => Studio.EditorDocuments[0].GetXml()));
+        }
+    }
+
+    /// <summary>032: a DITA Studio reference in a topic the editor opens is fetched through DitaCMS (AppConfig's ResolveReferences).</summary>
+    [Collection("Editor")]
+    public class DitaCmsReferenceTests : StudioTests
+    {
+        private readonly Editor editor;
+
+        public DitaCmsReferenceTests(Editor editor)
+        {
+            this.editor = editor;
+        }
+
+        [Fact]
+        public void The_editor_opens_a_studio_reference_through_DitaCMS()
+        {
+            File.WriteAllText(Path.Combine(StudioFolder, "pumps.dita"), "<topic id=\"pumps\"><title>Pumps</title><body><p id=\"prime\">Prime the pump first.</p></body></topic>");
+            string topic = Path.Combine(StudioFolder, "guide.dita.xml");
+            File.WriteAllText(topic, "<topic id=\"guide\"><title>Guide</title><body><p conref=\"urn:ditastudio:reference:pumps#prime\"/></body></topic>");
+
+            object path = topic;
+            Word.Document doc = editor.App.Documents.Open(ref path);
+            try
+            {
+                // The reference's content, fetched from the studio, stands in the document.
+                XmlNode p = ActiveDocControl.Instance.CurrentXpressDoc.ExportedRootClean.SelectSingleNode("body/p");
+                Assert.Equal("Prime the pump first.", p.InnerText);
+            }
+            finally
+            {
+                object save = false;
+                object missing = Type.Missing;
+                doc.Close(ref save, ref missing, ref missing);
+            }
         }
     }
 }
