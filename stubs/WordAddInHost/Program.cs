@@ -2,14 +2,17 @@
 // more: creates the Word application (the in-memory Word stand-in), creates the add-in's Connect, calls
 // OnConnection and OnStartupComplete, asks for the ribbon (GetCustomUI), hands over the ribbon object (OnLoad),
 // opens the document named on the command line, runs the ribbon actions named after it (the callback each control
-// names in the ribbon XML, with an IRibbonControl for that control) and shuts the add-in down (OnBeginShutdown).
-// Usage: WordAddInHost.exe <document> [controlId ...]
+// names in the ribbon XML, with an IRibbonControl for that control), presses the keys named as key:KEYS (Keys names
+// joined by '+', e.g. key:Control+B, pressed in Word's document window through the Windows API stand-in) and shuts
+// the add-in down (OnBeginShutdown).
+// Usage: WordAddInHost.exe <document> [controlId | key:KEYS ...]
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using System.Xml;
 using Extensibility;
 using Fenneza.Xpress;
@@ -25,7 +28,7 @@ namespace WordAddInHost
         {
             if (args.Length < 1)
             {
-                Console.Error.WriteLine("Usage: WordAddInHost.exe <document> [controlId ...]");
+                Console.Error.WriteLine("Usage: WordAddInHost.exe <document> [controlId | key:KEYS ...]");
                 return 2;
             }
 
@@ -46,7 +49,12 @@ namespace WordAddInHost
             Console.WriteLine("Opened " + doc.FullName + " (" + ActiveDocControl.Instance.IsXpressDocument(app.ActiveDocument) + ")");
 
             foreach (string id in args.Skip(1))
-                addIn.RunAction(id);
+            {
+                if (id.StartsWith("key:", StringComparison.Ordinal))
+                    addIn.PressKeys(id.Substring(4));
+                else
+                    addIn.RunAction(id);
+            }
 
             addIn.Stop();
             Console.WriteLine("Add-in shut down.");
@@ -137,6 +145,36 @@ namespace WordAddInHost
             Refresh(id);
             Console.WriteLine("Action " + id + " (" + callback + "): " + string.Join(", ", State[id].Select(kv => kv.Key + "=" + kv.Value)));
         }
+
+        /// <summary>
+        /// Presses keys as a user does at the keyboard (Keys names joined by '+', modifiers first: Control+B): each
+        /// goes down in turn and comes up in the reverse order, through the Windows API stand-in, which hands the key
+        /// messages to the focus window (the active document's) through the message hooks.
+        /// </summary>
+        public void PressKeys(string keys)
+        {
+            byte[] codes = keys.Split('+').Select(k => VirtualKey((Keys)Enum.Parse(typeof(Keys), k.Trim(), true))).ToArray();
+            foreach (byte code in codes)
+                keybd_event(code, 0, 0, UIntPtr.Zero);
+            foreach (byte code in codes.Reverse())
+                keybd_event(code, 0, 2 /* KEYEVENTF_KEYUP */, UIntPtr.Zero);
+            Console.WriteLine("Pressed " + keys);
+        }
+
+        /// <summary>The virtual key of a Keys value; the modifiers Control, Shift and Alt are their keys.</summary>
+        private static byte VirtualKey(Keys key)
+        {
+            switch (key)
+            {
+                case Keys.Control: return (byte)Keys.ControlKey;
+                case Keys.Shift: return (byte)Keys.ShiftKey;
+                case Keys.Alt: return (byte)Keys.Menu;
+                default: return (byte)key;
+            }
+        }
+
+        [System.Runtime.InteropServices.DllImport("libuser32.so")]
+        private static extern void keybd_event(byte virtualKey, byte scanCode, uint flags, UIntPtr extraInfo);
 
         private RibbonControl ControlFor(string id)
         {

@@ -23,6 +23,7 @@ namespace Microsoft.Office.Interop.Word
         static ApplicationClass()
         {
             ComRelease.Install();
+            RunningObjects.Install();
         }
 
         public ApplicationClass()
@@ -38,6 +39,7 @@ namespace Microsoft.Office.Interop.Word
             DisplayRecentFiles = true;
             StatusBar = string.Empty;
             UndoRecord = new UndoRecordClass();
+            RunningObjects.Register(this);
         }
 
         internal int NextDocumentNumber() { return ++documentNumber; }
@@ -121,6 +123,7 @@ namespace Microsoft.Office.Interop.Word
         {
             var h = quit;
             if (h != null) h();
+            RunningObjects.Revoke(this);
             foreach (var d in DocumentList.ToList())
             {
                 object save = SaveChanges, missing = global::System.Reflection.Missing.Value;
@@ -133,6 +136,7 @@ namespace Microsoft.Office.Interop.Word
             if (active == document) return;
             var previous = active;
             active = document;
+            document.Window.TakeFocus();
             if (previous != null) { var d = windowDeactivate; if (d != null) d(previous, previous.Window); }
             var c = documentChange; if (c != null) c();
             var a = windowActivate; if (a != null) a(document, document.Window);

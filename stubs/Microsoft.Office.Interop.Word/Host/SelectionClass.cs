@@ -151,14 +151,17 @@ namespace Microsoft.Office.Interop.Word
         {
             DocumentObject = document;
             SelectionObject = new SelectionClass(this);
-            // Word's windows for the document: the frame (titled "<caption> - Word") and the editing pane inside it.
+            // Word's windows for the document: the frame (titled "<caption> - Word"), the editing pane inside it and the
+            // command bar docks (Host/Extensions.cs).
             Frame = CreateWindowEx(0, "OpusApp", FrameTitle, 0, 0, 0, 0, 0, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
-            CreateWindowEx(0, "_WwG", string.Empty, 0, 0, 0, 0, 0, CreateWindowEx(0, "_WwB", string.Empty, 0, 0, 0, 0, 0, CreateWindowEx(0, "_WwF", string.Empty, 0, 0, 0, 0, 0, Frame, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
+            Container = CreateWindowEx(0, "_WwB", DocumentObject.Name, 0, 0, 0, 0, 0, CreateWindowEx(0, "_WwF", string.Empty, 0, 0, 0, 0, 0, Frame, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero), IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
+            Pane = CreateWindowEx(0, "_WwG", "Microsoft Word Document", 0, 0, 0, 0, 0, Container, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
+            CreateDocksAndPaneProcedure();
         }
 
-        internal readonly IntPtr Frame;
+        internal readonly IntPtr Frame, Container, Pane;
         private string FrameTitle { get { return Caption + " - Word"; } }
-        internal void RetitleFrame() { SetWindowText(Frame, FrameTitle); }
+        internal void RetitleFrame() { SetWindowText(Frame, FrameTitle); SetWindowText(Container, DocumentObject.Name); }
         // The windows live in the Windows API stand-in (stubs/user32), loaded from the program's folder, also when a
         // test runner runs this assembly from a copy elsewhere.
         static WindowClass() { dlopen(global::System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libuser32.so"), 0x102); }
