@@ -75,7 +75,34 @@ namespace Microsoft.Samples.Runtime.Remoting.Channels.Pipe
                 objectURI = null;
                 return null;
             }
-            return this.channel.CreateMessageSink(toIpc(url), remoteChannelData, out objectURI);
+            IMessageSink sink = this.channel.CreateMessageSink(toIpc(url), remoteChannelData, out objectURI);
+            return sink == null ? null : new UriMappingSink(sink);
+        }
+
+        /// <summary>
+        /// A message to a pipe URL carries that URL as its URI: it goes on with the ipc URL the server knows.
+        /// </summary>
+        private sealed class UriMappingSink : IMessageSink
+        {
+            private readonly IMessageSink next;
+
+            internal UriMappingSink(IMessageSink next) { this.next = next; }
+
+            public IMessageSink NextSink { get { return this.next; } }
+
+            public IMessage SyncProcessMessage(IMessage msg) { return this.next.SyncProcessMessage(map(msg)); }
+
+            public IMessageCtrl AsyncProcessMessage(IMessage msg, IMessageSink replySink) { return this.next.AsyncProcessMessage(map(msg), replySink); }
+
+            private static IMessage map(IMessage msg)
+            {
+                string uri = msg.Properties["__Uri"] as string;
+                if (uri != null && uri.StartsWith(Scheme, StringComparison.OrdinalIgnoreCase))
+                {
+                    msg.Properties["__Uri"] = toIpc(uri);
+                }
+                return msg;
+            }
         }
 
         private static string toIpc(string url)

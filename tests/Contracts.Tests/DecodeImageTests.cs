@@ -30,12 +30,14 @@ namespace Contracts.Tests
         [Fact]
         public void DecodeThenEncodeGivesTheSameImage()
         {
-            var decoder = new DecodeImage(NewFolder());
+            string folder = NewFolder();
+            var decoder = new DecodeImage(folder);
             // Line breaks and spaces inside the base64 text are stripped before decoding.
             string b64 = PngBase64(7, 5);
             string path = decoder.decode(b64.Substring(0, 10) + "\r\n " + b64.Substring(10), "pic.png");
 
-            Assert.True(File.Exists(path));
+            // The image lands inside the temporary folder, joined with this system's separator.
+            Assert.Equal(Path.Combine(folder, "pic.png"), Path.GetFullPath(path));
             string again = decoder.encode(path, string.Empty);
             using (var img = Image.FromStream(new MemoryStream(Convert.FromBase64String(again))))
             using (var bmp = new Bitmap(img))

@@ -69,9 +69,9 @@ namespace XsltImagesBin
 
 		public string decode(string binary, string name)
 		{
-			// The backslash is needed because PathInFolder joins folder and name by plain
+			// The separator is needed because PathInFolder joins folder and name by plain
 			// concatenation.
-			string	p = TempDirectory + Const.STR_BACKSLASH;
+			string	p = TempDirectory + Path.DirectorySeparatorChar;
 			var sb = new StringBuilder(binary, binary.Length);
 			sb.Replace(Const.STR_CRLF, string.Empty);
 			sb.Replace(Const.STR_SPACE, string.Empty);
@@ -146,9 +146,9 @@ namespace XsltImagesBin
 			string baseDir = Path.GetFullPath(folder);
 			// The trailing separator stops a sibling like "Temp2" from passing the prefix test for
 			// "Temp".
-			if (!baseDir.EndsWith(Const.STR_BACKSLASH))
+			if (!baseDir.EndsWith(Path.DirectorySeparatorChar.ToString()))
 			{
-				baseDir += Const.STR_BACKSLASH;
+				baseDir += Path.DirectorySeparatorChar;
 			}
 			string full = Path.GetFullPath(folder + fileName);
 			if (!full.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase) || full.Length == baseDir.Length)
