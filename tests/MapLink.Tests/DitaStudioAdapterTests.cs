@@ -12,7 +12,7 @@ namespace MapLink.Tests
 {
     /// <summary>
     /// 023: the adapter that the core's Connect event creates (AppConfig's extensibility section) has connected to
-    /// DITA Studio's core service and registered its document factory; the DITA Studio stand-in opens documents through it.
+    /// DITA Studio's core service and registered its document factory; the DITA Studio stand-in opens a topic through it.
     /// </summary>
     public abstract class StudioTests : IDisposable
     {
@@ -22,7 +22,7 @@ namespace MapLink.Tests
         protected StudioTests()
         {
             Directory.CreateDirectory(StudioFolder);
-            File.Copy(Path.Combine(Editor.Folder, "Sample.xml"), Path.Combine(StudioFolder, "guide.xml"));
+            File.WriteAllText(Path.Combine(StudioFolder, "guide.dita"), "<topic id=\"guide\"><title>Guide</title><body><p>The last paragraph.</p></body></topic>");
             Studio = new DitaStudioRemotingServer(StudioFolder);
             Studio.Start();
         }
@@ -73,7 +73,7 @@ namespace MapLink.Tests
         {
             FromStudio(() => { Studio.OpenDocument("guide"); return true; });
 
-            Assert.Equal("doc", ActiveDocControl.Instance.CurrentXpressDoc.XomRoot.LocalName);
+            Assert.Equal("topic", ActiveDocControl.Instance.CurrentXpressDoc.XomRoot.LocalName);
             Assert.Contains("The last paragraph.", FromStudio(() => Studio.EditorDocuments[0].GetXml()));
         }
     }
@@ -93,8 +93,8 @@ namespace MapLink.Tests
         public void The_editor_opens_a_studio_reference_through_DitaCMS()
         {
             File.WriteAllText(Path.Combine(StudioFolder, "pumps.dita"), "<topic id=\"pumps\"><title>Pumps</title><body><p id=\"prime\">Prime the pump first.</p></body></topic>");
-            string topic = Path.Combine(StudioFolder, "guide.dita.xml");
-            File.WriteAllText(topic, "<topic id=\"guide\"><title>Guide</title><body><p conref=\"urn:ditastudio:reference:pumps#prime\"/></body></topic>");
+            string topic = Path.Combine(StudioFolder, "manual.xml");
+            File.WriteAllText(topic, "<topic id=\"manual\"><title>Manual</title><body><p conref=\"urn:ditastudio:reference:pumps#prime\"/></body></topic>");
 
             object path = topic;
             Word.Document doc = editor.App.Documents.Open(ref path);
