@@ -47,7 +47,9 @@ intptr_t CallNextHookEx(intptr_t hhk, int nCode, intptr_t wParam, intptr_t lPara
 /* Windows: only those a host stand-in creates (the Word stand-in creates Word's frame and document windows).
    Strings are the platform's (UTF-8) as Mono passes them. */
 #define MAX_WINDOWS 1024
-struct window { int alive; intptr_t parent; char cls[64]; char text[512]; int x, y, width, height; intptr_t wndProc; };
+struct window { int alive; intptr_t parent; char cls[64]; char text[512]; int x, y, width, height; intptr_t wndProc; unsigned z; };
+/* The Z order of the top-level windows: a window created or activated comes to the top (the highest z). */
+static unsigned zTop;
 static struct window windows[MAX_WINDOWS + 1];
 
 static int valid(intptr_t h) { return h > 0 && h <= MAX_WINDOWS && windows[h].alive; }
@@ -70,6 +72,7 @@ intptr_t CreateWindowEx(unsigned int exStyle, const char *className, const char 
             copy(windows[h].text, windowName, sizeof windows[h].text);
             windows[h].x = x; windows[h].y = y; windows[h].width = width; windows[h].height = height;
             windows[h].wndProc = 0;
+            windows[h].z = ++zTop;
             return h;
         }
     return 0;
@@ -91,14 +94,55 @@ int DestroyWindow(intptr_t hWnd)
     return 1;
 }
 
+/* The next top-level window below `after` (0: the topmost) in the Z order. */
+static intptr_t nextTopLevel(intptr_t after)
+{
+    unsigned below = after ? windows[after].z : ~0u;
+    intptr_t next = 0;
+    for (intptr_t h = 1; h <= MAX_WINDOWS; h++)
+        if (windows[h].alive && !windows[h].parent && windows[h].z < below && (!next || windows[h].z > windows[next].z)) next = h;
+    return next;
+}
+
+/* Children in the order they were made; top-level windows from the top of the Z order down. */
 intptr_t FindWindowEx(intptr_t parent, intptr_t childAfter, const char *className, const char *windowName)
 {
+    if (!parent)
+    {
+        for (intptr_t h = nextTopLevel(childAfter); h; h = nextTopLevel(h))
+            if (matches(h, 0, className, windowName)) return h;
+        return 0;
+    }
     for (intptr_t h = childAfter + 1; h <= MAX_WINDOWS; h++)
         if (matches(h, parent, className, windowName)) return h;
     return 0;
 }
 
 intptr_t FindWindow(const char *className, const char *windowName) { return FindWindowEx(0, 0, className, windowName); }
+
+/* The wide (UTF-16) forms, which Mono calls for a declaration with CharSet.Unicode. */
+static const char *narrow(const uint16_t *w, char *buffer, size_t size)
+{
+    if (!w) return NULL;
+    size_t n = 0;
+    for (; *w && n + 4 < size; w++)
+    {
+        unsigned c = *w;
+        if (c < 0x80) buffer[n++] = (char)c;
+        else if (c < 0x800) { buffer[n++] = (char)(0xC0 | c >> 6); buffer[n++] = (char)(0x80 | (c & 0x3F)); }
+        else { buffer[n++] = (char)(0xE0 | c >> 12); buffer[n++] = (char)(0x80 | (c >> 6 & 0x3F)); buffer[n++] = (char)(0x80 | (c & 0x3F)); }
+    }
+    buffer[n] = 0;
+    return buffer;
+}
+
+intptr_t FindWindowExW(intptr_t parent, intptr_t childAfter, const uint16_t *className, const uint16_t *windowName)
+{
+    char cls[256], text[1024];
+    return FindWindowEx(parent, childAfter, narrow(className, cls, sizeof cls), narrow(windowName, text, sizeof text));
+}
+
+intptr_t FindWindowW(const uint16_t *className, const uint16_t *windowName) { return FindWindowExW(0, 0, className, windowName); }
 
 typedef int (*EnumProc)(intptr_t hWnd, intptr_t lParam);
 
@@ -113,8 +157,8 @@ static int enumChildren(intptr_t parent, EnumProc proc, intptr_t lParam)
 
 int EnumWindows(EnumProc proc, intptr_t lParam)
 {
-    for (intptr_t h = 1; h <= MAX_WINDOWS; h++)
-        if (windows[h].alive && windows[h].parent == 0 && !proc(h, lParam)) return 0;
+    for (intptr_t h = nextTopLevel(0); h; h = nextTopLevel(h))
+        if (!proc(h, lParam)) return 0;
     return 1;
 }
 
@@ -134,6 +178,15 @@ int GetClassName(intptr_t hWnd, char *buffer, int size)
     return (int)strlen(buffer);
 }
 
+int GetClassNameW(intptr_t hWnd, uint16_t *buffer, int size)
+{
+    if (!valid(hWnd) || size <= 0) return 0;
+    int n = 0;
+    for (const char *c = windows[hWnd].cls; *c && n < size - 1; c++) buffer[n++] = (uint16_t)(unsigned char)*c;
+    buffer[n] = 0;
+    return n;
+}
+
 int GetWindowText(intptr_t hWnd, char *buffer, int size)
 {
     if (!valid(hWnd) || size <= 0) return 0;
@@ -148,7 +201,7 @@ int IsWindowVisible(intptr_t hWnd) { return valid(hWnd); }
 static intptr_t activeWindow, focusWindow;
 
 intptr_t GetActiveWindow(void) { return valid(activeWindow) ? activeWindow : 0; }
-intptr_t SetActiveWindow(intptr_t hWnd) { intptr_t old = GetActiveWindow(); if (valid(hWnd)) activeWindow = hWnd; return old; }
+intptr_t SetActiveWindow(intptr_t hWnd) { intptr_t old = GetActiveWindow(); if (valid(hWnd)) { activeWindow = hWnd; windows[hWnd].z = ++zTop; } return old; }
 int SetForegroundWindow(intptr_t hWnd) { return SetActiveWindow(hWnd), valid(hWnd); }
 intptr_t GetFocus(void) { return valid(focusWindow) ? focusWindow : 0; }
 intptr_t SetFocus(intptr_t hWnd) { intptr_t old = GetFocus(); if (valid(hWnd)) focusWindow = hWnd; return old; }

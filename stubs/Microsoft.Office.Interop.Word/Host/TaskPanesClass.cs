@@ -51,7 +51,9 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
-        CommandBar _CommandBars.ActiveMenuBar { get { throw new NotSupportedException(); } }
+        /// <summary>Word's menu bar (the ribbon's keyboard access); no menu on it has the focus until a user opens one.</summary>
+        CommandBar _CommandBars.ActiveMenuBar { get { return menuBar; } }
+        private readonly CommandBarClass menuBar = new CommandBarClass("Menu Bar", MsoBarPosition.msoBarTop);
         CommandBar _CommandBars.Add(object Name, object Position, object MenuBar, object Temporary) { throw new NotSupportedException(); }
         CommandBarControl _CommandBars.FindControl(object Type, object Id, object Tag, object Visible) { throw new NotSupportedException(); }
     }
@@ -69,7 +71,8 @@ namespace Microsoft.Office.Interop.Word
         public MsoBarType Type { get { return MsoBarType.msoBarTypeNormal; } }
         public bool BuiltIn { get { return true; } }
 
-        object CommandBar.accFocus { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
+        /// <summary>The bar's control that has the keyboard focus: none unless one is given it.</summary>
+        object CommandBar.accFocus { get; set; }
         CommandBarControls CommandBar.Controls { get { throw new NotSupportedException(); } }
         CommandBarControl CommandBar.FindControl(object Type, object Id, object Tag, object Visible, object Recursive) { throw new NotSupportedException(); }
         void CommandBar.ShowPopup(object x, object y) { throw new NotSupportedException(); }
