@@ -44,6 +44,37 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void UpdateCrossReferences_runs_the_cross_reference_extension_joined_at_connect()
+        {
+            f.OpenSampleBehindLicenceCheck();
+            var lines = new System.Collections.Generic.List<string>();
+            var listener = new Listener(lines);
+            System.Diagnostics.Trace.Listeners.Add(listener);
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("UpdateCrossReferences"));
+            }
+            finally
+            {
+                System.Diagnostics.Trace.Listeners.Remove(listener);
+            }
+
+            // The Connect event handed 031 the core's delegates (its delegate service); the update then ran through
+            // them to the end (031 traces a failure and goes on).
+            Type utils = Type.GetType("XA.EI.CrossReferences.Utils, XA.EI.CrossReferences", true);
+            Assert.NotNull(utils.GetField("delegateService").GetValue(null));
+            Assert.DoesNotContain(lines, l => l.Contains("UpdateAllReferences"));
+        }
+
+        private sealed class Listener : System.Diagnostics.TraceListener
+        {
+            private readonly System.Collections.Generic.List<string> lines;
+            public Listener(System.Collections.Generic.List<string> lines) { this.lines = lines; }
+            public override void Write(string message) { lines.Add(message); }
+            public override void WriteLine(string message) { lines.Add(message); }
+        }
+
+        [Fact]
         public void A_key_pressed_in_Word_reaches_the_add_in_hook_which_stops_it_where_the_document_is_read_only()
         {
             Word.Document doc = f.OpenSampleBehindLicenceCheck();
