@@ -75,6 +75,25 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void The_document_registers_with_the_text_services_framework()
+        {
+            f.OpenSampleBehindLicenceCheck();
+
+            // The document's composition tracker starts an input manager (044), which sets up TSF (008's msctf
+            // calls): its sinks for the thread manager's events and for the input language are advised.
+            object tracker = Member(XpressDocument.Current, "CompositionTracker");
+            object inputManager = Member(tracker, "InputManager");
+            Assert.NotNull(Member(inputManager, "ThreadMgrEventSink"));
+            Assert.NotNull(Member(inputManager, "LanguageChangedSink"));
+            Assert.False(((Alrarix.XP.UIH.Exports.InputManager)inputManager).IsJapaneseLanguage);
+        }
+
+        private static object Member(object target, string property)
+        {
+            return target.GetType().GetProperty(property, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(target, null);
+        }
+
+        [Fact]
         public void A_key_pressed_in_Word_reaches_the_add_in_hook_which_stops_it_where_the_document_is_read_only()
         {
             Word.Document doc = f.OpenSampleBehindLicenceCheck();
