@@ -8,8 +8,12 @@
 //   and the pane's window procedure, which types the characters that reach it (WM_CHAR) at the selection.
 // - The modifier keys: WinForms answers Control.ModifierKeys from the Windows key state; Mono's answers from X11 only,
 //   so the keys held down in the Windows API stand-in (pressed through keybd_event) are added to its answer.
+// - Fields (the document's and a range's): a field shows its result in the text (its code is kept aside, as Word
+//   shows it with field codes hidden); a DOCVARIABLE field's result is the document variable's value, taken again on
+//   Update. A field whose result text is deleted is gone.
 using global::System;
 using global::System.Collections.Generic;
+using global::System.Linq;
 using global::System.Runtime.InteropServices;
 using global::HarmonyLib;
 
@@ -95,5 +99,121 @@ namespace Microsoft.Office.Interop.Word
         [DllImport("libuser32.so")] private static extern IntPtr SetActiveWindow(IntPtr hWnd);
         [DllImport("libuser32.so")] private static extern IntPtr SetFocus(IntPtr hWnd);
         [DllImport("libuser32.so")] private static extern IntPtr SetWindowLongPtr(IntPtr hWnd, int index, IntPtr value);
+    }
+
+    public partial class DocumentClass
+    {
+        internal readonly List<FieldClass> FieldList = new List<FieldClass>();
+        public Fields Fields { get { return new FieldsClass(Main, null); } }
+    }
+
+    /// <summary>The fields of a story (of a range of it when one is given), in the order of the text.</summary>
+    public partial class FieldsClass : Fields
+    {
+        private readonly Story story;
+        private readonly RangeClass range;
+
+        internal FieldsClass(Story story, RangeClass range) { this.story = story; this.range = range; }
+
+        private List<FieldClass> List
+        {
+            get
+            {
+                story.Document.FieldList.RemoveAll(f => f.IsDeleted);
+                return story.Document.FieldList.Where(f => f.Story == story && (range == null || (f.Start >= range.Start && f.End <= range.End)))
+                    .OrderBy(f => f.Start).ToList();
+            }
+        }
+
+        public int Count { get { return List.Count; } }
+
+        public Field Item(int Index)
+        {
+            var list = List;
+            if (Index < 1 || Index > list.Count) throw new COMException("The requested member of the collection does not exist.", -2146822347);
+            return list[Index - 1];
+        }
+
+        /// <summary>A field in place of the range's text (Type missing: an empty field whose code is the text).</summary>
+        public Field Add(Range Range, ref object Type, ref object Text, ref object PreserveFormatting)
+        {
+            var at = (RangeClass)Range;
+            var type = RangeClass.Missing(Type) == null ? WdFieldType.wdFieldEmpty : (WdFieldType)Convert.ToInt32(Type);
+            var field = new FieldClass(at.Story, type, Convert.ToString(RangeClass.Missing(Text) ?? string.Empty), at.Start, at.End);
+            at.Story.Document.FieldList.Add(field);
+            return field;
+        }
+
+        public int Update()
+        {
+            foreach (var field in List) field.Update();
+            return 0;
+        }
+
+        public global::System.Collections.IEnumerator GetEnumerator() { return List.GetEnumerator(); }
+    }
+
+    public partial class FieldClass : Field
+    {
+        internal readonly Story Story;
+        private readonly Pos start, end;
+        private readonly Story code;
+        private readonly string argument;
+        private bool deleted;
+
+        internal FieldClass(Story story, WdFieldType type, string text, int from, int to)
+        {
+            Story = story;
+            Type = type;
+            argument = text.Trim();
+            code = new Story(story.Document, WdStoryType.wdMainTextStory, null);
+            code.Text.Clear();
+            code.Text.Append(type == WdFieldType.wdFieldEmpty ? text : " " + type.ToString().Substring("wdField".Length).ToUpperInvariant() + " " + text + " ");
+            story.DeleteText(from, to);
+            // Text typed where the field starts goes before it; text typed where it ends, after it.
+            start = story.NewPos(from, true);
+            end = story.NewPos(from, false);
+            Update();
+        }
+
+        internal int Start { get { return start.Value; } }
+        internal int End { get { return end.Value; } }
+        /// <summary>Deleted, or its result text deleted with the text around it.</summary>
+        internal bool IsDeleted { get { return deleted || (start.Value >= end.Value && resultLength > 0); } }
+        private int resultLength;
+
+        public WdFieldType Type { get; private set; }
+        public bool Locked { get; set; }
+        public Range Code { get { return new RangeClass(code, 0, code.Length); } set { } }
+        public Range Result { get { return new RangeClass(Story, start.Value, end.Value); } set { } }
+
+        /// <summary>Takes the result again (a DOCVARIABLE field: the variable's value); a locked field keeps its result.</summary>
+        public bool Update()
+        {
+            if (Locked) return false;
+            string value;
+            if (Type == WdFieldType.wdFieldDocVariable)
+            {
+                var name = argument.Trim('"');
+                if (!Story.Document.VariableValues.TryGetValue(name, out value)) value = "Error! No document variable supplied.";
+            }
+            else
+            {
+                value = Story.Visible(start.Value, end.Value);
+            }
+            var at = start.Value;
+            Story.DeleteText(at, end.Value);
+            Story.Insert(at, value);
+            start.Value = at;
+            end.Value = at + value.Length;
+            resultLength = value.Length;
+            return true;
+        }
+
+        public void Delete()
+        {
+            Story.DeleteText(start.Value, end.Value);
+            deleted = true;
+        }
     }
 }

@@ -167,7 +167,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Envelope global::Microsoft.Office.Interop.Word._Document.Envelope { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdFarEastLineBreakLanguageID global::Microsoft.Office.Interop.Word._Document.FarEastLineBreakLanguage { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdFarEastLineBreakLevel global::Microsoft.Office.Interop.Word._Document.FarEastLineBreakLevel { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Fields global::Microsoft.Office.Interop.Word._Document.Fields { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Document.FitToPages() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word._Document.FollowHyperlink(ref object Address, ref object SubAddress, ref object NewWindow, ref object AddHistory, ref object ExtraInfo, ref object Method, ref object HeaderInfo) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Footnotes global::Microsoft.Office.Interop.Word._Document.Footnotes { get { throw new global::System.NotSupportedException(); } }

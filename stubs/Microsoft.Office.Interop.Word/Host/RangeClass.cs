@@ -130,7 +130,7 @@ namespace Microsoft.Office.Interop.Word
         public Comments Comments { get { return new CommentsClass(); } }
         public Revisions Revisions { get { return new RevisionsClass(); } }
         public Hyperlinks Hyperlinks { get { return new HyperlinksClass(); } }
-        public Fields Fields { get { return new FieldsClass(); } }
+        public Fields Fields { get { return new FieldsClass(Story, this); } }
         public Sections Sections { get { return new SectionsClass(Story.Document); } }
         PageSetup Range.PageSetup { get { return Story.Document.PageSetupObject; } set { throw new NotSupportedException(); } }
 
@@ -272,18 +272,9 @@ namespace Microsoft.Office.Interop.Word
         public override string ToString() { return Text; }
     }
 
-    /// <summary>The fields of a range. The stand-in's text holds no fields (inserted WordprocessingML keeps only the text
-    /// of its runs), so the collection is empty. So are its hyperlinks and comments (below), and its revisions: the
-    /// stand-in applies every edit at once, tracked or not.</summary>
-    public partial class FieldsClass : Fields
-    {
-        public int Count { get { return 0; } }
-        public Field Item(int Index) { throw new ArgumentOutOfRangeException("Index"); }
-        public Field Add(Range Range, ref object Type, ref object Text, ref object PreserveFormatting) { throw new NotSupportedException(); }
-        public int Update() { return 0; }
-        public IEnumerator GetEnumerator() { yield break; }
-    }
-
+    /// <summary>The stand-in's text holds no hyperlinks (inserted WordprocessingML keeps only the text of its runs), nor
+    /// comments (below), nor revisions: the stand-in applies every edit at once, tracked or not. Its fields are in
+    /// Host/Extensions.cs.</summary>
     public partial class HyperlinksClass : Hyperlinks
     {
         public int Count { get { return 0; } }
