@@ -1,0 +1,110 @@
+using System;
+using System.IO;
+using System.Xml;
+using Fenneza.Xpress;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+namespace AddIn.Tests
+{
+    /// <summary>
+    /// Behind the licence check, with the sample document open: the extensions and outside parts as the add-in's
+    /// configuration joins them (ribbon controls, the extensibility section), and the keyboard reaching the add-in.
+    /// </summary>
+    [Collection("AddIn")]
+    public class ExtensionJoinTests
+    {
+        private readonly AddInFixture f;
+        public ExtensionJoinTests(AddInFixture fixture)
+        {
+            f = fixture;
+        }
+
+        [Fact]
+        public void CreateRenditionPowerPoint_writes_the_presentation_beside_the_document()
+        {
+            f.OpenSampleBehindLicenceCheck();
+            string ppt = Path.Combine(AddInFixture.TestFolder, "Sample.ppt");
+            File.Delete(ppt);
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("CreateRenditionPowerPoint"));
+
+                XmlDocument saved = new XmlDocument();
+                saved.Load(ppt);
+                XmlNodeList slides = saved.SelectNodes("/Presentation/Slide");
+                Assert.Equal(2, slides.Count);
+                Assert.Contains("Sample document", slides[0].InnerText);
+                Assert.Contains("The last paragraph.", slides[1].InnerText);
+            }
+            finally
+            {
+                File.Delete(ppt);
+            }
+        }
+
+        [Fact]
+        public void UpdateCrossReferences_runs_the_cross_reference_extension_joined_at_connect()
+        {
+            f.OpenSampleBehindLicenceCheck();
+            var lines = new System.Collections.Generic.List<string>();
+            var listener = new Listener(lines);
+            System.Diagnostics.Trace.Listeners.Add(listener);
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("UpdateCrossReferences"));
+            }
+            finally
+            {
+                System.Diagnostics.Trace.Listeners.Remove(listener);
+            }
+
+            // The Connect event handed 031 the core's delegates (its delegate service); the update then ran through
+            // them to the end (031 traces a failure and goes on).
+            Type utils = Type.GetType("XA.EI.CrossReferences.Utils, XA.EI.CrossReferences", true);
+            Assert.NotNull(utils.GetField("delegateService").GetValue(null));
+            Assert.DoesNotContain(lines, l => l.Contains("UpdateAllReferences"));
+        }
+
+        private sealed class Listener : System.Diagnostics.TraceListener
+        {
+            private readonly System.Collections.Generic.List<string> lines;
+            public Listener(System.Collections.Generic.List<string> lines) { this.lines = lines; }
+            public override void Write(string message) { lines.Add(message); }
+            public override void WriteLine(string message) { lines.Add(message); }
+        }
+
+        [Fact]
+        public void The_document_registers_with_the_text_services_framework()
+        {
+            f.OpenSampleBehindLicenceCheck();
+
+            // The document's composition tracker starts an input manager (044), which sets up TSF (008's msctf
+            // calls): its sinks for the thread manager's events and for the input language are advised.
+            object tracker = Member(XpressDocument.Current, "CompositionTracker");
+            object inputManager = Member(tracker, "InputManager");
+            Assert.NotNull(Member(inputManager, "ThreadMgrEventSink"));
+            Assert.NotNull(Member(inputManager, "LanguageChangedSink"));
+            Assert.False(((Alrarix.XP.UIH.Exports.InputManager)inputManager).IsJapaneseLanguage);
+        }
+
+        private static object Member(object target, string property)
+        {
+            return target.GetType().GetProperty(property, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(target, null);
+        }
+
+        [Fact]
+        public void A_key_pressed_in_Word_reaches_the_add_in_hook_which_stops_it_where_the_document_is_read_only()
+        {
+            Word.Document doc = f.OpenSampleBehindLicenceCheck();
+            string before = doc.Content.Text;
+            // The start of the document, before the root's first element: no text may be typed there. Word alone
+            // would type the character (the stand-in's document window does); the add-in's message hook stops it.
+            doc.Range(0, 0).Select();
+
+            f.Host.PressKeys("X");
+
+            Assert.Equal(before, doc.Content.Text);
+        }
+    }
+}
