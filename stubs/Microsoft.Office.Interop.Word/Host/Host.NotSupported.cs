@@ -501,7 +501,6 @@ namespace Microsoft.Office.Interop.Word
     {
         global::Microsoft.Office.Interop.Word.Columns global::Microsoft.Office.Interop.Word.Range.Columns { get { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word.Range.get_XML(bool DataOnly) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Characters global::Microsoft.Office.Interop.Word.Range.Characters { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Endnotes global::Microsoft.Office.Interop.Word.Range.Endnotes { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Find global::Microsoft.Office.Interop.Word.Range.Find { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Footnotes global::Microsoft.Office.Interop.Word.Range.Footnotes { get { throw new global::System.NotSupportedException(); } }
