@@ -48,8 +48,6 @@ namespace Microsoft.Office.Interop.Word
         public Tables Tables { get { return new TablesClass(Main.Tables.OrderBy(t => t.Start).Select(t => new TableClass(Main, t))); } }
         public Paragraphs Paragraphs { get { return Content.Paragraphs; } }
         public Sections Sections { get { return new SectionsClass(this); } }
-        public Revisions Revisions { get { return new RevisionsClass(); } }
-        public Comments Comments { get { return new CommentsClass(); } }
         public InlineShapes InlineShapes { get { return Content.InlineShapes; } }
         public ContentControls ContentControls { get { return new ContentControlsClass(Main, null, Main.Controls.OrderBy(c => c.OpenPos.Value)); } }
         public Bookmarks Bookmarks { get { return new BookmarksClass(this); } }

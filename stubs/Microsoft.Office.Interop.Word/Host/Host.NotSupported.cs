@@ -163,14 +163,12 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word._Document.EditionOptions(global::Microsoft.Office.Interop.Word.WdEditionType Type, global::Microsoft.Office.Interop.Word.WdEditionOption Option, string Name, ref object Format) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Email global::Microsoft.Office.Interop.Word._Document.Email { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Document.EmbedTrueTypeFonts { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Endnotes global::Microsoft.Office.Interop.Word._Document.Endnotes { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Envelope global::Microsoft.Office.Interop.Word._Document.Envelope { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdFarEastLineBreakLanguageID global::Microsoft.Office.Interop.Word._Document.FarEastLineBreakLanguage { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdFarEastLineBreakLevel global::Microsoft.Office.Interop.Word._Document.FarEastLineBreakLevel { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Fields global::Microsoft.Office.Interop.Word._Document.Fields { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Document.FitToPages() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word._Document.FollowHyperlink(ref object Address, ref object SubAddress, ref object NewWindow, ref object AddHistory, ref object ExtraInfo, ref object Method, ref object HeaderInfo) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Footnotes global::Microsoft.Office.Interop.Word._Document.Footnotes { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.FormFields global::Microsoft.Office.Interop.Word._Document.FormFields { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Document.FormsDesign { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Document.ForwardMailer() { throw new global::System.NotSupportedException(); }
@@ -260,7 +258,6 @@ namespace Microsoft.Office.Interop.Word
         bool global::Microsoft.Office.Interop.Word._Document.SnapToShapes { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Document.SpellingChecked { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ProofreadingErrors global::Microsoft.Office.Interop.Word._Document.SpellingErrors { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.StoryRanges global::Microsoft.Office.Interop.Word._Document.StoryRanges { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Styles global::Microsoft.Office.Interop.Word._Document.Styles { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Subdocuments global::Microsoft.Office.Interop.Word._Document.Subdocuments { get { throw new global::System.NotSupportedException(); } }
         int global::Microsoft.Office.Interop.Word._Document.SummaryLength { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
@@ -487,8 +484,6 @@ namespace Microsoft.Office.Interop.Word
         int global::Microsoft.Office.Interop.Word.Paragraph.WidowControl { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdReadingOrder global::Microsoft.Office.Interop.Word.Paragraph.ReadingOrder { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Paragraph.Shading { get { throw new global::System.NotSupportedException(); } }
-        object global::Microsoft.Office.Interop.Word.Paragraph.Style { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        void global::Microsoft.Office.Interop.Word.Paragraph.set_Style(ref object prop) { throw new global::System.NotSupportedException(); }
         float global::Microsoft.Office.Interop.Word.Paragraph.LineSpacing { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
     }
 
@@ -501,9 +496,7 @@ namespace Microsoft.Office.Interop.Word
     {
         global::Microsoft.Office.Interop.Word.Columns global::Microsoft.Office.Interop.Word.Range.Columns { get { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word.Range.get_XML(bool DataOnly) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Endnotes global::Microsoft.Office.Interop.Word.Range.Endnotes { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Find global::Microsoft.Office.Interop.Word.Range.Find { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Footnotes global::Microsoft.Office.Interop.Word.Range.Footnotes { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListFormat global::Microsoft.Office.Interop.Word.Range.ListFormat { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListParagraphs global::Microsoft.Office.Interop.Word.Range.ListParagraphs { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ParagraphFormat global::Microsoft.Office.Interop.Word.Range.ParagraphFormat { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }

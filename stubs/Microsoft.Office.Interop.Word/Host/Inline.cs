@@ -38,5 +38,338 @@ namespace Microsoft.Office.Interop.Word
     public partial class RangeClass
     {
         public Characters Characters { get { return new CharactersClass(Story, Start, End); } }
+
+        /// <summary>Deletes the range; a collapsed range deletes Count characters after it (before it when Count is
+        /// negative), as Word does. Returns the number of characters removed.</summary>
+        public int Delete(ref object Unit, ref object Count)
+        {
+            var before = Story.Length;
+            if (Start == End)
+            {
+                var n = CountOrOne(Count);
+                Story.DeleteText(Math.Max(0, Start + Math.Min(n, 0)), Math.Min(Story.Length, Start + Math.Max(n, 0)));
+            }
+            else Story.DeleteText(Start, End);
+            return before - Story.Length;
+        }
+
+        public Footnotes Footnotes { get { return new FootnotesClass(Story.Document, NotesIn(Story.Document.FootnoteList)); } }
+        public Endnotes Endnotes { get { return new EndnotesClass(Story.Document, NotesIn(Story.Document.EndnoteList)); } }
+
+        /// <summary>The comments whose scope (with its mark) meets the range.</summary>
+        public Comments Comments
+        {
+            get { return new CommentsClass(Story.Document, Story.Document.CommentList.Where(c => c.Mark.Story == Story && c.ScopeStart.Value <= End && Start <= c.Mark.Value)); }
+        }
+
+        public Revisions Revisions
+        {
+            get { return new RevisionsClass(Story.Document, Story.Document.RevisionList.Where(r => r.Story == Story && r.Start.Value <= End && Start <= r.End.Value)); }
+        }
+
+        private IEnumerable<NoteClass> NotesIn(List<NoteClass> notes)
+        {
+            return notes.Where(n => n.Mark.Story == Story && n.Mark.Value >= Start && n.Mark.Value < Math.Max(End, Start + 1));
+        }
+    }
+
+    /// <summary>A paragraph's style is kept on its paragraph mark; a paragraph given none has Normal.</summary>
+    public partial class ParagraphClass
+    {
+        public object Style
+        {
+            get
+            {
+                var mark = range.End - 1;
+                var kept = Story.Document.ParagraphStyles.LastOrDefault(s => s.Key.Story == Story && s.Key.Value == mark);
+                return Story.Document.StyleNamed(kept.Value ?? "Normal");
+            }
+            set { set_Style(ref value); }
+        }
+
+        public void set_Style(ref object prop)
+        {
+            var name = prop is Style ? ((Style)prop).NameLocal : Convert.ToString(prop);
+            Story.Document.ParagraphStyles.Add(new KeyValuePair<Mark, string>(new Mark(Story, range.End - 1), name));
+        }
+    }
+
+    /// <summary>A position in one story: a character the host placed (a note or comment mark, a paragraph mark).</summary>
+    internal sealed class Mark
+    {
+        internal readonly Story Story;
+        private readonly Pos pos;
+        internal Mark(Story story, int at) { Story = story; pos = story.NewPos(at, true); }
+        internal int Value { get { return pos.Value; } }
+    }
+
+    public partial class DocumentClass
+    {
+        internal readonly List<KeyValuePair<Mark, string>> ParagraphStyles = new List<KeyValuePair<Mark, string>>();
+        internal readonly List<NoteClass> FootnoteList = new List<NoteClass>();
+        internal readonly List<NoteClass> EndnoteList = new List<NoteClass>();
+        internal readonly List<CommentClass> CommentList = new List<CommentClass>();
+        internal readonly List<RevisionClass> RevisionList = new List<RevisionClass>();
+        private readonly Dictionary<WdStoryType, Story> stories = new Dictionary<WdStoryType, Story>();
+        /// <summary>Set while the host itself edits (accepting or rejecting a revision): such edits are not tracked.</summary>
+        internal bool Untracked;
+
+        public Footnotes Footnotes { get { return new FootnotesClass(this, FootnoteList); } }
+        public Endnotes Endnotes { get { return new EndnotesClass(this, EndnoteList); } }
+        public Comments Comments { get { return new CommentsClass(this, CommentList); } }
+        public Revisions Revisions { get { return new RevisionsClass(this, RevisionList); } }
+        public StoryRanges StoryRanges { get { return new StoryRangesClass(this); } }
+
+        /// <summary>The story of notes or comments, made when the first one is added.</summary>
+        internal Story StoryOf(WdStoryType type)
+        {
+            if (type == WdStoryType.wdMainTextStory) return Main;
+            Story story;
+            if (!stories.TryGetValue(type, out story)) stories[type] = story = new Story(this, type, null);
+            return story;
+        }
+
+        internal IEnumerable<Story> Stories { get { return new[] { Main }.Concat(stories.Values); } }
+
+        /// <summary>While TrackRevisions is on, inserted text is an insertion revision (unless it is the host's own
+        /// markers: controls, cells, shapes).</summary>
+        internal void TrackInsert(Story story, int at, string s)
+        {
+            if (!TrackRevisions || Untracked || s.Any(c => c == Story.ControlOpen || c == Story.ControlClose || c == Story.CellMark || c == Story.ShapeAnchorChar)) return;
+            RevisionList.Add(new RevisionClass(this, story, at, at + s.Length, WdRevisionType.wdRevisionInsert, null));
+        }
+
+        /// <summary>While TrackRevisions is on, removed text that no insertion revision holds is a deletion revision
+        /// (it leaves the text, and a reject puts it back); removing tracked inserted text only shrinks its revision.</summary>
+        internal void TrackRemove(Story story, int at, int count)
+        {
+            if (!TrackRevisions || Untracked) return;
+            var inserted = RevisionList.Where(r => r.Story == story && r.Type == WdRevisionType.wdRevisionInsert).ToList();
+            var text = new string(Enumerable.Range(at, count).Where(i => !story.IsStructural(i) && !inserted.Any(r => r.Start.Value <= i && i < r.End.Value)).Select(i => story.Text[i]).ToArray());
+            RevisionList.RemoveAll(r => r.Type == WdRevisionType.wdRevisionInsert && r.Story == story && at <= r.Start.Value && r.End.Value <= at + count);
+            if (text.Length > 0) RevisionList.Add(new RevisionClass(this, story, at, at, WdRevisionType.wdRevisionDelete, text));
+        }
+    }
+
+    /// <summary>A footnote or an endnote: its mark in the text and its body, a paragraph of the notes story.</summary>
+    public partial class NoteClass : Footnote, Endnote
+    {
+        private readonly List<NoteClass> list;
+        internal readonly Mark Mark;
+        private readonly Pos bodyStart;
+        private readonly Pos bodyEnd;
+        private readonly Story body;
+
+        internal NoteClass(List<NoteClass> list, Story body, RangeClass at, string mark, string text)
+        {
+            this.list = list;
+            this.body = body;
+            var next = list.Where(n => n.Mark.Story == at.Story && n.Mark.Value >= at.End).OrderBy(n => n.Mark.Value).FirstOrDefault();
+            var b = next == null ? body.Length - 1 : next.bodyStart.Value;
+            at.Story.Insert(at.End, mark);
+            Mark = new Mark(at.Story, at.End);
+            body.Insert(b, (text ?? string.Empty) + "\r");
+            bodyStart = body.NewPos(b, false);
+            bodyEnd = body.NewPos(b + (text ?? string.Empty).Length, true);
+            list.Insert(next == null ? list.Count : list.IndexOf(next), this);
+        }
+
+        public int Index { get { return list.IndexOf(this) + 1; } }
+        public object Parent { get { return body.Document; } }
+        public Range Range { get { return new RangeClass(body, bodyStart.Value, bodyEnd.Value); } }
+        public Range Reference { get { return new RangeClass(Mark.Story, Mark.Value, Mark.Value + 1); } }
+
+        public void Delete()
+        {
+            list.Remove(this);
+            body.Remove(bodyStart.Value, bodyEnd.Value + 1 - bodyStart.Value);
+            Mark.Story.Remove(Mark.Value, 1);
+        }
+    }
+
+    /// <summary>Notes of one kind: a note's mark is the custom mark given, else Word's automatic-number mark.</summary>
+    public abstract class NotesBase : IEnumerable
+    {
+        protected readonly DocumentClass Document;
+        protected readonly List<NoteClass> Notes;
+        internal NotesBase(DocumentClass document, IEnumerable<NoteClass> notes) { Document = document; Notes = notes.ToList(); }
+
+        public int Count { get { return Notes.Count; } }
+        public WdNoteNumberStyle NumberStyle { get; set; }
+        public int StartingNumber { get; set; } = 1;
+
+        protected NoteClass Get(int index)
+        {
+            if (index < 1 || index > Notes.Count) throw new ArgumentOutOfRangeException("Index");
+            return Notes[index - 1];
+        }
+
+        protected NoteClass Add(List<NoteClass> list, WdStoryType type, Range range, object reference, object text)
+        {
+            var mark = RangeClass.Missing(reference) as string;
+            return new NoteClass(list, Document.StoryOf(type), (RangeClass)range, string.IsNullOrEmpty(mark) ? "\u0002" : mark, RangeClass.Missing(text) as string);
+        }
+
+        public IEnumerator GetEnumerator() { return Notes.GetEnumerator(); }
+    }
+
+    public partial class FootnotesClass : NotesBase, Footnotes
+    {
+        internal FootnotesClass(DocumentClass document, IEnumerable<NoteClass> notes) : base(document, notes) { }
+        public WdFootnoteLocation Location { get; set; }
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
+        public Footnote this[int Index] { get { return Get(Index); } }
+        public Footnote Item(int Index) { return Get(Index); }
+        public Footnote Add(Range Range, ref object Reference, ref object Text) { return Add(Document.FootnoteList, WdStoryType.wdFootnotesStory, Range, Reference, Text); }
+    }
+
+    public partial class EndnotesClass : NotesBase, Endnotes
+    {
+        internal EndnotesClass(DocumentClass document, IEnumerable<NoteClass> notes) : base(document, notes) { }
+        public WdEndnoteLocation Location { get; set; } = WdEndnoteLocation.wdEndOfDocument;
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
+        public Endnote this[int Index] { get { return Get(Index); } }
+        public Endnote Item(int Index) { return Get(Index); }
+        public Endnote Add(Range Range, ref object Reference, ref object Text) { return Add(Document.EndnoteList, WdStoryType.wdEndnotesStory, Range, Reference, Text); }
+    }
+
+    /// <summary>A comment: its scope in the text, its mark (Word's '\x05') after the scope, and its text, a paragraph of
+    /// the comments story.</summary>
+    public partial class CommentClass : Comment
+    {
+        private readonly DocumentClass document;
+        internal readonly Mark ScopeStart;
+        internal readonly Mark Mark;
+        private readonly Pos bodyStart;
+        private readonly Pos bodyEnd;
+        private readonly Story body;
+
+        internal CommentClass(DocumentClass document, RangeClass scope, string text)
+        {
+            this.document = document;
+            body = document.StoryOf(WdStoryType.wdCommentsStory);
+            var next = document.CommentList.Where(c => c.Mark.Story == scope.Story && c.Mark.Value >= scope.End).OrderBy(c => c.Mark.Value).FirstOrDefault();
+            var b = next == null ? body.Length - 1 : next.bodyStart.Value;
+            var s = scope.Start;
+            scope.Story.Insert(scope.End, "\u0005");
+            Mark = new Mark(scope.Story, scope.End);
+            ScopeStart = new Mark(scope.Story, s);
+            body.Insert(b, (text ?? string.Empty) + "\r");
+            bodyStart = body.NewPos(b, false);
+            bodyEnd = body.NewPos(b + (text ?? string.Empty).Length, true);
+            Author = document.Application.UserName;
+            Initial = document.Application.UserInitials;
+            document.CommentList.Insert(next == null ? document.CommentList.Count : document.CommentList.IndexOf(next), this);
+        }
+
+        public string Author { get; set; }
+        public string Initial { get; set; }
+        public int Index { get { return document.CommentList.IndexOf(this) + 1; } }
+        public Range Range { get { return new RangeClass(body, bodyStart.Value, bodyEnd.Value); } }
+        public Range Reference { get { return new RangeClass(Mark.Story, Mark.Value, Mark.Value + 1); } }
+        public Range Scope { get { return new RangeClass(Mark.Story, ScopeStart.Value, Mark.Value); } }
+
+        public void Delete()
+        {
+            document.CommentList.Remove(this);
+            body.Remove(bodyStart.Value, bodyEnd.Value + 1 - bodyStart.Value);
+            Mark.Story.Remove(Mark.Value, 1);
+        }
+    }
+
+    public partial class CommentsClass : Comments
+    {
+        private readonly DocumentClass document;
+        private readonly List<CommentClass> comments;
+        internal CommentsClass(DocumentClass document, IEnumerable<CommentClass> comments) { this.document = document; this.comments = comments.ToList(); }
+
+        public int Count { get { return comments.Count; } }
+        public string ShowBy { get; set; }
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
+        public Comment this[int Index] { get { if (Index < 1 || Index > comments.Count) throw new ArgumentOutOfRangeException("Index"); return comments[Index - 1]; } }
+        public Comment Item(int Index) { return this[Index]; }
+        public Comment Add(Range Range, ref object Text) { return new CommentClass(document, (RangeClass)Range, RangeClass.Missing(Text) as string); }
+        public IEnumerator GetEnumerator() { return comments.GetEnumerator(); }
+    }
+
+    /// <summary>A tracked change: inserted text (its span), or deleted text (kept here, its place collapsed).</summary>
+    public partial class RevisionClass : Revision
+    {
+        private readonly DocumentClass document;
+        internal readonly Story Story;
+        internal readonly Pos Start;
+        internal readonly Pos End;
+        private readonly string deleted;
+
+        internal RevisionClass(DocumentClass document, Story story, int start, int end, WdRevisionType type, string deleted)
+        {
+            this.document = document;
+            Story = story;
+            Start = story.NewPos(start, false);
+            End = story.NewPos(end, false);
+            Type = type;
+            this.deleted = deleted;
+            Author = document.Application.UserName;
+            Date = DateTime.Now;
+        }
+
+        public string Author { get; private set; }
+        public DateTime Date { get; private set; }
+        public int Index { get { return document.RevisionList.IndexOf(this) + 1; } }
+        public Range Range { get { return new RangeClass(Story, Start.Value, End.Value); } }
+        public WdRevisionType Type { get; private set; }
+
+        public void Accept() { document.RevisionList.Remove(this); }
+
+        /// <summary>Takes the change back: inserted text goes, deleted text returns.</summary>
+        public void Reject()
+        {
+            document.RevisionList.Remove(this);
+            document.Untracked = true;
+            try
+            {
+                if (Type == WdRevisionType.wdRevisionInsert) Story.DeleteText(Start.Value, End.Value);
+                else Story.Insert(Start.Value, deleted);
+            }
+            finally { document.Untracked = false; }
+        }
+    }
+
+    public partial class RevisionsClass : Revisions
+    {
+        private readonly List<RevisionClass> revisions;
+        internal RevisionsClass(DocumentClass document, IEnumerable<RevisionClass> revisions)
+        {
+            document.RevisionList.RemoveAll(r => r.Type == WdRevisionType.wdRevisionInsert && r.Start.Value == r.End.Value);
+            this.revisions = revisions.Where(r => document.RevisionList.Contains(r)).OrderBy(r => r.Start.Value).ToList();
+        }
+
+        public int Count { get { return revisions.Count; } }
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
+        public Revision this[int Index] { get { if (Index < 1 || Index > revisions.Count) throw new ArgumentOutOfRangeException("Index"); return revisions[Index - 1]; } }
+        public Revision Item(int Index) { return this[Index]; }
+        public void AcceptAll() { foreach (var r in revisions) r.Accept(); }
+        public void RejectAll() { foreach (var r in Enumerable.Reverse(revisions)) r.Reject(); }
+        public IEnumerator GetEnumerator() { return revisions.GetEnumerator(); }
+    }
+
+    /// <summary>The document's stories: the main text, and the notes and comments stories once they hold any.</summary>
+    public partial class StoryRangesClass : StoryRanges
+    {
+        private readonly DocumentClass document;
+        internal StoryRangesClass(DocumentClass document) { this.document = document; }
+
+        public int Count { get { return document.Stories.Count(); } }
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
+        public Range this[WdStoryType Index] { get { return Item(Index); } }
+
+        public Range Item(WdStoryType Index)
+        {
+            var story = document.Stories.FirstOrDefault(s => s.Type == Index);
+            if (story == null) throw new global::System.Runtime.InteropServices.COMException("The requested member of the collection does not exist.");
+            return new RangeClass(story, 0, story.Length);
+        }
+
+        public IEnumerator GetEnumerator() { return document.Stories.Select(s => (Range)new RangeClass(s, 0, s.Length)).GetEnumerator(); }
     }
 }

@@ -104,8 +104,8 @@ namespace Microsoft.Office.Interop.Word
         public int StoryLength { get { return Story.Length; } }
         public Range Duplicate { get { return new RangeClass(Story, Start, End); } }
         public Bookmarks Bookmarks { get { return new BookmarksClass(Story.Document, this); } }
-        /// <summary>What Word tells of a range's place. The stand-in's stories are the main text and text frames (no
-        /// comments, notes, headers or footers) and it lays out no lines: a paragraph counts as one line.</summary>
+        /// <summary>What Word tells of a range's place. The stand-in's stories are the main text, text frames, notes and
+        /// comments (no headers or footers) and it lays out no lines: a paragraph counts as one line.</summary>
         public object get_Information(WdInformation Type)
         {
             switch (Type)
@@ -113,9 +113,13 @@ namespace Microsoft.Office.Interop.Word
                 case WdInformation.wdWithInTable:
                     return Story.TablesIn(Start, Start).Any();
                 case WdInformation.wdInCommentPane:
+                    return Story.Type == WdStoryType.wdCommentsStory;
                 case WdInformation.wdInEndnote:
+                    return Story.Type == WdStoryType.wdEndnotesStory;
                 case WdInformation.wdInFootnote:
+                    return Story.Type == WdStoryType.wdFootnotesStory;
                 case WdInformation.wdInFootnoteEndnotePane:
+                    return Story.Type == WdStoryType.wdFootnotesStory || Story.Type == WdStoryType.wdEndnotesStory;
                 case WdInformation.wdInHeaderFooter:
                     return false;
                 case WdInformation.wdFirstCharacterLineNumber:
@@ -127,8 +131,6 @@ namespace Microsoft.Office.Interop.Word
 
         public Font Font { get { return new FontClass(); } set { } }
         public WdColorIndex HighlightColorIndex { get { return WdColorIndex.wdNoHighlight; } set { } }
-        public Comments Comments { get { return new CommentsClass(); } }
-        public Revisions Revisions { get { return new RevisionsClass(); } }
         public Hyperlinks Hyperlinks { get { return new HyperlinksClass(); } }
         public Fields Fields { get { return new FieldsClass(); } }
         public Sections Sections { get { return new SectionsClass(Story.Document); } }
@@ -181,13 +183,6 @@ namespace Microsoft.Office.Interop.Word
             Story.Insert(at, Text);
             start.Value = at;
             end.Value = e + (Text ?? string.Empty).Length;
-        }
-
-        public int Delete(ref object Unit, ref object Count)
-        {
-            var before = Story.Length;
-            Story.DeleteText(Start, End);
-            return before - Story.Length;
         }
 
         public ContentControls ContentControls { get { return new ContentControlsClass(Story, this, Story.ControlsIn(Start, End)); } }
@@ -273,8 +268,7 @@ namespace Microsoft.Office.Interop.Word
     }
 
     /// <summary>The fields of a range. The stand-in's text holds no fields (inserted WordprocessingML keeps only the text
-    /// of its runs), so the collection is empty. So are its hyperlinks and comments (below), and its revisions: the
-    /// stand-in applies every edit at once, tracked or not.</summary>
+    /// of its runs), so the collection is empty. So are its hyperlinks (below).</summary>
     public partial class FieldsClass : Fields
     {
         public int Count { get { return 0; } }
@@ -291,28 +285,6 @@ namespace Microsoft.Office.Interop.Word
         public Hyperlink this[object Index] { get { throw new ArgumentOutOfRangeException("Index"); } }
         public Hyperlink Item(ref object Index) { return this[Index]; }
         public Hyperlink Add(object Anchor, ref object Address, ref object SubAddress, ref object ScreenTip, ref object TextToDisplay, ref object Target) { throw new NotSupportedException(); }
-        public IEnumerator GetEnumerator() { yield break; }
-    }
-
-    public partial class CommentsClass : Comments
-    {
-        public int Count { get { return 0; } }
-        public string ShowBy { get; set; }
-        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
-        public Comment this[int Index] { get { throw new ArgumentOutOfRangeException("Index"); } }
-        public Comment Item(int Index) { return this[Index]; }
-        public Comment Add(Range Range, ref object Text) { throw new NotSupportedException(); }
-        public IEnumerator GetEnumerator() { yield break; }
-    }
-
-    public partial class RevisionsClass : Revisions
-    {
-        public int Count { get { return 0; } }
-        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
-        public Revision this[int Index] { get { throw new ArgumentOutOfRangeException("Index"); } }
-        public Revision Item(int Index) { return this[Index]; }
-        public void AcceptAll() { }
-        public void RejectAll() { }
         public IEnumerator GetEnumerator() { yield break; }
     }
 }

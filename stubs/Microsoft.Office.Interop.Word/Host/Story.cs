@@ -94,6 +94,7 @@ namespace Microsoft.Office.Interop.Word
             {
                 if (p.Value > at || (p.Value == at && (p.MovesOnInsertAt || movePositionsAt))) p.Value += s.Length;
             }
+            Document.TrackInsert(this, at, s);
             Document.Saved = false;
         }
 
@@ -101,6 +102,7 @@ namespace Microsoft.Office.Interop.Word
         internal void Remove(int at, int count)
         {
             if (count <= 0) return;
+            Document.TrackRemove(this, at, count);
             Text.Remove(at, count);
             foreach (var p in LivePositions())
             {
@@ -131,7 +133,7 @@ namespace Microsoft.Office.Interop.Word
                 if (!IsStructural(i)) Remove(i, 1);
             }
             InlineShapes.RemoveAll(s => s.Position.Value >= Text.Length || Text[s.Position.Value] != InlineShapeChar);
-            if (Shape == null)
+            if (this == Document.Main)
             {
                 foreach (var shape in Document.ShapeList.Where(s => s.AnchorPos.Value >= Text.Length || Text[s.AnchorPos.Value] != ShapeAnchorChar).ToList())
                 {

@@ -229,7 +229,8 @@ namespace Microsoft.Office.Interop.Word
                 var sb = new StringBuilder();
                 while (i < end && !"\r\a".Contains(story.Text[i]) && story.Text[i] != Story.ControlOpen && story.Text[i] != Story.ControlClose && !story.Tables.Any(t => t.Start == i && t != cellOf))
                 {
-                    if (story.Text[i] != Story.InlineShapeChar && story.Text[i] != Story.ShapeAnchorChar) sb.Append(story.Text[i]);
+                    // Note and comment marks (Inline.cs) are not written: the notes and comments live in stories of their own.
+                    if (story.Text[i] != Story.InlineShapeChar && story.Text[i] != Story.ShapeAnchorChar && story.Text[i] != '\u0002' && story.Text[i] != '\u0005') sb.Append(story.Text[i]);
                     i++;
                 }
                 if (i < end && story.Text[i] == Story.ControlClose) i++;

@@ -20,7 +20,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Ren
 
         /// <summary>
         /// For an inline insert, a line break is written first and the range is collapsed to its
-        /// start, so the files land before that break; CleanupRange later removes it using the
+        /// end, so the files land after that break; CleanupRange later removes it using the
         /// isInlineInsert flag set here.
         /// </summary>
         void IMarkupRenditionStrategy.Render(TransformMarkupDelegate transformDelegate, MarkupProperties markupInfo, Word.Range range, Word.Document doc)
@@ -31,7 +31,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Ren
                 {
                     isInlineInsert = true;
                     range.Text = Environment.NewLine;
-                    object collapseDir = Word.WdCollapseDirection.wdCollapseStart;
+                    object collapseDir = Word.WdCollapseDirection.wdCollapseEnd;
                     range.Collapse(ref collapseDir);
                 }
                 List<string> documents = _docBuilder.GetDocuments(transformDelegate);
@@ -81,7 +81,8 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Ren
             Word.Range checkForExtraLine2 = contentRange.Duplicate;
             object collapseDir = Word.WdCollapseDirection.wdCollapseStart;
             checkForExtraLine2.Collapse(ref collapseDir);
-            RemoveExtraLine(checkForExtraLine2, isInlineInsert);
+            // The inline insert's only extra line, the break, went above (as in InsertXmlRenditionStrategy).
+            if (!isInlineInsert) RemoveExtraLine(checkForExtraLine2, false);
             fixTwoLineEmpty(checkForExtraLine2);
             // The duplicate range is released at once rather than left to the garbage collector.
             Marshal.ReleaseComObject(checkForExtraLine2);
