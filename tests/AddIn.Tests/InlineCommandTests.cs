@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using System.Xml;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
@@ -133,6 +134,71 @@ namespace AddIn.Tests
             }, saved => Assert.Equal("The last paranew termgraph.", Select1(saved, "//s:p[@id='p2']").InnerText));
         }
 
+        [Fact]
+        public void InsertHyperlink_links_the_selected_word_to_the_address_given()
+        {
+            Run(null, doc =>
+            {
+                Select(doc, "last");
+                Answer("HyperlinkDialog", form =>
+                {
+                    Find(form, "txtAddress").Text = "http://localhost/a.html";
+                    form.DialogResult = DialogResult.OK;
+                });
+                f.Host.AddIn.OnAction(f.Control("InsertHyperlink"));
+            }, saved =>
+            {
+                XmlElement link = (XmlElement)Select1(saved, "//s:p[@id='p2']/s:xref");
+                Assert.Equal("last", link.InnerText);
+                Assert.Equal("http://localhost/a.html", link.GetAttribute("href"));
+            });
+        }
+
+        [Fact]
+        public void OpenHyperlink_opens_the_address_of_the_link_at_the_caret()
+        {
+            // The address is a program that writes a file: the shell that opens addresses runs it.
+            string marker = Path.Combine(Path.GetTempPath(), "inline-opened-" + Guid.NewGuid().ToString("N"));
+            string address = marker + ".sh";
+            File.WriteAllText(address, "#!/bin/sh\necho opened > " + marker + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + address).WaitForExit();
+            try
+            {
+                Run(text => text.Replace("The last paragraph.", "The <xref href=\"" + address + "\">last</xref> paragraph."), doc =>
+                {
+                    Caret(doc, "last", 2);
+                    f.Host.AddIn.OnAction(f.Control("OpenHyperlink"));
+                    for (int i = 0; i < 100 && !File.Exists(marker); i++) System.Threading.Thread.Sleep(50);
+                }, saved => Assert.Equal(address, ((XmlElement)Select1(saved, "//s:p[@id='p2']/s:xref")).GetAttribute("href")));
+                Assert.True(File.Exists(marker));
+            }
+            finally
+            {
+                File.Delete(address);
+                File.Delete(marker);
+            }
+        }
+
+        [Fact]
+        public void InsertEntityReference_inserts_the_chosen_entity_once()
+        {
+            Run(text => text.Replace("<doc ", "<!DOCTYPE doc [<!ENTITY co \"Example Co.\"><!ENTITY prod \"XML Author\">]>\n<doc "), doc =>
+            {
+                Caret(doc, "paragraph.", 0);
+                Answer("frmInsertTextEntity", form =>
+                {
+                    ListView list = (ListView)Find(form, "lvwEntities");
+                    list.Items.Cast<ListViewItem>().First(i => i.Text == "prod").Selected = true;
+                    ((Button)Find(form, "btnInsert")).PerformClick();
+                });
+                f.Host.AddIn.OnAction(f.Control("InsertEntityReference"));
+            }, saved =>
+            {
+                string p2 = Select1(saved, "//s:p[@id='p2']").InnerXml;
+                Assert.Equal("The last &prod;paragraph.", p2);
+            });
+        }
+
         /// <summary>Opens a copy of the sample (its text changed by edit), runs the command, saves, checks the XML, closes.</summary>
         private void Run(Func<string, string> edit, Action<Word.Document> command, Action<XmlDocument> check)
         {
@@ -181,6 +247,27 @@ namespace AddIn.Tests
             Word.Range r = Select(doc, text);
             r.SetRange(r.Start + offset, r.Start + offset);
             r.Select();
+        }
+
+        /// <summary>Answers the next dialog of that type when it shows (the command shows it modal).</summary>
+        private static void Answer(string formType, Action<Form> answer)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == formType && x.Visible);
+                if (form == null) return;
+                timer.Stop();
+                timer.Dispose();
+                answer(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>A control of the dialog, by its field name.</summary>
+        private static Control Find(Form form, string field)
+        {
+            return (Control)form.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
         }
 
         private static XmlNode Select1(XmlDocument saved, string xpath)

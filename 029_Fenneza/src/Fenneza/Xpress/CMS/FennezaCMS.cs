@@ -335,7 +335,7 @@ namespace Fenneza.Xpress.CMS
 		{
 			try
 			{
-				Assembly assembly = Assembly.Load("BrowserUtility");
+				Assembly assembly = Assembly.Load("Alrarix.XA.BrowserLaunch");
 				
 				Type type= assembly.GetType("Fenneza.Xpress.Extensible.BrowserUtility");
 				object obj = Activator.CreateInstance(type);

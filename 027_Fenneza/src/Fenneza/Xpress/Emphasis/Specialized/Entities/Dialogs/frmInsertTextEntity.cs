@@ -82,7 +82,6 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Entities.Dialogs
             this.btnCancel.Location = new Point(297, 222);
             this.btnCancel.Size = new Size(75, 23);
             this.btnCancel.Text = "Cancel";
-            this.AcceptButton = this.btnInsert;
             this.CancelButton = this.btnCancel;
             this.ClientSize = new Size(384, 257);
             this.Controls.Add(this.lvwEntities);
