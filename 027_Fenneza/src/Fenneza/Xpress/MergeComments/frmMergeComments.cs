@@ -32,6 +32,7 @@ namespace Fenneza.Xpress.MergeComments
 		private Hashtable ParentModifierMap = new Hashtable();
 		private System.Windows.Forms.Splitter splitter1;
 		private System.Windows.Forms.Button btnMerge;
+		private System.Windows.Forms.Button btnCancel;
 		private ArrayList Comments = new ArrayList();
 		private XpressDocument xDoc;
 
@@ -125,6 +126,7 @@ namespace Fenneza.Xpress.MergeComments
             this.panel1 = new System.Windows.Forms.Panel();
             this.btnMerge = new System.Windows.Forms.Button();
             this.btnSelectFiles = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
             this.splitter1 = new System.Windows.Forms.Splitter();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
@@ -162,6 +164,7 @@ namespace Fenneza.Xpress.MergeComments
             // 
             this.panel1.Controls.Add(this.btnMerge);
             this.panel1.Controls.Add(this.btnSelectFiles);
+            this.panel1.Controls.Add(this.btnCancel);
             resources.ApplyResources(this.panel1, "panel1");
             this.panel1.Name = "panel1";
             // 
@@ -177,6 +180,12 @@ namespace Fenneza.Xpress.MergeComments
             this.btnSelectFiles.Name = "btnSelectFiles";
             this.btnSelectFiles.Click += new System.EventHandler(this.btnSelectFiles_Click);
             // 
+            // btnCancel
+            // 
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            resources.ApplyResources(this.btnCancel, "btnCancel");
+            this.btnCancel.Name = "btnCancel";
+            // 
             // splitter1
             // 
             resources.ApplyResources(this.splitter1, "splitter1");
@@ -186,6 +195,7 @@ namespace Fenneza.Xpress.MergeComments
             // frmMergeComments
             // 
             resources.ApplyResources(this, "$this");
+            this.CancelButton = this.btnCancel;
             this.Controls.Add(this.listView1);
             this.Controls.Add(this.splitter1);
             this.Controls.Add(this.panel1);
