@@ -34,6 +34,20 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void EmphasisAction_takes_the_emphasis_off_the_selected_word()
+        {
+            Run(null, doc =>
+            {
+                Select(doc, "bold");
+                f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), false);
+            }, saved =>
+            {
+                Assert.Null(Select1(saved, "//s:p[@id='p1']/s:b"));
+                Assert.Equal("A paragraph with bold text and a term.", Select1(saved, "//s:p[@id='p1']").InnerText);
+            });
+        }
+
+        [Fact]
         public void EmphasisHandler_applies_the_emphasis_chosen_in_its_list()
         {
             Run(null, doc =>
@@ -96,24 +110,33 @@ namespace AddIn.Tests
             }, saved => Assert.Equal("A note.", Select1(saved, "//s:p[@id='p2']/s:fn").InnerText));
         }
 
+        // The stand-in's WordprocessingML carries no comment ranges, so the saved XML holds no comment: these check
+        // the comment Word keeps, and that the text around it is saved unchanged.
         [Fact]
-        public void InsertComment_and_DeleteComment_add_and_remove_a_comment()
+        public void InsertComment_comments_the_selected_word_in_the_comments_pane()
         {
-            string added = null;
             Run(null, doc =>
             {
                 Select(doc, "last");
                 f.Host.AddIn.OnAction(f.Control("InsertComment"));
+                f.App.Selection.TypeText("A comment.");
                 Assert.Equal(1, doc.Comments.Count);
-                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
-                added = File.ReadAllText(doc.FullName);
+                Assert.Equal("last", doc.Comments[1].Scope.Text);
+                Assert.Equal("A comment.", doc.Comments[1].Range.Text);
+            }, saved => Assert.Equal("The last paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText));
+        }
+
+        [Fact]
+        public void DeleteComment_removes_the_comment_at_the_selection()
+        {
+            Run(null, doc =>
+            {
+                Select(doc, "last");
+                f.Host.AddIn.OnAction(f.Control("InsertComment"));
                 Select(doc, "last");
                 f.Host.AddIn.OnAction(f.Control("DeleteComment"));
-            }, saved =>
-            {
-                Assert.NotEqual(saved.OuterXml, added);
-                Assert.Equal("The last paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
-            });
+                Assert.Equal(0, doc.Comments.Count);
+            }, saved => Assert.Equal("The last paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText));
         }
 
         [Fact]
@@ -177,6 +200,22 @@ namespace AddIn.Tests
                 File.Delete(address);
                 File.Delete(marker);
             }
+        }
+
+        [Fact]
+        public void InsertReference_inserts_the_chosen_element_as_a_reference()
+        {
+            Run(text => text.Replace("<p id=\"p1\">", "<p id=\"p1\" conref=\"other.xml#p9\">"), doc =>
+            {
+                Caret(doc, "last", 0);
+                Answer("frmReferenceHandler", form =>
+                {
+                    ListView list = (ListView)Find(form, "lvwNodes");
+                    list.Items.Cast<ListViewItem>().First(i => i.Text == "p1").Selected = true;
+                    ((Button)Find(form, "btnOK")).PerformClick();
+                });
+                f.Host.AddIn.OnAction(f.Control("InsertReference"));
+            }, saved => Assert.Equal(2, saved.DocumentElement.SelectNodes("//*[@conref='other.xml#p9']").Count));
         }
 
         [Fact]

@@ -675,7 +675,6 @@ namespace Microsoft.Office.Interop.Word
     public partial class WindowClass
     {
         int global::Microsoft.Office.Interop.Word.Window.Left { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Panes global::Microsoft.Office.Interop.Word.Window.Panes { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Window.GetPoint(out int ScreenPixelsLeft, out int ScreenPixelsTop, out int ScreenPixelsWidth, out int ScreenPixelsHeight, object obj) { throw new global::System.NotSupportedException(); }
         object global::Microsoft.Office.Interop.Word.Window.RangeFromPoint(int x, int y) { throw new global::System.NotSupportedException(); }
     }

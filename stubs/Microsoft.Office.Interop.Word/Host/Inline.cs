@@ -372,4 +372,47 @@ namespace Microsoft.Office.Interop.Word
 
         public IEnumerator GetEnumerator() { return document.Stories.Select(s => (Range)new RangeClass(s, 0, s.Length)).GetEnumerator(); }
     }
+
+    /// <summary>A window's panes: the document's, and the comments pane while the view is split for it.</summary>
+    public partial class WindowClass
+    {
+        public Panes Panes { get { return new PanesClass(this); } }
+    }
+
+    public partial class PanesClass : Panes
+    {
+        private readonly WindowClass window;
+        internal PanesClass(WindowClass window) { this.window = window; }
+        public int Count { get { return window.View.SplitSpecial == WdSpecialPane.wdPaneComments ? 2 : 1; } }
+
+        public Pane Item(int Index)
+        {
+            if (Index == 1) return new PaneClass(window);
+            if (Index == 2 && Count == 2) return new CommentsPaneClass(window);
+            throw new ArgumentOutOfRangeException("Index");
+        }
+
+        public IEnumerator GetEnumerator() { for (var i = 1; i <= Count; i++) yield return Item(i); }
+    }
+
+    /// <summary>The comments pane: activating it puts the caret at the end of the text of the comment at the
+    /// selection (else of the last comment).</summary>
+    public partial class CommentsPaneClass : Pane
+    {
+        private readonly WindowClass window;
+        internal CommentsPaneClass(WindowClass window) { this.window = window; }
+        public int Index { get { return 2; } }
+        public Selection Selection { get { return window.SelectionObject; } }
+
+        public void Activate()
+        {
+            var document = window.DocumentObject;
+            var at = (RangeClass)window.SelectionObject.Range;
+            var comment = document.CommentList.FirstOrDefault(c => c.Mark.Story == at.Story && c.ScopeStart.Value <= at.Start && at.Start <= c.Mark.Value)
+                ?? document.CommentList.LastOrDefault();
+            if (comment == null) return;
+            var body = (RangeClass)comment.Range;
+            window.SelectionObject.Select(body.Story, body.End, body.End);
+        }
+    }
 }
