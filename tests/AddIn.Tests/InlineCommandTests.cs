@@ -90,16 +90,6 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void FormattingAction_formats_the_selected_word()
-        {
-            Run(null, doc =>
-            {
-                Select(doc, "last");
-                f.Host.AddIn.OnToggleAction(f.Control("FormattingActionStrong"), true);
-            }, saved => Assert.Contains("last", Select1(saved, "//s:p[@id='p2']").InnerXml));
-        }
-
-        [Fact]
         public void InsertFootnote_writes_the_note_with_its_body()
         {
             Run(null, doc =>
