@@ -1,0 +1,309 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+namespace AddIn.Tests
+{
+    /// <summary>
+    /// The inline commands (emphasis, formatting, links, references, entities, notes, comments, revisions) through
+    /// Connect's ribbon callbacks, behind the licence check, each on its own copy of the sample document; each test
+    /// asserts the XML the document saves (DocumentSave).
+    /// </summary>
+    [Collection("AddIn")]
+    public class InlineCommandTests
+    {
+        private readonly AddInFixture f;
+
+        public InlineCommandTests(AddInFixture fixture)
+        {
+            f = fixture;
+        }
+
+        [Fact]
+        public void EmphasisAction_puts_the_selected_word_in_bold()
+        {
+            Run(null, doc =>
+            {
+                Select(doc, "last");
+                f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
+            }, saved => Assert.Equal("last", Select1(saved, "//s:p[@id='p2']/s:b").InnerText));
+        }
+
+        [Fact]
+        public void EmphasisAction_takes_the_emphasis_off_the_selected_word()
+        {
+            Run(null, doc =>
+            {
+                Select(doc, "bold");
+                f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), false);
+            }, saved =>
+            {
+                Assert.Null(Select1(saved, "//s:p[@id='p1']/s:b"));
+                Assert.Equal("A paragraph with bold text and a term.", Select1(saved, "//s:p[@id='p1']").InnerText);
+            });
+        }
+
+        [Fact]
+        public void EmphasisHandler_applies_the_emphasis_chosen_in_its_list()
+        {
+            Run(null, doc =>
+            {
+                Select(doc, "last");
+                var addIn = f.Host.AddIn;
+                int term = Enumerable.Range(0, addIn.GetItemCount(f.Control("EmphasisHandler"))).First(i => addIn.GetItemLabel(f.Control("EmphasisHandler"), i) == "Term");
+                Assert.NotEqual("NormalEmphasisStyle", addIn.GetItemLabel(f.Control("EmphasisHandler"), 0));
+                addIn.OnItemAction(f.Control("EmphasisHandler"), "Term", term);
+            }, saved => Assert.Equal("last", Select1(saved, "//s:p[@id='p2']/s:term").InnerText));
+        }
+
+        [Fact]
+        public void InsertEmphasis_inserts_its_text_inline_with_no_paragraph_break()
+        {
+            Run(null, doc =>
+            {
+                Caret(doc, "paragraph.", 4);
+                f.Host.AddIn.OnAction(f.Control("InsertEmphasisTerm"));
+            }, saved =>
+            {
+                Assert.Equal("new term", Select1(saved, "//s:p[@id='p2']/s:term").InnerText);
+                Assert.Equal("The last paranew termgraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+                Assert.Equal(2, saved.DocumentElement.SelectNodes("//*[local-name()='p' and not(ancestor::*[local-name()='table'])]").Count);
+            });
+        }
+
+        [Fact]
+        public void RemoveEmphasis_keeps_the_text_of_the_emphasis_at_the_caret()
+        {
+            Run(null, doc =>
+            {
+                Caret(doc, "bold", 2);
+                f.Host.AddIn.OnAction(f.Control("RemoveEmphasis"));
+            }, saved =>
+            {
+                Assert.Null(Select1(saved, "//s:p[@id='p1']/s:b"));
+                Assert.Equal("A paragraph with bold text and a term.", Select1(saved, "//s:p[@id='p1']").InnerText);
+            });
+        }
+
+        [Fact]
+        public void InsertFootnote_writes_the_note_with_its_body()
+        {
+            Run(null, doc =>
+            {
+                Select(doc, "last");
+                f.Host.AddIn.OnAction(f.Control("InsertFootnote"));
+                f.App.Selection.TypeText("A note.");
+            }, saved => Assert.Equal("A note.", Select1(saved, "//s:p[@id='p2']/s:fn").InnerText));
+        }
+
+        // The stand-in's WordprocessingML carries no comment ranges, so the saved XML holds no comment: these check
+        // the comment Word keeps, and that the text around it is saved unchanged.
+        [Fact]
+        public void InsertComment_comments_the_selected_word_in_the_comments_pane()
+        {
+            Run(null, doc =>
+            {
+                Select(doc, "last");
+                f.Host.AddIn.OnAction(f.Control("InsertComment"));
+                f.App.Selection.TypeText("A comment.");
+                Assert.Equal(1, doc.Comments.Count);
+                Assert.Equal("last", doc.Comments[1].Scope.Text);
+                Assert.Equal("A comment.", doc.Comments[1].Range.Text);
+            }, saved => Assert.Equal("The last paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText));
+        }
+
+        [Fact]
+        public void DeleteComment_removes_the_comment_at_the_selection()
+        {
+            Run(null, doc =>
+            {
+                Select(doc, "last");
+                f.Host.AddIn.OnAction(f.Control("InsertComment"));
+                Select(doc, "last");
+                f.Host.AddIn.OnAction(f.Control("DeleteComment"));
+                Assert.Equal(0, doc.Comments.Count);
+            }, saved => Assert.Equal("The last paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText));
+        }
+
+        [Fact]
+        public void Revisions_tracked_are_accepted_or_rejected()
+        {
+            Run(null, doc =>
+            {
+                f.Host.AddIn.OnToggleAction(f.Control("ToggleTrackChange"), true);
+                Caret(doc, "paragraph.", 4);
+                f.Host.AddIn.OnAction(f.Control("InsertEmphasisTerm"));
+                Assert.True(doc.Revisions.Count > 0);
+                f.Host.AddIn.OnAction(f.Control("AcceptAllRevisions"));
+                Assert.Equal(0, doc.Revisions.Count);
+                Caret(doc, "last", 0);
+                f.Host.AddIn.OnAction(f.Control("InsertEmphasisTerm"));
+                f.Host.AddIn.OnAction(f.Control("RejectAllRevisions"));
+                f.Host.AddIn.OnToggleAction(f.Control("ToggleTrackChange"), false);
+            }, saved => Assert.Equal("The last paranew termgraph.", Select1(saved, "//s:p[@id='p2']").InnerText));
+        }
+
+        [Fact]
+        public void InsertHyperlink_links_the_selected_word_to_the_address_given()
+        {
+            Run(null, doc =>
+            {
+                Select(doc, "last");
+                Answer("HyperlinkDialog", form =>
+                {
+                    Find(form, "txtAddress").Text = "http://localhost/a.html";
+                    form.DialogResult = DialogResult.OK;
+                });
+                f.Host.AddIn.OnAction(f.Control("InsertHyperlink"));
+            }, saved =>
+            {
+                XmlElement link = (XmlElement)Select1(saved, "//s:p[@id='p2']/s:xref");
+                Assert.Equal("last", link.InnerText);
+                Assert.Equal("http://localhost/a.html", link.GetAttribute("href"));
+            });
+        }
+
+        [Fact]
+        public void OpenHyperlink_opens_the_address_of_the_link_at_the_caret()
+        {
+            // The address is a program that writes a file: the shell that opens addresses runs it.
+            string marker = Path.Combine(Path.GetTempPath(), "inline-opened-" + Guid.NewGuid().ToString("N"));
+            string address = marker + ".sh";
+            File.WriteAllText(address, "#!/bin/sh\necho opened > " + marker + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + address).WaitForExit();
+            try
+            {
+                Run(text => text.Replace("The last paragraph.", "The <xref href=\"" + address + "\">last</xref> paragraph."), doc =>
+                {
+                    Caret(doc, "last", 2);
+                    f.Host.AddIn.OnAction(f.Control("OpenHyperlink"));
+                    for (int i = 0; i < 100 && !File.Exists(marker); i++) System.Threading.Thread.Sleep(50);
+                }, saved => Assert.Equal(address, ((XmlElement)Select1(saved, "//s:p[@id='p2']/s:xref")).GetAttribute("href")));
+                Assert.True(File.Exists(marker));
+            }
+            finally
+            {
+                File.Delete(address);
+                File.Delete(marker);
+            }
+        }
+
+        [Fact]
+        public void InsertReference_inserts_the_chosen_element_as_a_reference()
+        {
+            Run(text => text.Replace("<p id=\"p1\">", "<p id=\"p1\" conref=\"other.xml#p9\">"), doc =>
+            {
+                Caret(doc, "last", 0);
+                Answer("frmReferenceHandler", form =>
+                {
+                    ListView list = (ListView)Find(form, "lvwNodes");
+                    list.Items.Cast<ListViewItem>().First(i => i.Text == "p1").Selected = true;
+                    ((Button)Find(form, "btnOK")).PerformClick();
+                });
+                f.Host.AddIn.OnAction(f.Control("InsertReference"));
+            }, saved => Assert.Equal(2, saved.DocumentElement.SelectNodes("//*[@conref='other.xml#p9']").Count));
+        }
+
+        [Fact]
+        public void InsertEntityReference_inserts_the_chosen_entity_once()
+        {
+            Run(text => text.Replace("<doc ", "<!DOCTYPE doc [<!ENTITY co \"Example Co.\"><!ENTITY prod \"XML Author\">]>\n<doc "), doc =>
+            {
+                Caret(doc, "paragraph.", 0);
+                Answer("frmInsertTextEntity", form =>
+                {
+                    ListView list = (ListView)Find(form, "lvwEntities");
+                    list.Items.Cast<ListViewItem>().First(i => i.Text == "prod").Selected = true;
+                    ((Button)Find(form, "btnInsert")).PerformClick();
+                });
+                f.Host.AddIn.OnAction(f.Control("InsertEntityReference"));
+            }, saved =>
+            {
+                string p2 = Select1(saved, "//s:p[@id='p2']").InnerXml;
+                Assert.Equal("The last &prod;paragraph.", p2);
+            });
+        }
+
+        /// <summary>Opens a copy of the sample (its text changed by edit), runs the command, saves, checks the XML, closes.</summary>
+        private void Run(Func<string, string> edit, Action<Word.Document> command, Action<XmlDocument> check)
+        {
+            f.OpenSampleBehindLicenceCheck();
+            string text = File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml"));
+            object path = Path.Combine(Path.GetTempPath(), "inline-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText((string)path, edit == null ? text : edit(text));
+            f.App.Documents.Open(ref path);
+            Word.Document doc = f.App.ActiveDocument;
+            try
+            {
+                command(doc);
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                XmlDocument saved = new XmlDocument();
+                saved.Load((string)path);
+                check(saved);
+            }
+            finally
+            {
+                object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                doc.Close(ref no, ref missing, ref missing);
+                File.Delete((string)path);
+            }
+        }
+
+        /// <summary>Selects the first occurrence of the text in the document's main story.</summary>
+        private static Word.Range Select(Word.Document doc, string text)
+        {
+            int end = doc.Content.End;
+            for (int i = 0; i < end; i++)
+            {
+                object s = i, e = i + text.Length;
+                Word.Range r = doc.Range(ref s, ref e);
+                if (r.Text == text)
+                {
+                    r.Select();
+                    return r;
+                }
+            }
+            throw new ArgumentException(text + " is not in the document");
+        }
+
+        /// <summary>Puts the caret so many characters into the first occurrence of the text.</summary>
+        private static void Caret(Word.Document doc, string text, int offset)
+        {
+            Word.Range r = Select(doc, text);
+            r.SetRange(r.Start + offset, r.Start + offset);
+            r.Select();
+        }
+
+        /// <summary>Answers the next dialog of that type when it shows (the command shows it modal).</summary>
+        private static void Answer(string formType, Action<Form> answer)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == formType && x.Visible);
+                if (form == null) return;
+                timer.Stop();
+                timer.Dispose();
+                answer(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>A control of the dialog, by its field name.</summary>
+        private static Control Find(Form form, string field)
+        {
+            return (Control)form.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static XmlNode Select1(XmlDocument saved, string xpath)
+        {
+            XmlNamespaceManager ns = new XmlNamespaceManager(saved.NameTable);
+            ns.AddNamespace("s", "urn:xpressauthor:sample");
+            return saved.SelectSingleNode(xpath, ns);
+        }
+    }
+}
