@@ -117,7 +117,6 @@ namespace Microsoft.Office.Interop.Word
     {
         global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Cell.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.Cell.Height { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Cell global::Microsoft.Office.Interop.Word.Cell.Previous { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Cell.Shading { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdCellVerticalAlignment global::Microsoft.Office.Interop.Word.Cell.VerticalAlignment { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
     }
@@ -518,7 +517,6 @@ namespace Microsoft.Office.Interop.Word
         int global::Microsoft.Office.Interop.Word.Range.NoProofing { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdTextOrientation global::Microsoft.Office.Interop.Word.Range.Orientation { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word.Range.SpellingChecked { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        bool global::Microsoft.Office.Interop.Word.Range.IsEndOfRowMark { get { throw new global::System.NotSupportedException(); } }
         object global::Microsoft.Office.Interop.Word.Range.Style { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Range.CheckSynonyms() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.SpellingSuggestions global::Microsoft.Office.Interop.Word.Range.GetSpellingSuggestions(ref object CustomDictionary, ref object IgnoreUppercase, ref object MainDictionary, ref object SuggestionMode, ref object CustomDictionary2, ref object CustomDictionary3, ref object CustomDictionary4, ref object CustomDictionary5, ref object CustomDictionary6, ref object CustomDictionary7, ref object CustomDictionary8, ref object CustomDictionary9, ref object CustomDictionary10) { throw new global::System.NotSupportedException(); }
