@@ -2,6 +2,7 @@
 // text, tables, content controls (w:sdt with w:id, w:alias, w:tag), bookmarks and text boxes (a shape with its own text). Used
 // by Documents.Open / Document.SaveAs (.docx files), Range.InsertFile and Range.InsertXML (flat OPC fragments).
 using global::System;
+using global::System.Collections.Generic;
 using global::System.IO;
 using global::System.IO.Compression;
 using global::System.Linq;
@@ -154,7 +155,7 @@ namespace Microsoft.Office.Interop.Word
             XNamespace pkg = "http://schemas.microsoft.com/office/2006/xmlPackage";
             XNamespace rels = "http://schemas.openxmlformats.org/package/2006/relationships";
             var body = new XElement(W + "body");
-            WriteRange(story, start, end, body);
+            WriteRange(story, start, end, body, null, BookmarksIn(story, start, end));
             var package = new XElement(pkg + "package", new XAttribute(XNamespace.Xmlns + "pkg", pkg.NamespaceName),
                 new XElement(pkg + "part", new XAttribute(pkg + "name", "/_rels/.rels"), new XAttribute(pkg + "contentType", "application/vnd.openxmlformats-package.relationships+xml"),
                     new XElement(pkg + "xmlData", new XElement(rels + "Relationships",
@@ -166,7 +167,7 @@ namespace Microsoft.Office.Interop.Word
 
         /// <summary>Writes a span of a story; <paramref name="cellOf"/> is the table whose cell the span is (its first cell
         /// starts where the table does, so that table is not begun again there).</summary>
-        internal static void WriteRange(Story story, int start, int end, XElement container, TableModel cellOf = null)
+        internal static void WriteRange(Story story, int start, int end, XElement container, TableModel cellOf = null, List<Mark> marks = null)
         {
             var i = start;
             XElement paragraph = null;
@@ -183,7 +184,7 @@ namespace Microsoft.Office.Interop.Word
                         foreach (var cell in row.Cells)
                         {
                             var tc = new XElement(W + "tc");
-                            WriteRange(story, cell.Start.Value, cell.Mark.Value, tc, table);
+                            WriteRange(story, cell.Start.Value, cell.Mark.Value, tc, table, marks);
                             if (!tc.Elements(W + "p").Any()) tc.Add(new XElement(W + "p"));
                             tr.Add(tc);
                         }
@@ -204,7 +205,7 @@ namespace Microsoft.Office.Interop.Word
                     var inner = story.Text.ToString(control.OpenPos.Value + 1, control.ClosePos.Value - control.OpenPos.Value - 1);
                     if (paragraph == null && inner.IndexOf('\r') >= 0)
                     {
-                        WriteRange(story, control.OpenPos.Value + 1, control.ClosePos.Value, content);
+                        WriteRange(story, control.OpenPos.Value + 1, control.ClosePos.Value, content, null, marks);
                         container.Add(sdt);
                         i = control.ClosePos.Value + 1;
                         if (i < end && story.Text[i] == '\r') i++;
@@ -212,7 +213,7 @@ namespace Microsoft.Office.Interop.Word
                     }
                     if (paragraph == null) { paragraph = new XElement(W + "p"); container.Add(paragraph); }
                     var p = new XElement(W + "p");
-                    WriteRange(story, control.OpenPos.Value + 1, control.ClosePos.Value, p);
+                    WriteRange(story, control.OpenPos.Value + 1, control.ClosePos.Value, p, null, marks);
                     foreach (var x in p.Elements(W + "p").SelectMany(q => q.Elements())) content.Add(x);
                     paragraph.Add(sdt);
                     i = control.ClosePos.Value + 1;
@@ -221,20 +222,59 @@ namespace Microsoft.Office.Interop.Word
                 var ch = story.Text[i];
                 if (ch == '\r' || ch == Story.CellMark)
                 {
-                    if (paragraph == null) container.Add(new XElement(W + "p"));
+                    if (paragraph == null) container.Add(paragraph = new XElement(W + "p"));
+                    BookmarkMarks(marks, i, paragraph);
                     paragraph = null;
                     i++;
                     continue;
                 }
                 var sb = new StringBuilder();
+                if (paragraph == null) { paragraph = new XElement(W + "p"); container.Add(paragraph); }
                 while (i < end && !"\r\a".Contains(story.Text[i]) && story.Text[i] != Story.ControlOpen && story.Text[i] != Story.ControlClose && !story.Tables.Any(t => t.Start == i && t != cellOf))
                 {
+                    if (marks != null && marks.Any(m => m.Span.Start == i || m.Span.End == i))
+                    {
+                        if (sb.Length > 0) paragraph.Add(Run(sb.ToString()));
+                        sb.Clear();
+                        BookmarkMarks(marks, i, paragraph);
+                    }
                     if (story.Text[i] != Story.InlineShapeChar && story.Text[i] != Story.ShapeAnchorChar) sb.Append(story.Text[i]);
                     i++;
                 }
                 if (i < end && story.Text[i] == Story.ControlClose) i++;
-                if (paragraph == null) { paragraph = new XElement(W + "p"); container.Add(paragraph); }
                 if (sb.Length > 0) paragraph.Add(Run(sb.ToString()));
+            }
+        }
+
+        /// <summary>A bookmark being written: its name, its span, whether its start is written.</summary>
+        internal sealed class Mark
+        {
+            internal string Name;
+            internal RangeClass Span;
+            internal bool Started;
+        }
+
+        /// <summary>The bookmarks lying wholly in a span of a story, for WordOpenXML to carry (Word keeps them in the package).</summary>
+        private static List<Mark> BookmarksIn(Story story, int start, int end)
+        {
+            return story.Document.BookmarkRanges.Where(b => b.Value.Story == story && b.Value.Start >= start && b.Value.End <= end)
+                .Select(b => new Mark { Name = b.Key, Span = b.Value }).ToList();
+        }
+
+        /// <summary>Adds to a paragraph the ends, then the starts, of the bookmarks at a position (each once).</summary>
+        private static void BookmarkMarks(List<Mark> marks, int at, XElement paragraph)
+        {
+            if (marks == null) return;
+            foreach (var m in marks.Where(m => m.Started && m.Span.End == at).ToList())
+            {
+                paragraph.Add(new XElement(W + "bookmarkEnd", new XAttribute(W + "id", m.Name)));
+                marks.Remove(m);
+            }
+            foreach (var m in marks.Where(m => !m.Started && m.Span.Start == at).ToList())
+            {
+                paragraph.Add(new XElement(W + "bookmarkStart", new XAttribute(W + "id", m.Name), new XAttribute(W + "name", m.Name)));
+                m.Started = true;
+                if (m.Span.End == at) { paragraph.Add(new XElement(W + "bookmarkEnd", new XAttribute(W + "id", m.Name))); marks.Remove(m); }
             }
         }
 
@@ -367,7 +407,12 @@ namespace Microsoft.Office.Interop.Word
         {
             var doc = XDocument.Parse(xml);
             var at = range.Start;
-            range.Story.DeleteText(range.Start, range.End);
+            // Tables lying wholly in the range go with it, their cell and row marks too, as the fragment replaces them.
+            var story = range.Story;
+            var marks = story.Tables.Where(t => t.Start >= range.Start && t.End <= range.End).ToList()
+                .SelectMany(t => { story.Tables.Remove(t); return t.Rows.SelectMany(r => r.Cells.Select(c => c.Mark).Concat(new[] { r.Mark })); }).ToList();
+            story.DeleteText(range.Start, range.End);
+            foreach (var m in marks.OrderByDescending(m => m.Value)) story.Remove(m.Value, 1);
             var body = WordprocessingML.Body(doc);
             var paragraphs = body.Elements(WordprocessingML.W + "p").ToList();
             if (paragraphs.Count == 1 && !body.Elements().Any(e => e.Name != WordprocessingML.W + "p" && e.Name != WordprocessingML.W + "sectPr"))
