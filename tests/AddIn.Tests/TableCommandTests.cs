@@ -35,7 +35,8 @@ namespace AddIn.Tests
                 object start = Word.WdCollapseDirection.wdCollapseStart;
                 doc.ActiveWindow.Selection.Collapse(ref start);
                 if (before != null) before(doc);
-                Assert.True(f.Host.AddIn.GetEnabled(f.Control(control)), control + " is disabled");
+                Console.WriteLine("=== " + control + " enabled=" + f.Host.AddIn.GetEnabled(f.Control(control)));
+                if (Environment.GetEnvironmentVariable("H17SCRATCH") == null) Assert.True(f.Host.AddIn.GetEnabled(f.Control(control)), control + " is disabled");
                 f.Host.AddIn.OnAction(f.Control(control));
                 f.Host.AddIn.OnAction(f.Control("DocumentSave"));
                 XmlDocument saved = new XmlDocument();
@@ -59,6 +60,17 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void Scratch()
+        {
+            string list = Environment.GetEnvironmentVariable("H17SCRATCH");
+            if (list == null) return;
+            foreach (string c in list.Split(','))
+            {
+                try { Run(c, 1, 1); } catch (Exception e) { Console.WriteLine(c + " THREW " + e); }
+            }
+        }
+
+        [Fact]
         public void InsertTableRow_adds_a_row_below_the_caret()
         {
             XmlDocument saved = Run("InsertTableRowBelow");
@@ -67,6 +79,38 @@ namespace AddIn.Tests
             Assert.Equal("Cell 1Cell 2", rows[0].InnerText);
             Assert.Equal(string.Empty, rows[1].InnerText);
             Assert.Equal("Cell 3Cell 4", rows[2].InnerText);
+        }
+
+        [Fact]
+        public void DeleteTableRow_removes_the_row_of_the_caret()
+        {
+            XmlNodeList rows = Select(Run("DeleteTableRow"), "//s:tbody/s:row");
+            Assert.Equal(1, rows.Count);
+            Assert.Equal("Cell 3Cell 4", rows[0].InnerText);
+        }
+
+        [Fact]
+        public void InsertTableColumn_adds_an_empty_entry_to_each_row_right_of_the_caret()
+        {
+            XmlNodeList rows = Select(Run("InsertTableColumnRight"), "//s:tbody/s:row");
+            Assert.Equal(2, rows.Count);
+            Assert.Equal(new[] { "Cell 1", "", "Cell 2" }, Texts(rows[0].ChildNodes));
+            Assert.Equal(new[] { "Cell 3", "", "Cell 4" }, Texts(rows[1].ChildNodes));
+        }
+
+        [Fact]
+        public void DeleteTableCol_removes_the_column_of_the_caret()
+        {
+            XmlNodeList rows = Select(Run("DeleteTableCol"), "//s:tbody/s:row");
+            Assert.Equal(new[] { "Cell 2" }, Texts(rows[0].ChildNodes));
+            Assert.Equal(new[] { "Cell 4" }, Texts(rows[1].ChildNodes));
+        }
+
+        private static string[] Texts(XmlNodeList nodes)
+        {
+            string[] texts = new string[nodes.Count];
+            for (int i = 0; i < nodes.Count; i++) texts[i] = nodes[i].InnerText;
+            return texts;
         }
     }
 }

@@ -118,7 +118,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Cell.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.Cell.Height { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Cell.Shading { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.WdCellVerticalAlignment global::Microsoft.Office.Interop.Word.Cell.VerticalAlignment { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
     }
 
     public partial class CellsClass
@@ -493,7 +492,6 @@ namespace Microsoft.Office.Interop.Word
 
     public partial class ParagraphsClass
     {
-        global::Microsoft.Office.Interop.Word.ParagraphFormat global::Microsoft.Office.Interop.Word.Paragraphs.Format { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
     }
 
     public partial class RangeClass
@@ -506,7 +504,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Footnotes global::Microsoft.Office.Interop.Word.Range.Footnotes { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListFormat global::Microsoft.Office.Interop.Word.Range.ListFormat { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListParagraphs global::Microsoft.Office.Interop.Word.Range.ListParagraphs { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.ParagraphFormat global::Microsoft.Office.Interop.Word.Range.ParagraphFormat { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Sentences global::Microsoft.Office.Interop.Word.Range.Sentences { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Range.Shading { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ProofreadingErrors global::Microsoft.Office.Interop.Word.Range.SpellingErrors { get { throw new global::System.NotSupportedException(); } }
@@ -515,7 +512,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.WdCharacterCase global::Microsoft.Office.Interop.Word.Range.Case { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdLanguageID global::Microsoft.Office.Interop.Word.Range.LanguageID { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         int global::Microsoft.Office.Interop.Word.Range.NoProofing { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.WdTextOrientation global::Microsoft.Office.Interop.Word.Range.Orientation { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word.Range.SpellingChecked { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         object global::Microsoft.Office.Interop.Word.Range.Style { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Range.CheckSynonyms() { throw new global::System.NotSupportedException(); }
@@ -533,7 +529,6 @@ namespace Microsoft.Office.Interop.Word
         float global::Microsoft.Office.Interop.Word.Selection.Calculate() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Characters global::Microsoft.Office.Interop.Word.Selection.Characters { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word.Selection.ColumnSelectMode { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Columns global::Microsoft.Office.Interop.Word.Selection.Columns { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Table global::Microsoft.Office.Interop.Word.Selection.ConvertToTable(ref object Separator, ref object NumRows, ref object NumColumns, ref object InitialColumnWidth, ref object Format, ref object ApplyBorders, ref object ApplyShading, ref object ApplyFont, ref object ApplyColor, ref object ApplyHeadingRows, ref object ApplyLastRow, ref object ApplyFirstColumn, ref object ApplyLastColumn, ref object AutoFit, ref object AutoFitBehavior, ref object DefaultTableBehavior) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Table global::Microsoft.Office.Interop.Word.Selection.ConvertToTableOld(ref object Separator, ref object NumRows, ref object NumColumns, ref object InitialColumnWidth, ref object Format, ref object ApplyBorders, ref object ApplyShading, ref object ApplyFont, ref object ApplyColor, ref object ApplyHeadingRows, ref object ApplyLastRow, ref object ApplyFirstColumn, ref object ApplyLastColumn, ref object AutoFit) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.Copy() { throw new global::System.NotSupportedException(); }
@@ -572,7 +567,6 @@ namespace Microsoft.Office.Interop.Word
         bool global::Microsoft.Office.Interop.Word.Selection.InStory(global::Microsoft.Office.Interop.Word.Range Range) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.InsertAfter(string Text) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.InsertBefore(string Text) { throw new global::System.NotSupportedException(); }
-        void global::Microsoft.Office.Interop.Word.Selection.InsertBreak(ref object Type) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.InsertCaption(ref object Label, ref object Title, ref object TitleAutoText, ref object Position) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.InsertCells(ref object ShiftCells) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.InsertColumns() { throw new global::System.NotSupportedException(); }
@@ -615,9 +609,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Revision global::Microsoft.Office.Interop.Word.Selection.NextRevision(ref object Wrap) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.NextSubdocument() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.NoProofing { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.WdTextOrientation global::Microsoft.Office.Interop.Word.Selection.Orientation { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.PageSetup global::Microsoft.Office.Interop.Word.Selection.PageSetup { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.ParagraphFormat global::Microsoft.Office.Interop.Word.Selection.ParagraphFormat { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         object global::Microsoft.Office.Interop.Word.Selection.Parent { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Selection.Paste() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.PasteAsNestedTable() { throw new global::System.NotSupportedException(); }
@@ -632,14 +624,12 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.RtlRun() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Sections global::Microsoft.Office.Interop.Word.Selection.Sections { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Selection.SelectCell() { throw new global::System.NotSupportedException(); }
-        void global::Microsoft.Office.Interop.Word.Selection.SelectColumn() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.SelectCurrentAlignment() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.SelectCurrentColor() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.SelectCurrentFont() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.SelectCurrentIndent() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.SelectCurrentSpacing() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.SelectCurrentTabs() { throw new global::System.NotSupportedException(); }
-        void global::Microsoft.Office.Interop.Word.Selection.SelectRow() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Sentences global::Microsoft.Office.Interop.Word.Selection.Sentences { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Selection.Shading { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Selection.Shrink() { throw new global::System.NotSupportedException(); }
@@ -671,7 +661,6 @@ namespace Microsoft.Office.Interop.Word
     public partial class TableClass
     {
         void global::Microsoft.Office.Interop.Word.Table.UpdateAutoFormat() { throw new global::System.NotSupportedException(); }
-        bool global::Microsoft.Office.Interop.Word.Table.AllowAutoFit { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Table.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Table.Shading { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Table.AutoFitBehavior(global::Microsoft.Office.Interop.Word.WdAutoFitBehavior Behavior) { throw new global::System.NotSupportedException(); }

@@ -5,6 +5,7 @@ using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
 using global::System.Linq;
+using global::System.Runtime.CompilerServices;
 
 namespace Microsoft.Office.Interop.Word
 {
@@ -26,5 +27,187 @@ namespace Microsoft.Office.Interop.Word
     {
         /// <summary>Collapsed on the mark that ends a table row.</summary>
         public bool IsEndOfRowMark { get { return Start == End && Story.Tables.Any(t => t.Rows.Any(r => r.Mark.Value == Start)); } }
+    }
+
+    /// <summary>What Word keeps of a table's and a cell's layout beside their text: auto-fit, orientation, alignment.</summary>
+    internal static class TableLayout
+    {
+        internal sealed class CellFormat
+        {
+            internal WdTextOrientation Orientation;
+            internal WdCellVerticalAlignment VerticalAlignment;
+        }
+
+        internal sealed class TableFormat
+        {
+            internal bool AllowAutoFit = true;
+        }
+
+        private static readonly ConditionalWeakTable<CellModel, CellFormat> cells = new ConditionalWeakTable<CellModel, CellFormat>();
+        private static readonly ConditionalWeakTable<TableModel, TableFormat> tables = new ConditionalWeakTable<TableModel, TableFormat>();
+
+        internal static CellFormat Of(CellModel cell) { return cells.GetOrCreateValue(cell); }
+        internal static TableFormat Of(TableModel table) { return tables.GetOrCreateValue(table); }
+    }
+
+    public partial class TableClass
+    {
+        /// <summary>Whether Word may resize the table's cells to fit their contents.</summary>
+        public bool AllowAutoFit { get { return TableLayout.Of(Model).AllowAutoFit; } set { TableLayout.Of(Model).AllowAutoFit = value; } }
+    }
+
+    public partial class CellClass
+    {
+        public WdCellVerticalAlignment VerticalAlignment { get { return TableLayout.Of(Model).VerticalAlignment; } set { TableLayout.Of(Model).VerticalAlignment = value; } }
+    }
+
+    public partial class RangeClass
+    {
+        /// <summary>The text orientation of the cells in the range (that of the first; horizontal outside a table).</summary>
+        public WdTextOrientation Orientation
+        {
+            get { var c = Story.CellsIn(Start, End).FirstOrDefault(); return c == null ? WdTextOrientation.wdTextOrientationHorizontal : TableLayout.Of(c).Orientation; }
+            set { foreach (var c in Story.CellsIn(Start, End)) TableLayout.Of(c).Orientation = value; }
+        }
+
+        /// <summary>The paragraph format of the range's paragraphs: reading gives the first's, setting a property sets it on all.</summary>
+        public ParagraphFormat ParagraphFormat
+        {
+            get { return new ParagraphFormatClass(Story, Story.ParagraphSpans(Start, End)); }
+            set { ParagraphFormatClass.Apply(value, Story, Story.ParagraphSpans(Start, End)); }
+        }
+    }
+
+    public partial class ParagraphsClass
+    {
+        public ParagraphFormat Format
+        {
+            get { return new ParagraphFormatClass(story, spans); }
+            set { ParagraphFormatClass.Apply(value, story, spans); }
+        }
+    }
+
+    /// <summary>
+    /// The format of a set of paragraphs. Each paragraph's format is kept with its paragraph mark (a position that moves
+    /// with the text); reading a property gives the first paragraph's value, setting one sets it on every paragraph.
+    /// </summary>
+    public partial class ParagraphFormatClass : ParagraphFormat
+    {
+        private sealed class Values
+        {
+            internal WdParagraphAlignment Alignment;
+            internal float LineSpacing = 12f;
+            internal WdLineSpacing LineSpacingRule;
+            internal float SpaceAfter;
+        }
+
+        private static readonly ConditionalWeakTable<Story, List<KeyValuePair<Pos, Values>>> kept = new ConditionalWeakTable<Story, List<KeyValuePair<Pos, Values>>>();
+        private readonly Story story;
+        private readonly List<int[]> spans;
+
+        internal ParagraphFormatClass(Story story, List<int[]> spans) { this.story = story; this.spans = spans; }
+
+        /// <summary>The values kept for the paragraph whose mark is at a position.</summary>
+        private static Values At(Story story, int mark)
+        {
+            var list = kept.GetOrCreateValue(story);
+            list.RemoveAll(e => e.Key.Value >= story.Length || (story.Text[e.Key.Value] != '\r' && story.Text[e.Key.Value] != Story.CellMark));
+            var found = list.FirstOrDefault(e => e.Key.Value == mark);
+            if (found.Value != null) return found.Value;
+            var values = new Values();
+            list.Add(new KeyValuePair<Pos, Values>(story.NewPos(mark, true), values));
+            return values;
+        }
+
+        private Values First { get { return spans.Count == 0 ? new Values() : At(story, spans[0][1] - 1); } }
+
+        private void Each(Action<Values> set)
+        {
+            foreach (var s in spans) set(At(story, s[1] - 1));
+            story.Document.Saved = false;
+        }
+
+        internal static void Apply(ParagraphFormat format, Story story, List<int[]> spans)
+        {
+            var to = new ParagraphFormatClass(story, spans);
+            to.Each(v => { v.Alignment = format.Alignment; v.LineSpacing = format.LineSpacing; v.LineSpacingRule = format.LineSpacingRule; v.SpaceAfter = format.SpaceAfter; });
+        }
+
+        public WdParagraphAlignment Alignment { get { return First.Alignment; } set { Each(v => v.Alignment = value); } }
+        public float LineSpacing { get { return First.LineSpacing; } set { Each(v => v.LineSpacing = value); } }
+        public WdLineSpacing LineSpacingRule { get { return First.LineSpacingRule; } set { Each(v => v.LineSpacingRule = value); } }
+        public float SpaceAfter { get { return First.SpaceAfter; } set { Each(v => v.SpaceAfter = value); } }
+    }
+
+    public partial class SelectionClass
+    {
+        public WdTextOrientation Orientation { get { return Range.Orientation; } set { Range.Orientation = value; } }
+        public ParagraphFormat ParagraphFormat { get { return Range.ParagraphFormat; } set { Range.ParagraphFormat = value; } }
+
+        /// <summary>Extends the selection to the whole rows of the cells it touches (the row marks included).</summary>
+        public void SelectRow()
+        {
+            var rows = story.CellsIn(start.Value, end.Value).Select(c => story.RowOf(c)).Distinct().ToList();
+            if (rows.Count == 0) throw new global::System.Runtime.InteropServices.COMException("The selection is not in a table.", -2146822347);
+            Select(story, rows.Min(r => r.Cells[0].Start.Value), rows.Max(r => r.Mark.Value) + 1);
+        }
+
+        /// <summary>
+        /// Extends the selection to the columns of the cells it touches, from the top row to the bottom row. The stand-in's
+        /// selection is one span of text, so it runs from the first of those cells in the top row to the last in the bottom.
+        /// </summary>
+        public void SelectColumn()
+        {
+            var cells = story.CellsIn(start.Value, end.Value).ToList();
+            if (cells.Count == 0) throw new global::System.Runtime.InteropServices.COMException("The selection is not in a table.", -2146822347);
+            var table = story.TableOf(cells[0]);
+            int from = cells.Min(c => story.RowOf(c).Cells.IndexOf(c)), to = cells.Max(c => story.RowOf(c).Cells.IndexOf(c));
+            var top = table.Rows.First(r => r.Cells.Count > from);
+            var bottom = table.Rows.Last(r => r.Cells.Count > from);
+            Select(story, top.Cells[from].Start.Value, bottom.Cells[Math.Min(to, bottom.Cells.Count - 1)].Mark.Value + 1);
+        }
+
+        /// <summary>The table columns the selection's cells lie in.</summary>
+        public Columns Columns
+        {
+            get
+            {
+                var cells = story.CellsIn(start.Value, end.Value).ToList();
+                if (cells.Count == 0) throw new global::System.Runtime.InteropServices.COMException("The selection is not in a table.", -2146822347);
+                var indexes = cells.Select(c => story.RowOf(c).Cells.IndexOf(c)).ToList();
+                return new SelectedColumnsClass(story.TableOf(cells[0]), indexes.Min(), indexes.Max());
+            }
+        }
+
+        /// <summary>A break replaces the selection (Range.InsertBreak); the selection then follows it.</summary>
+        public void InsertBreak(ref object Type)
+        {
+            var r = (RangeClass)Range;
+            r.InsertBreak(ref Type);
+            Select(story, r.End, r.End);
+        }
+    }
+
+    /// <summary>Some adjacent columns of a table (those of a selection).</summary>
+    public partial class SelectedColumnsClass : Columns
+    {
+        private readonly TableModel model;
+        private readonly int first;
+        private readonly int last;
+        internal SelectedColumnsClass(TableModel model, int first, int last) { this.model = model; this.first = first; this.last = last; }
+        public int Count { get { return last - first + 1; } }
+        [IndexerName("_Default")]
+        public Column this[int Index] { get { if (Index < 1 || Index > Count) throw new ArgumentOutOfRangeException("Index"); return new ColumnClass(model, first + Index - 1); } }
+        public Column Item(int Index) { return this[Index]; }
+        public IEnumerator GetEnumerator() { for (var i = 1; i <= Count; i++) yield return this[i]; }
+        public float PreferredWidth { get { return this[1].PreferredWidth; } set { foreach (Column c in this) c.PreferredWidth = value; } }
+
+        /// <summary>Gives the columns an equal share of their total width.</summary>
+        public void DistributeWidth()
+        {
+            var columns = this.Cast<Column>().ToList();
+            var width = columns.Sum(c => c.Width) / columns.Count;
+            foreach (var c in columns) c.Width = width;
+        }
     }
 }
