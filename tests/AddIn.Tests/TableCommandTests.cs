@@ -35,6 +35,20 @@ namespace AddIn.Tests
                 object start = Word.WdCollapseDirection.wdCollapseStart;
                 doc.ActiveWindow.Selection.Collapse(ref start);
                 if (before != null) before(doc);
+                if (Environment.GetEnvironmentVariable("H17DBG") != null)
+                {
+                    var bf = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+                    object xd = Fenneza.Xpress.ActiveDocControl.Instance.CurrentXpressDoc;
+                    object tm = xd.GetType().GetProperty("TableMgr", bf).GetValue(xd);
+                    object rg = tm.GetType().GetProperty("Range", bf).GetValue(tm);
+                    Console.WriteLine("DBG sel " + doc.ActiveWindow.Selection.Start + "-" + doc.ActiveWindow.Selection.End + " range=" + rg);
+                    if (rg != null)
+                    {
+                        Console.WriteLine("DBG info " + rg.GetType().GetMethod("GetSelectionInformation", bf).Invoke(rg, new object[] { true, true }));
+                        object rows = rg.GetType().GetProperty("Rows", bf).GetValue(rg);
+                        Console.WriteLine("DBG canchange " + rows.GetType().GetMethod("CanChange", bf).Invoke(rows, null));
+                    }
+                }
                 Console.WriteLine("=== " + control + " enabled=" + f.Host.AddIn.GetEnabled(f.Control(control)));
                 if (Environment.GetEnvironmentVariable("H17SCRATCH") == null) Assert.True(f.Host.AddIn.GetEnabled(f.Control(control)), control + " is disabled");
                 f.Host.AddIn.OnAction(f.Control(control));
@@ -104,6 +118,23 @@ namespace AddIn.Tests
             XmlNodeList rows = Select(Run("DeleteTableCol"), "//s:tbody/s:row");
             Assert.Equal(new[] { "Cell 2" }, Texts(rows[0].ChildNodes));
             Assert.Equal(new[] { "Cell 4" }, Texts(rows[1].ChildNodes));
+        }
+
+        [Fact]
+        public void InsertTableSection_adds_a_head_with_one_row()
+        {
+            XmlDocument saved = Run("InsertTableSectionHead");
+            Assert.Equal(1, Select(saved, "//s:tgroup/s:thead/s:row").Count);
+            Assert.Equal(2, Select(saved, "//s:tgroup/s:tbody/s:row").Count);
+            Assert.Equal("thead", Select(saved, "//s:tgroup/*")[0].LocalName);
+        }
+
+        [Fact]
+        public void ChangeTableRow_moves_the_selected_last_row_to_a_foot()
+        {
+            XmlDocument saved = Run("ChangeTableRowFoot", 2, 1, doc => doc.Tables[1].Rows[2].Select());
+            Assert.Equal("Cell 1Cell 2", Select(saved, "//s:tgroup/s:tbody")[0].InnerText);
+            Assert.Equal("Cell 3Cell 4", Select(saved, "//s:tgroup/s:tfoot")[0].InnerText);
         }
 
         private static string[] Texts(XmlNodeList nodes)

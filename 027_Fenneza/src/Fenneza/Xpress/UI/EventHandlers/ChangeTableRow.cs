@@ -89,18 +89,7 @@ namespace Fenneza.Xpress.UI.EventHandlers {
         /// Method that allows derived classes to handle Init event.
         /// </summary>
         public override void Init() {
-            //Get the section from the Button tag
-            try {
-                string strSectName = GetAttribute("section");
-                // An unknown section name is reported to the user, and the handler is still
-                // enabled with the previous definition.
-                sectionDefinition = Manager.Range.Table.Sections.GetSectionElementDefinition( strSectName );
-            } catch (System.ArgumentException ex) {
-                Exception newException = new Exception(
-                            XA.Core.Properties.Resources.InvalidButtonParameter,
-                            ex);
-                ErrorReporter.Report(ErrorLevel.ShowUser, MethodBase.GetCurrentMethod(), newException, string.Empty);
-            }
+            // The section is resolved at Execute, against the table of the selection (none is selected at document open).
             Enabled = true;
         }
 
@@ -133,6 +122,18 @@ namespace Fenneza.Xpress.UI.EventHandlers {
             TableRange range = this.XpressDocument.TableMgr.Range;
             if ( range == null ) {
                 throw new InvalidOperationException();
+            }
+            //Get the section from the Button tag
+            try {
+                string strSectName = GetAttribute("section");
+                // An unknown section name is reported to the user, and the handler is still
+                // enabled with the previous definition.
+                sectionDefinition = range.Table.Sections.GetSectionElementDefinition( strSectName );
+            } catch (System.ArgumentException ex) {
+                Exception newException = new Exception(
+                            XA.Core.Properties.Resources.InvalidButtonParameter,
+                            ex);
+                ErrorReporter.Report(ErrorLevel.ShowUser, MethodBase.GetCurrentMethod(), newException, string.Empty);
             }
 			TableRows rows = range.Rows;
 
