@@ -80,7 +80,7 @@ namespace AddIn.Tests
             if (list == null) return;
             foreach (string c in list.Split(','))
             {
-                try { Run(c, 1, 1); } catch (Exception e) { Console.WriteLine(c + " THREW " + e); }
+                try { if (c.EndsWith("!")) Run(c.TrimEnd('!'), 1, 1, d => d.Tables[1].Rows[1].Select()); else Run(c, 1, 1); } catch (Exception e) { Console.WriteLine(c + " THREW " + e); }
             }
         }
 
@@ -135,6 +135,30 @@ namespace AddIn.Tests
             XmlDocument saved = Run("ChangeTableRowFoot", 2, 1, doc => doc.Tables[1].Rows[2].Select());
             Assert.Equal("Cell 1Cell 2", Select(saved, "//s:tgroup/s:tbody")[0].InnerText);
             Assert.Equal("Cell 3Cell 4", Select(saved, "//s:tgroup/s:tfoot")[0].InnerText);
+        }
+
+        [Fact]
+        public void TableCellAlignment_sets_the_alignment_attributes_of_the_entry()
+        {
+            XmlNode entry = Select(Run("TableCellAlignmentMC"), "//s:tbody/s:row/s:entry")[0];
+            Assert.Equal("center", entry.Attributes["align"].Value);
+            Assert.Equal("middle", entry.Attributes["valign"].Value);
+        }
+
+        [Fact]
+        public void TableRefresh_renders_the_table_again_keeping_its_cells()
+        {
+            XmlNodeList rows = Select(Run("TableRefresh"), "//s:tbody/s:row");
+            Assert.Equal("Cell 1Cell 2", rows[0].InnerText);
+            Assert.Equal("Cell 3Cell 4", rows[1].InnerText);
+        }
+
+        [Fact]
+        public void DeleteTable_removes_the_table_of_the_caret()
+        {
+            XmlDocument saved = Run("DeleteTable");
+            Assert.Equal(0, Select(saved, "//s:table").Count);
+            Assert.Equal(2, Select(saved, "/s:doc/s:p").Count);
         }
 
         private static string[] Texts(XmlNodeList nodes)

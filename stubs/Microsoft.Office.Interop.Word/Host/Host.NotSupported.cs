@@ -124,7 +124,6 @@ namespace Microsoft.Office.Interop.Word
     {
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Cells.Shading { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Cells.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.WdCellVerticalAlignment global::Microsoft.Office.Interop.Word.Cells.VerticalAlignment { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Cells.DistributeWidth() { throw new global::System.NotSupportedException(); }
     }
 

@@ -61,6 +61,16 @@ namespace Microsoft.Office.Interop.Word
         public WdCellVerticalAlignment VerticalAlignment { get { return TableLayout.Of(Model).VerticalAlignment; } set { TableLayout.Of(Model).VerticalAlignment = value; } }
     }
 
+    public partial class CellsClass
+    {
+        /// <summary>The vertical alignment of the cells (that of the first); setting it sets every cell's.</summary>
+        public WdCellVerticalAlignment VerticalAlignment
+        {
+            get { return cells.Count == 0 ? WdCellVerticalAlignment.wdCellAlignVerticalTop : TableLayout.Of(cells[0]).VerticalAlignment; }
+            set { foreach (var c in cells) TableLayout.Of(c).VerticalAlignment = value; }
+        }
+    }
+
     public partial class RangeClass
     {
         /// <summary>The text orientation of the cells in the range (that of the first; horizontal outside a table).</summary>
