@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using System.Xml;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
@@ -159,6 +161,42 @@ namespace AddIn.Tests
             XmlDocument saved = Run("DeleteTable");
             Assert.Equal(0, Select(saved, "//s:table").Count);
             Assert.Equal(2, Select(saved, "/s:doc/s:p").Count);
+        }
+
+        [Fact]
+        public void FormatTableCellShading_stores_the_colour_chosen_in_its_dialog()
+        {
+            WhenDialogShows(form => form.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.BackColor.A == 255).PerformClick());
+            XmlNode entry = Select(Run("FormatTableCellShading"), "//s:tbody/s:row/s:entry")[0];
+            // The first colour offered is black.
+            Assert.Equal("000000", entry.Attributes["bgcolor"].Value);
+        }
+
+        [Fact]
+        public void TableRotateContent_stores_the_orientation_chosen_in_its_dialog()
+        {
+            WhenDialogShows(form =>
+            {
+                ((Button)form.Controls.Find("btnAscending", true)[0]).PerformClick();
+                ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+            });
+            XmlNode entry = Select(Run("TableRotateContent"), "//s:tbody/s:row/s:entry")[0];
+            Assert.Equal("1", entry.Attributes["rotate"].Value);
+        }
+
+        /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop).</summary>
+        private static void WhenDialogShows(Action<Form> act)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
+                if (form == null) return;
+                timer.Stop();
+                timer.Dispose();
+                act(form);
+            };
+            timer.Start();
         }
 
         private static string[] Texts(XmlNodeList nodes)
