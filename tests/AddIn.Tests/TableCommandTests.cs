@@ -27,13 +27,17 @@ namespace AddIn.Tests
         {
             f.OpenSampleBehindLicenceCheck();
             string path = Path.Combine(Path.GetTempPath(), "tables-" + Guid.NewGuid().ToString("N") + ".xml");
-            File.Copy(Path.Combine(AddInFixture.TestFolder, "Sample.xml"), path);
+            string sample = File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml"));
+            // A reading direction on the root turns the editor's bidirectional support on.
+            File.WriteAllText(path, sample.Replace("lang=\"en\">", "lang=\"en\" dir=\"ltr\">"));
             object file = path;
             f.App.Documents.Open(ref file);
             Word.Document doc = f.App.ActiveDocument;
             try
             {
-                doc.Tables[1].Cell(row, column).Range.Select();
+                if (row > 0) doc.Tables[1].Cell(row, column).Range.Select();
+                else if (row == 0) doc.ActiveWindow.Selection.SetRange(ParagraphStart(doc), ParagraphStart(doc) + 2);
+                else doc.ActiveWindow.Selection.SetRange(ParagraphStart(doc) + column, ParagraphStart(doc) + column);
                 object start = Word.WdCollapseDirection.wdCollapseStart;
                 doc.ActiveWindow.Selection.Collapse(ref start);
                 if (before != null) before(doc);
@@ -53,7 +57,8 @@ namespace AddIn.Tests
                 }
                 Console.WriteLine("=== " + control + " enabled=" + f.Host.AddIn.GetEnabled(f.Control(control)));
                 if (Environment.GetEnvironmentVariable("H17SCRATCH") == null) Assert.True(f.Host.AddIn.GetEnabled(f.Control(control)), control + " is disabled");
-                f.Host.AddIn.OnAction(f.Control(control));
+                if (control.StartsWith("Toggle")) f.Host.AddIn.OnToggleAction(f.Control(control), true);
+                else f.Host.AddIn.OnAction(f.Control(control));
                 f.Host.AddIn.OnAction(f.Control("DocumentSave"));
                 XmlDocument saved = new XmlDocument();
                 saved.Load(path);
@@ -66,6 +71,12 @@ namespace AddIn.Tests
                 doc.Close(ref no, ref missing, ref missing);
                 File.Delete(path);
             }
+        }
+
+        /// <summary>Where the text of the sample's first paragraph element starts.</summary>
+        private static int ParagraphStart(Word.Document doc)
+        {
+            return doc.Content.Text.IndexOf("A paragraph", StringComparison.Ordinal);
         }
 
         private static XmlNodeList Select(XmlDocument saved, string xpath)
@@ -82,7 +93,7 @@ namespace AddIn.Tests
             if (list == null) return;
             foreach (string c in list.Split(','))
             {
-                try { if (c.EndsWith("!")) Run(c.TrimEnd('!'), 1, 1, d => d.Tables[1].Rows[1].Select()); else Run(c, 1, 1); } catch (Exception e) { Console.WriteLine(c + " THREW " + e); }
+                try { if (c.StartsWith("p:")) Run(c.Substring(2), 0, 0); else if (c.StartsWith("e")) Run(c.Substring(c.IndexOf(':') + 1), -1, int.Parse(c.Substring(1, c.IndexOf(':') - 1))); else if (c.EndsWith("!")) Run(c.TrimEnd('!'), 1, 1, d => d.Tables[1].Rows[1].Select()); else Run(c, 1, 1); } catch (Exception e) { Console.WriteLine(c + " THREW " + e); }
             }
         }
 
@@ -182,6 +193,35 @@ namespace AddIn.Tests
             });
             XmlNode entry = Select(Run("TableRotateContent"), "//s:tbody/s:row/s:entry")[0];
             Assert.Equal("1", entry.Attributes["rotate"].Value);
+        }
+
+        [Fact]
+        public void ToggleKeepWithNext_sets_the_keep_with_next_attribute_of_the_paragraph()
+        {
+            XmlNode p = Select(Run("ToggleKeepWithNext", 0), "/s:doc/s:p")[0];
+            Assert.Equal("true", p.Attributes["keep"].Value);
+        }
+
+        [Fact]
+        public void ToggleWidowOrphanControl_sets_the_widow_control_attribute_of_the_paragraph()
+        {
+            XmlNode p = Select(Run("ToggleWidowOrphanControl", 0), "/s:doc/s:p")[0];
+            Assert.Equal("true", p.Attributes["widows"].Value);
+        }
+
+        [Fact]
+        public void ToggleReadingDirectionControl_sets_the_direction_attribute_of_the_paragraph()
+        {
+            XmlNode p = Select(Run("ToggleReadingDirectionRtl", 0), "/s:doc/s:p")[0];
+            Assert.Equal("rtl", p.Attributes["dir"].Value);
+        }
+
+        [Fact]
+        public void InsertPageBreak_between_elements_puts_a_page_break_on_the_next_one()
+        {
+            // The caret in the empty place between the first paragraph and the table.
+            XmlDocument saved = Run("InsertPageBreak", -1, 39);
+            Assert.Equal("true", Select(saved, "//s:table")[0].Attributes["pagebreak"].Value);
         }
 
         /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop).</summary>

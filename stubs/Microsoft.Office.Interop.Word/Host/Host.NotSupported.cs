@@ -480,9 +480,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Paragraph.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.Paragraph.FirstLineIndent { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.Paragraph.LeftIndent { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        int global::Microsoft.Office.Interop.Word.Paragraph.KeepWithNext { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        int global::Microsoft.Office.Interop.Word.Paragraph.WidowControl { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.WdReadingOrder global::Microsoft.Office.Interop.Word.Paragraph.ReadingOrder { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Paragraph.Shading { get { throw new global::System.NotSupportedException(); } }
         object global::Microsoft.Office.Interop.Word.Paragraph.Style { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Paragraph.set_Style(ref object prop) { throw new global::System.NotSupportedException(); }

@@ -109,6 +109,9 @@ namespace Microsoft.Office.Interop.Word
             internal float LineSpacing = 12f;
             internal WdLineSpacing LineSpacingRule;
             internal float SpaceAfter;
+            internal int KeepWithNext;
+            internal int WidowControl = -1;
+            internal WdReadingOrder ReadingOrder = WdReadingOrder.wdReadingOrderLtr;
         }
 
         private static readonly ConditionalWeakTable<Story, List<KeyValuePair<Pos, Values>>> kept = new ConditionalWeakTable<Story, List<KeyValuePair<Pos, Values>>>();
@@ -129,6 +132,13 @@ namespace Microsoft.Office.Interop.Word
             return values;
         }
 
+        /// <summary>The format of one paragraph (Paragraph's own format members).</summary>
+        internal static ParagraphFormatClass Of(Story story, Range paragraph) { return new ParagraphFormatClass(story, new List<int[]> { new[] { paragraph.Start, paragraph.End } }); }
+
+        internal int KeepWithNext { get { return First.KeepWithNext; } set { Each(v => v.KeepWithNext = value); } }
+        internal int WidowControl { get { return First.WidowControl; } set { Each(v => v.WidowControl = value); } }
+        internal WdReadingOrder ReadingOrder { get { return First.ReadingOrder; } set { Each(v => v.ReadingOrder = value); } }
+
         private Values First { get { return spans.Count == 0 ? new Values() : At(story, spans[0][1] - 1); } }
 
         private void Each(Action<Values> set)
@@ -147,6 +157,14 @@ namespace Microsoft.Office.Interop.Word
         public float LineSpacing { get { return First.LineSpacing; } set { Each(v => v.LineSpacing = value); } }
         public WdLineSpacing LineSpacingRule { get { return First.LineSpacingRule; } set { Each(v => v.LineSpacingRule = value); } }
         public float SpaceAfter { get { return First.SpaceAfter; } set { Each(v => v.SpaceAfter = value); } }
+    }
+
+    public partial class ParagraphClass
+    {
+        /// <summary>Word's -1 (true) or 0, kept with the paragraph's mark like its other format values.</summary>
+        public int KeepWithNext { get { return ParagraphFormatClass.Of(Story, range).KeepWithNext; } set { ParagraphFormatClass.Of(Story, range).KeepWithNext = value; } }
+        public int WidowControl { get { return ParagraphFormatClass.Of(Story, range).WidowControl; } set { ParagraphFormatClass.Of(Story, range).WidowControl = value; } }
+        public WdReadingOrder ReadingOrder { get { return ParagraphFormatClass.Of(Story, range).ReadingOrder; } set { ParagraphFormatClass.Of(Story, range).ReadingOrder = value; } }
     }
 
     public partial class SelectionClass
