@@ -224,6 +224,22 @@ namespace AddIn.Tests
             Assert.Equal("true", Select(saved, "//s:table")[0].Attributes["pagebreak"].Value);
         }
 
+        [Fact]
+        public void InsertColumnBreak_between_elements_puts_a_column_break_on_the_next_one()
+        {
+            XmlDocument saved = Run("InsertColumnBreak", -1, 39);
+            Assert.Equal("true", Select(saved, "//s:table")[0].Attributes["columnbreak"].Value);
+        }
+
+        [Fact]
+        public void InsertSectionBreak_between_elements_starts_a_section_at_the_next_one()
+        {
+            XmlNode table = Select(Run("InsertSectionBreak", -1, 39), "//s:table")[0];
+            Assert.Equal("true", table.Attributes["sectionbreak"].Value);
+            // The new section's page setup is kept with the element.
+            Assert.Equal("sectionBreakNextPage", table["WordSection", ""].Attributes["breakType"].Value);
+        }
+
         /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop).</summary>
         private static void WhenDialogShows(Action<Form> act)
         {

@@ -618,7 +618,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.PreviousSubdocument() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.RtlPara() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.RtlRun() { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Sections global::Microsoft.Office.Interop.Word.Selection.Sections { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Selection.SelectCell() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.SelectCurrentAlignment() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.SelectCurrentColor() { throw new global::System.NotSupportedException(); }

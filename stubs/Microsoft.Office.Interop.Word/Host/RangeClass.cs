@@ -131,7 +131,7 @@ namespace Microsoft.Office.Interop.Word
         public Revisions Revisions { get { return new RevisionsClass(); } }
         public Hyperlinks Hyperlinks { get { return new HyperlinksClass(); } }
         public Fields Fields { get { return new FieldsClass(); } }
-        public Sections Sections { get { return new SectionsClass(Story.Document); } }
+        public Sections Sections { get { return new SectionsClass(Story.Document, Start, End); } }
         PageSetup Range.PageSetup { get { return Story.Document.PageSetupObject; } set { throw new NotSupportedException(); } }
 
         public void SetRange(int Start, int End)
@@ -256,7 +256,7 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>The range as a flat OPC package (one document part with its paragraphs, tables and content controls).</summary>
         public string WordOpenXML { get { return WordprocessingML.FlatPackage(Story, Start, End); } }
 
-        /// <summary>A page, column or line break replaces the range (the default is a page break); the range then holds it.</summary>
+        /// <summary>A page, column, line or section break replaces the range (the default is a page break); the range then holds it.</summary>
         public void InsertBreak(ref object Type)
         {
             var type = (WdBreakType)Convert.ToInt32(Missing(Type) ?? (int)WdBreakType.wdPageBreak);
@@ -265,7 +265,9 @@ namespace Microsoft.Office.Interop.Word
                 case WdBreakType.wdPageBreak: Text = "\f"; break;
                 case WdBreakType.wdColumnBreak: Text = "\u000e"; break;
                 case WdBreakType.wdLineBreak: Text = "\v"; break;
-                default: throw new NotSupportedException("The in-memory Word host keeps no sections.");
+                case WdBreakType.wdSectionBreakNextPage:
+                case WdBreakType.wdSectionBreakContinuous: InsertSectionBreak(type); break;
+                default: throw new NotSupportedException();
             }
         }
 

@@ -175,29 +175,6 @@ namespace Microsoft.Office.Interop.Word
         }
     }
 
-    /// <summary>The document's sections: one, the whole main story, with the document's page setup.</summary>
-    public partial class SectionsClass : Sections
-    {
-        private readonly SectionClass section;
-        internal SectionsClass(DocumentClass document) { section = new SectionClass(document); }
-        public int Count { get { return 1; } }
-        public Section First { get { return section; } }
-        public Section Last { get { return section; } }
-        public Section Item(int Index) { if (Index != 1) throw new ArgumentOutOfRangeException("Index"); return section; }
-        public IEnumerator GetEnumerator() { yield return section; }
-    }
-
-    public partial class SectionClass : Section
-    {
-        private readonly DocumentClass document;
-        internal SectionClass(DocumentClass document) { this.document = document; }
-        public int Index { get { return 1; } }
-        public PageSetup PageSetup { get { return document.PageSetupObject; } set { throw new NotSupportedException(); } }
-        public Range Range { get { return new RangeClass(document.Main, 0, document.Main.Length); } }
-        public HeadersFooters Headers { get { return new HeadersFootersClass(true); } }
-        public HeadersFooters Footers { get { return new HeadersFootersClass(false); } }
-    }
-
     /// <summary>A section's headers or footers: the stand-in's documents have none, so none of the three exists.</summary>
     public partial class HeadersFootersClass : HeadersFooters
     {

@@ -238,4 +238,105 @@ namespace Microsoft.Office.Interop.Word
             foreach (var c in columns) c.Width = width;
         }
     }
+
+    public partial class DocumentClass
+    {
+        /// <summary>The section breaks of the main story, in order: the mark that ends each section but the last, and
+        /// that section's page setup (the last section's is the document's).</summary>
+        internal readonly List<KeyValuePair<Pos, PageSetupClass>> SectionBreaks = new List<KeyValuePair<Pos, PageSetupClass>>();
+
+        /// <summary>The sections' spans [start, end) (each ends after its break) and page setups, breaks no longer in the text dropped.</summary>
+        internal List<Tuple<int, int, PageSetupClass>> SectionSpans()
+        {
+            SectionBreaks.RemoveAll(b => b.Key.Value >= Main.Length || Main.Text[b.Key.Value] != '\f');
+            SectionBreaks.Sort((a, b) => a.Key.Value.CompareTo(b.Key.Value));
+            var spans = new List<Tuple<int, int, PageSetupClass>>();
+            var start = 0;
+            foreach (var b in SectionBreaks)
+            {
+                spans.Add(Tuple.Create(start, b.Key.Value + 1, b.Value));
+                start = b.Key.Value + 1;
+            }
+            spans.Add(Tuple.Create(start, Main.Length, PageSetupObject));
+            return spans;
+        }
+    }
+
+    public partial class PageSetupClass
+    {
+        /// <summary>A copy, for the section a break splits off.</summary>
+        internal PageSetupClass Copy()
+        {
+            var copy = (PageSetupClass)MemberwiseClone();
+            copy.textColumns = null;
+            copy.TextColumns.SetCount(TextColumns.Count);
+            return copy;
+        }
+    }
+
+    public partial class RangeClass
+    {
+        /// <summary>A section break ends the section at the range with a mark of its own; the text before it keeps the
+        /// section's page setup (a copy), starting as the break's type says.</summary>
+        private void InsertSectionBreak(WdBreakType type)
+        {
+            var document = Story.Document;
+            if (Story != document.Main) throw new global::System.Runtime.InteropServices.COMException("A section break goes in the main text only.", -2146822347);
+            var at = Start;
+            var setup = document.SectionSpans().First(s => at < s.Item2 || s.Item2 == Story.Length).Item3.Copy();
+            setup.SectionStart = type == WdBreakType.wdSectionBreakContinuous ? WdSectionStart.wdSectionContinuous : WdSectionStart.wdSectionNewPage;
+            Text = "\f";
+            document.SectionBreaks.Add(new KeyValuePair<Pos, PageSetupClass>(Story.NewPos(at, true), setup));
+        }
+    }
+
+    public partial class SelectionClass
+    {
+        public Sections Sections { get { return Range.Sections; } }
+    }
+
+    /// <summary>Sections of the document, or those a range of the main text meets.</summary>
+    public partial class SectionsClass : Sections
+    {
+        private readonly List<SectionClass> sections;
+
+        internal SectionsClass(DocumentClass document) : this(document, 0, document.Main.Length) { }
+
+        internal SectionsClass(DocumentClass document, int start, int end)
+        {
+            var spans = document.SectionSpans();
+            sections = spans.Select((s, i) => new SectionClass(document, i + 1, s.Item1, s.Item2, s.Item3))
+                .Where(s => start == end ? s.Start <= start && (start < s.End || s.End == document.Main.Length) : s.Start < end && start < s.End)
+                .ToList();
+        }
+
+        public int Count { get { return sections.Count; } }
+        public Section First { get { return sections[0]; } }
+        public Section Last { get { return sections[sections.Count - 1]; } }
+        public Section Item(int Index) { if (Index < 1 || Index > sections.Count) throw new ArgumentOutOfRangeException("Index"); return sections[Index - 1]; }
+        public IEnumerator GetEnumerator() { return sections.GetEnumerator(); }
+    }
+
+    public partial class SectionClass : Section
+    {
+        private readonly DocumentClass document;
+        private readonly PageSetupClass pageSetup;
+        internal readonly int Start;
+        internal readonly int End;
+
+        internal SectionClass(DocumentClass document, int index, int start, int end, PageSetupClass pageSetup)
+        {
+            this.document = document;
+            Index = index;
+            Start = start;
+            End = end;
+            this.pageSetup = pageSetup;
+        }
+
+        public int Index { get; private set; }
+        public PageSetup PageSetup { get { return pageSetup; } set { throw new NotSupportedException(); } }
+        public Range Range { get { return new RangeClass(document.Main, Start, End); } }
+        public HeadersFooters Headers { get { return new HeadersFootersClass(true); } }
+        public HeadersFooters Footers { get { return new HeadersFootersClass(false); } }
+    }
 }
