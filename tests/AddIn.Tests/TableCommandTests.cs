@@ -22,7 +22,10 @@ namespace AddIn.Tests
             f = fixture;
         }
 
-        /// <summary>Runs a command with the caret in a cell of a fresh copy of the sample; returns the XML it saves.</summary>
+        /// <summary>
+        /// Runs a command (a toggle's on) on a fresh copy of the sample, the caret in cell (row, column), in the first
+        /// paragraph (row 0) or so many characters after that paragraph's start (row -1); returns the XML it saves.
+        /// </summary>
         private XmlDocument Run(string control, int row = 1, int column = 1, Action<Word.Document> before = null)
         {
             f.OpenSampleBehindLicenceCheck();
@@ -41,28 +44,12 @@ namespace AddIn.Tests
                 object start = Word.WdCollapseDirection.wdCollapseStart;
                 doc.ActiveWindow.Selection.Collapse(ref start);
                 if (before != null) before(doc);
-                if (Environment.GetEnvironmentVariable("H17DBG") != null)
-                {
-                    var bf = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-                    object xd = Fenneza.Xpress.ActiveDocControl.Instance.CurrentXpressDoc;
-                    object tm = xd.GetType().GetProperty("TableMgr", bf).GetValue(xd);
-                    object rg = tm.GetType().GetProperty("Range", bf).GetValue(tm);
-                    Console.WriteLine("DBG sel " + doc.ActiveWindow.Selection.Start + "-" + doc.ActiveWindow.Selection.End + " range=" + rg);
-                    if (rg != null)
-                    {
-                        Console.WriteLine("DBG info " + rg.GetType().GetMethod("GetSelectionInformation", bf).Invoke(rg, new object[] { true, true }));
-                        object rows = rg.GetType().GetProperty("Rows", bf).GetValue(rg);
-                        Console.WriteLine("DBG canchange " + rows.GetType().GetMethod("CanChange", bf).Invoke(rows, null));
-                    }
-                }
-                Console.WriteLine("=== " + control + " enabled=" + f.Host.AddIn.GetEnabled(f.Control(control)));
-                if (Environment.GetEnvironmentVariable("H17SCRATCH") == null) Assert.True(f.Host.AddIn.GetEnabled(f.Control(control)), control + " is disabled");
+                Assert.True(f.Host.AddIn.GetEnabled(f.Control(control)), control + " is disabled");
                 if (control.StartsWith("Toggle")) f.Host.AddIn.OnToggleAction(f.Control(control), true);
                 else f.Host.AddIn.OnAction(f.Control(control));
                 f.Host.AddIn.OnAction(f.Control("DocumentSave"));
                 XmlDocument saved = new XmlDocument();
                 saved.Load(path);
-                Console.WriteLine(control + ": " + saved.DocumentElement.OuterXml);
                 return saved;
             }
             finally
@@ -84,17 +71,6 @@ namespace AddIn.Tests
             XmlNamespaceManager ns = new XmlNamespaceManager(saved.NameTable);
             ns.AddNamespace("s", "urn:xpressauthor:sample");
             return saved.SelectNodes(xpath, ns);
-        }
-
-        [Fact]
-        public void Scratch()
-        {
-            string list = Environment.GetEnvironmentVariable("H17SCRATCH");
-            if (list == null) return;
-            foreach (string c in list.Split(','))
-            {
-                try { if (c.StartsWith("p:")) Run(c.Substring(2), 0, 0); else if (c.StartsWith("e")) Run(c.Substring(c.IndexOf(':') + 1), -1, int.Parse(c.Substring(1, c.IndexOf(':') - 1))); else if (c.EndsWith("!")) Run(c.TrimEnd('!'), 1, 1, d => d.Tables[1].Rows[1].Select()); else Run(c, 1, 1); } catch (Exception e) { Console.WriteLine(c + " THREW " + e); }
-            }
         }
 
         [Fact]
