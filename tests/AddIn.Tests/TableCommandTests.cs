@@ -216,6 +216,19 @@ namespace AddIn.Tests
             Assert.Equal("sectionBreakNextPage", table["WordSection", ""].Attributes["breakType"].Value);
         }
 
+        [Fact]
+        public void TableAutoFormat_stores_the_style_chosen_in_its_dialog()
+        {
+            WhenDialogShows(form =>
+            {
+                ListBox styles = form.Controls.OfType<ListBox>().First();
+                styles.SelectedIndex = styles.Items.Count - 1;
+                form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            });
+            XmlNode table = Select(Run("TableAutoFormat"), "//s:table")[0];
+            Assert.Equal("Shaded", table.Attributes["tabstyle"].Value);
+        }
+
         /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop).</summary>
         private static void WhenDialogShows(Action<Form> act)
         {
