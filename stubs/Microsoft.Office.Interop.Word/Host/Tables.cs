@@ -1,0 +1,342 @@
+// Stand-in for Word (in-memory host): the table, break and page-layout members the product's table commands call
+// (cells' predecessors, row marks, auto-fit, selecting rows and columns, text orientation, paragraph formats,
+// sections and their breaks).
+using global::System;
+using global::System.Collections;
+using global::System.Collections.Generic;
+using global::System.Linq;
+using global::System.Runtime.CompilerServices;
+
+namespace Microsoft.Office.Interop.Word
+{
+    public partial class CellClass
+    {
+        /// <summary>The cell before this one in the table (the last of the row above for a row's first), or null.</summary>
+        public Cell Previous
+        {
+            get
+            {
+                var all = Story.TableOf(Model).Rows.SelectMany(r => r.Cells).ToList();
+                var i = all.IndexOf(Model);
+                return i > 0 ? new CellClass(Story, all[i - 1]) : null;
+            }
+        }
+    }
+
+    public partial class RangeClass
+    {
+        /// <summary>Collapsed on the mark that ends a table row.</summary>
+        public bool IsEndOfRowMark { get { return Start == End && Story.Tables.Any(t => t.Rows.Any(r => r.Mark.Value == Start)); } }
+    }
+
+    /// <summary>What Word keeps of a table's and a cell's layout beside their text: auto-fit, orientation, alignment.</summary>
+    internal static class TableLayout
+    {
+        internal sealed class CellFormat
+        {
+            internal WdTextOrientation Orientation;
+            internal WdCellVerticalAlignment VerticalAlignment;
+        }
+
+        internal sealed class TableFormat
+        {
+            internal bool AllowAutoFit = true;
+        }
+
+        private static readonly ConditionalWeakTable<CellModel, CellFormat> cells = new ConditionalWeakTable<CellModel, CellFormat>();
+        private static readonly ConditionalWeakTable<TableModel, TableFormat> tables = new ConditionalWeakTable<TableModel, TableFormat>();
+
+        internal static CellFormat Of(CellModel cell) { return cells.GetOrCreateValue(cell); }
+        internal static TableFormat Of(TableModel table) { return tables.GetOrCreateValue(table); }
+    }
+
+    public partial class TableClass
+    {
+        /// <summary>Whether Word may resize the table's cells to fit their contents.</summary>
+        public bool AllowAutoFit { get { return TableLayout.Of(Model).AllowAutoFit; } set { TableLayout.Of(Model).AllowAutoFit = value; } }
+    }
+
+    public partial class CellClass
+    {
+        public WdCellVerticalAlignment VerticalAlignment { get { return TableLayout.Of(Model).VerticalAlignment; } set { TableLayout.Of(Model).VerticalAlignment = value; } }
+    }
+
+    public partial class CellsClass
+    {
+        /// <summary>The vertical alignment of the cells (that of the first); setting it sets every cell's.</summary>
+        public WdCellVerticalAlignment VerticalAlignment
+        {
+            get { return cells.Count == 0 ? WdCellVerticalAlignment.wdCellAlignVerticalTop : TableLayout.Of(cells[0]).VerticalAlignment; }
+            set { foreach (var c in cells) TableLayout.Of(c).VerticalAlignment = value; }
+        }
+    }
+
+    public partial class RangeClass
+    {
+        /// <summary>The text orientation of the cells in the range (that of the first; horizontal outside a table).</summary>
+        public WdTextOrientation Orientation
+        {
+            get { var c = Story.CellsIn(Start, End).FirstOrDefault(); return c == null ? WdTextOrientation.wdTextOrientationHorizontal : TableLayout.Of(c).Orientation; }
+            set { foreach (var c in Story.CellsIn(Start, End)) TableLayout.Of(c).Orientation = value; }
+        }
+
+        /// <summary>The paragraph format of the range's paragraphs: reading gives the first's, setting a property sets it on all.</summary>
+        public ParagraphFormat ParagraphFormat
+        {
+            get { return new ParagraphFormatClass(Story, Story.ParagraphSpans(Start, End)); }
+            set { ParagraphFormatClass.Apply(value, Story, Story.ParagraphSpans(Start, End)); }
+        }
+    }
+
+    public partial class ParagraphsClass
+    {
+        public ParagraphFormat Format
+        {
+            get { return new ParagraphFormatClass(story, spans); }
+            set { ParagraphFormatClass.Apply(value, story, spans); }
+        }
+    }
+
+    /// <summary>
+    /// The format of a set of paragraphs. Each paragraph's format is kept with its paragraph mark (a position that moves
+    /// with the text); reading a property gives the first paragraph's value, setting one sets it on every paragraph.
+    /// </summary>
+    public partial class ParagraphFormatClass : ParagraphFormat
+    {
+        private sealed class Values
+        {
+            internal WdParagraphAlignment Alignment;
+            internal float LineSpacing = 12f;
+            internal WdLineSpacing LineSpacingRule;
+            internal float SpaceAfter;
+            internal int KeepWithNext;
+            internal int WidowControl = -1;
+            internal WdReadingOrder ReadingOrder = WdReadingOrder.wdReadingOrderLtr;
+        }
+
+        private static readonly ConditionalWeakTable<Story, List<KeyValuePair<Pos, Values>>> kept = new ConditionalWeakTable<Story, List<KeyValuePair<Pos, Values>>>();
+        private readonly Story story;
+        private readonly List<int[]> spans;
+
+        internal ParagraphFormatClass(Story story, List<int[]> spans) { this.story = story; this.spans = spans; }
+
+        /// <summary>The values kept for the paragraph whose mark is at a position.</summary>
+        private static Values At(Story story, int mark)
+        {
+            var list = kept.GetOrCreateValue(story);
+            list.RemoveAll(e => e.Key.Value >= story.Length || (story.Text[e.Key.Value] != '\r' && story.Text[e.Key.Value] != Story.CellMark));
+            var found = list.FirstOrDefault(e => e.Key.Value == mark);
+            if (found.Value != null) return found.Value;
+            var values = new Values();
+            list.Add(new KeyValuePair<Pos, Values>(story.NewPos(mark, true), values));
+            return values;
+        }
+
+        /// <summary>The format of one paragraph (Paragraph's own format members).</summary>
+        internal static ParagraphFormatClass Of(Story story, Range paragraph) { return new ParagraphFormatClass(story, new List<int[]> { new[] { paragraph.Start, paragraph.End } }); }
+
+        internal int KeepWithNext { get { return First.KeepWithNext; } set { Each(v => v.KeepWithNext = value); } }
+        internal int WidowControl { get { return First.WidowControl; } set { Each(v => v.WidowControl = value); } }
+        internal WdReadingOrder ReadingOrder { get { return First.ReadingOrder; } set { Each(v => v.ReadingOrder = value); } }
+
+        private Values First { get { return spans.Count == 0 ? new Values() : At(story, spans[0][1] - 1); } }
+
+        private void Each(Action<Values> set)
+        {
+            foreach (var s in spans) set(At(story, s[1] - 1));
+            story.Document.Saved = false;
+        }
+
+        internal static void Apply(ParagraphFormat format, Story story, List<int[]> spans)
+        {
+            var to = new ParagraphFormatClass(story, spans);
+            to.Each(v => { v.Alignment = format.Alignment; v.LineSpacing = format.LineSpacing; v.LineSpacingRule = format.LineSpacingRule; v.SpaceAfter = format.SpaceAfter; });
+        }
+
+        public WdParagraphAlignment Alignment { get { return First.Alignment; } set { Each(v => v.Alignment = value); } }
+        public float LineSpacing { get { return First.LineSpacing; } set { Each(v => v.LineSpacing = value); } }
+        public WdLineSpacing LineSpacingRule { get { return First.LineSpacingRule; } set { Each(v => v.LineSpacingRule = value); } }
+        public float SpaceAfter { get { return First.SpaceAfter; } set { Each(v => v.SpaceAfter = value); } }
+    }
+
+    public partial class ParagraphClass
+    {
+        /// <summary>Word's -1 (true) or 0, kept with the paragraph's mark like its other format values.</summary>
+        public int KeepWithNext { get { return ParagraphFormatClass.Of(Story, range).KeepWithNext; } set { ParagraphFormatClass.Of(Story, range).KeepWithNext = value; } }
+        public int WidowControl { get { return ParagraphFormatClass.Of(Story, range).WidowControl; } set { ParagraphFormatClass.Of(Story, range).WidowControl = value; } }
+        public WdReadingOrder ReadingOrder { get { return ParagraphFormatClass.Of(Story, range).ReadingOrder; } set { ParagraphFormatClass.Of(Story, range).ReadingOrder = value; } }
+    }
+
+    public partial class SelectionClass
+    {
+        public WdTextOrientation Orientation { get { return Range.Orientation; } set { Range.Orientation = value; } }
+        public ParagraphFormat ParagraphFormat { get { return Range.ParagraphFormat; } set { Range.ParagraphFormat = value; } }
+
+        /// <summary>Extends the selection to the whole rows of the cells it touches (the row marks included).</summary>
+        public void SelectRow()
+        {
+            var rows = story.CellsIn(start.Value, end.Value).Select(c => story.RowOf(c)).Distinct().ToList();
+            if (rows.Count == 0) throw new global::System.Runtime.InteropServices.COMException("The selection is not in a table.", -2146822347);
+            Select(story, rows.Min(r => r.Cells[0].Start.Value), rows.Max(r => r.Mark.Value) + 1);
+        }
+
+        /// <summary>
+        /// Extends the selection to the columns of the cells it touches, from the top row to the bottom row. The stand-in's
+        /// selection is one span of text, so it runs from the first of those cells in the top row to the last in the bottom.
+        /// </summary>
+        public void SelectColumn()
+        {
+            var cells = story.CellsIn(start.Value, end.Value).ToList();
+            if (cells.Count == 0) throw new global::System.Runtime.InteropServices.COMException("The selection is not in a table.", -2146822347);
+            var table = story.TableOf(cells[0]);
+            int from = cells.Min(c => story.RowOf(c).Cells.IndexOf(c)), to = cells.Max(c => story.RowOf(c).Cells.IndexOf(c));
+            var top = table.Rows.First(r => r.Cells.Count > from);
+            var bottom = table.Rows.Last(r => r.Cells.Count > from);
+            Select(story, top.Cells[from].Start.Value, bottom.Cells[Math.Min(to, bottom.Cells.Count - 1)].Mark.Value + 1);
+        }
+
+        /// <summary>The table columns the selection's cells lie in.</summary>
+        public Columns Columns
+        {
+            get
+            {
+                var cells = story.CellsIn(start.Value, end.Value).ToList();
+                if (cells.Count == 0) throw new global::System.Runtime.InteropServices.COMException("The selection is not in a table.", -2146822347);
+                var indexes = cells.Select(c => story.RowOf(c).Cells.IndexOf(c)).ToList();
+                return new SelectedColumnsClass(story.TableOf(cells[0]), indexes.Min(), indexes.Max());
+            }
+        }
+
+        /// <summary>A break replaces the selection (Range.InsertBreak); the selection then follows it.</summary>
+        public void InsertBreak(ref object Type)
+        {
+            var r = (RangeClass)Range;
+            r.InsertBreak(ref Type);
+            Select(story, r.End, r.End);
+        }
+    }
+
+    /// <summary>Some adjacent columns of a table (those of a selection).</summary>
+    public partial class SelectedColumnsClass : Columns
+    {
+        private readonly TableModel model;
+        private readonly int first;
+        private readonly int last;
+        internal SelectedColumnsClass(TableModel model, int first, int last) { this.model = model; this.first = first; this.last = last; }
+        public int Count { get { return last - first + 1; } }
+        [IndexerName("_Default")]
+        public Column this[int Index] { get { if (Index < 1 || Index > Count) throw new ArgumentOutOfRangeException("Index"); return new ColumnClass(model, first + Index - 1); } }
+        public Column Item(int Index) { return this[Index]; }
+        public IEnumerator GetEnumerator() { for (var i = 1; i <= Count; i++) yield return this[i]; }
+        public float PreferredWidth { get { return this[1].PreferredWidth; } set { foreach (Column c in this) c.PreferredWidth = value; } }
+
+        /// <summary>Gives the columns an equal share of their total width.</summary>
+        public void DistributeWidth()
+        {
+            var columns = this.Cast<Column>().ToList();
+            var width = columns.Sum(c => c.Width) / columns.Count;
+            foreach (var c in columns) c.Width = width;
+        }
+    }
+
+    public partial class DocumentClass
+    {
+        /// <summary>The section breaks of the main story, in order: the mark that ends each section but the last, and
+        /// that section's page setup (the last section's is the document's).</summary>
+        internal readonly List<KeyValuePair<Pos, PageSetupClass>> SectionBreaks = new List<KeyValuePair<Pos, PageSetupClass>>();
+
+        /// <summary>The sections' spans [start, end) (each ends after its break) and page setups, breaks no longer in the text dropped.</summary>
+        internal List<Tuple<int, int, PageSetupClass>> SectionSpans()
+        {
+            SectionBreaks.RemoveAll(b => b.Key.Value >= Main.Length || Main.Text[b.Key.Value] != '\f');
+            SectionBreaks.Sort((a, b) => a.Key.Value.CompareTo(b.Key.Value));
+            var spans = new List<Tuple<int, int, PageSetupClass>>();
+            var start = 0;
+            foreach (var b in SectionBreaks)
+            {
+                spans.Add(Tuple.Create(start, b.Key.Value + 1, b.Value));
+                start = b.Key.Value + 1;
+            }
+            spans.Add(Tuple.Create(start, Main.Length, PageSetupObject));
+            return spans;
+        }
+    }
+
+    public partial class PageSetupClass
+    {
+        /// <summary>A copy, for the section a break splits off.</summary>
+        internal PageSetupClass Copy()
+        {
+            var copy = (PageSetupClass)MemberwiseClone();
+            copy.textColumns = null;
+            copy.TextColumns.SetCount(TextColumns.Count);
+            return copy;
+        }
+    }
+
+    public partial class RangeClass
+    {
+        /// <summary>A section break ends the section at the range with a mark of its own; the text before it keeps the
+        /// section's page setup (a copy), starting as the break's type says.</summary>
+        private void InsertSectionBreak(WdBreakType type)
+        {
+            var document = Story.Document;
+            if (Story != document.Main) throw new global::System.Runtime.InteropServices.COMException("A section break goes in the main text only.", -2146822347);
+            var at = Start;
+            var setup = document.SectionSpans().First(s => at < s.Item2 || s.Item2 == Story.Length).Item3.Copy();
+            setup.SectionStart = type == WdBreakType.wdSectionBreakContinuous ? WdSectionStart.wdSectionContinuous : WdSectionStart.wdSectionNewPage;
+            Text = "\f";
+            document.SectionBreaks.Add(new KeyValuePair<Pos, PageSetupClass>(Story.NewPos(at, true), setup));
+        }
+    }
+
+    public partial class SelectionClass
+    {
+        public Sections Sections { get { return Range.Sections; } }
+    }
+
+    /// <summary>Sections of the document, or those a range of the main text meets.</summary>
+    public partial class SectionsClass : Sections
+    {
+        private readonly List<SectionClass> sections;
+
+        internal SectionsClass(DocumentClass document) : this(document, 0, document.Main.Length) { }
+
+        internal SectionsClass(DocumentClass document, int start, int end)
+        {
+            var spans = document.SectionSpans();
+            sections = spans.Select((s, i) => new SectionClass(document, i + 1, s.Item1, s.Item2, s.Item3))
+                .Where(s => start == end ? s.Start <= start && (start < s.End || s.End == document.Main.Length) : s.Start < end && start < s.End)
+                .ToList();
+        }
+
+        public int Count { get { return sections.Count; } }
+        public Section First { get { return sections[0]; } }
+        public Section Last { get { return sections[sections.Count - 1]; } }
+        public Section Item(int Index) { if (Index < 1 || Index > sections.Count) throw new ArgumentOutOfRangeException("Index"); return sections[Index - 1]; }
+        public IEnumerator GetEnumerator() { return sections.GetEnumerator(); }
+    }
+
+    public partial class SectionClass : Section
+    {
+        private readonly DocumentClass document;
+        private readonly PageSetupClass pageSetup;
+        internal readonly int Start;
+        internal readonly int End;
+
+        internal SectionClass(DocumentClass document, int index, int start, int end, PageSetupClass pageSetup)
+        {
+            this.document = document;
+            Index = index;
+            Start = start;
+            End = end;
+            this.pageSetup = pageSetup;
+        }
+
+        public int Index { get; private set; }
+        public PageSetup PageSetup { get { return pageSetup; } set { throw new NotSupportedException(); } }
+        public Range Range { get { return new RangeClass(document.Main, Start, End); } }
+        public HeadersFooters Headers { get { return new HeadersFootersClass(true); } }
+        public HeadersFooters Footers { get { return new HeadersFootersClass(false); } }
+    }
+}

@@ -1,0 +1,254 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+namespace AddIn.Tests
+{
+    /// <summary>
+    /// Behind the licence check, on a copy of the sample document (a 2×2 table between two paragraphs): the table, break
+    /// and page-layout commands run through Connect's ribbon callbacks, checked on the XML the document saves.
+    /// </summary>
+    [Collection("AddIn")]
+    public class TableCommandTests
+    {
+        private readonly AddInFixture f;
+
+        public TableCommandTests(AddInFixture fixture)
+        {
+            f = fixture;
+        }
+
+        /// <summary>
+        /// Runs a command (a toggle's on) on a fresh copy of the sample, the caret in cell (row, column), in the first
+        /// paragraph (row 0) or so many characters after that paragraph's start (row -1); returns the XML it saves.
+        /// </summary>
+        private XmlDocument Run(string control, int row = 1, int column = 1, Action<Word.Document> before = null)
+        {
+            f.OpenSampleBehindLicenceCheck();
+            string path = Path.Combine(Path.GetTempPath(), "tables-" + Guid.NewGuid().ToString("N") + ".xml");
+            string sample = File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml"));
+            // A reading direction on the root turns the editor's bidirectional support on.
+            File.WriteAllText(path, sample.Replace("lang=\"en\">", "lang=\"en\" dir=\"ltr\">"));
+            object file = path;
+            f.App.Documents.Open(ref file);
+            Word.Document doc = f.App.ActiveDocument;
+            try
+            {
+                if (row > 0) doc.Tables[1].Cell(row, column).Range.Select();
+                else if (row == 0) doc.ActiveWindow.Selection.SetRange(ParagraphStart(doc), ParagraphStart(doc) + 2);
+                else doc.ActiveWindow.Selection.SetRange(ParagraphStart(doc) + column, ParagraphStart(doc) + column);
+                object start = Word.WdCollapseDirection.wdCollapseStart;
+                doc.ActiveWindow.Selection.Collapse(ref start);
+                if (before != null) before(doc);
+                Assert.True(f.Host.AddIn.GetEnabled(f.Control(control)), control + " is disabled");
+                if (control.StartsWith("Toggle")) f.Host.AddIn.OnToggleAction(f.Control(control), true);
+                else f.Host.AddIn.OnAction(f.Control(control));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                XmlDocument saved = new XmlDocument();
+                saved.Load(path);
+                return saved;
+            }
+            finally
+            {
+                object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                doc.Close(ref no, ref missing, ref missing);
+                File.Delete(path);
+            }
+        }
+
+        /// <summary>Where the text of the sample's first paragraph element starts.</summary>
+        private static int ParagraphStart(Word.Document doc)
+        {
+            return doc.Content.Text.IndexOf("A paragraph", StringComparison.Ordinal);
+        }
+
+        private static XmlNodeList Select(XmlDocument saved, string xpath)
+        {
+            XmlNamespaceManager ns = new XmlNamespaceManager(saved.NameTable);
+            ns.AddNamespace("s", "urn:xpressauthor:sample");
+            return saved.SelectNodes(xpath, ns);
+        }
+
+        [Fact]
+        public void InsertTableRow_adds_a_row_below_the_caret()
+        {
+            XmlDocument saved = Run("InsertTableRowBelow");
+            XmlNodeList rows = Select(saved, "//s:tbody/s:row");
+            Assert.Equal(3, rows.Count);
+            Assert.Equal("Cell 1Cell 2", rows[0].InnerText);
+            Assert.Equal(string.Empty, rows[1].InnerText);
+            Assert.Equal("Cell 3Cell 4", rows[2].InnerText);
+        }
+
+        [Fact]
+        public void DeleteTableRow_removes_the_row_of_the_caret()
+        {
+            XmlNodeList rows = Select(Run("DeleteTableRow"), "//s:tbody/s:row");
+            Assert.Equal(1, rows.Count);
+            Assert.Equal("Cell 3Cell 4", rows[0].InnerText);
+        }
+
+        [Fact]
+        public void InsertTableColumn_adds_an_empty_entry_to_each_row_right_of_the_caret()
+        {
+            XmlNodeList rows = Select(Run("InsertTableColumnRight"), "//s:tbody/s:row");
+            Assert.Equal(2, rows.Count);
+            Assert.Equal(new[] { "Cell 1", "", "Cell 2" }, Texts(rows[0].ChildNodes));
+            Assert.Equal(new[] { "Cell 3", "", "Cell 4" }, Texts(rows[1].ChildNodes));
+        }
+
+        [Fact]
+        public void DeleteTableCol_removes_the_column_of_the_caret()
+        {
+            XmlNodeList rows = Select(Run("DeleteTableCol"), "//s:tbody/s:row");
+            Assert.Equal(new[] { "Cell 2" }, Texts(rows[0].ChildNodes));
+            Assert.Equal(new[] { "Cell 4" }, Texts(rows[1].ChildNodes));
+        }
+
+        [Fact]
+        public void InsertTableSection_adds_a_head_with_one_row()
+        {
+            XmlDocument saved = Run("InsertTableSectionHead");
+            Assert.Equal(1, Select(saved, "//s:tgroup/s:thead/s:row").Count);
+            Assert.Equal(2, Select(saved, "//s:tgroup/s:tbody/s:row").Count);
+            Assert.Equal("thead", Select(saved, "//s:tgroup/*")[0].LocalName);
+        }
+
+        [Fact]
+        public void ChangeTableRow_moves_the_selected_last_row_to_a_foot()
+        {
+            XmlDocument saved = Run("ChangeTableRowFoot", 2, 1, doc => doc.Tables[1].Rows[2].Select());
+            Assert.Equal("Cell 1Cell 2", Select(saved, "//s:tgroup/s:tbody")[0].InnerText);
+            Assert.Equal("Cell 3Cell 4", Select(saved, "//s:tgroup/s:tfoot")[0].InnerText);
+        }
+
+        [Fact]
+        public void TableCellAlignment_sets_the_alignment_attributes_of_the_entry()
+        {
+            XmlNode entry = Select(Run("TableCellAlignmentMC"), "//s:tbody/s:row/s:entry")[0];
+            Assert.Equal("center", entry.Attributes["align"].Value);
+            Assert.Equal("middle", entry.Attributes["valign"].Value);
+        }
+
+        [Fact]
+        public void TableRefresh_renders_the_table_again_keeping_its_cells()
+        {
+            XmlNodeList rows = Select(Run("TableRefresh"), "//s:tbody/s:row");
+            Assert.Equal("Cell 1Cell 2", rows[0].InnerText);
+            Assert.Equal("Cell 3Cell 4", rows[1].InnerText);
+        }
+
+        [Fact]
+        public void DeleteTable_removes_the_table_of_the_caret()
+        {
+            XmlDocument saved = Run("DeleteTable");
+            Assert.Equal(0, Select(saved, "//s:table").Count);
+            Assert.Equal(2, Select(saved, "/s:doc/s:p").Count);
+        }
+
+        [Fact]
+        public void FormatTableCellShading_stores_the_colour_chosen_in_its_dialog()
+        {
+            WhenDialogShows(form => form.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.BackColor.A == 255).PerformClick());
+            XmlNode entry = Select(Run("FormatTableCellShading"), "//s:tbody/s:row/s:entry")[0];
+            // The first colour offered is black.
+            Assert.Equal("000000", entry.Attributes["bgcolor"].Value);
+        }
+
+        [Fact]
+        public void TableRotateContent_stores_the_orientation_chosen_in_its_dialog()
+        {
+            WhenDialogShows(form =>
+            {
+                ((Button)form.Controls.Find("btnAscending", true)[0]).PerformClick();
+                ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+            });
+            XmlNode entry = Select(Run("TableRotateContent"), "//s:tbody/s:row/s:entry")[0];
+            Assert.Equal("1", entry.Attributes["rotate"].Value);
+        }
+
+        [Fact]
+        public void ToggleKeepWithNext_sets_the_keep_with_next_attribute_of_the_paragraph()
+        {
+            XmlNode p = Select(Run("ToggleKeepWithNext", 0), "/s:doc/s:p")[0];
+            Assert.Equal("true", p.Attributes["keep"].Value);
+        }
+
+        [Fact]
+        public void ToggleWidowOrphanControl_sets_the_widow_control_attribute_of_the_paragraph()
+        {
+            XmlNode p = Select(Run("ToggleWidowOrphanControl", 0), "/s:doc/s:p")[0];
+            Assert.Equal("true", p.Attributes["widows"].Value);
+        }
+
+        [Fact]
+        public void ToggleReadingDirectionControl_sets_the_direction_attribute_of_the_paragraph()
+        {
+            XmlNode p = Select(Run("ToggleReadingDirectionRtl", 0), "/s:doc/s:p")[0];
+            Assert.Equal("rtl", p.Attributes["dir"].Value);
+        }
+
+        [Fact]
+        public void InsertPageBreak_between_elements_puts_a_page_break_on_the_next_one()
+        {
+            // The caret in the empty place between the first paragraph and the table.
+            XmlDocument saved = Run("InsertPageBreak", -1, 39);
+            Assert.Equal("true", Select(saved, "//s:table")[0].Attributes["pagebreak"].Value);
+        }
+
+        [Fact]
+        public void InsertColumnBreak_between_elements_puts_a_column_break_on_the_next_one()
+        {
+            XmlDocument saved = Run("InsertColumnBreak", -1, 39);
+            Assert.Equal("true", Select(saved, "//s:table")[0].Attributes["columnbreak"].Value);
+        }
+
+        [Fact]
+        public void InsertSectionBreak_between_elements_starts_a_section_at_the_next_one()
+        {
+            XmlNode table = Select(Run("InsertSectionBreak", -1, 39), "//s:table")[0];
+            Assert.Equal("true", table.Attributes["sectionbreak"].Value);
+            // The new section's page setup is kept with the element.
+            Assert.Equal("sectionBreakNextPage", table["WordSection", ""].Attributes["breakType"].Value);
+        }
+
+        [Fact]
+        public void TableAutoFormat_stores_the_style_chosen_in_its_dialog()
+        {
+            WhenDialogShows(form =>
+            {
+                ListBox styles = form.Controls.OfType<ListBox>().First();
+                styles.SelectedIndex = styles.Items.Count - 1;
+                form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            });
+            XmlNode table = Select(Run("TableAutoFormat"), "//s:table")[0];
+            Assert.Equal("Shaded", table.Attributes["tabstyle"].Value);
+        }
+
+        /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop).</summary>
+        private static void WhenDialogShows(Action<Form> act)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
+                if (form == null) return;
+                timer.Stop();
+                timer.Dispose();
+                act(form);
+            };
+            timer.Start();
+        }
+
+        private static string[] Texts(XmlNodeList nodes)
+        {
+            string[] texts = new string[nodes.Count];
+            for (int i = 0; i < nodes.Count; i++) texts[i] = nodes[i].InnerText;
+            return texts;
+        }
+    }
+}
