@@ -261,7 +261,6 @@ namespace Microsoft.Office.Interop.Word
         bool global::Microsoft.Office.Interop.Word._Document.SpellingChecked { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ProofreadingErrors global::Microsoft.Office.Interop.Word._Document.SpellingErrors { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.StoryRanges global::Microsoft.Office.Interop.Word._Document.StoryRanges { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Styles global::Microsoft.Office.Interop.Word._Document.Styles { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Subdocuments global::Microsoft.Office.Interop.Word._Document.Subdocuments { get { throw new global::System.NotSupportedException(); } }
         int global::Microsoft.Office.Interop.Word._Document.SummaryLength { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdSummaryMode global::Microsoft.Office.Interop.Word._Document.SummaryViewMode { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
@@ -533,18 +532,15 @@ namespace Microsoft.Office.Interop.Word
         int global::Microsoft.Office.Interop.Word.Selection.BookmarkID { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Selection.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.Selection.Calculate() { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Characters global::Microsoft.Office.Interop.Word.Selection.Characters { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word.Selection.ColumnSelectMode { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Columns global::Microsoft.Office.Interop.Word.Selection.Columns { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Table global::Microsoft.Office.Interop.Word.Selection.ConvertToTable(ref object Separator, ref object NumRows, ref object NumColumns, ref object InitialColumnWidth, ref object Format, ref object ApplyBorders, ref object ApplyShading, ref object ApplyFont, ref object ApplyColor, ref object ApplyHeadingRows, ref object ApplyLastRow, ref object ApplyFirstColumn, ref object ApplyLastColumn, ref object AutoFit, ref object AutoFitBehavior, ref object DefaultTableBehavior) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Table global::Microsoft.Office.Interop.Word.Selection.ConvertToTableOld(ref object Separator, ref object NumRows, ref object NumColumns, ref object InitialColumnWidth, ref object Format, ref object ApplyBorders, ref object ApplyShading, ref object ApplyFont, ref object ApplyColor, ref object ApplyHeadingRows, ref object ApplyLastRow, ref object ApplyFirstColumn, ref object ApplyLastColumn, ref object AutoFit) { throw new global::System.NotSupportedException(); }
-        void global::Microsoft.Office.Interop.Word.Selection.Copy() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.CopyAsPicture() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.CopyFormat() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.AutoTextEntry global::Microsoft.Office.Interop.Word.Selection.CreateAutoTextEntry(string Name, string StyleName) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.CreateTextbox() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.Creator { get { throw new global::System.NotSupportedException(); } }
-        void global::Microsoft.Office.Interop.Word.Selection.Cut() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.Delete(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.DetectLanguage() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.EndKey(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
@@ -621,7 +617,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.PageSetup global::Microsoft.Office.Interop.Word.Selection.PageSetup { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ParagraphFormat global::Microsoft.Office.Interop.Word.Selection.ParagraphFormat { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         object global::Microsoft.Office.Interop.Word.Selection.Parent { get { throw new global::System.NotSupportedException(); } }
-        void global::Microsoft.Office.Interop.Word.Selection.Paste() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.PasteAsNestedTable() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.PasteFormat() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.PasteSpecial(ref object IconIndex, ref object Link, ref object Placement, ref object DisplayAsIcon, ref object DataType, ref object IconFileName, ref object IconLabel) { throw new global::System.NotSupportedException(); }
@@ -655,7 +650,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.TypeBackspace() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.WholeStory() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Words global::Microsoft.Office.Interop.Word.Selection.Words { get { throw new global::System.NotSupportedException(); } }
-        object global::Microsoft.Office.Interop.Word.Selection.get_Style() { throw new global::System.NotSupportedException(); }
     }
 
     public partial class StyleClass

@@ -37,7 +37,8 @@ namespace Microsoft.Office.Interop.Word
 
         public string Text
         {
-            get { return Story.Visible(Start, End); }
+            // An empty range's text comes back from Word's COM interface as a null string.
+            get { var text = Story.Visible(Start, End); return text.Length == 0 ? null : text; }
             set
             {
                 var at = Start;
