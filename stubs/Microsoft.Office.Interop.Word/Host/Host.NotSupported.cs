@@ -9,7 +9,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.FontNames global::Microsoft.Office.Interop.Word._Application.PortraitFontNames { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Application.KeyboardLatin() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word._Application.DDEInitiate(string App, string Topic) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Dialogs global::Microsoft.Office.Interop.Word._Application.Dialogs { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Application.CheckSpelling(string Word, ref object CustomDictionary, ref object IgnoreUppercase, ref object MainDictionary, ref object CustomDictionary2, ref object CustomDictionary3, ref object CustomDictionary4, ref object CustomDictionary5, ref object CustomDictionary6, ref object CustomDictionary7, ref object CustomDictionary8, ref object CustomDictionary9, ref object CustomDictionary10) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.KeyBindings global::Microsoft.Office.Interop.Word._Application.KeyBindings { get { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word._Application.ActivePrinter { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
@@ -67,7 +66,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.SynonymInfo global::Microsoft.Office.Interop.Word._Application.get_SynonymInfo(string Word, ref object LanguageID) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Core.AnswerWizard global::Microsoft.Office.Interop.Word._Application.AnswerWizard { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Application.Repeat(ref object Times) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Languages global::Microsoft.Office.Interop.Word._Application.Languages { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Application.AddAddress(ref global::System.Array TagID, ref global::System.Array Value) { throw new global::System.NotSupportedException(); }
         string global::Microsoft.Office.Interop.Word._Application.DDERequest(int Channel, string Item) { throw new global::System.NotSupportedException(); }
         float global::Microsoft.Office.Interop.Word._Application.PointsToPicas(float Points) { throw new global::System.NotSupportedException(); }
@@ -95,7 +93,6 @@ namespace Microsoft.Office.Interop.Word
         bool global::Microsoft.Office.Interop.Word._Application.Dummy1 { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.KeysBoundTo global::Microsoft.Office.Interop.Word._Application.get_KeysBoundTo(global::Microsoft.Office.Interop.Word.WdKeyCategory KeyCategory, string Command, ref object CommandParameter) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Window global::Microsoft.Office.Interop.Word._Application.NewWindow() { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.RecentFiles global::Microsoft.Office.Interop.Word._Application.RecentFiles { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Application.ListCommands(bool ListAllCommands) { throw new global::System.NotSupportedException(); }
         string global::Microsoft.Office.Interop.Word._Application.DefaultSaveFormat { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Application.SendFax() { throw new global::System.NotSupportedException(); }
@@ -510,18 +507,14 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.ParagraphFormat global::Microsoft.Office.Interop.Word.Range.ParagraphFormat { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Sentences global::Microsoft.Office.Interop.Word.Range.Sentences { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Range.Shading { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.ProofreadingErrors global::Microsoft.Office.Interop.Word.Range.SpellingErrors { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Words global::Microsoft.Office.Interop.Word.Range.Words { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Range.NextStoryRange { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdCharacterCase global::Microsoft.Office.Interop.Word.Range.Case { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.WdLanguageID global::Microsoft.Office.Interop.Word.Range.LanguageID { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         int global::Microsoft.Office.Interop.Word.Range.NoProofing { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdTextOrientation global::Microsoft.Office.Interop.Word.Range.Orientation { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        bool global::Microsoft.Office.Interop.Word.Range.SpellingChecked { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word.Range.IsEndOfRowMark { get { throw new global::System.NotSupportedException(); } }
         object global::Microsoft.Office.Interop.Word.Range.Style { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Range.CheckSynonyms() { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.SpellingSuggestions global::Microsoft.Office.Interop.Word.Range.GetSpellingSuggestions(ref object CustomDictionary, ref object IgnoreUppercase, ref object MainDictionary, ref object SuggestionMode, ref object CustomDictionary2, ref object CustomDictionary3, ref object CustomDictionary4, ref object CustomDictionary5, ref object CustomDictionary6, ref object CustomDictionary7, ref object CustomDictionary8, ref object CustomDictionary9, ref object CustomDictionary10) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Range.GoTo(ref object What, ref object Which, ref object Count, ref object Name) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.StartOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.EndOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }

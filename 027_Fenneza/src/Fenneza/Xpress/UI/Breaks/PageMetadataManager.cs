@@ -17,7 +17,7 @@ namespace Fenneza.Xpress.UI.Breaks
     /// The breaks of a document. An element carries a page, column or section break when its
     /// break attribute (the global attribute definitions of the schema layout) is "true"; the
     /// Word break stands right before the element. The page data of a section break
-    /// (orientation, header/footer layout and content, columns) is saved with the element as a
+    /// (orientation, header/footer layout and content, columns) is saved with the element as a CDATA section holding a
     /// WordSection element; when a document is loaded it is kept on the element in the XOM as the
     /// WordSection attribute of the Xpress namespace until the break is built in Word.
     /// </summary>
@@ -512,6 +512,15 @@ namespace Fenneza.Xpress.UI.Breaks
 
         #region Metadata in the XML
 
+        /// <summary>
+        /// The page data is saved in the element as a CDATA section holding the WordSection XML,
+        /// which schema validation and the loading of the element's children pass over.
+        /// </summary>
+        private static bool isMetadataNode(XmlNode node)
+        {
+            return node is XmlCDataSection && node.Value.TrimStart().StartsWith("<" + WordSectionNodeName, StringComparison.Ordinal);
+        }
+
         private static string getStoredMetadata(XmlNode node)
         {
             XmlElement element = node as XmlElement;
@@ -527,7 +536,7 @@ namespace Fenneza.Xpress.UI.Breaks
         }
 
         /// <summary>
-        /// Takes the saved WordSection element out of an element being loaded: for the root it
+        /// Takes the saved WordSection CDATA section out of an element being loaded: for the root it
         /// is the first section's page data, otherwise it is kept on the element until its break
         /// is built.
         /// </summary>
@@ -541,7 +550,7 @@ namespace Fenneza.Xpress.UI.Breaks
             List<XmlNode> saved = new List<XmlNode>();
             foreach (XmlNode child in xmlElement.ChildNodes)
             {
-                if (child is XmlElement && child.LocalName == WordSectionNodeName)
+                if (isMetadataNode(child))
                 {
                     saved.Add(child);
                 }
@@ -556,16 +565,16 @@ namespace Fenneza.Xpress.UI.Breaks
             }
             if (isRoot)
             {
-                firstSectionMetadata = saved[0].OuterXml;
+                firstSectionMetadata = saved[0].Value;
             }
             else
             {
-                setStoredMetadata(xmlElement, saved[0].OuterXml);
+                setStoredMetadata(xmlElement, saved[0].Value);
             }
         }
 
         /// <summary>
-        /// The WordSection element to save with the element of the key code (null: it carries no
+        /// The WordSection CDATA section to save with the element of the key code (null: it carries no
         /// section data).
         /// </summary>
         public XmlNode GetCDataContent(int keyCode, XmlDocument doc)
@@ -576,7 +585,7 @@ namespace Fenneza.Xpress.UI.Breaks
             {
                 return null;
             }
-            return createBreak(keyCode, type, null).GetMetadata(firstHfData, doc, false, GetXpressDocument().DocConfig.AllowHeaderFooterEdit);
+            return createBreak(keyCode, type, null).GetMetadata(firstHfData, doc, true, GetXpressDocument().DocConfig.AllowHeaderFooterEdit);
         }
 
         /// <summary>
@@ -593,11 +602,11 @@ namespace Fenneza.Xpress.UI.Breaks
             {
                 return sectionBreak.GetMetadata(firstHfData, doc, false, getWordML) as XmlElement;
             }
-            return sectionMetadata(section, doc, getWordML) as XmlElement;
+            return sectionMetadata(section, doc, getWordML, false) as XmlElement;
         }
 
         /// <summary>
-        /// The WordSection element of the document's first section (saved with the root).
+        /// The WordSection CDATA section of the document's first section (saved with the root).
         /// </summary>
         public XmlNode GetFirstCDataContent(XmlDocument doc)
         {
@@ -606,18 +615,18 @@ namespace Fenneza.Xpress.UI.Breaks
             {
                 return null;
             }
-            return sectionMetadata(sections.Item(1), doc, GetXpressDocument().DocConfig.AllowHeaderFooterEdit);
+            return sectionMetadata(sections.Item(1), doc, GetXpressDocument().DocConfig.AllowHeaderFooterEdit, true);
         }
 
-        private XmlNode sectionMetadata(Word.Section section, XmlDocument doc, bool getWordML)
+        private XmlNode sectionMetadata(Word.Section section, XmlDocument doc, bool getWordML, bool createCDataNode)
         {
             BreakType type = OrientationUtils.GetXABreakType(section.PageSetup.SectionStart);
             string xml = new SectionBreakMetadata(section.PageSetup.Orientation).GetMetadata(firstHfData, section, type, new SectionColumnInfo(section), getWordML);
-            return CreateMetadataNode(doc, xml, false);
+            return CreateMetadataNode(doc, xml, createCDataNode);
         }
 
         /// <summary>
-        /// Puts the WordSection element in place of the one the exported element has.
+        /// Puts the WordSection CDATA section in place of the one the exported element has.
         /// </summary>
         public void ReplaceMetadataNode(XpressDocument xDoc, XmlNode exportedNode, XmlNode metadataNode)
         {
@@ -628,7 +637,7 @@ namespace Fenneza.Xpress.UI.Breaks
             List<XmlNode> old = new List<XmlNode>();
             foreach (XmlNode child in exportedNode.ChildNodes)
             {
-                if (child is XmlElement && child.LocalName == WordSectionNodeName)
+                if (isMetadataNode(child))
                 {
                     old.Add(child);
                 }
