@@ -68,7 +68,8 @@ namespace Microsoft.Office.Interop.Word
         public WdStoryType StoryType { get { return story.Type; } }
         public Application Application { get { return window.DocumentObject.Application; } }
         public Document Document { get { return window.DocumentObject; } }
-        public string Text { get { return Range.Text; } set { var r = (RangeClass)Range; r.Text = value; Select(story, r.Start, r.End); } }
+        /// <summary>A collapsed selection's text is the character after it, as Word's is.</summary>
+        public string Text { get { return start.Value == end.Value ? story.Visible(start.Value, start.Value + 1) : Range.Text; } set { var r = (RangeClass)Range; r.Text = value; Select(story, r.Start, r.End); } }
         public Tables Tables { get { return Range.Tables; } }
         public Cells Cells { get { return Range.Cells; } }
         public Paragraphs Paragraphs { get { return Range.Paragraphs; } }

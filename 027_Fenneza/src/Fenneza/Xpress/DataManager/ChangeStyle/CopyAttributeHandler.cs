@@ -38,10 +38,11 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle
         public AttrCollection CopyAttributes(ElementDef newDef, XmlNode newFragment, XmlNode originalNode, bool preserveUniqueIDs)
         {
             // Defaults and unique values are always filled in; with a null definition the
-            // definition is looked up by the element name, otherwise from the node itself.
+            // definition is looked up by the element name, otherwise the given definition's
+            // attributes are used (the new fragment is not in the document yet).
             AttrCollection ac = dm.populateAttrCollection(newFragment,
                 DM.SpecialAttributeType.UseDefaultAndUniqueValuesAlways,
-                newDef == null ? DM.ElementDefType.GenericDef : DM.ElementDefType.InstanceDef, null, false);// default values
+                newDef == null ? DM.ElementDefType.GenericDef : DM.ElementDefType.InstanceDef, newDef == null ? null : newDef.Attributes, false);// default values
 
             // The fixed attribute is set after defaults, so its value overrides any default.
             if (newDef != null)
