@@ -504,7 +504,6 @@ namespace Microsoft.Office.Interop.Word
         int global::Microsoft.Office.Interop.Word.Range.NoProofing { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdTextOrientation global::Microsoft.Office.Interop.Word.Range.Orientation { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word.Range.IsEndOfRowMark { get { throw new global::System.NotSupportedException(); } }
-        object global::Microsoft.Office.Interop.Word.Range.Style { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Range.CheckSynonyms() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Range.GoTo(ref object What, ref object Which, ref object Count, ref object Name) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.StartOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
@@ -593,7 +592,6 @@ namespace Microsoft.Office.Interop.Word
         int global::Microsoft.Office.Interop.Word.Selection.MoveUntil(ref object Cset, ref object Count) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.MoveUp(ref object Unit, ref object Count, ref object Extend) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.MoveWhile(ref object Cset, ref object Count) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Selection.Next(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Field global::Microsoft.Office.Interop.Word.Selection.NextField() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Revision global::Microsoft.Office.Interop.Word.Selection.NextRevision(ref object Wrap) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.NextSubdocument() { throw new global::System.NotSupportedException(); }
@@ -605,7 +603,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.PasteAsNestedTable() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.PasteFormat() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.PasteSpecial(ref object IconIndex, ref object Link, ref object Placement, ref object DisplayAsIcon, ref object DataType, ref object IconFileName, ref object IconLabel) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Selection.Previous(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.PreviousBookmarkID { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Field global::Microsoft.Office.Interop.Word.Selection.PreviousField() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Revision global::Microsoft.Office.Interop.Word.Selection.PreviousRevision(ref object Wrap) { throw new global::System.NotSupportedException(); }

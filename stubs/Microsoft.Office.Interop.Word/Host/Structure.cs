@@ -1,5 +1,5 @@
-// Stand-in for Word (in-memory host): what the structure commands call: the selection's clipboard commands, style and
-// characters, and a document's styles. The stand-in keeps no formatting, so a style is a name: a document holds
+// Stand-in for Word (in-memory host): what the structure commands call: the selection's clipboard commands, style,
+// characters and neighbours, a range's style, and a document's styles. The stand-in keeps no formatting, so a style is a name: a document holds
 // Word's built-in styles, those of its attached template and those added to it.
 using global::System;
 using global::System.Collections;
@@ -37,6 +37,32 @@ namespace Microsoft.Office.Interop.Word
         public object get_Style() { return Range.Paragraphs.First.Style; }
 
         public Characters Characters { get { return Range.Characters; } }
+
+        /// <summary>The character before the selection (after it, for Next), or null at the story's edge; other units as
+        /// a range's Next and Previous give them.</summary>
+        public Range Previous(ref object Unit, ref object Count)
+        {
+            if (RangeClass.Missing(Unit) != null && Convert.ToInt32(Unit) != (int)WdUnits.wdCharacter) return Range.Previous(ref Unit, ref Count);
+            var at = start.Value - RangeClass.CountOrOne(Count);
+            return at < 0 ? null : new RangeClass(story, at, at + 1);
+        }
+
+        public Range Next(ref object Unit, ref object Count)
+        {
+            if (RangeClass.Missing(Unit) != null && Convert.ToInt32(Unit) != (int)WdUnits.wdCharacter) return Range.Next(ref Unit, ref Count);
+            var at = end.Value + RangeClass.CountOrOne(Count) - 1;
+            return at >= story.Length ? null : new RangeClass(story, at, at + 1);
+        }
+    }
+
+    public partial class RangeClass
+    {
+        /// <summary>The style of the range's first paragraph; a style set goes to each of its paragraphs.</summary>
+        public object Style
+        {
+            get { return Paragraphs.First.Style; }
+            set { foreach (Paragraph p in Paragraphs) p.Style = value; }
+        }
     }
 
     public partial class DocumentClass

@@ -1,0 +1,129 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+namespace AddIn.Tests
+{
+    /// <summary>
+    /// The structure commands of the ribbon (group GroupStructure of AppConfig.xml), each through Connect's ribbon
+    /// callback behind the licence check on a copy of the sample document; each asserts the XML the document saves.
+    /// </summary>
+    [Collection("AddIn")]
+    public class StructureCommandTests
+    {
+        private readonly AddInFixture f;
+        private string file;
+
+        public StructureCommandTests(AddInFixture fixture)
+        {
+            f = fixture;
+        }
+
+        /// <summary>A copy of the sample opened in the Word stand-in, the caret at the start of the paragraph whose
+        /// text begins with the text given.</summary>
+        private Word.Document Open(string caretAt)
+        {
+            f.OpenSampleBehindLicenceCheck();
+            string dir = Path.Combine(Path.GetTempPath(), "structure-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            file = Path.Combine(dir, "Structure.xml");
+            File.Copy(Path.Combine(AddInFixture.TestFolder, "Sample.xml"), file);
+            object path = file;
+            f.App.Documents.Open(ref path);
+            Word.Document doc = f.App.ActiveDocument;
+            int at = Paragraph(doc, caretAt);
+            f.App.Selection.SetRange(at, at);
+            return doc;
+        }
+
+        private static int Paragraph(Word.Document doc, string text)
+        {
+            return doc.Paragraphs.Cast<Word.Paragraph>().First(p => (p.Range.Text ?? string.Empty).Trim().StartsWith(text, StringComparison.Ordinal)).Range.Start;
+        }
+
+        /// <summary>Selects the first stretch of the main text that reads the text given.</summary>
+        private void Select(Word.Document doc, string text)
+        {
+            for (int i = 0; ; i++)
+            {
+                object s = i, e = i + text.Length;
+                if (doc.Range(ref s, ref e).Text == text)
+                {
+                    f.App.Selection.SetRange(i, i + text.Length);
+                    return;
+                }
+            }
+        }
+
+        /// <summary>Saves the document (DocumentSave) and closes it; gives the XML saved.</summary>
+        private XmlDocument SaveAndClose(Word.Document doc)
+        {
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                XmlDocument saved = new XmlDocument();
+                saved.Load(file);
+                return saved;
+            }
+            finally
+            {
+                object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                doc.Close(ref no, ref missing, ref missing);
+                Directory.Delete(Path.GetDirectoryName(file), true);
+            }
+        }
+
+        /// <summary>The root's elements as name#id@lang:text (or :children).</summary>
+        private static string Outline(XmlDocument saved)
+        {
+            return string.Join(" ", saved.DocumentElement.ChildNodes.OfType<XmlElement>().Select(e =>
+                    e.LocalName + (e.HasAttribute("id") ? "#" + e.GetAttribute("id") : string.Empty) + (e.HasAttribute("lang") ? "@" + e.GetAttribute("lang") : string.Empty) +
+                    (e.LocalName == "table" ? string.Empty : ":" + string.Join("/", e.ChildNodes.OfType<XmlElement>().Select(c => c.LocalName + (c.HasAttribute("id") ? "#" + c.GetAttribute("id") : string.Empty)).DefaultIfEmpty(e.InnerText)))));
+        }
+
+        [Fact]
+        public void ChangeToPara_makes_the_paragraph_a_note()
+        {
+            Word.Document doc = Open("The last");
+            f.Host.AddIn.OnAction(f.Control("ChangeToNote"));
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 note#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+        }
+
+        [Fact]
+        public void ChangeToList_makes_the_paragraph_an_item_of_a_new_list()
+        {
+            Word.Document doc = Open("The last");
+            f.Host.AddIn.OnAction(f.Control("ChangeToList"));
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 ul:li#p2", Outline(SaveAndClose(doc)));
+        }
+
+        [Fact]
+        public void CutSelection_takes_the_selected_text_out_of_the_element()
+        {
+            Word.Document doc = Open("The last");
+            Select(doc, "last ");
+            f.Host.AddIn.OnAction(f.Control("CutSelection"));
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2:The paragraph.", Outline(SaveAndClose(doc)));
+        }
+
+        [Fact]
+        public void AssignAttribute_sets_the_configured_value_on_the_current_element()
+        {
+            Word.Document doc = Open("The last");
+            f.Host.AddIn.OnAction(f.Control("AssignLanguage"));
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2@de:The last paragraph.", Outline(SaveAndClose(doc)));
+        }
+
+        [Fact]
+        public void ToggleVisibleElement_hides_the_elements_its_xpath_names()
+        {
+            Word.Document doc = Open("The last");
+            f.Host.AddIn.OnAction(f.Control("HideTables"));
+            XmlElement table = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "table");
+            Assert.Equal("false", table.GetAttribute("visible", "urn:xpressauthor:xpressdocument"));
+        }
+    }
+}
