@@ -125,5 +125,24 @@ namespace AddIn.Tests
             XmlElement table = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "table");
             Assert.Equal("false", table.GetAttribute("visible", "urn:xpressauthor:xpressdocument"));
         }
+    
+        [Fact]
+        public void InsertElement_puts_the_new_element_after_the_current_one_as_Word_shows_it()
+        {
+            Word.Document doc = Open("The last");
+            f.Host.AddIn.OnAction(f.Control("InsertParagraph"));
+            // Word shows the new paragraph after the current one's text.
+            Assert.True(Paragraph(doc, "The last") < f.App.Selection.Start);
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2:The last paragraph. p@en:", Outline(SaveAndClose(doc)));
+        }
+
+        [Fact]
+        public void InsertElement_with_goto_Previous_puts_it_before_the_current_one()
+        {
+            Word.Document doc = Open("The last");
+            f.Host.AddIn.OnAction(f.Control("InsertParagraphBefore"));
+            Assert.True(Paragraph(doc, "The last") > f.App.Selection.Start);
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 p@en: p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+        }
     }
 }

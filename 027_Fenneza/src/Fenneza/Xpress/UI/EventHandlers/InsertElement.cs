@@ -164,6 +164,11 @@ namespace Fenneza.Xpress.UI.EventHandlers{
                                                                                selBoki.KeyCode );
                 xDoc.DataManager.LogicEngine.GetInsertableItemList(false);
             }//if
+            else{
+                // The logic engine keeps one list of insertion points, which a change-to target
+                // calculation may have refilled for another span since the selection changed.
+                xDoc.RefreshCurrentSD();
+            }//else
 
             actualDisplayName = displayName;
             Tokenizer tok = Tokenizer.FromString(actualDisplayName);
