@@ -5,7 +5,8 @@
 // names in the ribbon XML, with an IRibbonControl for that control), presses the keys named as key:KEYS (Keys names
 // joined by '+', e.g. key:Control+B, pressed in Word's document window through the Windows API stand-in) and shuts
 // the add-in down (OnBeginShutdown).
-// Usage: WordAddInHost.exe <document> [controlId | key:KEYS ...]
+// A word rightclick:ITEM right-clicks at the selection and picks ITEM of the add-in's menu (captions joined by '/').
+// Usage: WordAddInHost.exe <document> [controlId | key:KEYS | rightclick:ITEM ...]
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -28,7 +29,7 @@ namespace WordAddInHost
         {
             if (args.Length < 1)
             {
-                Console.Error.WriteLine("Usage: WordAddInHost.exe <document> [controlId | key:KEYS ...]");
+                Console.Error.WriteLine("Usage: WordAddInHost.exe <document> [controlId | key:KEYS | rightclick:ITEM ...]");
                 return 2;
             }
 
@@ -52,6 +53,8 @@ namespace WordAddInHost
             {
                 if (id.StartsWith("key:", StringComparison.Ordinal))
                     addIn.PressKeys(id.Substring(4));
+                else if (id.StartsWith("rightclick:", StringComparison.Ordinal))
+                    addIn.RightClick(id.Substring(11));
                 else
                     addIn.RunAction(id);
             }
@@ -159,6 +162,38 @@ namespace WordAddInHost
             foreach (byte code in codes.Reverse())
                 keybd_event(code, 0, 2 /* KEYEVENTF_KEYUP */, UIntPtr.Zero);
             Console.WriteLine("Pressed " + keys);
+        }
+
+        /// <summary>
+        /// Right-clicks in the text at the selection, as a user does (Word raises WindowBeforeRightClick), then picks
+        /// the item of the pop-up menu the add-in shows: its captions from the top menu down, joined by '/'. Returns
+        /// the captions of the menu shown (none when Word's own menu would show).
+        /// </summary>
+        public List<string> RightClick(string item)
+        {
+            var word = (Word.ApplicationClass)app;
+            var bars = (Word.CommandBarsClass)word.CommandBars;
+            bars.ShownPopup = null;
+            word.RaiseWindowBeforeRightClick();
+            var menu = bars.ShownPopup;
+            var captions = menu == null ? new List<string>() : menu.Controls.Cast<CommandBarControl>().Select(c => c.Caption).ToList();
+            Console.WriteLine("Right-click menu: " + string.Join(" | ", captions));
+            if (menu == null || string.IsNullOrEmpty(item)) return captions;
+            CommandBarControls controls = menu.Controls;
+            CommandBarControl picked = null;
+            foreach (string caption in item.Split('/'))
+            {
+                picked = controls.Cast<CommandBarControl>().FirstOrDefault(c => c.Caption == caption && c.Visible);
+                if (picked == null)
+                {
+                    Console.WriteLine("No menu item " + item);
+                    return captions;
+                }
+                if (picked is CommandBarPopup) controls = ((CommandBarPopup)picked).Controls;
+            }
+            if (picked.Enabled) picked.Execute();
+            Console.WriteLine("Picked " + item + (picked.Enabled ? string.Empty : " (disabled)"));
+            return captions;
         }
 
         /// <summary>The virtual key of a Keys value; the modifiers Control, Shift and Alt are their keys.</summary>

@@ -493,12 +493,9 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Columns global::Microsoft.Office.Interop.Word.Range.Columns { get { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word.Range.get_XML(bool DataOnly) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Find global::Microsoft.Office.Interop.Word.Range.Find { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.ListFormat global::Microsoft.Office.Interop.Word.Range.ListFormat { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.ListParagraphs global::Microsoft.Office.Interop.Word.Range.ListParagraphs { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ParagraphFormat global::Microsoft.Office.Interop.Word.Range.ParagraphFormat { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Sentences global::Microsoft.Office.Interop.Word.Range.Sentences { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Range.Shading { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Words global::Microsoft.Office.Interop.Word.Range.Words { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Range.NextStoryRange { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdCharacterCase global::Microsoft.Office.Interop.Word.Range.Case { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         int global::Microsoft.Office.Interop.Word.Range.NoProofing { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
@@ -631,7 +628,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Tables global::Microsoft.Office.Interop.Word.Selection.TopLevelTables { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Selection.TypeBackspace() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.WholeStory() { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Words global::Microsoft.Office.Interop.Word.Selection.Words { get { throw new global::System.NotSupportedException(); } }
     }
 
     public partial class StyleClass

@@ -1,6 +1,8 @@
 // Stand-in for Word (in-memory host): what the structure commands call: the selection's clipboard commands, style,
-// characters and neighbours, a range's style, and a document's styles. The stand-in keeps no formatting, so a style is a name: a document holds
-// Word's built-in styles, those of its attached template and those added to it.
+// characters, words and neighbours, a range's style, words, list format and list paragraphs (none), a document's styles, and
+// the right-click that opens the add-in's menu.
+// The stand-in keeps no formatting, so a style is a name: a document holds Word's built-in styles, those of its
+// attached template and those added to it.
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
@@ -12,6 +14,19 @@ using global::System.Xml.Linq;
 
 namespace Microsoft.Office.Interop.Word
 {
+    public partial class ApplicationClass
+    {
+        /// <summary>Raises WindowBeforeRightClick for the active window's selection, as Word does when the user
+        /// right-clicks in the text; false when a handler cancelled Word's own menu.</summary>
+        public bool RaiseWindowBeforeRightClick()
+        {
+            var cancel = false;
+            var h = windowBeforeRightClick;
+            if (h != null) h(ActiveWindow.Selection, ref cancel);
+            return !cancel;
+        }
+    }
+
     public partial class SelectionClass
     {
         public void Copy() { ((RangeClass)Range).Copy(); }
@@ -38,6 +53,8 @@ namespace Microsoft.Office.Interop.Word
 
         public Characters Characters { get { return Range.Characters; } }
 
+        public Words Words { get { return Range.Words; } }
+
         /// <summary>The character before the selection (after it, for Next), or null at the story's edge; other units as
         /// a range's Next and Previous give them.</summary>
         public Range Previous(ref object Unit, ref object Count)
@@ -63,6 +80,63 @@ namespace Microsoft.Office.Interop.Word
             get { return Paragraphs.First.Style; }
             set { foreach (Paragraph p in Paragraphs) p.Style = value; }
         }
+
+        /// <summary>The paragraphs of the range that Word numbers as a list: the stand-in keeps no list formatting,
+        /// so there are none.</summary>
+        public ListParagraphs ListParagraphs { get { return new ListParagraphsClass(); } }
+
+        public Words Words { get { return new WordsClass(Story, Start, End); } }
+
+        public ListFormat ListFormat { get { return new ListFormatClass(); } }
+    }
+
+    /// <summary>A range's list formatting: the stand-in keeps none (no list template is ever applied).</summary>
+    public partial class ListFormatClass : ListFormat
+    {
+        public WdListType ListType { get { return WdListType.wdListNoNumbering; } }
+        public string ListString { get { return string.Empty; } }
+        public int ListValue { get { return 0; } }
+        public ListTemplate ListTemplate { get { return null; } }
+        int ListFormat.ListLevelNumber { get { return 1; } set { throw new NotSupportedException(); } }
+        void ListFormat.ApplyListTemplate(ListTemplate ListTemplate, ref object ContinuePreviousList, ref object ApplyTo, ref object DefaultListBehavior) { throw new NotSupportedException(); }
+        WdContinue ListFormat.CanContinuePreviousList(ListTemplate ListTemplate) { throw new NotSupportedException(); }
+    }
+
+    /// <summary>The words a range meets (a collapsed range: the word it is in). A word is a run of letters and
+    /// digits, or one other character, with the spaces after it.</summary>
+    public partial class WordsClass : Words
+    {
+        private readonly Story story;
+        private readonly List<int[]> spans = new List<int[]>();
+
+        internal WordsClass(Story story, int start, int end)
+        {
+            this.story = story;
+            var t = story.Text;
+            for (var i = 0; i < t.Length;)
+            {
+                var s = i;
+                if (char.IsLetterOrDigit(t[i])) while (i < t.Length && char.IsLetterOrDigit(t[i])) i++;
+                else i++;
+                while (i < t.Length && t[i] == ' ') i++;
+                if (start == end ? s <= start && start < i : s < end && i > start) spans.Add(new[] { s, i });
+            }
+        }
+
+        public int Count { get { return spans.Count; } }
+        public Range First { get { return Item(1); } }
+        public Range Last { get { return Item(spans.Count); } }
+        public Range Item(int Index) { return new RangeClass(story, spans[Index - 1][0], spans[Index - 1][1]); }
+        public IEnumerator GetEnumerator() { for (var i = 1; i <= spans.Count; i++) yield return Item(i); }
+    }
+
+    public partial class ListParagraphsClass : ListParagraphs
+    {
+        public int Count { get { return 0; } }
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
+        public Paragraph this[int Index] { get { throw new ArgumentOutOfRangeException("Index"); } }
+        public Paragraph Item(int Index) { return this[Index]; }
+        public IEnumerator GetEnumerator() { yield break; }
     }
 
     public partial class DocumentClass
