@@ -191,6 +191,8 @@ namespace WordAddInHost
                 }
                 if (picked is CommandBarPopup) controls = ((CommandBarPopup)picked).Controls;
             }
+            // A user's click comes a moment after the menu shows (the add-in ignores a click within 5 ms of the last).
+            System.Threading.Thread.Sleep(20);
             if (picked.Enabled) picked.Execute();
             Console.WriteLine("Picked " + item + (picked.Enabled ? string.Empty : " (disabled)"));
             return captions;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml;
@@ -105,8 +106,16 @@ namespace AddIn.Tests
         {
             Word.Document doc = Open("The last");
             Select(doc, "last ");
-            f.Host.AddIn.OnAction(f.Control("CutSelection"));
-            Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2:The paragraph.", Outline(SaveAndClose(doc)));
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("CutSelection"));
+                Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2:The paragraph.", Outline(SaveAndClose(doc)));
+            }
+            finally
+            {
+                // The cut text leaves the clipboard as the test found it.
+                System.Windows.Forms.Clipboard.Clear();
+            }
         }
 
         [Fact]
@@ -143,6 +152,15 @@ namespace AddIn.Tests
             f.Host.AddIn.OnAction(f.Control("InsertParagraphBefore"));
             Assert.True(Paragraph(doc, "The last") > f.App.Selection.Start);
             Assert.Equal("title:Sample document p#p1:b/term table#t1 p@en: p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+        }
+    
+        [Fact]
+        public void Right_click_Cut_of_a_component_takes_the_element_out()
+        {
+            Word.Document doc = Open("The last");
+            List<string> menu = f.Host.RightClick("Component/Paragraph/Cut");
+            Assert.Contains("Component", menu);
+            Assert.Equal("title:Sample document p#p1:b/term table#t1", Outline(SaveAndClose(doc)));
         }
     }
 }

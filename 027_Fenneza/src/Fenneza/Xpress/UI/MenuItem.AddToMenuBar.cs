@@ -9,7 +9,7 @@ namespace Fenneza.Xpress.UI
         /// Puts the item's button on the bar (at its position, if it has one): an existing button
         /// with the item's caption is taken over unless the item asks for new buttons; a missing
         /// one is added only when createIfMissing. The button shows the item's caption, face,
-        /// group line and state, and its clicks run the item's actions.
+        /// group line and state, and its clicks run the item's actions in the active document.
         /// </summary>
         public override void AddToMenuBar(CommandBarControls oCmdBarControls, bool createIfMissing, XpressDocument xDoc)
         {
@@ -58,6 +58,9 @@ namespace Fenneza.Xpress.UI
             button.Enabled = !this.disabled;
             button.Click -= new _CommandBarButtonEvents_ClickEventHandler(this.OnClick);
             button.Click += new _CommandBarButtonEvents_ClickEventHandler(this.OnClick);
+            // As a ribbon control does, the item is registered for the active document, whose
+            // events OnClick then processes.
+            EventManager.AddXpressEventObject(this);
         }
     }
 }
