@@ -162,5 +162,18 @@ namespace AddIn.Tests
             Assert.Contains("Component", menu);
             Assert.Equal("title:Sample document p#p1:b/term table#t1", Outline(SaveAndClose(doc)));
         }
+    
+        [Fact]
+        public void Control_S_runs_the_command_XAShortcutKeysConfig_binds_to_it()
+        {
+            Word.Document doc = Open("The last");
+            f.Host.AddIn.OnAction(f.Control("AssignLanguage"));
+            // The key goes through the Windows API stand-in to the add-in's keyboard hook; its DocumentSave writes the file.
+            f.Host.PressKeys("Control+S");
+            XmlDocument saved = new XmlDocument();
+            saved.Load(file);
+            SaveAndClose(doc);
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2@de:The last paragraph.", Outline(saved));
+        }
     }
 }
