@@ -175,5 +175,17 @@ namespace AddIn.Tests
             SaveAndClose(doc);
             Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2@de:The last paragraph.", Outline(saved));
         }
+    
+        [Fact]
+        public void StyleHandler_lists_the_alternatives_and_its_item_changes_the_element()
+        {
+            Word.Document doc = Open("The last");
+            var addIn = f.Host.AddIn;
+            int count = addIn.GetItemCount(f.Control("StyleHandler"));
+            Assert.Equal(new[] { "Paragraph", "Note" }, Enumerable.Range(0, count).Select(i => addIn.GetItemLabel(f.Control("StyleHandler"), i)));
+            Assert.Equal(0, addIn.GetSelectedItemIndex(f.Control("StyleHandler")));
+            addIn.OnItemAction(f.Control("StyleHandler"), "Note", 1);
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 note#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+        }
     }
 }
