@@ -187,5 +187,13 @@ namespace AddIn.Tests
             addIn.OnItemAction(f.Control("StyleHandler"), "Note", 1);
             Assert.Equal("title:Sample document p#p1:b/term table#t1 note#p2:The last paragraph.", Outline(SaveAndClose(doc)));
         }
+    
+        [Fact]
+        public void Right_click_Remove_of_a_component_deletes_the_element()
+        {
+            Word.Document doc = Open("The last");
+            f.Host.RightClick("Component/Paragraph/Remove");
+            Assert.Equal("title:Sample document p#p1:b/term table#t1", Outline(SaveAndClose(doc)));
+        }
     }
 }
