@@ -195,5 +195,25 @@ namespace AddIn.Tests
             f.Host.RightClick("Component/Paragraph/Remove");
             Assert.Equal("title:Sample document p#p1:b/term table#t1", Outline(SaveAndClose(doc)));
         }
+    
+        [Fact]
+        public void Right_click_Paste_of_copied_text_makes_it_a_paragraph_at_the_caret()
+        {
+            Word.Document doc = Open("The last");
+            Select(doc, "last ");
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("CopySelection"));
+                int at = Paragraph(doc, "A paragraph");
+                f.App.Selection.SetRange(at, at);
+                // The copied text is a multipart paste (MultiPasteElement).
+                f.Host.RightClick("Paste/Paste Paragraph...");
+                Assert.Equal("title:Sample document p#p2:last  p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+            }
+            finally
+            {
+                System.Windows.Forms.Clipboard.Clear();
+            }
+        }
     }
 }
