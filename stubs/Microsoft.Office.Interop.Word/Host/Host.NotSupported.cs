@@ -9,7 +9,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.FontNames global::Microsoft.Office.Interop.Word._Application.PortraitFontNames { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Application.KeyboardLatin() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word._Application.DDEInitiate(string App, string Topic) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Dialogs global::Microsoft.Office.Interop.Word._Application.Dialogs { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Application.CheckSpelling(string Word, ref object CustomDictionary, ref object IgnoreUppercase, ref object MainDictionary, ref object CustomDictionary2, ref object CustomDictionary3, ref object CustomDictionary4, ref object CustomDictionary5, ref object CustomDictionary6, ref object CustomDictionary7, ref object CustomDictionary8, ref object CustomDictionary9, ref object CustomDictionary10) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.KeyBindings global::Microsoft.Office.Interop.Word._Application.KeyBindings { get { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word._Application.ActivePrinter { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
@@ -67,7 +66,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.SynonymInfo global::Microsoft.Office.Interop.Word._Application.get_SynonymInfo(string Word, ref object LanguageID) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Core.AnswerWizard global::Microsoft.Office.Interop.Word._Application.AnswerWizard { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Application.Repeat(ref object Times) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Languages global::Microsoft.Office.Interop.Word._Application.Languages { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Application.AddAddress(ref global::System.Array TagID, ref global::System.Array Value) { throw new global::System.NotSupportedException(); }
         string global::Microsoft.Office.Interop.Word._Application.DDERequest(int Channel, string Item) { throw new global::System.NotSupportedException(); }
         float global::Microsoft.Office.Interop.Word._Application.PointsToPicas(float Points) { throw new global::System.NotSupportedException(); }
@@ -95,7 +93,6 @@ namespace Microsoft.Office.Interop.Word
         bool global::Microsoft.Office.Interop.Word._Application.Dummy1 { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.KeysBoundTo global::Microsoft.Office.Interop.Word._Application.get_KeysBoundTo(global::Microsoft.Office.Interop.Word.WdKeyCategory KeyCategory, string Command, ref object CommandParameter) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Window global::Microsoft.Office.Interop.Word._Application.NewWindow() { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.RecentFiles global::Microsoft.Office.Interop.Word._Application.RecentFiles { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Application.ListCommands(bool ListAllCommands) { throw new global::System.NotSupportedException(); }
         string global::Microsoft.Office.Interop.Word._Application.DefaultSaveFormat { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Application.SendFax() { throw new global::System.NotSupportedException(); }
@@ -254,7 +251,6 @@ namespace Microsoft.Office.Interop.Word
         bool global::Microsoft.Office.Interop.Word._Document.SnapToShapes { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Document.SpellingChecked { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ProofreadingErrors global::Microsoft.Office.Interop.Word._Document.SpellingErrors { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Styles global::Microsoft.Office.Interop.Word._Document.Styles { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Subdocuments global::Microsoft.Office.Interop.Word._Document.Subdocuments { get { throw new global::System.NotSupportedException(); } }
         int global::Microsoft.Office.Interop.Word._Document.SummaryLength { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdSummaryMode global::Microsoft.Office.Interop.Word._Document.SummaryViewMode { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
@@ -489,20 +485,12 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Columns global::Microsoft.Office.Interop.Word.Range.Columns { get { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word.Range.get_XML(bool DataOnly) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Find global::Microsoft.Office.Interop.Word.Range.Find { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.ListFormat global::Microsoft.Office.Interop.Word.Range.ListFormat { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.ListParagraphs global::Microsoft.Office.Interop.Word.Range.ListParagraphs { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Sentences global::Microsoft.Office.Interop.Word.Range.Sentences { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Range.Shading { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.ProofreadingErrors global::Microsoft.Office.Interop.Word.Range.SpellingErrors { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Words global::Microsoft.Office.Interop.Word.Range.Words { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Range.NextStoryRange { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdCharacterCase global::Microsoft.Office.Interop.Word.Range.Case { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.WdLanguageID global::Microsoft.Office.Interop.Word.Range.LanguageID { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         int global::Microsoft.Office.Interop.Word.Range.NoProofing { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        bool global::Microsoft.Office.Interop.Word.Range.SpellingChecked { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        object global::Microsoft.Office.Interop.Word.Range.Style { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Range.CheckSynonyms() { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.SpellingSuggestions global::Microsoft.Office.Interop.Word.Range.GetSpellingSuggestions(ref object CustomDictionary, ref object IgnoreUppercase, ref object MainDictionary, ref object SuggestionMode, ref object CustomDictionary2, ref object CustomDictionary3, ref object CustomDictionary4, ref object CustomDictionary5, ref object CustomDictionary6, ref object CustomDictionary7, ref object CustomDictionary8, ref object CustomDictionary9, ref object CustomDictionary10) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Range.GoTo(ref object What, ref object Which, ref object Count, ref object Name) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.StartOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.EndOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
@@ -514,17 +502,14 @@ namespace Microsoft.Office.Interop.Word
         int global::Microsoft.Office.Interop.Word.Selection.BookmarkID { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Selection.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.Selection.Calculate() { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Characters global::Microsoft.Office.Interop.Word.Selection.Characters { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word.Selection.ColumnSelectMode { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Table global::Microsoft.Office.Interop.Word.Selection.ConvertToTable(ref object Separator, ref object NumRows, ref object NumColumns, ref object InitialColumnWidth, ref object Format, ref object ApplyBorders, ref object ApplyShading, ref object ApplyFont, ref object ApplyColor, ref object ApplyHeadingRows, ref object ApplyLastRow, ref object ApplyFirstColumn, ref object ApplyLastColumn, ref object AutoFit, ref object AutoFitBehavior, ref object DefaultTableBehavior) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Table global::Microsoft.Office.Interop.Word.Selection.ConvertToTableOld(ref object Separator, ref object NumRows, ref object NumColumns, ref object InitialColumnWidth, ref object Format, ref object ApplyBorders, ref object ApplyShading, ref object ApplyFont, ref object ApplyColor, ref object ApplyHeadingRows, ref object ApplyLastRow, ref object ApplyFirstColumn, ref object ApplyLastColumn, ref object AutoFit) { throw new global::System.NotSupportedException(); }
-        void global::Microsoft.Office.Interop.Word.Selection.Copy() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.CopyAsPicture() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.CopyFormat() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.AutoTextEntry global::Microsoft.Office.Interop.Word.Selection.CreateAutoTextEntry(string Name, string StyleName) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.CreateTextbox() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.Creator { get { throw new global::System.NotSupportedException(); } }
-        void global::Microsoft.Office.Interop.Word.Selection.Cut() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.Delete(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.DetectLanguage() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.EndKey(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
@@ -591,18 +576,15 @@ namespace Microsoft.Office.Interop.Word
         int global::Microsoft.Office.Interop.Word.Selection.MoveUntil(ref object Cset, ref object Count) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.MoveUp(ref object Unit, ref object Count, ref object Extend) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.MoveWhile(ref object Cset, ref object Count) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Selection.Next(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Field global::Microsoft.Office.Interop.Word.Selection.NextField() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Revision global::Microsoft.Office.Interop.Word.Selection.NextRevision(ref object Wrap) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.NextSubdocument() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.NoProofing { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.PageSetup global::Microsoft.Office.Interop.Word.Selection.PageSetup { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         object global::Microsoft.Office.Interop.Word.Selection.Parent { get { throw new global::System.NotSupportedException(); } }
-        void global::Microsoft.Office.Interop.Word.Selection.Paste() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.PasteAsNestedTable() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.PasteFormat() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.PasteSpecial(ref object IconIndex, ref object Link, ref object Placement, ref object DisplayAsIcon, ref object DataType, ref object IconFileName, ref object IconLabel) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Selection.Previous(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.PreviousBookmarkID { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Field global::Microsoft.Office.Interop.Word.Selection.PreviousField() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Revision global::Microsoft.Office.Interop.Word.Selection.PreviousRevision(ref object Wrap) { throw new global::System.NotSupportedException(); }
@@ -628,8 +610,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Tables global::Microsoft.Office.Interop.Word.Selection.TopLevelTables { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Selection.TypeBackspace() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.WholeStory() { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Words global::Microsoft.Office.Interop.Word.Selection.Words { get { throw new global::System.NotSupportedException(); } }
-        object global::Microsoft.Office.Interop.Word.Selection.get_Style() { throw new global::System.NotSupportedException(); }
     }
 
     public partial class StyleClass
