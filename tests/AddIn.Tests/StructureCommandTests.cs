@@ -77,12 +77,19 @@ namespace AddIn.Tests
             }
         }
 
-        /// <summary>The root's elements as name#id@lang:text (or :children).</summary>
+        private static string Id(XmlElement e)
+        {
+            Guid generated;
+            return !e.HasAttribute("id") ? string.Empty : Guid.TryParse(e.GetAttribute("id"), out generated) ? "#new" : "#" + e.GetAttribute("id");
+        }
+
+        /// <summary>The root's elements as name#id@lang:text (or :children); an id the editor generated (the sample's id is
+        /// a unique identifier) reads #new.</summary>
         private static string Outline(XmlDocument saved)
         {
             return string.Join(" ", saved.DocumentElement.ChildNodes.OfType<XmlElement>().Select(e =>
-                    e.LocalName + (e.HasAttribute("id") ? "#" + e.GetAttribute("id") : string.Empty) + (e.HasAttribute("lang") ? "@" + e.GetAttribute("lang") : string.Empty) +
-                    (e.LocalName == "table" ? string.Empty : ":" + string.Join("/", e.ChildNodes.OfType<XmlElement>().Select(c => c.LocalName + (c.HasAttribute("id") ? "#" + c.GetAttribute("id") : string.Empty)).DefaultIfEmpty(e.InnerText)))));
+                    e.LocalName + Id(e) + (e.HasAttribute("lang") ? "@" + e.GetAttribute("lang") : string.Empty) +
+                    (e.LocalName == "table" ? string.Empty : ":" + string.Join("/", e.ChildNodes.OfType<XmlElement>().Select(c => c.LocalName + Id(c)).DefaultIfEmpty(e.InnerText)))));
         }
 
         [Fact]
@@ -98,7 +105,7 @@ namespace AddIn.Tests
         {
             Word.Document doc = Open("The last");
             f.Host.AddIn.OnAction(f.Control("ChangeToList"));
-            Assert.Equal("title:Sample document p#p1:b/term table#t1 ul:li#p2", Outline(SaveAndClose(doc)));
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 ul#new:li#p2", Outline(SaveAndClose(doc)));
         }
 
         [Fact]
@@ -142,7 +149,7 @@ namespace AddIn.Tests
             f.Host.AddIn.OnAction(f.Control("InsertParagraph"));
             // Word shows the new paragraph after the current one's text.
             Assert.True(Paragraph(doc, "The last") < f.App.Selection.Start);
-            Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2:The last paragraph. p@en:", Outline(SaveAndClose(doc)));
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2:The last paragraph. p#new@en:", Outline(SaveAndClose(doc)));
         }
 
         [Fact]
@@ -151,7 +158,7 @@ namespace AddIn.Tests
             Word.Document doc = Open("The last");
             f.Host.AddIn.OnAction(f.Control("InsertParagraphBefore"));
             Assert.True(Paragraph(doc, "The last") > f.App.Selection.Start);
-            Assert.Equal("title:Sample document p#p1:b/term table#t1 p@en: p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 p#new@en: p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
         }
     
         [Fact]
@@ -208,7 +215,7 @@ namespace AddIn.Tests
                 f.App.Selection.SetRange(at, at);
                 // The copied text is a multipart paste (MultiPasteElement).
                 f.Host.RightClick("Paste/Paste Paragraph...");
-                Assert.Equal("title:Sample document p#p2:last  p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+                Assert.Equal("title:Sample document p#new:last  p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
             }
             finally
             {

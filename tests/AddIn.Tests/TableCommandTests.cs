@@ -213,7 +213,9 @@ namespace AddIn.Tests
             XmlNode table = Select(Run("InsertSectionBreak", -1, 39), "//s:table")[0];
             Assert.Equal("true", table.Attributes["sectionbreak"].Value);
             // The new section's page setup is kept with the element.
-            Assert.Equal("sectionBreakNextPage", table["WordSection", ""].Attributes["breakType"].Value);
+            XmlDocument pageData = new XmlDocument();
+            pageData.LoadXml(table.ChildNodes.OfType<XmlCDataSection>().Single().Value);
+            Assert.Equal("sectionBreakNextPage", pageData.DocumentElement.Attributes["breakType"].Value);
         }
 
         [Fact]
