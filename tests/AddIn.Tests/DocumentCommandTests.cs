@@ -49,12 +49,6 @@ namespace AddIn.Tests
             }
         }
 
-        /// <summary>The sample, opened again after a command closed it, is the fixture's sample from now on.</summary>
-        private void Reopened(Word.Document doc)
-        {
-            typeof(AddInFixture).GetField("sample", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, doc);
-        }
-
         private static XmlDocument Load(string path)
         {
             XmlDocument doc = new XmlDocument();
@@ -83,12 +77,115 @@ namespace AddIn.Tests
                 Assert.Null(saved.SelectSingleNode("//*[local-name()='WordSection']"));
                 Assert.Equal(before, Elements(saved));
 
-                // Closing and opening again reads the saved file back as a document of the sample type.
-                f.Host.AddIn.OnAction(f.Control("DocumentClose"));
-                object path = SamplePath;
-                Reopened(f.App.Documents.Open(ref path));
-                Assert.NotNull(ActiveDocControl.Instance.WordApplication.DocumentCollection.GetXpressDocument(f.App.ActiveDocument.FullName));
-                Assert.Contains("The last paragraph.", f.App.ActiveDocument.Content.Text);
+                // Opening the saved file reads it back as a document of the sample type.
+                string copy = Path.Combine(Path.GetTempPath(), "Reopened.xml");
+                File.Copy(SamplePath, copy, true);
+                object path = copy;
+                f.App.Documents.Open(ref path);
+                // The add-in shows the file in a Word document of its own.
+                Word.Document reopened = f.App.ActiveDocument;
+                try
+                {
+                    Assert.True(ActiveDocControl.Instance.IsDocOpen(copy));
+                    XpressDocument xDoc = ActiveDocControl.Instance.WordApplication.DocumentCollection.GetXpressDocument(reopened.FullName);
+                    Assert.Equal("doc", xDoc.DataManager.DocumentRoot.LocalName);
+                    Assert.Contains("The last paragraph.", reopened.Content.Text);
+                }
+                finally
+                {
+                    foreach (Word.Document d in f.App.Documents)
+                    {
+                        if (d.FullName == copy || d == reopened)
+                        {
+                            object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                            d.Close(ref no, ref missing, ref missing);
+                        }
+                    }
+                    File.Delete(copy);
+                }
+            });
+        }
+
+        [Fact]
+        public void DocumentNew_opens_a_copy_of_the_template_named_from_the_resources()
+        {
+            OnSample(() =>
+            {
+                f.Host.AddIn.OnAction(f.Control("DocumentNew"));
+                Word.Document created = f.App.ActiveDocument;
+                try
+                {
+                    Assert.Matches(@"^Untitled\d+\.xml$", created.Name);
+                    XpressDocument xDoc = ActiveDocControl.Instance.WordApplication.DocumentCollection.GetXpressDocument(created.FullName);
+                    Assert.NotNull(xDoc);
+                    Assert.True(xDoc.IsNew);
+                    Assert.Contains("Type here.", created.Content.Text);
+                }
+                finally
+                {
+                    created.Saved = true;
+                    object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                    created.Close(ref no, ref missing, ref missing);
+                }
+            });
+        }
+
+        [Fact]
+        public void SetAccessMode_is_saved_with_the_document()
+        {
+            OnSample(() =>
+            {
+                try
+                {
+                    f.Host.AddIn.OnAction(f.Control("SetAccessModeLocked"));
+                    f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+
+                    Assert.Contains("accessMode=\"Locked\"", File.ReadAllText(SamplePath));
+                }
+                finally
+                {
+                    f.Host.AddIn.OnAction(f.Control("SetAccessModeUnlocked"));
+                }
+            });
+        }
+
+        [Fact]
+        public void CreateRendition_writes_the_HTML_of_the_document_beside_it()
+        {
+            string html = Path.Combine(AddInFixture.TestFolder, "rendition.html");
+            OnSample(() =>
+            {
+                try
+                {
+                    f.Host.AddIn.OnAction(f.Control("CreateRendition"));
+                    string text = File.ReadAllText(html);
+                    Assert.Contains("<h1>Sample document</h1>", text);
+                    Assert.Matches(@"<td>\s*<p>Cell 4</p>\s*</td>", text);
+                }
+                finally
+                {
+                    File.Delete(html);
+                }
+            });
+        }
+
+        [Fact]
+        public void CreateRendition_with_an_xpath_renders_the_selected_element_only()
+        {
+            string html = Path.Combine(AddInFixture.TestFolder, "selection.html");
+            OnSample(() =>
+            {
+                try
+                {
+                    f.Host.AddIn.OnAction(f.Control("CreateRenditionOfLastParagraph"));
+                    string text = File.ReadAllText(html);
+                    Assert.Contains("<p>The last paragraph.</p>", text);
+                    Assert.DoesNotContain("Sample document", text);
+                }
+                finally
+                {
+                    File.Delete(html);
+                }
             });
         }
     }
