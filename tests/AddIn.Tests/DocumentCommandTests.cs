@@ -188,5 +188,30 @@ namespace AddIn.Tests
                 }
             });
         }
+
+        [Fact]
+        public void EmailRendition_hands_the_rendition_to_the_mail_client()
+        {
+            string outbox = Path.Combine(Path.GetTempPath(), "DocumentCommandTests-outbox");
+            string email = Path.Combine(AddInFixture.TestFolder, "Email");
+            OnSample(() =>
+            {
+                Environment.SetEnvironmentVariable("MAPI32_OUTBOX", outbox);
+                try
+                {
+                    f.Host.AddIn.OnAction(f.Control("EmailRendition"));
+
+                    string message = File.ReadAllText(Path.Combine(outbox, "1.txt"));
+                    Assert.Contains("Attachment: Sample.html|" + Path.Combine(email, "Sample.html"), message);
+                    Assert.Contains("<h1>Sample document</h1>", File.ReadAllText(Path.Combine(outbox, "Sample.html")));
+                }
+                finally
+                {
+                    Environment.SetEnvironmentVariable("MAPI32_OUTBOX", null);
+                    if (Directory.Exists(outbox)) Directory.Delete(outbox, true);
+                    if (Directory.Exists(email)) Directory.Delete(email, true);
+                }
+            });
+        }
     }
 }

@@ -66,7 +66,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 var createRendition = new CreateRendition();
 
                 renditionDest = createRendition.createRendition(dataMgrRoot, createRendition.getParamsList(GetAttribute("params")), xslt,
-                   expandt, destination, filter );
+                   expandt, destination, filter ).Trim('"');
 
                 var docName = Path.GetFileNameWithoutExtension(this.XpressDocument.WordDocument.FullName);
                 // The rendition is moved into an "Email" folder next to it and renamed after the
