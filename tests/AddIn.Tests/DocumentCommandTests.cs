@@ -213,5 +213,45 @@ namespace AddIn.Tests
                 }
             });
         }
+
+        [Fact]
+        public void DocumentClose_asks_before_closing_an_unsaved_document()
+        {
+            OnSample(() =>
+            {
+                var shown = new System.Collections.Generic.List<string>();
+                // Answers each message box as a user closing it would (Cancel).
+                var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+                    {
+                        if (form.Modal)
+                        {
+                            shown.Add(form.Text);
+                            form.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                            break;
+                        }
+                    }
+                };
+                timer.Start();
+                f.Host.AddIn.OnAction(f.Control("DocumentNew"));
+                Word.Document created = f.App.ActiveDocument;
+                try
+                {
+                    f.Host.AddIn.OnAction(f.Control("DocumentClose"));
+
+                    Assert.NotEmpty(shown);
+                    Assert.True(f.App.get_IsObjectValid(created));
+                }
+                finally
+                {
+                    created.Saved = true;
+                    object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                    if (f.App.get_IsObjectValid(created)) created.Close(ref no, ref missing, ref missing);
+                    timer.Dispose();
+                }
+            });
+        }
     }
 }

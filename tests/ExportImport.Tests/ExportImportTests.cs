@@ -92,8 +92,8 @@ namespace ExportImport.Tests
             XmlDocument imported = new XmlDocument();
             imported.LoadXml(xml);
             Assert.Equal("doc", imported.DocumentElement.LocalName);
-            // The page metadata (WordSection, in no namespace) comes first; then the sample's elements.
-            Assert.Equal(new[] { "WordSection", "title", "p", "p" }, imported.DocumentElement.ChildNodes.OfType<XmlElement>().Select(e => e.LocalName));
+            // The page metadata (WordSection) is a CDATA section, not an element; the sample's elements follow it.
+            Assert.Equal(new[] { "title", "p", "p" }, imported.DocumentElement.ChildNodes.OfType<XmlElement>().Select(e => e.LocalName));
             Assert.Null(imported.SelectSingleNode("//*[@modified]"));
         }
 
