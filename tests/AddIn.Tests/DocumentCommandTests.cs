@@ -253,5 +253,25 @@ namespace AddIn.Tests
                 }
             });
         }
+
+        [Fact]
+        public void ShowInternalClipboard_shows_the_clipboard_viewer()
+        {
+            var log = new StringWriter();
+            var output = Console.Out;
+            f.OpenSampleBehindLicenceCheck();
+            Console.SetOut(log);
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("ShowInternalClipboard"));
+                Assert.True(Clipboard.Instance.Visible);
+                Assert.DoesNotContain("Clipboard", log.ToString());
+            }
+            finally
+            {
+                Console.SetOut(output);
+                Clipboard.Instance.Visible = false;
+            }
+        }
     }
 }
