@@ -80,7 +80,7 @@ namespace Alrarix.XA.EI.OpenDocxAssistance
 
                 // The resolver is loaded by reflection from the folder holding this assembly
                 // rather than from the host's working directory.
-                string AssemblyDir = AssemblyDirectory + @"\Alrarix.XA.EI.ReferenceResolver.dll";
+                string AssemblyDir = System.IO.Path.Combine(AssemblyDirectory, "Alrarix.XA.EI.ReferenceResolver.dll");
                 Assembly module = Assembly.LoadFrom(AssemblyDir);
                 Type refResolverType = module.GetType("XA.EI.ReferenceResolver.FileBasedReferenceResolver");
                 // FixupAttributeNamespace edits exportedNode in place; the editor then opens the

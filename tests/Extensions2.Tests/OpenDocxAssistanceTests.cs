@@ -74,17 +74,26 @@ namespace Extensions2.Tests
 		}
 
 		[Fact]
-		public void BeforeOpen_never_blocks_the_open_and_the_log_is_closed_on_request()
+		public void BeforeOpen_fixes_the_attribute_namespaces_through_the_resolver_and_opens_the_rendition()
 		{
 			int listeners = Trace.Listeners.Count;
 			Hashtable settings = new Hashtable();
 			settings["wordRenditionFilePath"] = string.Empty;
 			XmlDocument doc = new XmlDocument();
-			doc.LoadXml("<topic id=\"t1\"/>");
+			doc.LoadXml("<s:doc xmlns:s=\"urn:s\"><s:p s:id=\"p1\" x:id=\"x1\" xmlns:x=\"urn:x\"/></s:doc>");
+			// A Word rendition of the document, saved before (the folder name is relative off Windows).
+			Directory.CreateDirectory(@"C:\BuddyFile\");
+			File.WriteAllText(@"C:\BuddyFile\pump.docx", "docx");
 
-			// Without the reference resolver beside the extension the hook stops early, yet lets the open go on.
 			Assert.Equal(true, Call("BeforeOpenEventHandler", "/docs/pump.xml", settings, doc.DocumentElement));
-			Assert.Equal(string.Empty, settings["wordRenditionFilePath"]);
+
+			// The resolver beside the extension (Alrarix.XA.EI.ReferenceResolver) made the id in the element's own
+			// namespace a plain attribute; one of another namespace stays.
+			XmlElement p = (XmlElement)doc.DocumentElement.FirstChild;
+			Assert.Equal("p1", p.GetAttribute("id"));
+			Assert.Equal("x1", p.GetAttribute("id", "urn:x"));
+			Assert.Null(p.GetAttributeNode("id", "urn:s"));
+			Assert.Equal(@"C:\BuddyFile\pump.docx", settings["wordRenditionFilePath"]);
 			Assert.Equal(listeners + 1, Trace.Listeners.Count);
 
 			Call("OpenDocxAssistanceCloseLogFile");
