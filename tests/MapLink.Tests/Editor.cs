@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Fenneza.Xpress;
@@ -28,6 +29,7 @@ namespace MapLink.Tests
             App.Documents.Add();
             ActiveDocControl adc = ActiveDocControl.Instance;
             adc.Connect(new Host(App));
+            CloseRefusalBox();
             Set(adc, "autoSave", new AutoSaveManager());
             Call(adc.WordApplication.WrappedOptions, "StoreWordOptions", (object)null);
             Call(adc, "setAppEvents", true);
@@ -64,6 +66,25 @@ namespace MapLink.Tests
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
             }
+        }
+
+        /// <summary>
+        /// The licence refusal is shown to the user in a message box once window messages run: waits for it and closes it.
+        /// </summary>
+        private static void CloseRefusalBox()
+        {
+            bool closed = false;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal);
+                if (box == null) return;
+                box.Close();
+                closed = true;
+            };
+            timer.Start();
+            PumpUntil(() => closed);
+            timer.Dispose();
         }
 
         private static void Call(object target, string method, params object[] arguments)
