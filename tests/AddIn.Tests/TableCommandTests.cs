@@ -45,7 +45,7 @@ namespace AddIn.Tests
                 doc.ActiveWindow.Selection.Collapse(ref start);
                 if (before != null) before(doc);
                 Assert.True(f.Host.AddIn.GetEnabled(f.Control(control)), control + " is disabled");
-                if (control.StartsWith("Toggle")) f.Host.AddIn.OnToggleAction(f.Control(control), true);
+                if (control.StartsWith("Toggle") || control == "TableHeading") f.Host.AddIn.OnToggleAction(f.Control(control), true);
                 else f.Host.AddIn.OnAction(f.Control(control));
                 f.Host.AddIn.OnAction(f.Control("DocumentSave"));
                 XmlDocument saved = new XmlDocument();
@@ -227,6 +227,15 @@ namespace AddIn.Tests
             });
             XmlNode table = Select(Run("TableAutoFormat"), "//s:table")[0];
             Assert.Equal("Shaded", table.Attributes["tabstyle"].Value);
+        }
+
+        [Fact]
+        public void TableHeading_moves_the_row_of_the_caret_into_the_head()
+        {
+            XmlDocument saved = Run("TableHeading");
+            Assert.Equal("thead", Select(saved, "//s:tgroup/*")[0].LocalName);
+            Assert.Equal("Cell 1Cell 2", Select(saved, "//s:tgroup/s:thead")[0].InnerText);
+            Assert.Equal("Cell 3Cell 4", Select(saved, "//s:tgroup/s:tbody")[0].InnerText);
         }
 
         /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop).</summary>

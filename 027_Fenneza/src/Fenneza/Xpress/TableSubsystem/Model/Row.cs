@@ -209,7 +209,14 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         /// <summary>
         /// Is this row a header? (A table head is made up of rows on a header section)
         /// </summary>
-        public Boolean IsHeader { get { return false; } }
+        public Boolean IsHeader
+        {
+            get
+            {
+                TableSectionElementDef section = Owner == null ? null : Owner.Definition as TableSectionElementDef;
+                return section != null && section.HeaderType == SpecializedTableDefinitions.ElementTypeHeaderNonHeader.RepeatingHeader;
+            }
+        }
 
         /// <summary>
         /// The height of this row object

@@ -107,10 +107,56 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
     public override void Execute(Office.CommandBarButton oButton)
     {
+      this.Execute(oButton, this.Pressed != TriState.True);
     }
 
+    /// <summary>
+    /// Moves the rows of the selection into the table's heading section (state true), or from it
+    /// into the first section below it that is not a heading (state false).
+    /// </summary>
     public override void Execute(Office.CommandBarButton oButton, bool state)
     {
+      XpressDocument xDoc = this.XpressDocument;
+      WordSelection selection = GData.appObj.WrappedSelection;
+      selection.SelectRow();
+      xDoc.TableMgr.SelectionChanged(new Events.SelectionData(xDoc, selection, xDoc.Bookmarks.getBookmarkInfo(selection.Range)));
+      TableRange range = xDoc.TableMgr.Range;
+      if(range == null || !range.HasTables || range.Rows.First.Row.IsHeader == state) return;
+
+      XA.Core.SchemaLayoutManager.SpecializedElement.SpecializedTableDefinitions target = null;
+      bool headingSeen = false;
+      foreach(var def in range.Table.Sections.CollectAllowableChildren())
+      {
+        var section = def as XA.Core.SchemaLayoutManager.SpecializedElement.TableSectionElementDef;
+        bool heading = section != null && section.HeaderType == XA.Core.SchemaLayoutManager.SpecializedElement.SpecializedTableDefinitions.ElementTypeHeaderNonHeader.RepeatingHeader;
+        headingSeen |= heading;
+        if(section != null && (state ? heading : headingSeen && !heading)) { target = def; break; }
+      }
+      if(target == null) return;
+
+      int startRow = range.Start.Row - 1;
+      var refresh = new XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.OOXMLTableRefresh(xDoc, range.Data, false);
+      try
+      {
+        range.TableLock.Lock(true);
+        if(xDoc.openXmlSnapshot == null)
+        {
+          xDoc.openXmlSnapshot = new XA.Core.UI.Presentation.MarkupRendition.Util.OpenXmlSnapshot(xDoc, range.Data.WordTable.Range, true);
+        }
+        refresh.CacheMarkup();
+        range.Table.Features.Execute("ChangeRow", this, new XA.Core.TableSubsystem.DataTypes.ChangeRowEventArgs() { Definition = target, Rows = range.Rows });
+        refresh.Refresh();
+      }
+      finally
+      {
+        if(xDoc.openXmlSnapshot != null)
+        {
+          xDoc.openXmlSnapshot.Dispose();
+          xDoc.openXmlSnapshot = null;
+        }
+        range.TableLock.Unlock();
+        xDoc.TableMgr.SelectionChanged(new Events.SelectionData(xDoc, GData.appObj.WrappedSelection, xDoc.Bookmarks.getBookmarkInfo(GData.appObj.WrappedSelection.Range)));
+      }
     }
 
     public override bool RequestDocumentAccess()

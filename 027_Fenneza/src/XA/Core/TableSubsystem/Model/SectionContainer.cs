@@ -94,7 +94,7 @@ namespace XA.Core.TableSubsystem.Model {
 		/// Reads the parent definition through the owner of the first row's section surrogate. The
 		/// table must therefore have at least one row, or First() throws.
 		/// </summary>
-		List<SpecializedTableDefinitions> CollectAllowableChildren() {
+		internal List<SpecializedTableDefinitions> CollectAllowableChildren() {
 			SectionSurrogate tss = (SectionSurrogate)TableContainer.Rows.First().Owner;
 			SpecializedTableDefinitions parentDef = (SpecializedTableDefinitions)tss.Owner.Definition;
 			List<SpecializedTableDefinitions> allowableChildren = new List<SpecializedTableDefinitions>();
