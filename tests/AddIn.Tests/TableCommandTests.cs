@@ -238,6 +238,17 @@ namespace AddIn.Tests
             Assert.Equal("Cell 3Cell 4", Select(saved, "//s:tgroup/s:tbody")[0].InnerText);
         }
 
+        [Fact]
+        public void SplitTable_moves_the_rows_from_the_caret_down_into_a_table_of_their_own()
+        {
+            XmlDocument saved = Run("SplitTable", 2, 2);
+            XmlNodeList tables = Select(saved, "/s:doc/s:table");
+            Assert.Equal(2, tables.Count);
+            Assert.Equal("Cell 1Cell 2", tables[0].InnerText);
+            Assert.Equal("Cell 3Cell 4", tables[1].InnerText);
+            Assert.Equal("p2", tables[1].NextSibling.Attributes["id"].Value);
+        }
+
         /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop).</summary>
         private static void WhenDialogShows(Action<Form> act)
         {
