@@ -228,6 +228,13 @@ namespace AddIn.Tests
             });
         }
 
+        [Fact]
+        public void An_entity_reference_in_the_text_is_saved_as_a_reference()
+        {
+            Run(text => text.Replace("<doc ", "<!DOCTYPE doc [<!ENTITY co \"Example Co.\">]>\n<doc ").Replace("The last paragraph.", "The last &co; paragraph."),
+                doc => { }, saved => Assert.Equal("The last &co; paragraph.", Select1(saved, "//s:p[@id='p2']").InnerXml));
+        }
+
         /// <summary>Opens a copy of the sample (its text changed by edit), runs the command, saves, checks the XML, closes.</summary>
         private void Run(Func<string, string> edit, Action<Word.Document> command, Action<XmlDocument> check)
         {

@@ -8,7 +8,7 @@ namespace Fenneza.Xpress
     public partial class EmphasisManager
     {
         /// <summary>
-        /// Replaces the text of the emphasis (in Word and in its XOM node) with the fragment and
+        /// Replaces the text of the emphasis (in Word, and in its XOM node unless that holds an entity reference) with the fragment and
         /// puts its bookmark back over the new text, which it returns (null for a node that is no
         /// emphasis). newEmphasisName, when given, renames the emphasis node. deleteEmphasis: the
         /// old text is replaced under the document's revision tracking (it stays as a tracked
@@ -36,7 +36,8 @@ namespace Fenneza.Xpress
                 info.Emph_BK = bookmark;
                 EmphInfoBookmarkMap[bookmarkName] = info;
 
-                emphasisNode.InnerText = fragment ?? string.Empty;
+                // A text entity's node keeps its entity reference: only the text shown changes.
+                if (!(emphasisNode.FirstChild is XmlEntityReference)) emphasisNode.InnerText = fragment ?? string.Empty;
                 if (!string.IsNullOrEmpty(newEmphasisName) && newEmphasisName != emphasisNode.LocalName)
                 {
                     XmlNode renamed = XmlUtils.RecreateNode(emphasisNode, newEmphasisName);
