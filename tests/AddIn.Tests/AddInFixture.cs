@@ -27,6 +27,7 @@ namespace AddIn.Tests
             App = new Word.Application();
             Host = new WordHost(App);
             Host.Start();
+            CloseRefusalBox();
             RefusedAtLicenceCheck = ActiveDocControl.Instance.GetUI() == null;
             StartState = Host.State.ToDictionary(kv => kv.Key, kv => new Dictionary<string, object>(kv.Value));
         }
@@ -72,6 +73,30 @@ namespace AddIn.Tests
         public RibbonControl Control(string id)
         {
             return new RibbonControl(id, App.ActiveWindow, string.Empty);
+        }
+
+        /// <summary>
+        /// The licence refusal is shown to the user in a message box once window messages run: waits for it and closes it.
+        /// </summary>
+        private static void CloseRefusalBox()
+        {
+            bool closed = false;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                System.Windows.Forms.Form box = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault(form => form.Modal);
+                if (box == null) return;
+                box.Close();
+                closed = true;
+            };
+            timer.Start();
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!closed && DateTime.Now < end)
+            {
+                System.Windows.Forms.Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            timer.Dispose();
         }
 
         private static void Call(object target, string method, params object[] arguments)
