@@ -1,12 +1,10 @@
 using System;
 using System.IO;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using Fenneza.Xpress;
 using Fenneza.Xpress.AutoSave;
 using Fenneza.Xpress.Remoting;
 using Fenneza.Xpress.UI;
-using HarmonyLib;
 using WordAddInHost;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
@@ -16,20 +14,13 @@ namespace ExportImport.Tests
     /// <summary>
     /// Word with the add-in started as Word starts it (WordAddInHost), the objects ActiveDocControl.Connect creates
     /// after its licence check (no licence is made or read), and Sample.xml open in the editor. Word is found by
-    /// Marshal.GetActiveObject("Word.Application") as in Windows' running object table.
+    /// Marshal.GetActiveObject("Word.Application"), which the Word stand-in answers as Windows' running object table does.
     /// </summary>
     public sealed class WordFixture : IDisposable
     {
-        private static Word.Application running;
-
         public WordFixture()
         {
-            new Harmony("ExportImport.Tests").Patch(
-                typeof(Marshal).GetMethod("GetActiveObject", new[] { typeof(string) }),
-                prefix: new HarmonyMethod(typeof(WordFixture).GetMethod("RunningObject", BindingFlags.NonPublic | BindingFlags.Static)));
-
             App = new Word.Application();
-            running = App;
             Host = new WordHost(App);
             Host.Start();
 
@@ -55,12 +46,6 @@ namespace ExportImport.Tests
         public static string Folder
         {
             get { return Path.GetDirectoryName(typeof(WordFixture).Assembly.Location); }
-        }
-
-        private static bool RunningObject(string progID, ref object __result)
-        {
-            __result = progID == "Word.Application" ? running : null;
-            return false;
         }
 
         private static void Call(object target, string method, params object[] arguments)
