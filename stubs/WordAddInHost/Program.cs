@@ -1,10 +1,10 @@
 // Stand-in for Word's part in loading the add-in (Word itself can't be had here). It does what Word does and no
 // more: creates the Word application (the in-memory Word stand-in), creates the add-in's Connect, calls
-// OnConnection and OnStartupComplete, asks for the ribbon (GetCustomUI), hands over the ribbon object (OnLoad),
-// opens the document named on the command line, runs the ribbon actions named after it (the callback each control
-// names in the ribbon XML, with an IRibbonControl for that control), presses the keys named as key:KEYS (Keys names
-// joined by '+', e.g. key:Control+B, pressed in Word's document window through the Windows API stand-in) and shuts
-// the add-in down (OnBeginShutdown).
+// OnConnection, hands it the custom task-pane factory (CTPFactoryAvailable), calls OnStartupComplete, asks for the
+// ribbon (GetCustomUI), hands over the ribbon object (OnLoad), opens the document named on the command line, runs
+// the ribbon actions named after it (the callback each control names in the ribbon XML, with an IRibbonControl for
+// that control), presses the keys named as key:KEYS (Keys names joined by '+', e.g. key:Control+B, pressed in Word's
+// document window through the Windows API stand-in) and shuts the add-in down (OnBeginShutdown).
 // A word rightclick:ITEM right-clicks at the selection and picks ITEM of the add-in's menu (captions joined by '/').
 // Usage: WordAddInHost.exe <document> [controlId | key:KEYS | rightclick:ITEM ...]
 using System;
@@ -97,6 +97,10 @@ namespace WordAddInHost
             }
             Array custom = new object[0];
             addIn.OnConnection(app, ext_ConnectMode.ext_cm_Startup, this, ref custom);
+            // An add-in that hosts custom task panes gets Word's task-pane factory once it has connected.
+            ICustomTaskPaneConsumer consumer = addIn as ICustomTaskPaneConsumer;
+            if (consumer != null)
+                consumer.CTPFactoryAvailable(((Word.ApplicationClass)app).CTPFactory);
             addIn.OnStartupComplete(ref custom);
 
             RibbonXml = addIn.GetCustomUI("Microsoft.Word.Document");

@@ -48,14 +48,32 @@ namespace AddIn.Tests
         {
             f.OpenSampleBehindLicenceCheck();
             object path = Path.Combine(AddInFixture.TestFolder, "DitaMap.xml");
-            return f.App.Documents.Open(ref path);
+            f.App.Documents.Open(ref path);
+            // The add-in shows the map in a Word document of its own.
+            return f.App.ActiveDocument;
         }
 
+        /// <summary>
+        /// Closes the map as a user does who answers No when the add-in asks to save it; the boxes of errors reported
+        /// earlier (the add-in shows them once window messages run) are closed with OK.
+        /// </summary>
         private static void Close(Word.Document doc)
         {
-            object save = false;
+            object save = Word.WdSaveOptions.wdDoNotSaveChanges;
             object missing = System.Type.Missing;
-            doc.Close(ref save, ref missing, ref missing);
+            using (Timer answer = new Timer { Interval = 50 })
+            {
+                answer.Tick += (sender, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal);
+                    List<Button> buttons = box == null ? new List<Button>() : All(box).OfType<Button>().ToList();
+                    Button no = buttons.FirstOrDefault(b => b.Text == "No") ?? buttons.FirstOrDefault(b => b.Text == "OK");
+                    if (no != null)
+                        no.PerformClick();
+                };
+                answer.Start();
+                doc.Close(ref save, ref missing, ref missing);
+            }
         }
 
         [Fact]
@@ -81,6 +99,36 @@ namespace AddIn.Tests
             finally
             {
                 Close(map);
+            }
+        }
+
+        [Fact]
+        public void The_properties_button_shows_its_pane_in_Words_window_and_hides_it_again_and_closing_the_map_removes_it()
+        {
+            Word.Document map = OpenMap();
+            Word.ApplicationClass word = (Word.ApplicationClass)f.App;
+            try
+            {
+                // The add-in's pane comes from the factory Word handed it (CTPFactoryAvailable) and holds 039's pane.
+                f.Host.AddIn.OnAction(f.Control("DitaProperties"));
+                Control docPane = Pane(ActiveDocControl.Instance.CurrentXpressDoc.XomRoot, "docLevelTaskpane");
+                Word.CustomTaskPaneClass pane = word.CustomTaskPanes.Single(p => All((Control)p.ContentControl).Contains(docPane));
+                Assert.True(pane.Visible);
+                Assert.Same(f.App.ActiveWindow, pane.Window);
+
+                // A user's second click comes later than the 5 ms in which the add-in takes a click for the same one.
+                System.Threading.Thread.Sleep(20);
+                f.Host.AddIn.OnAction(f.Control("DitaProperties"));
+                Assert.False(pane.Visible);
+
+                Close(map);
+                map = null;
+                Assert.DoesNotContain(pane, word.CustomTaskPanes);
+            }
+            finally
+            {
+                if (map != null)
+                    Close(map);
             }
         }
 
