@@ -106,9 +106,14 @@ namespace AddIn.Tests
             Assert.Equal("image/png", contentType);
         }
 
-        [Fact(Skip = "Run after the structure commands' tests in the same add-in, the drop overflows the stack (the test host dies); alone it passes. Cause not yet found.")]
+        [Fact]
         public void A_CMS_topic_dropped_on_a_map_goes_in_as_a_topicref()
         {
+            // A paragraph of the sample on the clipboard: each selection change in the map asks whether it can be pasted
+            // there (converted under the map's recursive topicrefs).
+            int at = f.App.ActiveDocument.Content.Text.IndexOf("A paragraph", StringComparison.Ordinal);
+            f.App.Selection.SetRange(at, at);
+            Assert.Contains("Component", f.Host.RightClick("Component/Paragraph/Copy"));
             object path = Path.Combine(AddInFixture.TestFolder, "DitaMap.xml");
             Word.Document map = f.App.Documents.Open(ref path);
             try
@@ -131,6 +136,7 @@ namespace AddIn.Tests
             {
                 object save = false, missing = Type.Missing;
                 map.Close(ref save, ref missing, ref missing);
+                System.Windows.Forms.Clipboard.Clear();
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using Fenneza.Xpress;
@@ -23,6 +24,8 @@ namespace XA.Core.ClipboardOps.ConvertToPaste
         XmlNode mClipboardMultipart;
         SchemaDefCollection mSdc;
         SchemaDefCollection mFilteredCollection;
+        // The definitions being searched below, by name: a recursive schema's definitions hold themselves.
+        HashSet<string> mSearchedParents = new HashSet<string>();
 
         public ConvertoPaste(XmlNode clipboardMultipart, SchemaDefCollection sdc, bool addRequired = false)
         {
@@ -127,10 +130,12 @@ namespace XA.Core.ClipboardOps.ConvertToPaste
                     parentSchemaDefCollection.Add(def.clone());
                     matchFound = true;
                 }
-                else
+                else if (mSearchedParents.Add(def.Name))
                 {
                     SchemaDefCollection sdc = new SchemaDefCollection();
-                    if (filterElementDefsRecursive(def.DependentChildren, exportedNode, sdc))
+                    bool found = filterElementDefsRecursive(def.DependentChildren, exportedNode, sdc);
+                    mSearchedParents.Remove(def.Name);
+                    if (found)
                     {
                         // Tables and media are never used as intermediate wrappers, so a match
                         // found below one of them is dropped.
