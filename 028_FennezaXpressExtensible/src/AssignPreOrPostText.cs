@@ -53,7 +53,7 @@ namespace Fenneza.Xpress.Extensible
             {
                 Assembly myAssembly = Assembly.GetExecutingAssembly();
                 string appPath_Assembly = myAssembly.Location;
-                int end = appPath_Assembly.LastIndexOf(@"\");
+                int end = appPath_Assembly.LastIndexOf(Path.DirectorySeparatorChar);
                 return appPath_Assembly.Substring(0, end + 1);
             }
         }
@@ -67,7 +67,7 @@ namespace Fenneza.Xpress.Extensible
             try
             {
                 string final = null;
-                if (AppPath.EndsWith("\\")) 
+                if (AppPath.EndsWith(Path.DirectorySeparatorChar.ToString())) 
                 {
                     final = AppPath + "AssignNodePreOrPost.txt";
                 }

@@ -11,7 +11,7 @@ using global::System.Xml.Linq;
 
 namespace Microsoft.Office.Interop.Word
 {
-    internal static class WordprocessingML
+    internal static partial class WordprocessingML
     {
         internal static readonly XNamespace W = "http://schemas.openxmlformats.org/wordprocessingml/2006/main";
         internal static readonly XNamespace WP = "http://schemas.openxmlformats.org/drawingml/2006/wordprocessingDrawing";
@@ -71,6 +71,7 @@ namespace Microsoft.Office.Interop.Word
                         if (x.Name == W + "t") { story.Insert(at, x.Value); at += x.Value.Length; }
                         else if (x.Name == W + "tab") { story.Insert(at, "\t"); at++; }
                         else if (x.Name == W + "br") { story.Insert(at, BreakChar((string)x.Attribute(W + "type"))); at++; }
+                        else if (x.Name == W + "fldChar" || x.Name == W + "instrText") FieldPart(story, x, at, document);
                     }
                     foreach (var box in e.Descendants(W + "txbxContent").Take(1))
                     {

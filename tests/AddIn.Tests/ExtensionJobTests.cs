@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Xml;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+namespace AddIn.Tests
+{
+    /// <summary>
+    /// Behind the licence check: extensions the add-in's configuration joins doing their jobs on documents of the
+    /// sample type (each a copy of the sample with what the job acts on).
+    /// </summary>
+    [Collection("AddIn")]
+    public class ExtensionJobTests
+    {
+        private readonly AddInFixture f;
+        public ExtensionJobTests(AddInFixture fixture)
+        {
+            f = fixture;
+        }
+
+        [Fact]
+        public void AssignPortionmarks_shows_the_classification_before_the_summary()
+        {
+            string path = Copy("</title>", "</title><summary classification=\"S\">In short.</summary>");
+            Word.Document doc = Open(path);
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("AssignPortionmarks"));
+
+                // The field the add-in put before the summary's text shows the classification.
+                Assert.Matches(@"\(S\)\s+In short\.", doc.Content.Text);
+            }
+            finally
+            {
+                Close(doc, path);
+            }
+        }
+
+        private string Copy(string find, string replacement)
+        {
+            f.OpenSampleBehindLicenceCheck();
+            string path = Path.Combine(Path.GetTempPath(), "job-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(path, File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml")).Replace(find, replacement));
+            return path;
+        }
+
+        private Word.Document Open(string path)
+        {
+            object file = path;
+            f.App.Documents.Open(ref file);
+            return f.App.ActiveDocument;
+        }
+
+        private static XmlDocument Saved(string path)
+        {
+            XmlDocument saved = new XmlDocument();
+            saved.Load(path);
+            return saved;
+        }
+
+        private static void Close(Word.Document doc, string path)
+        {
+            // The changes are dropped (the add-in would otherwise ask whether to save them).
+            doc.Saved = true;
+            object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+            doc.Close(ref no, ref missing, ref missing);
+            File.Delete(path);
+        }
+    }
+}
