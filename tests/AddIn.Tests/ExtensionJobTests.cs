@@ -37,6 +37,27 @@ namespace AddIn.Tests
             }
         }
 
+        [Fact]
+        public void A_sample_document_opens_with_the_attributes_written_in_its_namespace_made_plain()
+        {
+            // Before the document opens, the OpenDocx assistance (034, the sample namespace's BeforeOpen) has its
+            // resolver take the attribute out of the element's namespace, where the schema does not declare it.
+            string path = Copy("<p id=\"p2\">", "<p xmlns:s=\"urn:xpressauthor:sample\" s:id=\"p2\" s:lang=\"de\">");
+            Word.Document doc = Open(path);
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+
+                XmlElement p2 = (XmlElement)Saved(path).SelectSingleNode("//*[@id='p2']");
+                Assert.Equal("de", p2.GetAttribute("lang"));
+                Assert.False(p2.HasAttribute("lang", "urn:xpressauthor:sample"));
+            }
+            finally
+            {
+                Close(doc, path);
+            }
+        }
+
         private string Copy(string find, string replacement)
         {
             f.OpenSampleBehindLicenceCheck();
