@@ -38,6 +38,7 @@ namespace AddIn.Tests
             Word.Document doc = f.App.ActiveDocument;
             try
             {
+                CloseOpenErrorBoxes();
                 if (row > 0) doc.Tables[1].Cell(row, column).Range.Select();
                 else if (row == 0) doc.ActiveWindow.Selection.SetRange(ParagraphStart(doc), ParagraphStart(doc) + 2);
                 else doc.ActiveWindow.Selection.SetRange(ParagraphStart(doc) + column, ParagraphStart(doc) + column);
@@ -251,19 +252,56 @@ namespace AddIn.Tests
             Assert.Equal("p2", tables[1].NextSibling.Attributes["id"].Value);
         }
 
-        /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop).</summary>
-        private static void WhenDialogShows(Action<Form> act)
+        [Fact]
+        public void TestDialog_runs_the_chosen_test_and_reports_its_result()
+        {
+            bool reported = false;
+            WhenDialogShows(form =>
+            {
+                ((NumericUpDown)form.Controls.Find("upDownIterations", true).FirstOrDefault() ?? form.Controls.OfType<NumericUpDown>().First()).Value = 0;
+                form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                WhenDialogShows(box => { reported = true; box.Close(); }, "MessageBoxForm");
+            }, "TableFunctionTest");
+            XmlDocument saved = Run("TestDialog");
+            Assert.True(reported);
+            // One pass of the first test (Heading Rows Repeat) moves the caret's row into the head.
+            Assert.Equal("Cell 1Cell 2", Select(saved, "//s:tgroup/s:thead")[0].InnerText);
+        }
+
+        /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop); with a
+        /// type name, on the next shown form of that type (a message box is a MessageBoxForm).</summary>
+        private static void WhenDialogShows(Action<Form> act, string type = null)
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(x => type == null ? x.Modal && x.GetType().Name != "MessageBoxForm" : x.Visible && x.GetType().Name == type);
                 if (form == null) return;
                 timer.Stop();
                 timer.Dispose();
                 act(form);
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// Opening a document makes Word save it, and the add-in, handling that save before the document is open,
+        /// reports an error in a message box once window messages run (documents area): the user closes it.
+        /// </summary>
+        private static void CloseOpenErrorBoxes()
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()) box.Close();
+            };
+            timer.Start();
+            for (int i = 0; i < 10; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            timer.Dispose();
         }
 
         private static string[] Texts(XmlNodeList nodes)
