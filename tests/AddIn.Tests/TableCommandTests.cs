@@ -268,14 +268,44 @@ namespace AddIn.Tests
             Assert.Equal("Cell 1Cell 2", Select(saved, "//s:tgroup/s:thead")[0].InnerText);
         }
 
+        [Fact]
+        public void PageLayout_stores_the_orientation_chosen_in_its_dialog_with_the_section_break()
+        {
+            WhenDialogShows(form =>
+            {
+                form.Controls.OfType<RadioButton>().First(b => b.Text == "Landscape").Checked = true;
+                form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            }, "PageSetup");
+            XmlDocument saved = Run("PageLayout", -1, 39, doc => f.Host.AddIn.OnAction(f.Control("InsertSectionBreak")));
+            // The table starts the section (its break put there first); its page setup is kept with it.
+            XmlDocument pageData = new XmlDocument();
+            pageData.LoadXml(Select(saved, "//s:table")[0].ChildNodes.OfType<XmlCDataSection>().Single().Value);
+            Assert.Equal("landscape", pageData.DocumentElement.Attributes["orientationType"].Value);
+        }
+
+        [Fact]
+        public void SetColumns_at_an_insertion_point_gives_the_document_the_columns_of_its_dialog()
+        {
+            WhenDialogShows(form =>
+            {
+                form.Controls.Find("Columns", true)[0].Text = "2";
+                form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            }, "WordDialog");
+            // What the columns apply to stays 0, the whole document: the page setup the document keeps has two columns.
+            XmlNode root = Run("SetColumns2", -1, 39).DocumentElement;
+            XmlDocument pageData = new XmlDocument();
+            pageData.LoadXml(root.ChildNodes.OfType<XmlCDataSection>().Single().Value);
+            Assert.Equal(2, pageData.SelectNodes("/WordSection/Columns/Column").Count);
+        }
+
         /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop); with a
-        /// type name, on the next shown form of that type (a message box is a MessageBoxForm).</summary>
+        /// type or form name, on the next shown form of that type or name (a message box is a MessageBoxForm).</summary>
         private static void WhenDialogShows(Action<Form> act, string type = null)
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(x => type == null ? x.Modal && x.GetType().Name != "MessageBoxForm" : x.Visible && x.GetType().Name == type);
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(x => type == null ? x.Modal && x.GetType().Name != "MessageBoxForm" : x.Visible && (x.GetType().Name == type || x.Name == type));
                 if (form == null) return;
                 timer.Stop();
                 timer.Dispose();

@@ -68,7 +68,7 @@ namespace Microsoft.Office.Interop.Word
 
     /// <summary>A built-in dialog: Display shows it and keeps what the user typed in Name (-1 for OK, 0 for Cancel);
     /// Show does the same and then, for File Open, opens the file.</summary>
-    public class DialogClass : Dialog
+    public partial class DialogClass : Dialog
     {
         private readonly ApplicationClass application;
         private readonly WdWordDialog type;

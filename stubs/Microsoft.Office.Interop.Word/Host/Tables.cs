@@ -1,11 +1,13 @@
 // Stand-in for Word (in-memory host): the table, break and page-layout members the product's table commands call
 // (cells' predecessors, row marks, auto-fit, selecting rows and columns, text orientation, paragraph formats,
-// sections and their breaks).
+// sections and their breaks; the settings of the Split Cells and Columns dialogs).
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
 using global::System.Linq;
+using global::System.Globalization;
 using global::System.Runtime.CompilerServices;
+using global::System.Windows.Forms;
 
 namespace Microsoft.Office.Interop.Word
 {
@@ -338,5 +340,85 @@ namespace Microsoft.Office.Interop.Word
         public Range Range { get { return new RangeClass(document.Main, Start, End); } }
         public HeadersFooters Headers { get { return new HeadersFootersClass(true); } }
         public HeadersFooters Footers { get { return new HeadersFootersClass(false); } }
+    }
+
+    /// <summary>
+    /// Settings of Word's Split Cells and Columns dialogs. The commands read them late-bound through the Dialog type
+    /// itself, so they are declared on it.
+    /// </summary>
+    public partial interface Dialog
+    {
+        object NumColumns { get; set; }
+        object NumRows { get; set; }
+        object MergeBeforeSplit { get; set; }
+        object Columns { get; set; }
+        short ApplyColsTo { get; set; }
+    }
+
+    /// <summary>
+    /// Split Cells (columns and rows to split into, merge the cells first: 2, 1, yes as in Word) and Columns (how many
+    /// columns, the selection's section's count to start with; what they apply to: 0 the whole document, 1 this point
+    /// forward, else the selection's sections). Their dialogs show a field for each setting, named after it (a number;
+    /// 0 / 1 for a flag); Show on Columns then gives those sections the columns.
+    /// </summary>
+    public partial class DialogClass
+    {
+        public object NumColumns { get; set; } = 2;
+        public object NumRows { get; set; } = 1;
+        public object MergeBeforeSplit { get; set; } = 1;
+        public object Columns { get; set; }
+        public short ApplyColsTo { get; set; }
+
+        private string[] Fields
+        {
+            get
+            {
+                if (type == WdWordDialog.wdDialogTableSplitCells) return new[] { "NumColumns", "NumRows", "MergeBeforeSplit" };
+                if (type == WdWordDialog.wdDialogFormatColumns) return new[] { "Columns", "ApplyColsTo" };
+                return null;
+            }
+        }
+
+        int Dialog.Display(ref object TimeOut)
+        {
+            var fields = Fields;
+            if (fields == null) return Display(ref TimeOut);
+            if (Columns == null) Columns = application.Selection.Range.Sections.First.PageSetup.TextColumns.Count;
+            using (var form = new Form { Text = type.ToString(), Name = "WordDialog", Width = 300, Height = 80 + 30 * fields.Length })
+            {
+                for (var i = 0; i < fields.Length; i++)
+                {
+                    form.Controls.Add(new Label { Text = fields[i], Left = 8, Top = 10 + 30 * i, Width = 140 });
+                    form.Controls.Add(new TextBox { Name = fields[i], Text = Convert.ToString(GetType().GetProperty(fields[i]).GetValue(this), CultureInfo.InvariantCulture), Left = 150, Top = 8 + 30 * i, Width = 60 });
+                }
+                var ok = new Button { Name = "OK", Text = "OK", Left = 120, Top = 8 + 30 * fields.Length, DialogResult = DialogResult.OK };
+                var cancel = new Button { Name = "Cancel", Text = "Cancel", Left = 200, Top = 8 + 30 * fields.Length, DialogResult = DialogResult.Cancel };
+                form.Controls.AddRange(new Control[] { ok, cancel });
+                form.AcceptButton = ok;
+                form.CancelButton = cancel;
+                if (form.ShowDialog() != DialogResult.OK) return 0;
+                foreach (var name in fields)
+                {
+                    var property = GetType().GetProperty(name);
+                    var value = int.Parse(form.Controls[name].Text, CultureInfo.InvariantCulture);
+                    property.SetValue(this, property.PropertyType == typeof(short) ? (object)(short)value : value);
+                }
+                return -1;
+            }
+        }
+
+        int Dialog.Show(ref object TimeOut)
+        {
+            if (Fields == null) return Show(ref TimeOut);
+            var result = ((Dialog)this).Display(ref TimeOut);
+            if (result == -1 && type == WdWordDialog.wdDialogFormatColumns)
+            {
+                var at = application.Selection.Range.Sections;
+                var all = ((_Document)application.ActiveDocument).Sections.Cast<Section>();
+                var to = ApplyColsTo == 0 ? all : ApplyColsTo == 1 ? all.Where(s => s.Index >= at.First.Index) : at.Cast<Section>();
+                foreach (var section in to.ToList()) section.PageSetup.TextColumns.SetCount(Convert.ToInt32(Columns, CultureInfo.InvariantCulture));
+            }
+            return result;
+        }
     }
 }
