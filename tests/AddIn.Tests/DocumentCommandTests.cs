@@ -49,6 +49,90 @@ namespace AddIn.Tests
             }
         }
 
+        /// <summary>
+        /// Opens a copy of the sample (as Word opens a file) and runs the body on it, then closes every document the
+        /// body opened and deletes the copy and the files named.
+        /// </summary>
+        private void OnCopy(Action<string> body, params string[] made)
+        {
+            OnSample(() =>
+            {
+                string copy = Path.Combine(Path.GetTempPath(), "DocumentCommandTests-copy.xml");
+                File.Copy(SamplePath, copy, true);
+                var before = new System.Collections.Generic.List<Word.Document>();
+                foreach (Word.Document d in f.App.Documents) before.Add(d);
+                try
+                {
+                    object path = copy;
+                    f.App.Documents.Open(ref path);
+                    body(copy);
+                }
+                finally
+                {
+                    foreach (Word.Document d in f.App.Documents)
+                    {
+                        if (before.Contains(d)) continue;
+                        d.Saved = true;
+                        object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                        d.Close(ref no, ref missing, ref missing);
+                    }
+                    File.Delete(copy);
+                    foreach (string file in made) File.Delete(file);
+                    f.OpenSampleBehindLicenceCheck();
+                }
+            });
+        }
+
+        /// <summary>Acts on the next visible form of that type when it shows (a WinForms timer ticks in the dialog's loop).</summary>
+        private static void WhenShown(string formType, Action<System.Windows.Forms.Form> act)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+                {
+                    if (form.GetType().Name != formType || !form.Visible) continue;
+                    timer.Stop();
+                    timer.Dispose();
+                    act(form);
+                    return;
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>The controls of a form of that type, in the order they were added.</summary>
+        private static System.Collections.Generic.List<System.Windows.Forms.Control> All<T>(System.Windows.Forms.Control parent)
+        {
+            var found = new System.Collections.Generic.List<System.Windows.Forms.Control>();
+            foreach (System.Windows.Forms.Control c in parent.Controls)
+            {
+                if (c is T) found.Add(c);
+                found.AddRange(All<T>(c));
+            }
+            return found;
+        }
+
+        private static System.Windows.Forms.Button Button(System.Windows.Forms.Form form, string text)
+        {
+            return (System.Windows.Forms.Button)All<System.Windows.Forms.Button>(form).Find(b => b.Text == text || b.Name == text);
+        }
+
+        /// <summary>Types the file name in the file dialog (Mono's: the second combo box) and presses its button.</summary>
+        private static void ChooseFile(string file, string button)
+        {
+            WhenShown("DialogForm", form =>
+            {
+                All<System.Windows.Forms.ComboBox>(form)[1].Text = file;
+                Button(form, button).PerformClick();
+            });
+        }
+
+        private XpressDocument Current
+        {
+            get { return ActiveDocControl.Instance.WordApplication.DocumentCollection.GetXpressDocument(f.App.ActiveDocument.FullName); }
+        }
+
         private static XmlDocument Load(string path)
         {
             XmlDocument doc = new XmlDocument();
@@ -272,6 +356,195 @@ namespace AddIn.Tests
                 Console.SetOut(output);
                 Clipboard.Instance.Visible = false;
             }
+        }
+        [Fact]
+        public void DocumentOpen_opens_the_file_chosen_in_the_dialog()
+        {
+            OnCopy(copy =>
+            {
+                string chosen = Path.Combine(Path.GetTempPath(), "DocumentCommandTests-open.xml");
+                File.Copy(copy, chosen, true);
+                ChooseFile(chosen, "Open");
+                f.Host.AddIn.OnAction(f.Control("DocumentOpen"));
+
+                Assert.True(ActiveDocControl.Instance.IsDocOpen(chosen));
+                Assert.Equal("doc", Current.DataManager.DocumentRoot.LocalName);
+                Assert.Contains("The last paragraph.", f.App.ActiveDocument.Content.Text);
+            }, Path.Combine(Path.GetTempPath(), "DocumentCommandTests-open.xml"));
+        }
+
+        [Fact]
+        public void DocumentSaveAs_writes_the_document_under_the_chosen_name()
+        {
+            string target = Path.Combine(Path.GetTempPath(), "DocumentCommandTests-saved.xml");
+            OnCopy(copy =>
+            {
+                ChooseFile(target, "Save");
+                f.Host.AddIn.OnAction(f.Control("DocumentSaveAs"));
+
+                Assert.Equal(Elements(Load(copy)), Elements(Load(target)));
+                Assert.True(ActiveDocControl.Instance.IsDocOpen(target));
+                Assert.True(f.App.ActiveDocument.Saved);
+            }, target);
+        }
+
+        [Fact]
+        public void DocumentAttributes_sets_the_root_attribute_typed_in_the_dialog()
+        {
+            OnCopy(copy =>
+            {
+                WhenShown("AttributePanel", form =>
+                {
+                    All<System.Windows.Forms.TextBox>(form).Find(t => t.Text == "en").Text = "fr";
+                    Button(form, "okButton").PerformClick();
+                });
+                f.Host.AddIn.OnAction(f.Control("DocumentAttributes"));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+
+                Assert.Equal("fr", Load(copy).DocumentElement.GetAttribute("lang"));
+            });
+        }
+
+        [Fact]
+        public void FindAndReplace_replaces_all_the_found_text()
+        {
+            OnCopy(copy =>
+            {
+                f.Host.AddIn.OnAction(f.Control("FindAndReplaceReplace"));
+                var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
+                try
+                {
+                    All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "findWhatComboBox").Text = "last";
+                    All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "replaceWithComboBox").Text = "final";
+                    // Replace All ends telling how many were replaced, in a message box.
+                    WhenShown("MessageBoxForm", box => box.Close());
+                    Button(form, "replaceAllButton").PerformClick();
+                }
+                finally
+                {
+                    form.Close();
+                }
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+
+                Assert.Contains("p:The final paragraph.|", Elements(Load(copy)));
+            });
+        }
+
+        [Fact]
+        public void SpellChecker_reports_the_check_complete()
+        {
+            OnCopy(copy =>
+            {
+                string shown = null;
+                WhenShown("MessageBoxForm", form =>
+                {
+                    // Mono's message box draws its text (no label): its field msgbox_text.
+                    shown = (string)form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                    form.Close();
+                });
+                f.Host.AddIn.OnAction(f.Control("SpellChecker"));
+                for (int i = 0; i < 100 && shown == null; i++)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+
+                Assert.Equal(new System.Resources.ResourceManager("XA.Core.Properties.Resources", typeof(ActiveDocControl).Assembly).GetString("SpellCheckComplete"), shown);
+            });
+        }
+
+        [Fact]
+        public void ExportDocument_writes_the_review_document_holding_the_XML()
+        {
+            string review = Path.Combine(Environment.CurrentDirectory, "Sample_review.docx");
+            OnSample(() =>
+            {
+                try
+                {
+                    f.Host.AddIn.OnAction(f.Control("ExportDocument"));
+
+                    using (var docx = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(review, false))
+                    {
+                        Assert.Contains("The last paragraph.", docx.MainDocumentPart.Document.InnerText);
+                        var embedded = new XmlDocument();
+                        embedded.Load(System.Linq.Enumerable.Single(docx.MainDocumentPart.CustomXmlParts).GetStream());
+                        Assert.Equal("doc", embedded.DocumentElement.LastChild.LocalName);
+                    }
+                }
+                finally
+                {
+                    File.Delete(review);
+                }
+            });
+        }
+
+        [Fact]
+        public void ImportDocument_reads_the_review_document_back_as_XML()
+        {
+            string review = Path.Combine(Environment.CurrentDirectory, "Sample_review.docx");
+            string imported = Path.Combine(Environment.CurrentDirectory, "Sample_imported.xml");
+            OnSample(() =>
+            {
+                try
+                {
+                    f.Host.AddIn.OnAction(f.Control("ExportDocument"));
+                    f.Host.AddIn.OnAction(f.Control("ImportDocument"));
+
+                    Assert.Equal(Elements(Load(SamplePath)), Elements(Load(imported)));
+                }
+                finally
+                {
+                    File.Delete(review);
+                    File.Delete(imported);
+                }
+            });
+        }
+
+        [Fact]
+        public void DocumentOpenWord_opens_the_file_named_in_Words_dialog()
+        {
+            string chosen = Path.Combine(Path.GetTempPath(), "DocumentCommandTests-word.xml");
+            OnCopy(copy =>
+            {
+                File.Copy(copy, chosen, true);
+                WhenShown("Form", form =>
+                {
+                    form.Controls["Name"].Text = chosen;
+                    Button(form, "OK").PerformClick();
+                });
+                f.Host.AddIn.OnAction(f.Control("DocumentOpenWord"));
+
+                Assert.True(ActiveDocControl.Instance.IsDocOpen(chosen));
+                Assert.Equal("doc", Current.DataManager.DocumentRoot.LocalName);
+            }, chosen);
+        }
+
+        [Fact]
+        public void WordDialogEdit_inserts_the_symbol_chosen_in_Words_dialog()
+        {
+            OnCopy(copy =>
+            {
+                // The caret before "last" (the first position whose text reads so).
+                Word.Document doc = f.App.ActiveDocument;
+                for (int i = 0; i < doc.Content.End; i++)
+                {
+                    object s = i, e = i + 4;
+                    Word.Range r = doc.Range(ref s, ref e);
+                    if (r.Text != "last") continue;
+                    r.SetRange(i, i);
+                    r.Select();
+                    break;
+                }
+                WhenShown("Form", form =>
+                {
+                    form.Controls["Name"].Text = "\u00a7";
+                    Button(form, "OK").PerformClick();
+                });
+                f.Host.AddIn.OnAction(f.Control("WordDialogEdit"));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+
+                Assert.Contains("p:The \u00a7last paragraph.|", Elements(Load(copy)));
+            });
         }
     }
 }

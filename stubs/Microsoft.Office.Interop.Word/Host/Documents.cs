@@ -1,8 +1,10 @@
 // Stand-in for Word (in-memory host): what the product's document commands call on Word. The recent-files list
 // (kept in memory, newest first, at most Maximum entries), Word's built-in dialogs (a plain form with the dialog's
-// file name field and OK / Cancel; Show on the File Open dialog opens the named file), the installed languages (the
-// cultures .NET knows), a range's language and its proofing. No proofing tools are installed with the stand-in, so
-// as in Word without them, a range has no spelling errors and a word no suggestions.
+// file name field and OK / Cancel, keeping the settings the product sets; Show on the File Open dialog opens the named
+// file; Insert Symbol's CharNum is the code of the character typed), the installed languages (the cultures .NET
+// knows), a range's or the selection's language and its proofing, InsertSymbol, Find on a range or the selection
+// (plain text), and the customization context. No proofing tools are installed with the stand-in, so as in Word
+// without them, a range has no spelling errors and a word no suggestions.
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
@@ -19,6 +21,9 @@ namespace Microsoft.Office.Interop.Word
         public RecentFiles RecentFiles { get { return recentFiles; } }
         public Dialogs Dialogs { get { return new DialogsClass(this); } }
         public Languages Languages { get { return new LanguagesClass(); } }
+
+        /// <summary>The template or document whose key and menu customizations apply (kept as set).</summary>
+        public object CustomizationContext { get; set; }
     }
 
     public class RecentFileClass : RecentFile
@@ -73,14 +78,23 @@ namespace Microsoft.Office.Interop.Word
         private readonly ApplicationClass application;
         private readonly WdWordDialog type;
 
+        private int result;
+
         internal DialogClass(ApplicationClass application, WdWordDialog type)
         {
             this.application = application;
             this.type = type;
             Name = string.Empty;
+            Visible = true;
         }
 
         public string Name { get; set; }
+        /// <summary>The dialog's other settings, kept as set: open the file visible, the file format, list it among the recent files.</summary>
+        public bool Visible { get; set; }
+        public object Format { get; set; }
+        public bool AddToMru { get; set; }
+        /// <summary>Insert Symbol: the code of the character typed in the dialog's field, "0" when cancelled.</summary>
+        public string CharNum { get { return result == -1 && Name.Length > 0 ? ((int)Name[0]).ToString(CultureInfo.InvariantCulture) : "0"; } }
 
         public int Display(ref object TimeOut)
         {
@@ -92,9 +106,9 @@ namespace Microsoft.Office.Interop.Word
                 form.Controls.AddRange(new Control[] { box, ok, cancel });
                 form.AcceptButton = ok;
                 form.CancelButton = cancel;
-                if (form.ShowDialog() != DialogResult.OK) return 0;
+                if (form.ShowDialog() != DialogResult.OK) return result = 0;
                 Name = box.Text;
-                return -1;
+                return result = -1;
             }
         }
 
@@ -153,14 +167,87 @@ namespace Microsoft.Office.Interop.Word
         internal WdLanguageID Language = (WdLanguageID)CultureInfo.CurrentCulture.LCID;
     }
 
+    public partial class SelectionClass
+    {
+        public Find Find { get { return new FindClass((RangeClass)Range, true); } }
+        public WdLanguageID LanguageID { get { return Range.LanguageID; } set { Range.LanguageID = value; } }
+
+        /// <summary>Puts the character (by its code) in place of the selection, the caret after it.</summary>
+        public void InsertSymbol(int CharacterNumber, ref object Font, ref object Unicode, ref object Bias)
+        {
+            TypeText(((char)CharacterNumber).ToString());
+        }
+    }
+
     public partial class RangeClass
     {
+        public Find Find { get { return new FindClass(this, false); } }
         public WdLanguageID LanguageID { get { return Story.Document.Language; } set { Story.Document.Language = value; } }
         public bool SpellingChecked { get; set; }
         public ProofreadingErrors SpellingErrors { get { return new ProofreadingErrorsClass(Story.Document.ApplicationObject); } }
         public SpellingSuggestions GetSpellingSuggestions(ref object CustomDictionary, ref object IgnoreUppercase, ref object MainDictionary, ref object SuggestionMode, ref object CustomDictionary2, ref object CustomDictionary3, ref object CustomDictionary4, ref object CustomDictionary5, ref object CustomDictionary6, ref object CustomDictionary7, ref object CustomDictionary8, ref object CustomDictionary9, ref object CustomDictionary10)
         {
             return new SpellingSuggestionsClass();
+        }
+    }
+
+    /// <summary>
+    /// Find on a range or the selection: the text as shown, matching case and whole words as asked, within a range
+    /// that is not collapsed, else from it forward (or back) to the story's end, wrapping when asked. A hit redefines
+    /// the range (the selection's selects it); Replace puts ReplaceWith in place of the hit, or of every hit on.
+    /// Plain text only: wildcard, sounds-like and word-form matching are not supported.
+    /// </summary>
+    public class FindClass : Find
+    {
+        private readonly RangeClass range;
+        private readonly bool select;
+
+        internal FindClass(RangeClass range, bool select) { this.range = range; this.select = select; }
+
+        private static bool Flag(object value, bool missing) { var v = RangeClass.Missing(value); return v == null ? missing : Convert.ToBoolean(v, CultureInfo.InvariantCulture); }
+
+        public bool Execute(ref object FindText, ref object MatchCase, ref object MatchWholeWord, ref object MatchWildcards, ref object MatchSoundsLike, ref object MatchAllWordForms, ref object Forward, ref object Wrap, ref object Format, ref object ReplaceWith, ref object Replace, ref object MatchKashida, ref object MatchDiacritics, ref object MatchAlefHamza, ref object MatchControl)
+        {
+            if (Flag(MatchWildcards, false) || Flag(MatchSoundsLike, false) || Flag(MatchAllWordForms, false)) throw new NotSupportedException("The stand-in finds plain text only.");
+            var what = Convert.ToString(RangeClass.Missing(FindText) ?? string.Empty);
+            if (what.Length == 0) return false;
+            var shown = new global::System.Text.StringBuilder();
+            var at = new List<int>();
+            for (var i = 0; i < range.Story.Length; i++)
+            {
+                foreach (var c in range.Story.Visible(i, i + 1)) { shown.Append(c); at.Add(i); }
+            }
+            var text = shown.ToString();
+            Func<int, int> index = p => { var k = at.FindIndex(x => x >= p); return k < 0 ? text.Length : k; };
+            var comparison = Flag(MatchCase, false) ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
+            var whole = Flag(MatchWholeWord, false);
+            var forward = Flag(Forward, true);
+            Func<int, bool> isWord = k => k >= 0 && k < text.Length && (char.IsLetterOrDigit(text[k]) || text[k] == '_');
+            Func<int, int, int> search = (from, to) =>
+            {
+                var hits = Enumerable.Range(from, Math.Max(0, to - from - what.Length + 1))
+                    .Where(k => string.Compare(text, k, what, 0, what.Length, comparison) == 0 && (!whole || (!isWord(k - 1) && !isWord(k + what.Length))));
+                return forward ? hits.DefaultIfEmpty(-1).First() : hits.DefaultIfEmpty(-1).Last();
+            };
+            int start = index(range.Start), end = index(range.End);
+            var hit = start != end ? search(start, end) : forward ? search(start, text.Length) : search(0, start);
+            if (hit < 0 && start == end && Convert.ToInt32(RangeClass.Missing(Wrap) ?? 0) == (int)WdFindWrap.wdFindContinue)
+                hit = forward ? search(0, start) : search(start, text.Length);
+            if (hit < 0) return false;
+            range.SetRange(at[hit], at[hit + what.Length - 1] + 1);
+            var replace = Convert.ToInt32(RangeClass.Missing(Replace) ?? 0);
+            if (replace != (int)WdReplace.wdReplaceNone)
+            {
+                range.Text = Convert.ToString(RangeClass.Missing(ReplaceWith) ?? string.Empty);
+                if (replace == (int)WdReplace.wdReplaceAll)
+                {
+                    object stop = WdFindWrap.wdFindStop, on = true;
+                    range.Start = range.End;
+                    Execute(ref FindText, ref MatchCase, ref MatchWholeWord, ref MatchWildcards, ref MatchSoundsLike, ref MatchAllWordForms, ref on, ref stop, ref Format, ref ReplaceWith, ref Replace, ref MatchKashida, ref MatchDiacritics, ref MatchAlefHamza, ref MatchControl);
+                }
+            }
+            if (select) range.Select();
+            return true;
         }
     }
 }

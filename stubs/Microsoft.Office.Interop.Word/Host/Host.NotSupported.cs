@@ -85,7 +85,6 @@ namespace Microsoft.Office.Interop.Word
         bool global::Microsoft.Office.Interop.Word._Application.MouseAvailable { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Application.ResetIgnoreAll() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word._Application.GoBack() { throw new global::System.NotSupportedException(); }
-        object global::Microsoft.Office.Interop.Word._Application.CustomizationContext { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Application.KeyboardBidi() { throw new global::System.NotSupportedException(); }
         float global::Microsoft.Office.Interop.Word._Application.LinesToPoints(float Lines) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Tasks global::Microsoft.Office.Interop.Word._Application.Tasks { get { throw new global::System.NotSupportedException(); } }
@@ -484,7 +483,6 @@ namespace Microsoft.Office.Interop.Word
     {
         global::Microsoft.Office.Interop.Word.Columns global::Microsoft.Office.Interop.Word.Range.Columns { get { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word.Range.get_XML(bool DataOnly) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Find global::Microsoft.Office.Interop.Word.Range.Find { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Sentences global::Microsoft.Office.Interop.Word.Range.Sentences { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Range.Shading { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Range.NextStoryRange { get { throw new global::System.NotSupportedException(); } }
@@ -520,7 +518,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.Extend(ref object Character) { throw new global::System.NotSupportedException(); }
         bool global::Microsoft.Office.Interop.Word.Selection.ExtendMode { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Fields global::Microsoft.Office.Interop.Word.Selection.Fields { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Find global::Microsoft.Office.Interop.Word.Selection.Find { get { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.Selection.FitTextWidth { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdSelectionFlags global::Microsoft.Office.Interop.Word.Selection.Flags { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Font global::Microsoft.Office.Interop.Word.Selection.Font { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
@@ -554,11 +551,9 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.InsertRows(ref object NumRows) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.InsertRowsAbove(ref object NumRows) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.InsertRowsBelow(ref object NumRows) { throw new global::System.NotSupportedException(); }
-        void global::Microsoft.Office.Interop.Word.Selection.InsertSymbol(int CharacterNumber, ref object Font, ref object Unicode, ref object Bias) { throw new global::System.NotSupportedException(); }
         bool global::Microsoft.Office.Interop.Word.Selection.IsEqual(global::Microsoft.Office.Interop.Word.Range Range) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.ItalicRun() { throw new global::System.NotSupportedException(); }
         bool global::Microsoft.Office.Interop.Word.Selection.LanguageDetected { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.WdLanguageID global::Microsoft.Office.Interop.Word.Selection.LanguageID { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdLanguageID global::Microsoft.Office.Interop.Word.Selection.LanguageIDFarEast { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdLanguageID global::Microsoft.Office.Interop.Word.Selection.LanguageIDOther { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Selection.LtrPara() { throw new global::System.NotSupportedException(); }
