@@ -128,6 +128,27 @@ namespace AddIn.Tests
             });
         }
 
+        /// <summary>Puts the caret before "last" and inserts the character through WordDialogEdit (Insert Symbol).</summary>
+        private void InsertSymbolBeforeLast(string symbol)
+        {
+            Word.Document doc = f.App.ActiveDocument;
+            for (int i = 0; i < doc.Content.End; i++)
+            {
+                object s = i, e = i + 4;
+                Word.Range r = doc.Range(ref s, ref e);
+                if (r.Text != "last") continue;
+                r.SetRange(i, i);
+                r.Select();
+                break;
+            }
+            WhenShown("Form", form =>
+            {
+                form.Controls["Name"].Text = symbol;
+                Button(form, "OK").PerformClick();
+            });
+            f.Host.AddIn.OnAction(f.Control("WordDialogEdit"));
+        }
+
         private XpressDocument Current
         {
             get { return ActiveDocControl.Instance.WordApplication.DocumentCollection.GetXpressDocument(f.App.ActiveDocument.FullName); }
@@ -524,26 +545,43 @@ namespace AddIn.Tests
         {
             OnCopy(copy =>
             {
-                // The caret before "last" (the first position whose text reads so).
-                Word.Document doc = f.App.ActiveDocument;
-                for (int i = 0; i < doc.Content.End; i++)
-                {
-                    object s = i, e = i + 4;
-                    Word.Range r = doc.Range(ref s, ref e);
-                    if (r.Text != "last") continue;
-                    r.SetRange(i, i);
-                    r.Select();
-                    break;
-                }
-                WhenShown("Form", form =>
-                {
-                    form.Controls["Name"].Text = "\u00a7";
-                    Button(form, "OK").PerformClick();
-                });
-                f.Host.AddIn.OnAction(f.Control("WordDialogEdit"));
+                InsertSymbolBeforeLast("\u00a7");
                 f.Host.AddIn.OnAction(f.Control("DocumentSave"));
 
                 Assert.Contains("p:The \u00a7last paragraph.|", Elements(Load(copy)));
+            });
+        }
+        [Fact]
+        public void Undo_takes_back_the_last_step_and_then_reads_disabled()
+        {
+            OnCopy(copy =>
+            {
+                string before = Elements(Load(copy));
+                InsertSymbolBeforeLast("x");
+                object at = 0;
+                f.App.ActiveDocument.Range(ref at, ref at).Select();
+                Assert.True(f.Host.AddIn.GetEnabled(f.Control("Undo")));
+
+                f.Host.AddIn.OnAction(f.Control("Undo"));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+
+                Assert.Equal(before, Elements(Load(copy)));
+                Assert.False(f.Host.AddIn.GetEnabled(f.Control("Undo")));
+            });
+        }
+
+        [Fact]
+        public void ToggleEntityView_reads_pressed_as_toggled()
+        {
+            OnCopy(copy =>
+            {
+                f.Host.AddIn.OnToggleAction(f.Control("ToggleEntityView"), true);
+                Assert.True(f.Host.AddIn.GetPressed(f.Control("ToggleEntityView")));
+
+                // The handler takes no second toggle within 5 ms (a double click).
+                System.Threading.Thread.Sleep(20);
+                f.Host.AddIn.OnToggleAction(f.Control("ToggleEntityView"), false);
+                Assert.False(f.Host.AddIn.GetPressed(f.Control("ToggleEntityView")));
             });
         }
     }

@@ -33,6 +33,17 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 xDoc.TextEntityMgr.ToggleEntityView(toggleState);
         }
 
+        /// <summary>Pressed while the document's entities show as toggled (TextEntityMgr.ShowingEntities).</summary>
+        public override Fenneza.Xpress.GlobalData.TriState Pressed
+        {
+            get
+            {
+                XpressDocument xDoc = XpressDocument;
+                return xDoc != null && xDoc.TextEntityMgr != null && xDoc.TextEntityMgr.ShowingEntities ? Fenneza.Xpress.GlobalData.TriState.True : Fenneza.Xpress.GlobalData.TriState.False;
+            }
+            set { base.Pressed = value; }
+        }
+
         public override void Execute(CommandBarButton oButton)
         {
             // Only the toggle overload is supported; a plain click throws.
