@@ -126,9 +126,11 @@ namespace AddIn.Tests
 
                 // What the core does with a link dropped on the map: the method its schema names for the element.
                 string handler = xDoc.DataManager.getElementDef(xDoc.XomRoot).LinkDropHandlerID;
+                var before = xDoc.XomRoot.SelectNodes("topicref").Cast<XmlElement>().ToList();
                 ActiveDocControl.ei.InvokeExternalMethod(handler, xDoc, null, new Hashtable { { "Tag", topicUrn } }, false, true);
 
-                XmlElement dropped = xDoc.XomRoot.SelectNodes("topicref").Cast<XmlElement>().Single(e => e.GetAttribute("href") == topicUrn);
+                XmlElement dropped = xDoc.XomRoot.SelectNodes("topicref").Cast<XmlElement>().Single(e => !before.Contains(e));
+                Assert.Equal(topicUrn, dropped.GetAttribute("href"));
                 Assert.Equal("pumps.dita", dropped.GetAttribute("navtitle"));
                 Assert.Equal("dita", dropped.GetAttribute("format"));
             }
@@ -137,6 +139,30 @@ namespace AddIn.Tests
                 object save = false, missing = Type.Missing;
                 map.Close(ref save, ref missing, ref missing);
                 System.Windows.Forms.Clipboard.Clear();
+            }
+        }
+
+        [Fact]
+        public void A_map_shades_its_topicrefs_by_their_reference_when_it_opens()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "map-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            object path = Path.Combine(dir, "Shaded.xml");
+            File.WriteAllText((string)path, "<map><topicref href=\"" + topicUrn + "\" /><topicref href=\"missing.dita\" /><topicref /></map>");
+            Word.Document map = f.App.Documents.Open(ref path);
+            try
+            {
+                // The map's DocOpened method (017 InitializeTopicRefs) shades each topicref as Word shows it, in the colours
+                // of Alrarix.CMSAdapters.DitaMapSettings.config: found in the CMS, missing, empty.
+                var shades = f.App.ActiveDocument.Paragraphs.Cast<Word.Paragraph>().Where(p => p.Range.Text.Trim() == "Topic Reference")
+                    .Select(p => (int)p.Range.Shading.BackgroundPatternColor);
+                Assert.Equal(new[] { 0xE6FFE6, 0xDCDCFF, 0xD2FFFF }, shades);
+            }
+            finally
+            {
+                object save = false, missing = Type.Missing;
+                map.Close(ref save, ref missing, ref missing);
+                Directory.Delete(dir, true);
             }
         }
 
