@@ -13,7 +13,7 @@ namespace AddIn.Tests
     /// callback behind the licence check on a copy of the sample document; each asserts the XML the document saves.
     /// </summary>
     [Collection("AddIn")]
-    public class StructureCommandTests
+    public partial class StructureCommandTests
     {
         private readonly AddInFixture f;
         private string file;
@@ -221,6 +221,94 @@ namespace AddIn.Tests
             {
                 System.Windows.Forms.Clipboard.Clear();
             }
+        }
+
+        /// <summary>Runs the action while answering each modal window it shows (a message box, a file dialog) as a
+        /// user would: the answer given is called once with each window.</summary>
+        private static void Answering(Action<System.Windows.Forms.Form> answer, Action action)
+        {
+            object seen = new object();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                System.Windows.Forms.Form box = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault(form => form.Modal && form.Visible);
+                if (box == null || ReferenceEquals(box.Tag, seen)) return;
+                box.Tag = seen;
+                answer(box);
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
+        private static IEnumerable<System.Windows.Forms.Control> Controls(System.Windows.Forms.Control parent)
+        {
+            return parent.Controls.Cast<System.Windows.Forms.Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+        }
+
+        /// <summary>Clicks the button of the window that reads the text given (its access key aside); a window without
+        /// it (a message of an error) is closed.</summary>
+        private static void Click(System.Windows.Forms.Form box, string button)
+        {
+            var b = Controls(box).OfType<System.Windows.Forms.Button>().FirstOrDefault(x => x.Text.Replace("&", string.Empty) == button);
+            if (b != null) b.PerformClick(); else box.Close();
+        }
+
+        [Fact]
+        public void Paste_puts_text_cut_with_CutSelection_at_the_caret()
+        {
+            Word.Document doc = Open("The last");
+            Select(doc, "last ");
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("CutSelection"));
+                int at = Paragraph(doc, "A paragraph");
+                f.App.Selection.SetRange(at, at);
+                Answering(box => Click(box, "Yes"), () => f.Host.AddIn.OnAction(f.Control("Paste")));
+                XmlDocument saved = SaveAndClose(doc);
+                Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2:The paragraph.", Outline(saved));
+                Assert.StartsWith("last A paragraph with", saved.DocumentElement.ChildNodes.OfType<XmlElement>().First(e => e.GetAttribute("id") == "p1").InnerText);
+            }
+            finally
+            {
+                System.Windows.Forms.Clipboard.Clear();
+            }
+        }
+
+        [Fact]
+        public void DeleteElement_across_two_elements_asks_and_deletes_what_lies_between()
+        {
+            Word.Document doc = Open("The last");
+            Select(doc, "The last");
+            int end = f.App.Selection.End;
+            Select(doc, "with");
+            f.App.Selection.SetRange(f.App.Selection.Start, end);
+            // The user answers Yes to the prompt for deleting several elements.
+            Answering(box => Click(box, "Yes"), () => f.Host.AddIn.OnAction(f.Control("DeleteElement")));
+            Assert.Equal("title:Sample document p#p1:A paragraph  paragraph.", Outline(SaveAndClose(doc)));
+        }
+
+        [Fact]
+        public void MarkupHandler_Original_hides_the_elements_inserted_while_tracking()
+        {
+            Word.Document doc = Open("The last");
+            var addIn = f.Host.AddIn;
+            addIn.OnToggleAction(f.Control("ToggleTrackChange"), true);
+            addIn.OnAction(f.Control("InsertParagraph"));
+            addIn.OnToggleAction(f.Control("ToggleTrackChange"), false);
+            // The original text: the paragraph inserted while tracking is hidden.
+            addIn.OnItemAction(f.Control("MarkupHandler"), "Original", 3);
+            XmlDocument saved = SaveAndClose(doc);
+            XmlElement[] ps = saved.DocumentElement.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "p").ToArray();
+            Assert.Equal("insert", ps.Last().GetAttribute("type", "urn:xpressauthor:trackchanges"));
+            Assert.Equal("false", ps.Last().GetAttribute("visible", "urn:xpressauthor:xpressdocument"));
+            Assert.Equal(string.Empty, ps[1].GetAttribute("visible", "urn:xpressauthor:xpressdocument"));
         }
     }
 }
