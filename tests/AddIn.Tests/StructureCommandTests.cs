@@ -13,7 +13,7 @@ namespace AddIn.Tests
     /// callback behind the licence check on a copy of the sample document; each asserts the XML the document saves.
     /// </summary>
     [Collection("AddIn")]
-    public partial class StructureCommandTests
+    public class StructureCommandTests
     {
         private readonly AddInFixture f;
         private string file;
