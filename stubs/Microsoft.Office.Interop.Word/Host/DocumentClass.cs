@@ -104,9 +104,10 @@ namespace Microsoft.Office.Interop.Word
         public void SaveAs(ref object FileName, ref object FileFormat, ref object LockComments, ref object Password, ref object AddToRecentFiles, ref object WritePassword, ref object ReadOnlyRecommended, ref object EmbedTrueTypeFonts, ref object SaveNativePictureFormat, ref object SaveFormsData, ref object SaveAsAOCELetter)
         {
             var name = RangeClass.Missing(FileName) as string;
-            if (name != null) { fullName = global::System.IO.Path.GetFullPath(name); Window.RetitleFrame(); }
             var saveAsUI = false;
+            // Word raises DocumentBeforeSave while the document still has its old name.
             if (!ApplicationObject.RaiseDocumentBeforeSave(this, ref saveAsUI)) return;
+            if (name != null) { fullName = global::System.IO.Path.GetFullPath(name); Window.RetitleFrame(); }
             DocxFile.Write(this, fullName);
             Saved = true;
         }
