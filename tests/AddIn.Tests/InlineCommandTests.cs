@@ -100,8 +100,6 @@ namespace AddIn.Tests
             }, saved => Assert.Equal("A note.", Select1(saved, "//s:p[@id='p2']/s:fn").InnerText));
         }
 
-        // The stand-in's WordprocessingML carries no comment ranges, so the saved XML holds no comment: these check
-        // the comment Word keeps, and that the text around it is saved unchanged.
         [Fact]
         public void InsertComment_comments_the_selected_word_in_the_comments_pane()
         {
@@ -110,10 +108,15 @@ namespace AddIn.Tests
                 Select(doc, "last");
                 f.Host.AddIn.OnAction(f.Control("InsertComment"));
                 f.App.Selection.TypeText("A comment.");
-                Assert.Equal(1, doc.Comments.Count);
-                Assert.Equal("last", doc.Comments[1].Scope.Text);
-                Assert.Equal("A comment.", doc.Comments[1].Range.Text);
-            }, saved => Assert.Equal("The last paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText));
+            }, saved =>
+            {
+                XmlNode p2 = Select1(saved, "//s:p[@id='p2']");
+                Assert.Equal("The last paragraph.", p2.InnerText);
+                XmlElement start = (XmlElement)p2.SelectSingleNode("*[local-name()='startComment']");
+                Assert.Equal("A comment.", start.GetAttribute("commentText", "urn:xpressauthor:trackchanges"));
+                Assert.Equal("last", start.NextSibling.Value);
+                Assert.Equal("endComment", start.NextSibling.NextSibling.LocalName);
+            });
         }
 
         [Fact]
@@ -127,6 +130,40 @@ namespace AddIn.Tests
                 f.Host.AddIn.OnAction(f.Control("DeleteComment"));
                 Assert.Equal(0, doc.Comments.Count);
             }, saved => Assert.Equal("The last paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText));
+        }
+
+        [Fact]
+        public void MergeComments_adds_the_comments_of_another_copy()
+        {
+            string other = Path.Combine(Path.GetTempPath(), "inline-merge-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(other, File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml")).Replace("The last paragraph.",
+                "The <xt:startComment xmlns:xt=\"urn:xpressauthor:trackchanges\" xt:id=\"c1\" xt:author=\"Ann\" xt:initials=\"A\" xt:dateTime=\"2026-01-02T03:04:05\" xt:commentText=\"Merged.\"/>last<xt:endComment xmlns:xt=\"urn:xpressauthor:trackchanges\" xt:id=\"c1\"/> paragraph."));
+            try
+            {
+                Run(null, doc =>
+                {
+                    Answer("frmMergeComments", form =>
+                    {
+                        // The error boxes that the sample's first save (in the fixture) left queued show in this
+                        // dialog's message loop, above it: close them.
+                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()) box.Close();
+                        // The files the user picks in the dialog's file chooser.
+                        form.GetType().GetMethod("populateList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { new[] { other } });
+                        ((Button)Find(form, "btnMerge")).PerformClick();
+                    });
+                    f.Host.AddIn.OnAction(f.Control("MergeComments"));
+                }, saved =>
+                {
+                    XmlElement start = (XmlElement)Select1(saved, "//s:p[@id='p2']/*[local-name()='startComment']");
+                    Assert.Equal("Merged.", start.GetAttribute("commentText", "urn:xpressauthor:trackchanges"));
+                    Assert.Equal("Ann", start.GetAttribute("author", "urn:xpressauthor:trackchanges"));
+                    Assert.Equal("last", start.NextSibling.Value);
+                });
+            }
+            finally
+            {
+                File.Delete(other);
+            }
         }
 
         [Fact]

@@ -259,11 +259,14 @@ namespace Microsoft.Office.Interop.Word
             bodyEnd = body.NewPos(b + (text ?? string.Empty).Length, true);
             Author = document.Application.UserName;
             Initial = document.Application.UserInitials;
+            Date = DateTime.Now;
             document.CommentList.Insert(next == null ? document.CommentList.Count : document.CommentList.IndexOf(next), this);
         }
 
         public string Author { get; set; }
         public string Initial { get; set; }
+        /// <summary>When the comment was made (the add-in reads it late-bound).</summary>
+        public DateTime Date { get; private set; }
         public int Index { get { return document.CommentList.IndexOf(this) + 1; } }
         public Range Range { get { return new RangeClass(body, bodyStart.Value, bodyEnd.Value); } }
         public Range Reference { get { return new RangeClass(Mark.Story, Mark.Value, Mark.Value + 1); } }
