@@ -144,9 +144,6 @@ namespace AddIn.Tests
                 {
                     Answer("frmMergeComments", form =>
                     {
-                        // The error boxes that the sample's first save (in the fixture) left queued show in this
-                        // dialog's message loop, above it: close them.
-                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()) box.Close();
                         // The files the user picks in the dialog's file chooser.
                         form.GetType().GetMethod("populateList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { new[] { other } });
                         ((Button)Find(form, "btnMerge")).PerformClick();
@@ -182,6 +179,57 @@ namespace AddIn.Tests
                 f.Host.AddIn.OnAction(f.Control("RejectAllRevisions"));
                 f.Host.AddIn.OnToggleAction(f.Control("ToggleTrackChange"), false);
             }, saved => Assert.Equal("The last paranew termgraph.", Select1(saved, "//s:p[@id='p2']").InnerText));
+        }
+
+        private const string Xt = "urn:xpressauthor:trackchanges";
+
+        /// <summary>The last paragraph with a comment on "last" and a tracked insertion of "new " before "paragraph" (as the
+        /// add-in saves them).</summary>
+        private static string Tracked(string text)
+        {
+            return text.Replace("The last paragraph.", "The <xt:startComment xmlns:xt=\"" + Xt + "\" xt:id=\"c1\" xt:author=\"Ann\" xt:initials=\"A\" xt:dateTime=\"2026-01-02T03:04:05\" xt:commentText=\"Old.\"/>last<xt:endComment xmlns:xt=\"" + Xt + "\" xt:id=\"c1\"/> a "
+                + "<xt:insText xmlns:xt=\"" + Xt + "\" xt:action=\"start\" xt:id=\"r1\" xt:author=\"Ann\" xt:dateTime=\"2026-01-02T03:04:05\"/>new <xt:insText xmlns:xt=\"" + Xt + "\" xt:action=\"end\" xt:id=\"r1\"/>paragraph.");
+        }
+
+        [Fact]
+        public void Comments_and_tracked_insertions_of_an_opened_document_are_saved_again()
+        {
+            Run(Tracked, doc => { }, saved =>
+            {
+                XmlNode p2 = Select1(saved, "//s:p[@id='p2']");
+                Assert.Equal("The last a new paragraph.", p2.InnerText);
+                XmlElement comment = (XmlElement)p2.SelectSingleNode("*[local-name()='startComment']");
+                Assert.Equal("Old.", comment.GetAttribute("commentText", Xt));
+                Assert.Equal("Ann", comment.GetAttribute("author", Xt));
+                Assert.Equal("last", comment.NextSibling.Value);
+                XmlElement inserted = (XmlElement)p2.SelectSingleNode("*[local-name()='insText']");
+                Assert.Equal("new ", inserted.NextSibling.Value);
+                Assert.Equal("Ann", inserted.GetAttribute("author", Xt));
+            });
+        }
+
+        [Fact]
+        public void AcceptRevision_and_RejectRevision_act_on_the_revision_at_the_selection()
+        {
+            Run(Tracked, doc =>
+            {
+                Select(doc, "new ");
+                f.Host.AddIn.OnAction(f.Control("RejectRevision"));
+            }, saved =>
+            {
+                Assert.Equal("The last a paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+                Assert.Null(Select1(saved, "//*[local-name()='insText']"));
+            });
+            Run(Tracked, doc =>
+            {
+                Select(doc, "new ");
+                f.Host.AddIn.OnAction(f.Control("AcceptRevision"));
+            }, saved =>
+            {
+                Assert.Equal("The last a new paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+                Assert.Null(Select1(saved, "//*[local-name()='insText']"));
+                Assert.NotNull(Select1(saved, "//*[local-name()='startComment']"));
+            });
         }
 
         [Fact]
@@ -332,6 +380,9 @@ namespace AddIn.Tests
                 if (form == null) return;
                 timer.Stop();
                 timer.Dispose();
+                // The error boxes of the add-in's DocSave failing when a document opens (README) show in the
+                // dialog's message loop, above it: closed, so that the dialog can return.
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()) box.Close();
                 answer(form);
             };
             timer.Start();

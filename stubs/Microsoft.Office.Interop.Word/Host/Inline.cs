@@ -266,7 +266,7 @@ namespace Microsoft.Office.Interop.Word
         public string Author { get; set; }
         public string Initial { get; set; }
         /// <summary>When the comment was made (the add-in reads it late-bound).</summary>
-        public DateTime Date { get; private set; }
+        public DateTime Date { get; internal set; }
         public int Index { get { return document.CommentList.IndexOf(this) + 1; } }
         public Range Range { get { return new RangeClass(body, bodyStart.Value, bodyEnd.Value); } }
         public Range Reference { get { return new RangeClass(Mark.Story, Mark.Value, Mark.Value + 1); } }
@@ -316,8 +316,9 @@ namespace Microsoft.Office.Interop.Word
             Date = DateTime.Now;
         }
 
-        public string Author { get; private set; }
-        public DateTime Date { get; private set; }
+        public string Author { get; internal set; }
+        public DateTime Date { get; internal set; }
+        internal string DeletedText { get { return deleted; } }
         public int Index { get { return document.RevisionList.IndexOf(this) + 1; } }
         public Range Range { get { return new RangeClass(Story, Start.Value, End.Value); } }
         public WdRevisionType Type { get; private set; }

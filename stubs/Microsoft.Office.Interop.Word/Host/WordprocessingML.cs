@@ -1,5 +1,7 @@
 // Stand-in for Word (in-memory host): reading and writing the WordprocessingML the host keeps: paragraphs and their
-// text, tables, content controls (w:sdt with w:id, w:alias, w:tag), bookmarks and text boxes (a shape with its own text). Used
+// text, tables, content controls (w:sdt with w:id, w:alias, w:tag), bookmarks, text boxes (a shape with its own text),
+// comments (commentRangeStart/End, commentReference, the w:comment of the comments part) and tracked insertions and
+// deletions (w:ins, w:del with w:delText). Used
 // by Documents.Open / Document.SaveAs (.docx files), Range.InsertFile and Range.InsertXML (flat OPC fragments).
 using global::System;
 using global::System.Collections.Generic;
@@ -66,6 +68,8 @@ namespace Microsoft.Office.Interop.Word
             {
                 if (e.Name == W + "r")
                 {
+                    var reference = e.Element(W + "commentReference");
+                    if (reference != null && story.Type == WdStoryType.wdMainTextStory) { at = ReadComment(story, at, reference); continue; }
                     foreach (var x in e.Elements())
                     {
                         if (x.Name == W + "t") { story.Insert(at, x.Value); at += x.Value.Length; }
@@ -97,12 +101,58 @@ namespace Microsoft.Office.Interop.Word
                     AddControl(story, e, start, at);
                     at += 2;
                 }
-                else if (e.Name == W + "hyperlink" || e.Name == W + "smartTag" || e.Name == W + "ins")
+                else if (e.Name == W + "hyperlink" || e.Name == W + "smartTag")
                 {
                     at = EmitRuns(story, at, e, document, shapeAnchor);
                 }
+                else if (e.Name == W + "commentRangeStart") openComments[(string)e.Attribute(W + "id") ?? string.Empty] = at;
+                else if (e.Name == W + "ins")
+                {
+                    var start = at;
+                    at = EmitRuns(story, at, e, document, shapeAnchor);
+                    if (at > start) Revision(document, e, new RevisionClass(document, story, start, at, WdRevisionType.wdRevisionInsert, null));
+                }
+                else if (e.Name == W + "del")
+                {
+                    // The stand-in keeps deleted text in its revision, out of the story (RevisionClass).
+                    var text = string.Concat(e.Descendants(W + "delText").Select(t => t.Value));
+                    if (text.Length > 0) Revision(document, e, new RevisionClass(document, story, at, at, WdRevisionType.wdRevisionDelete, text));
+                }
             }
             return at;
+        }
+
+        // Comments whose range has started and whose reference is not read yet, by w:id: their start.
+        private static readonly Dictionary<string, int> openComments = new Dictionary<string, int>();
+
+        /// <summary>A comment's reference: the comment (its text from the w:comment of the same id in the package)
+        /// covers its range, and its mark goes in here. Returns the position after the mark.</summary>
+        private static int ReadComment(Story story, int at, XElement reference)
+        {
+            var id = (string)reference.Attribute(W + "id") ?? string.Empty;
+            int start;
+            if (!openComments.TryGetValue(id, out start)) start = at;
+            openComments.Remove(id);
+            var entry = reference.Document == null ? null : reference.Document.Descendants(W + "comment").FirstOrDefault(c => (string)c.Attribute(W + "id") == id);
+            var text = entry == null ? string.Empty : string.Join("\r", entry.Elements(W + "p").Select(p => string.Concat(p.Descendants(W + "t").Select(t => t.Value))));
+            var comment = new CommentClass(story.Document, new RangeClass(story, Math.Min(start, at), at), text);
+            if (entry != null)
+            {
+                comment.Author = (string)entry.Attribute(W + "author") ?? comment.Author;
+                comment.Initial = (string)entry.Attribute(W + "initials") ?? comment.Initial;
+                DateTime date;
+                if (DateTime.TryParse((string)entry.Attribute(W + "date"), global::System.Globalization.CultureInfo.InvariantCulture, global::System.Globalization.DateTimeStyles.None, out date)) comment.Date = date;
+            }
+            return at + 1;
+        }
+
+        /// <summary>Keeps a revision read, with the author and date its element gives.</summary>
+        private static void Revision(DocumentClass document, XElement e, RevisionClass revision)
+        {
+            revision.Author = (string)e.Attribute(W + "author") ?? revision.Author;
+            DateTime date;
+            if (DateTime.TryParse((string)e.Attribute(W + "date"), global::System.Globalization.CultureInfo.InvariantCulture, global::System.Globalization.DateTimeStyles.None, out date)) revision.Date = date;
+            document.RevisionList.Add(revision);
         }
 
         // Bookmarks started and not yet ended, by w:id: name and start.
@@ -162,6 +212,12 @@ namespace Microsoft.Office.Interop.Word
                         new XElement(rels + "Relationship", new XAttribute("Id", "rId1"), new XAttribute("Type", "http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument"), new XAttribute("Target", "word/document.xml"))))),
                 new XElement(pkg + "part", new XAttribute(pkg + "name", "/word/document.xml"), new XAttribute(pkg + "contentType", "application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml"),
                     new XElement(pkg + "xmlData", new XElement(W + "document", new XAttribute(XNamespace.Xmlns + "w", W.NamespaceName), body))));
+            var comments = CommentsPart(story, start, end);
+            if (comments != null)
+            {
+                package.Add(new XElement(pkg + "part", new XAttribute(pkg + "name", "/word/comments.xml"), new XAttribute(pkg + "contentType", "application/vnd.openxmlformats-officedocument.wordprocessingml.comments+xml"),
+                    new XElement(pkg + "xmlData", comments)));
+            }
             return "<?xml version=\"1.0\" standalone=\"yes\"?><?mso-application progid=\"Word.Document\"?>" + package.ToString(SaveOptions.DisableFormatting);
         }
 
@@ -230,21 +286,74 @@ namespace Microsoft.Office.Interop.Word
                 }
                 var sb = new StringBuilder();
                 if (paragraph == null) { paragraph = new XElement(W + "p"); container.Add(paragraph); }
+                RevisionClass inserted = null;
                 while (i < end && !"\r\a".Contains(story.Text[i]) && story.Text[i] != Story.ControlOpen && story.Text[i] != Story.ControlClose && !story.Tables.Any(t => t.Start == i && t != cellOf))
                 {
-                    if (marks != null && marks.Any(m => m.Span.Start == i || m.Span.End == i))
+                    var insertedHere = story.Document.RevisionList.FirstOrDefault(r => r.Story == story && r.Type == WdRevisionType.wdRevisionInsert && r.Start.Value <= i && i < r.End.Value);
+                    var comment = story.Document.CommentList.FirstOrDefault(c => c.Mark.Story == story && c.Mark.Value == i);
+                    var bookmarked = marks != null && marks.Any(m => m.Span.Start == i || m.Span.End == i);
+                    if (bookmarked || insertedHere != inserted || comment != null || RevisionMarks(story, i, null))
                     {
-                        if (sb.Length > 0) paragraph.Add(Run(sb.ToString()));
-                        sb.Clear();
+                        AddRun(paragraph, sb, inserted);
                         BookmarkMarks(marks, i, paragraph);
+                        RevisionMarks(story, i, paragraph);
+                        inserted = insertedHere;
                     }
-                    // Note and comment marks (Inline.cs) are not written: the notes and comments live in stories of their own.
-                    if (story.Text[i] != Story.InlineShapeChar && story.Text[i] != Story.ShapeAnchorChar && story.Text[i] != '\u0002' && story.Text[i] != '\u0005') sb.Append(story.Text[i]);
+                    // A comment's mark is its reference; note marks are not written (the notes live in a story of their own).
+                    if (comment != null)
+                    {
+                        paragraph.Add(new XElement(W + "commentRangeEnd", new XAttribute(W + "id", comment.Index)),
+                            new XElement(W + "r", new XElement(W + "commentReference", new XAttribute(W + "id", comment.Index))));
+                    }
+                    else if (story.Text[i] != Story.InlineShapeChar && story.Text[i] != Story.ShapeAnchorChar && story.Text[i] != '\u0002') sb.Append(story.Text[i]);
                     i++;
                 }
                 if (i < end && story.Text[i] == Story.ControlClose) i++;
-                if (sb.Length > 0) paragraph.Add(Run(sb.ToString()));
+                AddRun(paragraph, sb, inserted);
             }
+        }
+
+        /// <summary>Adds the run of the text gathered (in a w:ins when it is tracked inserted text) and empties it.</summary>
+        private static void AddRun(XElement paragraph, StringBuilder sb, RevisionClass inserted)
+        {
+            if (sb.Length == 0) return;
+            paragraph.Add(inserted == null ? Run(sb.ToString()) : new XElement(W + "ins", RevisionAttributes(inserted), Run(sb.ToString())));
+            sb.Clear();
+        }
+
+        /// <summary>Whether comments start or tracked deletions lie at a position; with a paragraph, writes them there
+        /// (commentRangeStart; w:del holding the deleted text).</summary>
+        private static bool RevisionMarks(Story story, int at, XElement paragraph)
+        {
+            var document = story.Document;
+            var starts = document.CommentList.Where(c => c.Mark.Story == story && c.ScopeStart.Value == at && c.Mark.Value > at).ToList();
+            var deleted = document.RevisionList.Where(r => r.Story == story && r.Type == WdRevisionType.wdRevisionDelete && r.Start.Value == at).ToList();
+            if (paragraph == null) return starts.Count > 0 || deleted.Count > 0;
+            foreach (var d in deleted)
+            {
+                paragraph.Add(new XElement(W + "del", RevisionAttributes(d), new XElement(W + "r",
+                    new XElement(W + "delText", new XAttribute(XNamespace.Xml + "space", "preserve"), d.DeletedText))));
+            }
+            foreach (var c in starts) paragraph.Add(new XElement(W + "commentRangeStart", new XAttribute(W + "id", c.Index)));
+            return true;
+        }
+
+        private static object[] RevisionAttributes(RevisionClass revision)
+        {
+            return new object[] { new XAttribute(W + "id", revision.Index), new XAttribute(W + "author", revision.Author ?? string.Empty),
+                new XAttribute(W + "date", revision.Date.ToString("yyyy-MM-dd'T'HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture)) };
+        }
+
+        /// <summary>The comments part of a span (Word's w:comments): each comment whose mark lies in it, with its text.</summary>
+        private static XElement CommentsPart(Story story, int start, int end)
+        {
+            var comments = story.Document.CommentList.Where(c => c.Mark.Story == story && c.Mark.Value >= start && c.Mark.Value < end).ToList();
+            if (comments.Count == 0) return null;
+            return new XElement(W + "comments", new XAttribute(XNamespace.Xmlns + "w", W.NamespaceName), comments.Select(c =>
+                new XElement(W + "comment", new XAttribute(W + "id", c.Index), new XAttribute(W + "author", c.Author ?? string.Empty),
+                    new XAttribute(W + "initials", c.Initial ?? string.Empty),
+                    new XAttribute(W + "date", c.Date.ToString("yyyy-MM-dd'T'HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture)),
+                    c.Range.Text.Split('\r').Select(t => new XElement(W + "p", Run(t))))));
         }
 
         /// <summary>A bookmark being written: its name, its span, whether its start is written.</summary>
@@ -314,10 +423,7 @@ namespace Microsoft.Office.Interop.Word
                     var entry = zip.GetEntry("word/document.xml");
                     if (entry != null)
                     {
-                        using (var s = entry.Open())
-                        {
-                            LoadBody(document, XDocument.Load(s));
-                        }
+                        LoadBody(document, PackageXml(zip));
                         ReadCustomXml(document, zip);
                         return;
                     }
@@ -338,11 +444,22 @@ namespace Microsoft.Office.Interop.Word
             var bytes = File.ReadAllBytes(path);
             if (bytes.Length < 2 || bytes[0] != 'P' || bytes[1] != 'K') return File.ReadAllText(path);
             using (var zip = ZipFile.OpenRead(path))
-            using (var s = zip.GetEntry("word/document.xml").Open())
-            using (var reader = new StreamReader(s))
             {
-                return reader.ReadToEnd();
+                return PackageXml(zip).ToString(SaveOptions.DisableFormatting);
             }
+        }
+
+        /// <summary>The document part of a package, with its comments part (if any) added to it for the reader to find.</summary>
+        private static XDocument PackageXml(ZipArchive zip)
+        {
+            XDocument xml;
+            using (var s = zip.GetEntry("word/document.xml").Open()) xml = XDocument.Load(s);
+            var comments = zip.GetEntry("word/comments.xml");
+            if (comments != null)
+            {
+                using (var s = comments.Open()) xml.Root.Add(XDocument.Load(s).Root);
+            }
+            return xml;
         }
 
         private static void LoadBody(DocumentClass document, XDocument xml)
