@@ -100,8 +100,6 @@ namespace AddIn.Tests
             }, saved => Assert.Equal("A note.", Select1(saved, "//s:p[@id='p2']/s:fn").InnerText));
         }
 
-        // The stand-in's WordprocessingML carries no comment ranges, so the saved XML holds no comment: these check
-        // the comment Word keeps, and that the text around it is saved unchanged.
         [Fact]
         public void InsertComment_comments_the_selected_word_in_the_comments_pane()
         {
@@ -110,10 +108,15 @@ namespace AddIn.Tests
                 Select(doc, "last");
                 f.Host.AddIn.OnAction(f.Control("InsertComment"));
                 f.App.Selection.TypeText("A comment.");
-                Assert.Equal(1, doc.Comments.Count);
-                Assert.Equal("last", doc.Comments[1].Scope.Text);
-                Assert.Equal("A comment.", doc.Comments[1].Range.Text);
-            }, saved => Assert.Equal("The last paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText));
+            }, saved =>
+            {
+                XmlNode p2 = Select1(saved, "//s:p[@id='p2']");
+                Assert.Equal("The last paragraph.", p2.InnerText);
+                XmlElement start = (XmlElement)p2.SelectSingleNode("*[local-name()='startComment']");
+                Assert.Equal("A comment.", start.GetAttribute("commentText", "urn:xpressauthor:trackchanges"));
+                Assert.Equal("last", start.NextSibling.Value);
+                Assert.Equal("endComment", start.NextSibling.NextSibling.LocalName);
+            });
         }
 
         [Fact]
@@ -127,6 +130,37 @@ namespace AddIn.Tests
                 f.Host.AddIn.OnAction(f.Control("DeleteComment"));
                 Assert.Equal(0, doc.Comments.Count);
             }, saved => Assert.Equal("The last paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText));
+        }
+
+        [Fact]
+        public void MergeComments_adds_the_comments_of_another_copy()
+        {
+            string other = Path.Combine(Path.GetTempPath(), "inline-merge-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(other, File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml")).Replace("The last paragraph.",
+                "The <xt:startComment xmlns:xt=\"urn:xpressauthor:trackchanges\" xt:id=\"c1\" xt:author=\"Ann\" xt:initials=\"A\" xt:dateTime=\"2026-01-02T03:04:05\" xt:commentText=\"Merged.\"/>last<xt:endComment xmlns:xt=\"urn:xpressauthor:trackchanges\" xt:id=\"c1\"/> paragraph."));
+            try
+            {
+                Run(null, doc =>
+                {
+                    Answer("frmMergeComments", form =>
+                    {
+                        // The files the user picks in the dialog's file chooser.
+                        form.GetType().GetMethod("populateList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { new[] { other } });
+                        ((Button)Find(form, "btnMerge")).PerformClick();
+                    });
+                    f.Host.AddIn.OnAction(f.Control("MergeComments"));
+                }, saved =>
+                {
+                    XmlElement start = (XmlElement)Select1(saved, "//s:p[@id='p2']/*[local-name()='startComment']");
+                    Assert.Equal("Merged.", start.GetAttribute("commentText", "urn:xpressauthor:trackchanges"));
+                    Assert.Equal("Ann", start.GetAttribute("author", "urn:xpressauthor:trackchanges"));
+                    Assert.Equal("last", start.NextSibling.Value);
+                });
+            }
+            finally
+            {
+                File.Delete(other);
+            }
         }
 
         [Fact]
@@ -145,6 +179,57 @@ namespace AddIn.Tests
                 f.Host.AddIn.OnAction(f.Control("RejectAllRevisions"));
                 f.Host.AddIn.OnToggleAction(f.Control("ToggleTrackChange"), false);
             }, saved => Assert.Equal("The last paranew termgraph.", Select1(saved, "//s:p[@id='p2']").InnerText));
+        }
+
+        private const string Xt = "urn:xpressauthor:trackchanges";
+
+        /// <summary>The last paragraph with a comment on "last" and a tracked insertion of "new " before "paragraph" (as the
+        /// add-in saves them).</summary>
+        private static string Tracked(string text)
+        {
+            return text.Replace("The last paragraph.", "The <xt:startComment xmlns:xt=\"" + Xt + "\" xt:id=\"c1\" xt:author=\"Ann\" xt:initials=\"A\" xt:dateTime=\"2026-01-02T03:04:05\" xt:commentText=\"Old.\"/>last<xt:endComment xmlns:xt=\"" + Xt + "\" xt:id=\"c1\"/> a "
+                + "<xt:insText xmlns:xt=\"" + Xt + "\" xt:action=\"start\" xt:id=\"r1\" xt:author=\"Ann\" xt:dateTime=\"2026-01-02T03:04:05\"/>new <xt:insText xmlns:xt=\"" + Xt + "\" xt:action=\"end\" xt:id=\"r1\"/>paragraph.");
+        }
+
+        [Fact]
+        public void Comments_and_tracked_insertions_of_an_opened_document_are_saved_again()
+        {
+            Run(Tracked, doc => { }, saved =>
+            {
+                XmlNode p2 = Select1(saved, "//s:p[@id='p2']");
+                Assert.Equal("The last a new paragraph.", p2.InnerText);
+                XmlElement comment = (XmlElement)p2.SelectSingleNode("*[local-name()='startComment']");
+                Assert.Equal("Old.", comment.GetAttribute("commentText", Xt));
+                Assert.Equal("Ann", comment.GetAttribute("author", Xt));
+                Assert.Equal("last", comment.NextSibling.Value);
+                XmlElement inserted = (XmlElement)p2.SelectSingleNode("*[local-name()='insText']");
+                Assert.Equal("new ", inserted.NextSibling.Value);
+                Assert.Equal("Ann", inserted.GetAttribute("author", Xt));
+            });
+        }
+
+        [Fact]
+        public void AcceptRevision_and_RejectRevision_act_on_the_revision_at_the_selection()
+        {
+            Run(Tracked, doc =>
+            {
+                Select(doc, "new ");
+                f.Host.AddIn.OnAction(f.Control("RejectRevision"));
+            }, saved =>
+            {
+                Assert.Equal("The last a paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+                Assert.Null(Select1(saved, "//*[local-name()='insText']"));
+            });
+            Run(Tracked, doc =>
+            {
+                Select(doc, "new ");
+                f.Host.AddIn.OnAction(f.Control("AcceptRevision"));
+            }, saved =>
+            {
+                Assert.Equal("The last a new paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+                Assert.Null(Select1(saved, "//*[local-name()='insText']"));
+                Assert.NotNull(Select1(saved, "//*[local-name()='startComment']"));
+            });
         }
 
         [Fact]
@@ -295,6 +380,9 @@ namespace AddIn.Tests
                 if (form == null) return;
                 timer.Stop();
                 timer.Dispose();
+                // The error boxes of the add-in's DocSave failing when a document opens (README) show in the
+                // dialog's message loop, above it: closed, so that the dialog can return.
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()) box.Close();
                 answer(form);
             };
             timer.Start();
