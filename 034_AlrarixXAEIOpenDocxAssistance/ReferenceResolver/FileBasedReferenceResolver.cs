@@ -11,12 +11,19 @@ namespace XA.EI.ReferenceResolver
     {
         /// <summary>
         /// Attributes written in the namespace of their own element (ns:id on an ns:p) are made unqualified, as the
-        /// schema declares them; the node is changed in place, its descendants with it.
+        /// schema declares them; the node is changed in place, its descendants with it. Only the elements of the
+        /// document's own namespace (the node's) are the schema's: the editor's markup (comments, revisions) stays.
         /// </summary>
         public void FixupAttributeNamespace(XmlNode node)
         {
+            XmlNode root = node is XmlDocument ? ((XmlDocument)node).DocumentElement : node;
+            FixupAttributeNamespace(node, root.NamespaceURI);
+        }
+
+        private void FixupAttributeNamespace(XmlNode node, string documentNamespace)
+        {
             XmlElement element = node as XmlElement;
-            if (element != null && !string.IsNullOrEmpty(element.NamespaceURI))
+            if (element != null && !string.IsNullOrEmpty(element.NamespaceURI) && element.NamespaceURI == documentNamespace)
             {
                 List<XmlAttribute> qualified = new List<XmlAttribute>();
                 foreach (XmlAttribute attribute in element.Attributes)
@@ -33,7 +40,7 @@ namespace XA.EI.ReferenceResolver
             }
             foreach (XmlNode child in node.ChildNodes)
             {
-                FixupAttributeNamespace(child);
+                FixupAttributeNamespace(child, documentNamespace);
             }
         }
     }
