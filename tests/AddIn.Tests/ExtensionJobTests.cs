@@ -30,6 +30,9 @@ namespace AddIn.Tests
 
                 // The field the add-in put before the summary's text shows the classification.
                 Assert.Matches(@"\(S\)\s+In short\.", doc.Content.Text);
+                // Saved, the element holds its own text: the core skips the mark (field and no-break space) by Word's positions.
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                Assert.Equal("In short.", Saved(path).SelectSingleNode("//*[local-name()='summary']").InnerText);
             }
             finally
             {

@@ -8,9 +8,10 @@
 //   and the pane's window procedure, which types the characters that reach it (WM_CHAR) at the selection.
 // - The modifier keys: WinForms answers Control.ModifierKeys from the Windows key state; Mono's answers from X11 only,
 //   so the keys held down in the Windows API stand-in (pressed through keybd_event) are added to its answer.
-// - Fields (the document's and a range's): a field shows its result in the text (its code is kept aside, as Word
-//   shows it with field codes hidden); a DOCVARIABLE field's result is the document variable's value, taken again on
-//   Update. A field whose result text is deleted is gone.
+// - Fields (the document's and a range's): laid out as Word lays them out (begin mark, code, separator, result, end
+//   mark, each taking positions); a text shows its result only (field codes hidden), unless it is taken within the
+//   code. A DOCVARIABLE field's result is the document variable's value, taken again on Update. A field whose marks
+//   are deleted is gone.
 using global::System;
 using global::System.Collections.Generic;
 using global::System.Linq;
@@ -156,8 +157,8 @@ namespace Microsoft.Office.Interop.Word
     public partial class FieldClass : Field
     {
         internal readonly Story Story;
-        private readonly Pos start, end;
-        private readonly Story code;
+        // Word's layout: the begin mark, the code, the separator, the result, the end mark (each mark one position).
+        private readonly Pos begin, separator, mark;
         private readonly string argument;
         private bool deleted;
 
@@ -166,26 +167,32 @@ namespace Microsoft.Office.Interop.Word
             Story = story;
             Type = type;
             argument = text.Trim();
-            code = new Story(story.Document, WdStoryType.wdMainTextStory, null);
-            code.Text.Clear();
-            code.Text.Append(type == WdFieldType.wdFieldEmpty ? text : " " + type.ToString().Substring("wdField".Length).ToUpperInvariant() + " " + text + " ");
+            var codeText = type == WdFieldType.wdFieldEmpty ? text : " " + type.ToString().Substring("wdField".Length).ToUpperInvariant() + " " + text + " ";
             story.DeleteText(from, to);
-            // Text typed where the field starts goes before it; text typed where it ends, after it.
-            start = story.NewPos(from, true);
-            end = story.NewPos(from, false);
+            story.Insert(from, "\u0013" + codeText + "\u0014\u0015");
+            begin = story.NewPos(from, true);
+            separator = story.NewPos(from + 1 + codeText.Length, true);
+            mark = story.NewPos(from + 2 + codeText.Length, true);
             Update();
         }
 
-        internal int Start { get { return start.Value; } }
-        internal int End { get { return end.Value; } }
-        /// <summary>Deleted, or its result text deleted with the text around it.</summary>
-        internal bool IsDeleted { get { return deleted || (start.Value >= end.Value && resultLength > 0); } }
-        private int resultLength;
+        internal int Start { get { return begin.Value; } }
+        internal int End { get { return mark.Value + 1; } }
+        /// <summary>Deleted, or its marks deleted with the text around it.</summary>
+        internal bool IsDeleted { get { return deleted || mark.Value >= Story.Length || Story.Text[begin.Value] != '\u0013' || Story.Text[mark.Value] != '\u0015'; } }
+
+        /// <summary>Whether the character at a position is a mark or code of a field that a text of [from, to) leaves out
+        /// (field codes hidden: all but a text taken within the code).</summary>
+        internal static bool Hidden(Story story, int at, int from, int to)
+        {
+            return story.Document.FieldList.Any(f => f.Story == story && ((at >= f.begin.Value && at <= f.separator.Value) || at == f.mark.Value)
+                && !(from > f.begin.Value && to <= f.separator.Value));
+        }
 
         public WdFieldType Type { get; private set; }
         public bool Locked { get; set; }
-        public Range Code { get { return new RangeClass(code, 0, code.Length); } set { } }
-        public Range Result { get { return new RangeClass(Story, start.Value, end.Value); } set { } }
+        public Range Code { get { return new RangeClass(Story, begin.Value + 1, separator.Value); } set { } }
+        public Range Result { get { return new RangeClass(Story, separator.Value + 1, mark.Value); } set { } }
 
         /// <summary>Takes the result again (a DOCVARIABLE field: the variable's value); a locked field keeps its result.</summary>
         public bool Update()
@@ -199,20 +206,16 @@ namespace Microsoft.Office.Interop.Word
             }
             else
             {
-                value = Story.Visible(start.Value, end.Value);
+                value = Story.Visible(separator.Value + 1, mark.Value);
             }
-            var at = start.Value;
-            Story.DeleteText(at, end.Value);
-            Story.Insert(at, value);
-            start.Value = at;
-            end.Value = at + value.Length;
-            resultLength = value.Length;
+            Story.DeleteText(separator.Value + 1, mark.Value);
+            Story.Insert(separator.Value + 1, value);
             return true;
         }
 
         public void Delete()
         {
-            Story.DeleteText(start.Value, end.Value);
+            Story.DeleteText(begin.Value, mark.Value + 1);
             deleted = true;
         }
     }

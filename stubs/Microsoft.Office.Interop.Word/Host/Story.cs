@@ -148,7 +148,7 @@ namespace Microsoft.Office.Interop.Word
             for (var i = Math.Max(0, start); i < Math.Min(end, Text.Length); i++)
             {
                 var c = Text[i];
-                if (c == ControlOpen || c == ControlClose || c == ShapeAnchorChar) continue;
+                if (c == ControlOpen || c == ControlClose || c == ShapeAnchorChar || FieldClass.Hidden(this, i, start, end)) continue;
                 if (c == CellMark) { sb.Append("\r\a"); continue; }
                 sb.Append(c);
             }

@@ -1,9 +1,11 @@
-// Stand-in for Word (in-memory host): complex fields read from WordprocessingML, as the add-in writes its portion
-// marks (w:fldChar begin, the code in w:instrText runs, w:fldChar separate, the result runs, w:fldChar end). The
-// result's text is read as any run's; at the end the field is made over it, its code the instrText read, its type
-// the code's first word (DOCVARIABLE: wdFieldDocVariable). Fields may nest.
+// Stand-in for Word (in-memory host): complex fields in WordprocessingML, as the add-in writes its portion marks
+// (w:fldChar begin, the code in w:instrText runs, w:fldChar separate, the result runs, w:fldChar end). Read, each
+// part takes its place in the story as Word lays it out (the marks \u0013, \u0014, \u0015 and the code around the
+// result's text, read as any run's); at the end the field is made over them, its type the code's first word
+// (DOCVARIABLE: wdFieldDocVariable). Fields may nest. Written, a field gives the same runs back.
 using global::System;
 using global::System.Collections.Generic;
+using global::System.Linq;
 using global::System.Text;
 using global::System.Xml.Linq;
 
@@ -11,51 +13,82 @@ namespace Microsoft.Office.Interop.Word
 {
     internal static partial class WordprocessingML
     {
-        // Fields begun and not yet ended: where each begins, its code, whether its result has begun.
+        // Fields begun and not yet ended: where each begins, its code, where its result begins.
         private sealed class OpenField
         {
             internal int Start;
             internal readonly StringBuilder Code = new StringBuilder();
-            internal bool Separated;
+            internal int Separator = -1;
         }
 
         private static readonly Stack<OpenField> openFields = new Stack<OpenField>();
 
-        /// <summary>A w:fldChar or w:instrText of a run, met at a position of the story.</summary>
-        private static void FieldPart(Story story, XElement x, int at, DocumentClass document)
+        /// <summary>A w:fldChar or w:instrText of a run, met at a position of the story; gives the position after it.</summary>
+        private static int FieldPart(Story story, XElement x, int at, DocumentClass document)
         {
-            if (x.Name == W + "instrText")
-            {
-                if (openFields.Count > 0 && !openFields.Peek().Separated) openFields.Peek().Code.Append(x.Value);
-                return;
-            }
+            var open = openFields.Count > 0 ? openFields.Peek() : null;
             var kind = (string)x.Attribute(W + "fldCharType");
-            if (kind == "begin") openFields.Push(new OpenField { Start = at });
-            else if (kind == "separate" && openFields.Count > 0) openFields.Peek().Separated = true;
-            else if (kind == "end" && openFields.Count > 0)
+            if (x.Name == W + "instrText" && open != null && open.Separator < 0)
             {
-                var open = openFields.Pop();
-                document.FieldList.Add(new FieldClass(story, open.Code.ToString(), open.Start, at));
+                open.Code.Append(x.Value);
+                story.Insert(at, x.Value);
+                return at + x.Value.Length;
             }
+            if (kind == "begin")
+            {
+                openFields.Push(new OpenField { Start = at });
+                story.Insert(at, "\u0013");
+                return at + 1;
+            }
+            if (open == null || x.Name != W + "fldChar") return at;
+            if (open.Separator < 0)
+            {
+                open.Separator = at;
+                story.Insert(at++, "\u0014");
+            }
+            if (kind != "end") return at;
+            openFields.Pop();
+            story.Insert(at, "\u0015");
+            document.FieldList.Add(new FieldClass(story, open.Code.ToString(), open.Start, open.Separator, at));
+            return at + 1;
         }
+
+        /// <summary>At a field's begin mark, its begin, code and separator runs (the position goes on to the separator);
+        /// at its end mark, its end run. False elsewhere.</summary>
+        private static bool WriteFieldPart(Story story, ref int i, XElement paragraph, StringBuilder sb, RevisionClass inserted)
+        {
+            var at = i;
+            var field = story.Document.FieldList.FirstOrDefault(f => f.Story == story && (f.Start == at || f.End - 1 == at));
+            if (field == null) return false;
+            AddRun(paragraph, sb, inserted);
+            if (field.End - 1 == at)
+            {
+                paragraph.Add(FldChar("end"));
+                return true;
+            }
+            var code = field.Code;
+            paragraph.Add(FldChar("begin"), new XElement(W + "r", new XElement(W + "instrText", new XAttribute(XNamespace.Xml + "space", "preserve"),
+                story.Text.ToString(code.Start, code.End - code.Start))), FldChar("separate"));
+            i = code.End;
+            return true;
+        }
+
+        private static XElement FldChar(string kind) { return new XElement(W + "r", new XElement(W + "fldChar", new XAttribute(W + "fldCharType", kind))); }
     }
 
     public partial class FieldClass
     {
-        /// <summary>A field read over a result already in the story.</summary>
-        internal FieldClass(Story story, string codeText, int from, int to)
+        /// <summary>A field read over its marks, code and result already in the story.</summary>
+        internal FieldClass(Story story, string codeText, int from, int separatorAt, int markAt)
         {
             Story = story;
             var words = codeText.Trim().Split(new[] { ' ' }, 2);
             WdFieldType type;
             Type = Enum.TryParse("wdField" + words[0], true, out type) ? type : WdFieldType.wdFieldEmpty;
             argument = words.Length > 1 ? words[1].Trim() : string.Empty;
-            code = new Story(story.Document, WdStoryType.wdMainTextStory, null);
-            code.Text.Clear();
-            code.Text.Append(codeText);
-            start = story.NewPos(from, true);
-            end = story.NewPos(to, false);
-            resultLength = to - from;
+            begin = story.NewPos(from, true);
+            separator = story.NewPos(separatorAt, true);
+            mark = story.NewPos(markAt, true);
         }
     }
 }

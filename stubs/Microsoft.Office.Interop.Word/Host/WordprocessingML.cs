@@ -75,7 +75,7 @@ namespace Microsoft.Office.Interop.Word
                         if (x.Name == W + "t") { story.Insert(at, x.Value); at += x.Value.Length; }
                         else if (x.Name == W + "tab") { story.Insert(at, "\t"); at++; }
                         else if (x.Name == W + "br") { story.Insert(at, BreakChar((string)x.Attribute(W + "type"))); at++; }
-                        else if (x.Name == W + "fldChar" || x.Name == W + "instrText") FieldPart(story, x, at, document);
+                        else if (x.Name == W + "fldChar" || x.Name == W + "instrText") at = FieldPart(story, x, at, document);
                     }
                     foreach (var box in e.Descendants(W + "txbxContent").Take(1))
                     {
@@ -306,7 +306,7 @@ namespace Microsoft.Office.Interop.Word
                         paragraph.Add(new XElement(W + "commentRangeEnd", new XAttribute(W + "id", comment.Index)),
                             new XElement(W + "r", new XElement(W + "commentReference", new XAttribute(W + "id", comment.Index))));
                     }
-                    else if (story.Text[i] != Story.InlineShapeChar && story.Text[i] != Story.ShapeAnchorChar && story.Text[i] != '\u0002') sb.Append(story.Text[i]);
+                    else if (!WriteFieldPart(story, ref i, paragraph, sb, inserted) && story.Text[i] != Story.InlineShapeChar && story.Text[i] != Story.ShapeAnchorChar && story.Text[i] != '\u0002') sb.Append(story.Text[i]);
                     i++;
                 }
                 if (i < end && story.Text[i] == Story.ControlClose) i++;
