@@ -185,7 +185,7 @@ namespace Microsoft.Office.Interop.Word
         /// (field codes hidden: all but a text taken within the code).</summary>
         internal static bool Hidden(Story story, int at, int from, int to)
         {
-            return story.Document.FieldList.Any(f => f.Story == story && ((at >= f.begin.Value && at <= f.separator.Value) || at == f.mark.Value)
+            return story.Document.FieldList.Any(f => f.Story == story && !f.IsDeleted && ((at >= f.begin.Value && at <= f.separator.Value) || at == f.mark.Value)
                 && !(from > f.begin.Value && to <= f.separator.Value));
         }
 
