@@ -310,5 +310,31 @@ namespace AddIn.Tests
             Assert.Equal("false", ps.Last().GetAttribute("visible", "urn:xpressauthor:xpressdocument"));
             Assert.Equal(string.Empty, ps[1].GetAttribute("visible", "urn:xpressauthor:xpressdocument"));
         }
+
+        [Fact]
+        public void InsertImage_puts_the_picture_chosen_in_the_dialog_at_the_caret()
+        {
+            Word.Document doc = Open("The last");
+            string picture = Path.Combine(Path.GetDirectoryName(file), "picture.png");
+            using (var bitmap = new System.Drawing.Bitmap(4, 3)) bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+            // The user types the picture's path in the file-name box (Mono's second combo box), then clicks Open.
+            using (System.Windows.Forms.Timer open = new System.Windows.Forms.Timer { Interval = 1500 })
+            {
+                open.Tick += (sender, e) =>
+                {
+                    open.Stop();
+                    System.Windows.Forms.Form box = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault(form => form.Modal && form.Visible);
+                    if (box != null) Click(box, "Open");
+                };
+                Answering(box =>
+                {
+                    Controls(box).OfType<System.Windows.Forms.ComboBox>().ElementAt(1).Text = picture;
+                    open.Start();
+                }, () => f.Host.AddIn.OnAction(f.Control("InsertImage")));
+            }
+            XmlElement p2 = SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.GetAttribute("id") == "p2");
+            Assert.Equal("image:picture.png", string.Join(" ", p2.ChildNodes.OfType<XmlElement>().Select(e => e.LocalName + ":" + e.GetAttribute("filename"))));
+            Assert.Equal("The last paragraph.", p2.LastChild.Value);
+        }
     }
 }

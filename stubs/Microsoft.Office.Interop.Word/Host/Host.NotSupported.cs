@@ -204,7 +204,6 @@ namespace Microsoft.Office.Interop.Word
         string global::Microsoft.Office.Interop.Word._Document.NoLineBreakBefore { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Core.MsoEncoding global::Microsoft.Office.Interop.Word._Document.OpenEncoding { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Document.OptimizeForWord97 { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.PageSetup global::Microsoft.Office.Interop.Word._Document.PageSetup { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word._Document.Password { set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Document.Post() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word._Document.PresentIt() { throw new global::System.NotSupportedException(); }

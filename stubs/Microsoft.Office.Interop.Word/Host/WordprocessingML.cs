@@ -76,6 +76,7 @@ namespace Microsoft.Office.Interop.Word
                         else if (x.Name == W + "tab") { story.Insert(at, "\t"); at++; }
                         else if (x.Name == W + "br") { story.Insert(at, BreakChar((string)x.Attribute(W + "type"))); at++; }
                         else if (x.Name == W + "fldChar" || x.Name == W + "instrText") FieldPart(story, x, at, document);
+                        else if (x.Name == W + "drawing") at = Picture(story, at, x);
                     }
                     foreach (var box in e.Descendants(W + "txbxContent").Take(1))
                     {
