@@ -181,12 +181,11 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>Deleted, or its marks deleted with the text around it.</summary>
         internal bool IsDeleted { get { return deleted || mark.Value >= Story.Length || Story.Text[begin.Value] != '\u0013' || Story.Text[mark.Value] != '\u0015'; } }
 
-        /// <summary>Whether the character at a position is a mark or code of a field that a text of [from, to) leaves out
-        /// (field codes hidden: all but a text taken within the code).</summary>
-        internal static bool Hidden(Story story, int at, int from, int to)
+        /// <summary>Whether the character at a position is a mark or code of this field that a text of [from, to) leaves
+        /// out (field codes hidden: all but a text taken within the code).</summary>
+        internal bool Hides(int at, int from, int to)
         {
-            return story.Document.FieldList.Any(f => f.Story == story && !f.IsDeleted && ((at >= f.begin.Value && at <= f.separator.Value) || at == f.mark.Value)
-                && !(from > f.begin.Value && to <= f.separator.Value));
+            return ((at >= begin.Value && at <= separator.Value) || at == mark.Value) && !(from > begin.Value && to <= separator.Value);
         }
 
         public WdFieldType Type { get; private set; }

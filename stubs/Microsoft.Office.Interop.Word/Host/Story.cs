@@ -145,10 +145,11 @@ namespace Microsoft.Office.Interop.Word
         internal string Visible(int start, int end)
         {
             var sb = new StringBuilder();
+            var fields = Document.FieldList.Where(f => f.Story == this && !f.IsDeleted).ToList();
             for (var i = Math.Max(0, start); i < Math.Min(end, Text.Length); i++)
             {
                 var c = Text[i];
-                if (c == ControlOpen || c == ControlClose || c == ShapeAnchorChar || FieldClass.Hidden(this, i, start, end)) continue;
+                if (c == ControlOpen || c == ControlClose || c == ShapeAnchorChar || (fields.Count > 0 && fields.Any(f => f.Hides(i, start, end)))) continue;
                 if (c == CellMark) { sb.Append("\r\a"); continue; }
                 sb.Append(c);
             }
