@@ -143,7 +143,7 @@ namespace Microsoft.Office.Interop.Word
                 comment.Author = (string)entry.Attribute(W + "author") ?? comment.Author;
                 comment.Initial = (string)entry.Attribute(W + "initials") ?? comment.Initial;
                 DateTime date;
-                if (DateTime.TryParse((string)entry.Attribute(W + "date"), global::System.Globalization.CultureInfo.InvariantCulture, global::System.Globalization.DateTimeStyles.None, out date)) comment.Date = date;
+                if (TryReadDate(entry, out date)) comment.Date = date;
             }
             return at + 1;
         }
@@ -153,8 +153,20 @@ namespace Microsoft.Office.Interop.Word
         {
             revision.Author = (string)e.Attribute(W + "author") ?? revision.Author;
             DateTime date;
-            if (DateTime.TryParse((string)e.Attribute(W + "date"), global::System.Globalization.CultureInfo.InvariantCulture, global::System.Globalization.DateTimeStyles.None, out date)) revision.Date = date;
+            if (TryReadDate(e, out date)) revision.Date = date;
             document.RevisionList.Add(revision);
+        }
+
+        /// <summary>The w:date of a comment or revision element.</summary>
+        private static bool TryReadDate(XElement e, out DateTime date)
+        {
+            return DateTime.TryParse((string)e.Attribute(W + "date"), global::System.Globalization.CultureInfo.InvariantCulture, global::System.Globalization.DateTimeStyles.None, out date);
+        }
+
+        /// <summary>A comment's or revision's date as w:date.</summary>
+        private static XAttribute DateAttribute(DateTime date)
+        {
+            return new XAttribute(W + "date", date.ToString("yyyy-MM-dd'T'HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture));
         }
 
         // Bookmarks started and not yet ended, by w:id: name and start.
@@ -343,7 +355,7 @@ namespace Microsoft.Office.Interop.Word
         private static object[] RevisionAttributes(RevisionClass revision)
         {
             return new object[] { new XAttribute(W + "id", revision.Index), new XAttribute(W + "author", revision.Author ?? string.Empty),
-                new XAttribute(W + "date", revision.Date.ToString("yyyy-MM-dd'T'HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture)) };
+                DateAttribute(revision.Date) };
         }
 
         /// <summary>The comments part of a span (Word's w:comments): each comment whose mark lies in it, with its text.</summary>
@@ -354,7 +366,7 @@ namespace Microsoft.Office.Interop.Word
             return new XElement(W + "comments", new XAttribute(XNamespace.Xmlns + "w", W.NamespaceName), comments.Select(c =>
                 new XElement(W + "comment", new XAttribute(W + "id", c.Index), new XAttribute(W + "author", c.Author ?? string.Empty),
                     new XAttribute(W + "initials", c.Initial ?? string.Empty),
-                    new XAttribute(W + "date", c.Date.ToString("yyyy-MM-dd'T'HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture)),
+                    DateAttribute(c.Date),
                     c.Range.Text.Split('\r').Select(t => new XElement(W + "p", Run(t))))));
         }
 
