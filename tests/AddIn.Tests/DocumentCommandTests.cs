@@ -91,7 +91,7 @@ namespace AddIn.Tests
             {
                 foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
                 {
-                    if (form.GetType().Name != formType || !form.Visible) continue;
+                    if (form.GetType().Name != formType || !form.Visible || !MonoFileDialog.ThumbnailsMade(form)) continue;
                     timer.Stop();
                     timer.Dispose();
                     act(form);

@@ -322,8 +322,9 @@ namespace AddIn.Tests
             {
                 open.Tick += (sender, e) =>
                 {
-                    open.Stop();
                     System.Windows.Forms.Form box = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault(form => form.Modal && form.Visible);
+                    if (box != null && !MonoFileDialog.ThumbnailsMade(box)) return;
+                    open.Stop();
                     if (box != null) Click(box, "Open");
                 };
                 Answering(box =>

@@ -184,6 +184,8 @@ namespace TransformEngine.Tests
         /// </summary>
         private static void Choose(Form picker, string path)
         {
+            while (!(bool)picker.Invoke((Func<bool>)(() => MonoFileDialog.ThumbnailsMade(picker))))
+                Thread.Sleep(100);
             picker.Invoke((MethodInvoker)delegate
             {
                 var controls = All(picker);
