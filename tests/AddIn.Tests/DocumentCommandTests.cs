@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using Fenneza.Xpress;
+using Fenneza.Xpress.AutoSave;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
 
@@ -582,6 +583,42 @@ namespace AddIn.Tests
                 System.Threading.Thread.Sleep(20);
                 f.Host.AddIn.OnToggleAction(f.Control("ToggleEntityView"), false);
                 Assert.False(f.Host.AddIn.GetPressed(f.Control("ToggleEntityView")));
+            });
+        }
+
+        [Fact]
+        public void AutoRecover_writes_the_recovery_data_of_the_changed_document_and_the_table_reads_back()
+        {
+            OnCopy(copy =>
+            {
+                InsertSymbolBeforeLast("\u00a7");
+                AutoSaveDocument recovery = ActiveDocControl.Instance.AutoSave[Current];
+                try
+                {
+                    // Word's AutoRecover raises DocumentBeforeSave; the add-in writes the document's structure (its text
+                    // is in Word's own AutoRecover copy) on a thread of its own.
+                    ((Word.ApplicationClass)f.App).AutoRecover();
+                    object data = null;
+                    for (int i = 0; data == null && i < 100; i++)
+                    {
+                        System.Threading.Thread.Sleep(100);
+                        try
+                        {
+                            using (var file = File.OpenRead(recovery.Path))
+                                data = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(file);
+                        }
+                        catch (Exception e) when (e is IOException || e is System.Runtime.Serialization.SerializationException) { }
+                    }
+                    Assert.NotNull(data);
+                    Assert.StartsWith("<doc xmlns=\"urn:xpressauthor:sample\"", (string)data.GetType().GetField("Xom").GetValue(data));
+                    Assert.EndsWith("DocumentCommandTests-copy.xml", (string)data.GetType().GetField("DocPath").GetValue(data));
+                    // The auto-save table, as the next start reads it, holds the open documents' entries.
+                    Assert.NotEqual(0, new AutoSaveManager().PendingRestoreCount);
+                }
+                finally
+                {
+                    File.Delete(recovery.Path);
+                }
             });
         }
     }

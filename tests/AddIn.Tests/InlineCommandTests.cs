@@ -380,9 +380,6 @@ namespace AddIn.Tests
                 if (form == null) return;
                 timer.Stop();
                 timer.Dispose();
-                // The error boxes of the add-in's DocSave failing when a document opens (README) show in the
-                // dialog's message loop, above it: closed, so that the dialog can return.
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()) box.Close();
                 answer(form);
             };
             timer.Start();

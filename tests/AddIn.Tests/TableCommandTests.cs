@@ -38,7 +38,6 @@ namespace AddIn.Tests
             Word.Document doc = f.App.ActiveDocument;
             try
             {
-                CloseOpenErrorBoxes();
                 if (row > 0) doc.Tables[1].Cell(row, column).Range.Select();
                 else if (row == 0) doc.ActiveWindow.Selection.SetRange(ParagraphStart(doc), ParagraphStart(doc) + 2);
                 else doc.ActiveWindow.Selection.SetRange(ParagraphStart(doc) + column, ParagraphStart(doc) + column);
@@ -312,26 +311,6 @@ namespace AddIn.Tests
                 act(form);
             };
             timer.Start();
-        }
-
-        /// <summary>
-        /// Opening a document makes Word save it, and the add-in, handling that save before the document is open,
-        /// reports an error in a message box once window messages run (documents area): the user closes it.
-        /// </summary>
-        private static void CloseOpenErrorBoxes()
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()) box.Close();
-            };
-            timer.Start();
-            for (int i = 0; i < 10; i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-            timer.Dispose();
         }
 
         private static string[] Texts(XmlNodeList nodes)

@@ -40,6 +40,7 @@ namespace Microsoft.Office.Interop.Word
             StatusBar = string.Empty;
             UndoRecord = new UndoRecordClass();
             RunningObjects.Register(this);
+            StartAutoRecover();
         }
 
         internal int NextDocumentNumber() { return ++documentNumber; }

@@ -3,8 +3,9 @@
 // file name field and OK / Cancel, keeping the settings the product sets; Show on the File Open dialog opens the named
 // file; Insert Symbol's CharNum is the code of the character typed), the installed languages (the cultures .NET
 // knows), a range's or the selection's language and its proofing, InsertSymbol, Find on a range or the selection
-// (plain text), and the customization context. No proofing tools are installed with the stand-in, so as in Word
-// without them, a range has no spelling errors and a word no suggestions.
+// (plain text), the customization context, and AutoRecover (Word's timed pass raising DocumentBeforeSave for each
+// changed document; ApplicationClass.AutoRecover runs it at once). No proofing tools are installed with the stand-in,
+// so as in Word without them, a range has no spelling errors and a word no suggestions.
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
@@ -24,6 +25,37 @@ namespace Microsoft.Office.Interop.Word
 
         /// <summary>The template or document whose key and menu customizations apply (kept as set).</summary>
         public object CustomizationContext { get; set; }
+
+        private Timer autoRecoverTimer;
+        private int minutesSinceAutoRecover;
+
+        /// <summary>Word's AutoRecover clock, started with Word: every Options.SaveInterval minutes (Word's default 10;
+        /// 0 turns AutoRecover off) AutoRecover runs.</summary>
+        private void StartAutoRecover()
+        {
+            ((Options)options).SaveInterval = 10;
+            autoRecoverTimer = new Timer { Interval = 60000 };
+            autoRecoverTimer.Tick += (sender, e) =>
+            {
+                int interval = ((Options)options).SaveInterval;
+                if (interval <= 0 || ++minutesSinceAutoRecover < interval) return;
+                minutesSinceAutoRecover = 0;
+                AutoRecover();
+            };
+            autoRecoverTimer.Start();
+        }
+
+        /// <summary>Word's AutoRecover: for each document changed since it was saved, Word raises DocumentBeforeSave (no
+        /// Save As dialog) as it saves the document's AutoRecover information (the stand-in keeps no copy of its own).</summary>
+        public void AutoRecover()
+        {
+            foreach (var document in DocumentList.ToList())
+            {
+                if (document.Saved) continue;
+                var saveAsUI = false;
+                RaiseDocumentBeforeSave(document, ref saveAsUI);
+            }
+        }
     }
 
     public class RecentFileClass : RecentFile

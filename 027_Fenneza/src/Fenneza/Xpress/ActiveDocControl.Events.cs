@@ -57,8 +57,9 @@ namespace Fenneza.Xpress
 
         /// <summary>
         /// Subscribes (or unsubscribes) the handlers of Word's application events: documents
-        /// opened, created, changed, saved and closed, windows activated and deactivated, and
-        /// the document events.
+        /// opened, created, changed and closed, Word's own saves (its AutoRecover: the add-in's
+        /// recovery data is written beside; the add-in's commands save through DocSave), windows
+        /// activated and deactivated, and the document events.
         /// </summary>
         public void setAppEvents(bool on)
         {
@@ -72,7 +73,7 @@ namespace Fenneza.Xpress
                 app.DocumentOpen += this.DocOpen;
                 app.NewDocument += this.DocNew;
                 app.DocumentChange += this.DocChange;
-                app.DocumentBeforeSave += this.DocSave;
+                app.DocumentBeforeSave += this.AutoRecoverySave;
                 app.DocumentBeforeClose += this.DocClose;
                 app.WindowActivate += this.WinActivate;
                 app.WindowDeactivate += this.WinDeactivate;
@@ -82,7 +83,7 @@ namespace Fenneza.Xpress
                 app.DocumentOpen -= this.DocOpen;
                 app.NewDocument -= this.DocNew;
                 app.DocumentChange -= this.DocChange;
-                app.DocumentBeforeSave -= this.DocSave;
+                app.DocumentBeforeSave -= this.AutoRecoverySave;
                 app.DocumentBeforeClose -= this.DocClose;
                 app.WindowActivate -= this.WinActivate;
                 app.WindowDeactivate -= this.WinDeactivate;

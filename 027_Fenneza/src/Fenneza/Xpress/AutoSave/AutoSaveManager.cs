@@ -136,7 +136,9 @@ namespace Fenneza.Xpress.AutoSave
         [NonSerialized]
         private bool original = true;
         delegate void StatusHandler(string message);
+        [NonSerialized]
         StatusHandler updateStatusBarHandler;
+        [NonSerialized]
         private readonly object _padlock = new object();
 
         /// <summary>

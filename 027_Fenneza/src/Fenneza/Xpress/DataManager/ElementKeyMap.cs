@@ -300,9 +300,9 @@ namespace Fenneza.Xpress.DataManager
             // Key codes of zero or below are not stored, so GetMemberOfList returns null for them.
             if (keyCode <= 0)
                 return;
-            // A key code listed again (the document normalized again while a save is under way:
-            // Word raises DocumentBeforeSave for the save the add-in makes) takes the new list.
-            keyCodeMemberOfMap[keyCode] = memberOfList;
+            // Hashtable.Add throws if the key code already has a list; call ClearMemberOfList or
+            // DeleteElement first.
+            keyCodeMemberOfMap.Add(keyCode, memberOfList);
         }
 
         /// <summary>

@@ -7,6 +7,7 @@ namespace Fenneza.Xpress.Util
     /// A dictionary that keeps its entries in insertion order and can be read by position as well
     /// as by key.
     /// </summary>
+    [System.Serializable]
     public class KeyedList<TKey, TValue> : IEnumerable<KeyValuePair<TKey, TValue>>
     {
         private readonly Dictionary<TKey, TValue> map = new Dictionary<TKey, TValue>();

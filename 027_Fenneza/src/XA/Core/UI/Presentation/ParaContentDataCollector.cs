@@ -45,8 +45,9 @@ namespace XA.Core.UI.Presentation
         }
 
         /// <summary>
-        /// Gets the Ranges collected
+        /// Gets the Ranges collected (Word's live ranges: not serialized with the content data)
         /// </summary>
+        [field: NonSerialized]
         internal List<Word.Range> Ranges { get; private set; }
 
         #region CollectionMethods
