@@ -126,10 +126,18 @@ static HRESULT GetCompartment(Interface *self, const GUID *id, void **out)
 
 static void *compartmentMgrVtbl[] = { QueryInterface, AddRef, Release, GetCompartment };
 
-/* ITfInputProcessorProfiles: the slots up to GetCurrentLanguage (the 11th); the language is US English. */
+/* ITfInputProcessorProfiles: the slots up to GetCurrentLanguage (the 11th); the language is US English, and no text
+   service has an active profile (GetActiveLanguageProfile gives the null GUID). */
 static HRESULT GetCurrentLanguage(Interface *self, uint16_t *langid) { *langid = 0x0409; return S_OK; }
+static HRESULT GetActiveLanguageProfile(Interface *self, const GUID *clsid, uint16_t *langid, GUID *profile)
+{
+    *langid = 0x0409;
+    memset(profile, 0, sizeof(GUID));
+    return S_OK;
+}
 static void *profilesVtbl[] = { QueryInterface, AddRef, Release, NotImplemented, NotImplemented, NotImplemented, NotImplemented,
-                                NotImplemented, NotImplemented, NotImplemented, NotImplemented, NotImplemented, NotImplemented, GetCurrentLanguage };
+                                NotImplemented, NotImplemented, NotImplemented, NotImplemented, GetActiveLanguageProfile, NotImplemented,
+                                GetCurrentLanguage };
 
 static Object threadMgr, profiles;
 
