@@ -101,6 +101,28 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void InsertEndNote_saves_the_note_text_typed_in_its_item()
+        {
+            Run(null, doc =>
+            {
+                Caret(doc, "last", 0);
+                f.Host.AddIn.OnAction(f.Control("InsertEndNote"));
+                f.App.Selection.TypeText("An endnote.");
+            }, saved =>
+            {
+                Assert.Equal("An endnote.", Select1(saved, "//s:p[@id='p2']/s:en").InnerText);
+                Assert.Equal("The An endnote.last paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+            });
+        }
+
+        [Fact]
+        public void An_endnote_of_an_opened_document_keeps_its_text()
+        {
+            Run(text => text.Replace("The last paragraph.", "The <en>Old note.</en>last paragraph."), doc => { },
+                saved => Assert.Equal("Old note.", Select1(saved, "//s:p[@id='p2']/s:en").InnerText));
+        }
+
+        [Fact]
         public void InsertComment_comments_the_selected_word_in_the_comments_pane()
         {
             Run(null, doc =>

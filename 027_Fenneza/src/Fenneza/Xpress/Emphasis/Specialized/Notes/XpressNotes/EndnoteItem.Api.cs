@@ -3,7 +3,9 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes
   using System.Collections;
   using System.Linq;
   using System.Xml;
+  using Fenneza.Xpress.ContentObjects;
   using Fenneza.Xpress.SchemaLayoutManager;
+  using Fenneza.Xpress.TrackChanges.Rtf;
   using Word = Microsoft.Office.Interop.Word;
 
   public partial class EndnoteItem
@@ -18,15 +20,18 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes
     {
       ElementDef areaDef = dm.getElementDef(parentNode);
       ElementDef itemDef = areaDef == null ? null
-        : areaDef.GetAllChildren(false).Values.OfType<ElementDef>().FirstOrDefault(def => def.IsPara);
+        : areaDef.RequiredChildren.OfType<ElementDef>().FirstOrDefault(def => def.IsPara);
       if (itemDef == null)
       {
         return false;
       }
 
-      ArrayList nodeList = new ArrayList();
+      // The item goes into the area (after the item above it, if that is the element before the selection).
+      XmlNode prevItem = dm.getElementNode(bcList.getBookmarkInfo(lastBkBegin).KeyCode);
+      ArrayList nodeList = new ArrayList { parentNode, prevItem != null && prevItem.ParentNode == parentNode ? prevItem : null };
       Word.Range range = lastBkBegin.Range.Duplicate;
-      if (!dm.InsertElement(range, itemDef.DisplayName, 0, ref nodeList, false) || nodeList.Count == 0)
+      TextRun content = new TextRun(xDoc, "<Para></Para>", DataManager.EmphasisNameTypes.Name, new XARtfTextFormat(itemDef.Style));
+      if (!dm.InsertElement(range, itemDef.DisplayName, 1, content, ref nodeList, false) || nodeList.Count == 0)
       {
         return false;
       }
@@ -42,6 +47,10 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes
       Word.Range fieldRange = itemBookmark.Range.Duplicate;
       fieldRange.End = fieldRange.Start;
       addField(fieldRange, setFieldString(this.numberingFormat, this.startAtString, this.customMark));
+      // The note's text begins two characters after the field (IAManager.adjustSelection): the item's mark and a space.
+      Word.Range gap = this.seqFieldCode.Result.Duplicate;
+      gap.SetRange(gap.End + 1, gap.End + 1);
+      gap.InsertAfter(" ");
       UpdateField();
       getNewInsertables(itemBookmark, xDoc);
       return true;
