@@ -61,6 +61,36 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void FormattingAction_makes_the_selected_word_strong()
+        {
+            Run(null, doc =>
+            {
+                Select(doc, "last");
+                f.Host.AddIn.OnToggleAction(f.Control("FormattingActionStrong"), true);
+            }, saved =>
+            {
+                Assert.Equal("last", Select1(saved, "//s:p[@id='p2']/s:strong").InnerText);
+                Assert.Equal("The last paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+            });
+        }
+
+        [Fact]
+        public void FormattingAction_takes_the_formatting_of_an_opened_document_off()
+        {
+            Func<string, string> strong = text => text.Replace("The last paragraph.", "The <strong>last</strong> paragraph.");
+            Run(strong, doc => { }, saved => Assert.Equal("last", Select1(saved, "//s:p[@id='p2']/s:strong").InnerText));
+            Run(strong, doc =>
+            {
+                Select(doc, "last");
+                f.Host.AddIn.OnToggleAction(f.Control("FormattingActionStrong"), false);
+            }, saved =>
+            {
+                Assert.Null(Select1(saved, "//s:strong"));
+                Assert.Equal("The last paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+            });
+        }
+
+        [Fact]
         public void InsertEmphasis_inserts_its_text_inline_with_no_paragraph_break()
         {
             Run(null, doc =>

@@ -518,7 +518,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Fields global::Microsoft.Office.Interop.Word.Selection.Fields { get { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.Selection.FitTextWidth { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdSelectionFlags global::Microsoft.Office.Interop.Word.Selection.Flags { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Font global::Microsoft.Office.Interop.Word.Selection.Font { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Footnotes global::Microsoft.Office.Interop.Word.Selection.Footnotes { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.FormFields global::Microsoft.Office.Interop.Word.Selection.FormFields { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Selection.FormattedText { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
@@ -609,7 +608,6 @@ namespace Microsoft.Office.Interop.Word
     {
         object global::Microsoft.Office.Interop.Word.Style.BaseStyle { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word.Style.Description { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Font global::Microsoft.Office.Interop.Word.Style.Font { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListTemplate global::Microsoft.Office.Interop.Word.Style.ListTemplate { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ParagraphFormat global::Microsoft.Office.Interop.Word.Style.ParagraphFormat { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Style.Shading { get { throw new global::System.NotSupportedException(); } }

@@ -1,6 +1,5 @@
 // Stand-in for Word (in-memory host): a range of one story. Its start and end move with edits before them, as Word's
 // ranges do. Only the members the product calls are real; the rest throw NotSupportedException (Host/*.NotSupported.cs).
-// The text keeps no character formatting: a range's Font is a font object of its own, and no range has a highlight.
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
@@ -130,8 +129,6 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
-        public Font Font { get { return new FontClass(); } set { } }
-        public WdColorIndex HighlightColorIndex { get { return WdColorIndex.wdNoHighlight; } set { } }
         public Hyperlinks Hyperlinks { get { return new HyperlinksClass(); } }
         public Fields Fields { get { return new FieldsClass(Story, this); } }
         public Sections Sections { get { return new SectionsClass(Story.Document, Start, End); } }

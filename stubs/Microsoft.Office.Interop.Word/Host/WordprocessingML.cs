@@ -1,5 +1,6 @@
 // Stand-in for Word (in-memory host): reading and writing the WordprocessingML the host keeps: paragraphs and their
-// text, tables, content controls (w:sdt with w:id, w:alias, w:tag), bookmarks, text boxes (a shape with its own text),
+// text and its character formatting (w:rPr), tables, content controls (w:sdt with w:id, w:alias, w:tag), bookmarks,
+// text boxes (a shape with its own text),
 // comments (commentRangeStart/End, commentReference, the w:comment of the comments part) and tracked insertions and
 // deletions (w:ins, w:del with w:delText). Used
 // by Documents.Open / Document.SaveAs (.docx files), Range.InsertFile and Range.InsertXML (flat OPC fragments).
@@ -70,6 +71,7 @@ namespace Microsoft.Office.Interop.Word
                 {
                     var reference = e.Element(W + "commentReference");
                     if (reference != null && story.Type == WdStoryType.wdMainTextStory) { at = ReadComment(story, at, reference); continue; }
+                    var runStart = at;
                     foreach (var x in e.Elements())
                     {
                         if (x.Name == W + "t") { story.Insert(at, x.Value); at += x.Value.Length; }
@@ -78,6 +80,7 @@ namespace Microsoft.Office.Interop.Word
                         else if (x.Name == W + "fldChar" || x.Name == W + "instrText") at = FieldPart(story, x, at, document);
                         else if (x.Name == W + "drawing") at = Picture(story, at, x);
                     }
+                    ReadRunProperties(story, e.Element(W + "rPr"), runStart, at);
                     foreach (var box in e.Descendants(W + "txbxContent").Take(1))
                     {
                         var docPr = e.Descendants(WP + "docPr").FirstOrDefault();
@@ -306,13 +309,15 @@ namespace Microsoft.Office.Interop.Word
                     var insertedHere = story.Document.RevisionList.FirstOrDefault(r => r.Story == story && r.Type == WdRevisionType.wdRevisionInsert && r.Start.Value <= i && i < r.End.Value);
                     var comment = story.Document.CommentList.FirstOrDefault(c => c.Mark.Story == story && c.Mark.Value == i);
                     var bookmarked = marks != null && marks.Any(m => m.Span.Start == i || m.Span.End == i);
-                    if (bookmarked || insertedHere != inserted || comment != null || RevisionMarks(story, i, null))
+                    var formatted = RunProperties(story, i);
+                    if (bookmarked || insertedHere != inserted || comment != null || RevisionMarks(story, i, null) || (sb.Length > 0 && !XNode.DeepEquals(formatted, runProperties)))
                     {
                         AddRun(paragraph, sb, inserted);
                         BookmarkMarks(marks, i, paragraph);
                         RevisionMarks(story, i, paragraph);
                         inserted = insertedHere;
                     }
+                    if (sb.Length == 0) runProperties = formatted;
                     // A comment's mark is its reference; note marks are not written (the notes live in a story of their own).
                     if (comment != null)
                     {
@@ -331,7 +336,7 @@ namespace Microsoft.Office.Interop.Word
         private static void AddRun(XElement paragraph, StringBuilder sb, RevisionClass inserted)
         {
             if (sb.Length == 0) return;
-            paragraph.Add(inserted == null ? Run(sb.ToString()) : new XElement(W + "ins", RevisionAttributes(inserted), Run(sb.ToString())));
+            paragraph.Add(inserted == null ? Run(sb.ToString(), runProperties) : new XElement(W + "ins", RevisionAttributes(inserted), Run(sb.ToString(), runProperties)));
             sb.Clear();
         }
 
@@ -402,16 +407,74 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
+        // The formatting of the run being gathered (w:rPr), or null.
+        private static XElement runProperties;
+
+        // Highlight colours by their WordprocessingML name: their WdColorIndex.
+        private static readonly Dictionary<string, int> Highlights = new Dictionary<string, int>
+        {
+            { "black", 1 }, { "blue", 2 }, { "cyan", 3 }, { "green", 4 }, { "magenta", 5 }, { "red", 6 }, { "yellow", 7 }, { "white", 8 },
+            { "darkBlue", 9 }, { "darkCyan", 10 }, { "darkGreen", 11 }, { "darkMagenta", 12 }, { "darkRed", 13 }, { "darkYellow", 14 },
+            { "lightGray", 15 }, { "darkGray", 16 },
+        };
+
+        /// <summary>The w:rPr of a character's formatting (Host/Inline.Formatting.cs), or null where it has none.</summary>
+        private static XElement RunProperties(Story story, int at)
+        {
+            Func<string, object> get = key => story.Document.FormatAt(story, at, key);
+            var rPr = new XElement(W + "rPr");
+            if ((string)get("name") != string.Empty) rPr.Add(new XElement(W + "rFonts", new XAttribute(W + "ascii", get("name")), new XAttribute(W + "hAnsi", get("name"))));
+            foreach (var key in new[] { "b", "i", "strike" }) if ((int)get(key) != 0) rPr.Add(new XElement(W + key));
+            var color = (int)get("color");
+            if (color != (int)WdColor.wdColorAutomatic) rPr.Add(new XElement(W + "color", new XAttribute(W + "val", string.Format("{0:X2}{1:X2}{2:X2}", color & 0xFF, (color >> 8) & 0xFF, (color >> 16) & 0xFF))));
+            if ((float)get("size") > 0) rPr.Add(new XElement(W + "sz", new XAttribute(W + "val", (int)((float)get("size") * 2))));
+            var highlight = Highlights.FirstOrDefault(h => h.Value == (int)get("highlight")).Key;
+            if (highlight != null) rPr.Add(new XElement(W + "highlight", new XAttribute(W + "val", highlight)));
+            var underline = (WdUnderline)(int)get("u");
+            if (underline != WdUnderline.wdUnderlineNone) rPr.Add(new XElement(W + "u", new XAttribute(W + "val", underline.ToString().StartsWith("wdUnderline", StringComparison.Ordinal) ? underline.ToString().Substring("wdUnderline".Length).ToLowerInvariant() : "single")));
+            var vertical = (int)get("superscript") != 0 ? "superscript" : (int)get("subscript") != 0 ? "subscript" : null;
+            if (vertical != null) rPr.Add(new XElement(W + "vertAlign", new XAttribute(W + "val", vertical)));
+            return rPr.HasElements ? rPr : null;
+        }
+
+        /// <summary>Keeps the formatting of a run read (its w:rPr) on the characters it put in the story.</summary>
+        private static void ReadRunProperties(Story story, XElement rPr, int start, int end)
+        {
+            if (rPr == null || start >= end) return;
+            var document = story.Document;
+            foreach (var p in rPr.Elements())
+            {
+                var val = (string)p.Attribute(W + "val");
+                var on = val == null || val == "1" || val == "true" || val == "on" ? -1 : 0;
+                var name = p.Name.LocalName;
+                if (name == "b" || name == "i" || name == "strike") document.SetFormat(story, start, end, name, on);
+                else if (name == "vertAlign" && (val == "superscript" || val == "subscript")) document.SetFormat(story, start, end, val, -1);
+                else if (name == "color" && val != null && val.Length == 6 && val != "auto")
+                {
+                    var rgb = Convert.ToInt32(val, 16);
+                    document.SetFormat(story, start, end, "color", ((rgb >> 16) & 0xFF) | (rgb & 0xFF00) | ((rgb & 0xFF) << 16));
+                }
+                else if (name == "highlight" && val != null && Highlights.ContainsKey(val)) document.SetFormat(story, start, end, "highlight", Highlights[val]);
+                else if (name == "u" && val != null)
+                {
+                    WdUnderline underline;
+                    if (Enum.TryParse("wdUnderline" + val, true, out underline)) document.SetFormat(story, start, end, "u", (int)underline);
+                }
+                else if (name == "sz" && val != null) document.SetFormat(story, start, end, "size", int.Parse(val) / 2f);
+                else if (name == "rFonts" && p.Attribute(W + "ascii") != null) document.SetFormat(story, start, end, "name", (string)p.Attribute(W + "ascii"));
+            }
+        }
+
         /// <summary>The character Word keeps for a w:br: a page break, a column break or a line break.</summary>
         private static string BreakChar(string type)
         {
             return type == "page" ? "\f" : type == "column" ? "\u000e" : "\v";
         }
 
-        /// <summary>A run of text; page, column and line breaks in it become w:br.</summary>
-        private static XElement Run(string text)
+        /// <summary>A run of text (with its formatting, if any); page, column and line breaks in it become w:br.</summary>
+        private static XElement Run(string text, XElement properties = null)
         {
-            var run = new XElement(W + "r");
+            var run = new XElement(W + "r", properties);
             var t = new StringBuilder();
             foreach (var c in text + "\0")
             {
