@@ -193,7 +193,7 @@ namespace Microsoft.Office.Interop.Word
         public Range Code { get { return new RangeClass(Story, begin.Value + 1, separator.Value); } set { } }
         public Range Result { get { return new RangeClass(Story, separator.Value + 1, mark.Value); } set { } }
 
-        /// <summary>Takes the result again (a DOCVARIABLE field: the variable's value; a SEQ field: its number); a locked field keeps its result.</summary>
+        /// <summary>Takes the result again (a DOCVARIABLE field: the variable's value); a locked field keeps its result.</summary>
         public bool Update()
         {
             if (Locked) return false;
