@@ -205,7 +205,7 @@ namespace Microsoft.Office.Interop.Word
             }
             else
             {
-                value = Story.Visible(separator.Value + 1, mark.Value);
+                value = SequenceResult() ?? Story.Visible(separator.Value + 1, mark.Value);
             }
             Story.DeleteText(separator.Value + 1, mark.Value);
             Story.Insert(separator.Value + 1, value);
