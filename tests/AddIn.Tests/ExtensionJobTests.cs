@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Xml;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
@@ -54,6 +55,35 @@ namespace AddIn.Tests
                 XmlElement p2 = (XmlElement)Saved(path).SelectSingleNode("//*[@id='p2']");
                 Assert.Equal("de", p2.GetAttribute("lang"));
                 Assert.False(p2.HasAttribute("lang", "urn:xpressauthor:sample"));
+            }
+            finally
+            {
+                Close(doc, path);
+            }
+        }
+
+        [Fact]
+        public void InsertWordDocument_embeds_a_Word_document_that_the_content_identity_manager_keeps()
+        {
+            string path = Copy("</doc>", "</doc>");
+            Word.Document doc = Open(path);
+            try
+            {
+                int at = doc.Paragraphs.Cast<Word.Paragraph>().First(p => p.Range.Text.Trim().StartsWith("The last", StringComparison.Ordinal)).Range.Start;
+                f.App.Selection.SetRange(at, at);
+                f.Host.AddIn.OnAction(f.Control("InsertWordDocument"));
+
+                // The embedded Word document the element holds was opened for editing: it carries the identity the core
+                // gives it (a document variable) before the content identity manager takes it.
+                Word.InlineShape shape = doc.InlineShapes.Cast<Word.InlineShape>().Single();
+                Assert.Equal(Word.WdInlineShapeType.wdInlineShapeEmbeddedOLEObject, shape.Type);
+                Assert.Equal(1, ((Word.Document)shape.OLEFormat.Object).Variables.Count);
+
+                // Saved, the element holds the embedded document (compressed WordprocessingML) and its smart content.
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                XmlNode worddoc = Saved(path).SelectSingleNode("//*[local-name()='worddoc']");
+                Assert.StartsWith("H4sI", worddoc.SelectSingleNode("*[local-name()='WordprocessingML']").InnerText);
+                Assert.NotNull(worddoc.SelectSingleNode("*[local-name()='smart-content' and namespace-uri()='urn:schemas-alrarix-com:smart-content:2.0']"));
             }
             finally
             {

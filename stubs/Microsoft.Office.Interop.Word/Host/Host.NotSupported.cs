@@ -288,7 +288,6 @@ namespace Microsoft.Office.Interop.Word
         float global::Microsoft.Office.Interop.Word.InlineShape.ScaleWidth { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Core.MsoTriState global::Microsoft.Office.Interop.Word.InlineShape.LockAspectRatio { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.LinkFormat global::Microsoft.Office.Interop.Word.InlineShape.LinkFormat { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.OLEFormat global::Microsoft.Office.Interop.Word.InlineShape.OLEFormat { get { throw new global::System.NotSupportedException(); } }
     }
 
     public partial class OptionsClass
@@ -635,7 +634,6 @@ namespace Microsoft.Office.Interop.Word
 
     public partial class InlineShapesClass
     {
-        global::Microsoft.Office.Interop.Word.InlineShape global::Microsoft.Office.Interop.Word.InlineShapes.AddOLEObject(ref object ClassType, ref object FileName, ref object LinkToFile, ref object DisplayAsIcon, ref object IconFileName, ref object IconIndex, ref object IconLabel, ref object Range) { throw new global::System.NotSupportedException(); }
     }
 
     public partial class ShapesClass

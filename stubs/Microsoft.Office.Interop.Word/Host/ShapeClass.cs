@@ -89,7 +89,7 @@ namespace Microsoft.Office.Interop.Word
         }
 
         public Range Range { get { return new RangeClass(Story, Position.Value, Position.Value + 1); } }
-        public WdInlineShapeType Type { get { return WdInlineShapeType.wdInlineShapePicture; } }
+        public WdInlineShapeType Type { get { return Ole != null ? WdInlineShapeType.wdInlineShapeEmbeddedOLEObject : WdInlineShapeType.wdInlineShapePicture; } }
         public string AlternativeText { get; set; }
         public float Width { get; set; }
         public float Height { get; set; }

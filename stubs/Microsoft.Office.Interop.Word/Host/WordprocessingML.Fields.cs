@@ -58,6 +58,7 @@ namespace Microsoft.Office.Interop.Word
         private static bool WriteFieldPart(Story story, ref int i, XElement paragraph, StringBuilder sb, RevisionClass inserted)
         {
             var at = i;
+            if (WriteOleObject(story, at, paragraph, sb, inserted)) return true;
             var field = story.Document.FieldList.FirstOrDefault(f => f.Story == story && !f.IsDeleted && (f.Start == at || f.End - 1 == at));
             if (field == null) return false;
             AddRun(paragraph, sb, inserted);

@@ -77,6 +77,7 @@ namespace Microsoft.Office.Interop.Word
                         else if (x.Name == W + "br") { story.Insert(at, BreakChar((string)x.Attribute(W + "type"))); at++; }
                         else if (x.Name == W + "fldChar" || x.Name == W + "instrText") at = FieldPart(story, x, at, document);
                         else if (x.Name == W + "drawing") at = Picture(story, at, x);
+                        else if (x.Name == W + "object") at = OleObject(story, at, x);
                     }
                     foreach (var box in e.Descendants(W + "txbxContent").Take(1))
                     {
@@ -232,6 +233,7 @@ namespace Microsoft.Office.Interop.Word
                 package.Add(new XElement(pkg + "part", new XAttribute(pkg + "name", "/word/comments.xml"), new XAttribute(pkg + "contentType", "application/vnd.openxmlformats-officedocument.wordprocessingml.comments+xml"),
                     new XElement(pkg + "xmlData", comments)));
             }
+            OleParts(story, start, end, package);
             return "<?xml version=\"1.0\" standalone=\"yes\"?><?mso-application progid=\"Word.Document\"?>" + package.ToString(SaveOptions.DisableFormatting);
         }
 
