@@ -304,6 +304,9 @@ namespace AddIn.Tests
             addIn.OnToggleAction(f.Control("ToggleTrackChange"), false);
             // The original text: the paragraph inserted while tracking is hidden.
             addIn.OnItemAction(f.Control("MarkupHandler"), "Original", 3);
+            // Word's window shows the original text without markup (its revisions filter).
+            var filter = ((Word.ViewClass)f.App.ActiveWindow.View).RevisionsFilter;
+            Assert.Equal(new object[] { 1, 0 }, new[] { filter.View, filter.Markup });
             XmlDocument saved = SaveAndClose(doc);
             XmlElement[] ps = saved.DocumentElement.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "p").ToArray();
             Assert.Equal("insert", ps.Last().GetAttribute("type", "urn:xpressauthor:trackchanges"));

@@ -1,6 +1,6 @@
 // Stand-in for Word (in-memory host): what the structure commands call: the selection's clipboard commands, style,
-// characters, words and neighbours, a range's style, words, list format and list paragraphs (none), a document's styles, and
-// the right-click that opens the add-in's menu.
+// characters, words and neighbours, a range's style, words, list format and list paragraphs (none), a document's styles,
+// the right-click that opens the add-in's menu and the view's revisions filter (the markup shown).
 // The stand-in keeps no formatting, so a style is a name: a document holds Word's built-in styles, those of its
 // attached template and those added to it.
 using global::System;
@@ -204,5 +204,22 @@ namespace Microsoft.Office.Interop.Word
         }
 
         public IEnumerator GetEnumerator() { return document.StyleNames.Select(n => document.StyleNamed(n)).ToList().GetEnumerator(); }
+    }
+
+    public partial class ViewClass
+    {
+        /// <summary>Read late-bound, as Word's View has it from Word 2013 on: which markup and which text (final or
+        /// original) the window shows.</summary>
+        public RevisionsFilterClass RevisionsFilter { get; } = new RevisionsFilterClass();
+    }
+
+    /// <summary>The revisions filter keeps what the product sets. Its values come late-bound, as numbers of Word's
+    /// WdRevisionsMarkup (0 none, 1 simple, 2 all) and WdRevisionsView (0 final, 1 original) in any enum or int, which
+    /// COM converts; it keeps them as numbers.</summary>
+    public class RevisionsFilterClass
+    {
+        private int markup = 1, view;
+        public object Markup { get { return markup; } set { markup = Convert.ToInt32(value); } }
+        public object View { get { return view; } set { view = Convert.ToInt32(value); } }
     }
 }
