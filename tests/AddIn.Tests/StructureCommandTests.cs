@@ -25,13 +25,13 @@ namespace AddIn.Tests
 
         /// <summary>A copy of the sample opened in the Word stand-in, the caret at the start of the paragraph whose
         /// text begins with the text given.</summary>
-        private Word.Document Open(string caretAt)
+        private Word.Document Open(string caretAt, string afterTitle = "")
         {
             f.OpenSampleBehindLicenceCheck();
             string dir = Path.Combine(Path.GetTempPath(), "structure-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             file = Path.Combine(dir, "Structure.xml");
-            File.Copy(Path.Combine(AddInFixture.TestFolder, "Sample.xml"), file);
+            File.WriteAllText(file, File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml")).Replace("</title>", "</title>" + afterTitle));
             object path = file;
             f.App.Documents.Open(ref path);
             Word.Document doc = f.App.ActiveDocument;
@@ -339,6 +339,19 @@ namespace AddIn.Tests
             XmlElement p2 = SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.GetAttribute("id") == "p2");
             Assert.Equal("image:picture.png", string.Join(" ", p2.ChildNodes.OfType<XmlElement>().Select(e => e.LocalName + ":" + e.GetAttribute("filename"))));
             Assert.Equal("The last paragraph.", p2.LastChild.Value);
+        }
+
+        [Fact]
+        public void InlineAttributes_hides_the_pre_text_portion_marks()
+        {
+            Word.Document doc = Open("In short", "<summary classification=\"S\">In short.</summary>");
+            var addIn = f.Host.AddIn;
+            addIn.OnAction(f.Control("AssignPortionmarks"));
+            Assert.True(addIn.GetPressed(f.Control("ShowPreText")));
+            // The button follows the marks' display: the summary's pre-text mark is hidden (Word hides its field code).
+            addIn.OnToggleAction(f.Control("ShowPreText"), false);
+            Assert.False(addIn.GetPressed(f.Control("ShowPreText")));
+            SaveAndClose(doc);
         }
     }
 }

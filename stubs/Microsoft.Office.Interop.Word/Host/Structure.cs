@@ -211,6 +211,8 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>Read late-bound, as Word's View has it from Word 2013 on: which markup and which text (final or
         /// original) the window shows.</summary>
         public RevisionsFilterClass RevisionsFilter { get; } = new RevisionsFilterClass();
+        /// <summary>Read late-bound: whether the window shows revisions and comments (Word shows them).</summary>
+        public bool ShowRevisionsAndComments { get; set; } = true;
     }
 
     /// <summary>The revisions filter keeps what the product sets. Its values come late-bound, as numbers of Word's
