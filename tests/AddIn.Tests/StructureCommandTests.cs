@@ -25,13 +25,13 @@ namespace AddIn.Tests
 
         /// <summary>A copy of the sample opened in the Word stand-in, the caret at the start of the paragraph whose
         /// text begins with the text given.</summary>
-        private Word.Document Open(string caretAt)
+        private Word.Document Open(string caretAt, string afterTitle = "")
         {
             f.OpenSampleBehindLicenceCheck();
             string dir = Path.Combine(Path.GetTempPath(), "structure-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             file = Path.Combine(dir, "Structure.xml");
-            File.Copy(Path.Combine(AddInFixture.TestFolder, "Sample.xml"), file);
+            File.WriteAllText(file, File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml")).Replace("</title>", "</title>" + afterTitle));
             object path = file;
             f.App.Documents.Open(ref path);
             Word.Document doc = f.App.ActiveDocument;
@@ -304,6 +304,9 @@ namespace AddIn.Tests
             addIn.OnToggleAction(f.Control("ToggleTrackChange"), false);
             // The original text: the paragraph inserted while tracking is hidden.
             addIn.OnItemAction(f.Control("MarkupHandler"), "Original", 3);
+            // Word's window shows the original text without markup (its revisions filter).
+            var filter = ((Word.ViewClass)f.App.ActiveWindow.View).RevisionsFilter;
+            Assert.Equal(new object[] { 1, 0 }, new[] { filter.View, filter.Markup });
             XmlDocument saved = SaveAndClose(doc);
             XmlElement[] ps = saved.DocumentElement.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "p").ToArray();
             Assert.Equal("insert", ps.Last().GetAttribute("type", "urn:xpressauthor:trackchanges"));
@@ -336,6 +339,34 @@ namespace AddIn.Tests
             XmlElement p2 = SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.GetAttribute("id") == "p2");
             Assert.Equal("image:picture.png", string.Join(" ", p2.ChildNodes.OfType<XmlElement>().Select(e => e.LocalName + ":" + e.GetAttribute("filename"))));
             Assert.Equal("The last paragraph.", p2.LastChild.Value);
+        }
+
+        [Fact]
+        public void InlineAttributes_hides_the_pre_text_portion_marks()
+        {
+            Word.Document doc = Open("In short", "<summary classification=\"S\">In short.</summary>");
+            var addIn = f.Host.AddIn;
+            addIn.OnAction(f.Control("AssignPortionmarks"));
+            Assert.True(addIn.GetPressed(f.Control("ShowPreText")));
+            // The button follows the marks' display: the summary's pre-text mark is hidden (Word hides its field code).
+            addIn.OnToggleAction(f.Control("ShowPreText"), false);
+            Assert.False(addIn.GetPressed(f.Control("ShowPreText")));
+            SaveAndClose(doc);
+        }
+
+        [Fact]
+        public void ReplaceElement_downloads_the_referenced_paragraph_again()
+        {
+            // The HTTP CMS stand-in, on the address AppConfig's ResolveReferences sends to the 029 adapter.
+            using (var server = new FennezaCmsServer.CmsServer(null, null, 8090))
+            {
+                server.Start();
+                server.Documents["u1"] = "<p xmlns=\"urn:xpressauthor:sample\">Fetched text.</p>";
+                Word.Document doc = Open("Sample", "<p id=\"r1\" conref=\"" + server.DownloadUrl("u1") + "\">Old text.</p>");
+                server.Documents["u1"] = "<p xmlns=\"urn:xpressauthor:sample\">Changed text.</p>";
+                f.Host.AddIn.OnAction(f.Control("RefreshReferences"));
+                Assert.Equal("title:Sample document p#r1:Changed text. p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+            }
         }
     }
 }
