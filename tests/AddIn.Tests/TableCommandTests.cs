@@ -250,6 +250,10 @@ namespace AddIn.Tests
             Assert.Equal("Cell 1Cell 2", tables[0].InnerText);
             Assert.Equal("Cell 3Cell 4", tables[1].InnerText);
             Assert.Equal("p2", tables[1].NextSibling.Attributes["id"].Value);
+            // The new table is a table of its own: it keeps the attributes but takes a new id.
+            Assert.Equal("t1", tables[0].Attributes["id"].Value);
+            Assert.NotEqual("t1", tables[1].Attributes["id"].Value);
+            Assert.Equal("Plain", tables[1].Attributes["tabstyle"].Value);
         }
 
         [Fact]

@@ -53,7 +53,10 @@ namespace Fenneza.Xpress.UI.EventHandlers
 			TableRegion region = new TableRegion();
 			region.TopLeft = new TablePosition(index, 1);
 			region.BottomRight = new TablePosition(table.BottomRight);
-			XmlNode copy = ((XA.Core.TableSubsystem.Features.CopyCells)table.Features["CopyCells"]).Copy(region).Node;
+			ITable copied = ((XA.Core.TableSubsystem.Features.CopyCells)table.Features["CopyCells"]).Copy(region);
+			// A copy takes new unique ids, as a copied row's or cell's do.
+			((NodeWrapper)copied).Metadata.ForceUniqueIds();
+			XmlNode copy = copied.Node;
 
 			OOXMLTableRefresh refresh = new OOXMLTableRefresh(xDoc, range.Data, false);
 			try
