@@ -572,6 +572,70 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void Redo_brings_back_the_step_undone()
+        {
+            OnCopy(copy =>
+            {
+                InsertSymbolBeforeLast("x");
+                f.Host.AddIn.OnAction(f.Control("Undo"));
+                Assert.True(f.Host.AddIn.GetEnabled(f.Control("Redo")));
+
+                f.Host.AddIn.OnAction(f.Control("Redo"));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+
+                Assert.Contains("xlast", Load(copy).DocumentElement.InnerText);
+            });
+        }
+
+        [Fact]
+        public void ClearUndoStack_leaves_nothing_to_undo()
+        {
+            OnCopy(copy =>
+            {
+                InsertSymbolBeforeLast("x");
+                Assert.True(f.Host.AddIn.GetEnabled(f.Control("Undo")));
+
+                f.Host.AddIn.OnAction(f.Control("ClearUndoStack"));
+
+                Assert.False(f.Host.AddIn.GetEnabled(f.Control("Undo")));
+            });
+        }
+
+        [Fact]
+        public void PreviewRendition_writes_the_HTML_of_the_document()
+        {
+            string html = Path.Combine(AddInFixture.TestFolder, "preview.html");
+            OnSample(() =>
+            {
+                try
+                {
+                    f.Host.AddIn.OnAction(f.Control("PreviewRendition"));
+                    Assert.Contains("<h1>Sample document</h1>", File.ReadAllText(html));
+                }
+                finally
+                {
+                    File.Delete(html);
+                }
+            });
+        }
+
+        [Fact]
+        public void ToggleCommentsPane_opens_and_closes_Words_comments_pane()
+        {
+            OnCopy(copy =>
+            {
+                // The pane opens only on a document with comments.
+                object start = 0, end = 3, text = "A note";
+                f.App.ActiveDocument.Comments.Add(f.App.ActiveDocument.Range(ref start, ref end), ref text);
+                f.Host.AddIn.OnToggleAction(f.Control("ToggleCommentsPane"), true);
+                Assert.Equal(Word.WdSpecialPane.wdPaneComments, f.App.ActiveWindow.View.SplitSpecial);
+
+                f.Host.AddIn.OnToggleAction(f.Control("ToggleCommentsPane"), false);
+                Assert.NotEqual(Word.WdSpecialPane.wdPaneComments, f.App.ActiveWindow.View.SplitSpecial);
+            });
+        }
+
+        [Fact]
         public void ToggleEntityView_reads_pressed_as_toggled()
         {
             OnCopy(copy =>
