@@ -636,6 +636,20 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void UpdateSchema_reopens_the_document_with_its_content()
+        {
+            OnCopy(copy =>
+            {
+                string before = Elements(Load(copy));
+                f.Host.AddIn.OnAction(f.Control("UpdateSchema"));
+
+                Assert.True(ActiveDocControl.Instance.IsDocOpen(copy));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                Assert.Equal(before, Elements(Load(copy)));
+            });
+        }
+
+        [Fact]
         public void ToggleEntityView_reads_pressed_as_toggled()
         {
             OnCopy(copy =>

@@ -125,7 +125,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                         }
                         GData.appObj.StatusBar = Resources.status_UpdatingSchema;
                         //Create a new SLM instance
-                        var newSLM = new SLM ( newSLMXML, nsMapping.Schema, xmlDoc.DataManager.DocumentRoot.NamespaceURI, nsMapping.DocumentConfig, nsMapping.Root, nsMapping.InternalDefinitionName );
+                        var newSLM = new SLM ( newSLMXML, nsMapping.Schema, nsMapping.NamespaceURI, nsMapping.DocumentConfig, nsMapping.Root, nsMapping.InternalDefinitionName );
 
                         // The new SLM is registered just for the reopen of this path and is
                         // removed again right after DocOpen.
