@@ -149,7 +149,7 @@ namespace Microsoft.Office.Interop.Word
             for (var i = Math.Max(0, start); i < Math.Min(end, Text.Length); i++)
             {
                 var c = Text[i];
-                if (c == ControlOpen || c == ControlClose || c == ShapeAnchorChar || (fields.Count > 0 && fields.Any(f => f.Hides(i, start, end)))) continue;
+                if (c == ControlOpen || c == ControlClose || c == ShapeAnchorChar || fields.Any(f => f.Hides(i, start, end))) continue;
                 if (c == CellMark) { sb.Append("\r\a"); continue; }
                 sb.Append(c);
             }

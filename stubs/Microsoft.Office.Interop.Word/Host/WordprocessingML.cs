@@ -424,6 +424,7 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>The w:rPr of a character's formatting (Host/Inline.Formatting.cs), or null where it has none.</summary>
         private static XElement RunProperties(Story story, int at)
         {
+            if (story.Document.Formats.Count == 0) return null;
             Func<string, object> get = key => story.Document.FormatAt(story, at, key);
             var rPr = new XElement(W + "rPr");
             if ((string)get("name") != string.Empty) rPr.Add(new XElement(W + "rFonts", new XAttribute(W + "ascii", get("name")), new XAttribute(W + "hAnsi", get("name"))));
