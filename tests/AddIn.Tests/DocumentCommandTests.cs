@@ -85,7 +85,7 @@ namespace AddIn.Tests
         }
 
         /// <summary>Acts on the next visible form of that type when it shows (a WinForms timer ticks in the dialog's loop).</summary>
-        private static void WhenShown(string formType, Action<System.Windows.Forms.Form> act)
+        private static IDisposable WhenShown(string formType, Action<System.Windows.Forms.Form> act)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -100,6 +100,7 @@ namespace AddIn.Tests
                 }
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>The controls of a form of that type, in the order they were added.</summary>
@@ -159,6 +160,13 @@ namespace AddIn.Tests
         {
             XmlDocument doc = new XmlDocument();
             doc.Load(path);
+            return doc;
+        }
+
+        private static XmlDocument LoadXml(string xml)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(xml);
             return doc;
         }
 
@@ -698,6 +706,26 @@ namespace AddIn.Tests
                     File.Delete(recovery.Path);
                 }
             });
+        }
+
+        [Fact]
+        public void SaveToRepository_uploads_the_document_to_the_CMS()
+        {
+            // The HTTP CMS stand-in, on the address of the button's url token.
+            using (var server = new FennezaCmsServer.CmsServer(null, null, 8090))
+            {
+                server.Start();
+                OnCopy(copy =>
+                {
+                    // The adapter then opens the CMS's answer (the document's address) in the browser: under Mono here
+                    // that start fails (no handler for the address), which the adapter reports in a message box.
+                    using (WhenShown("MessageBoxForm", box => box.Close()))
+                        f.Host.AddIn.OnAction(f.Control("SaveToRepository"));
+
+                    var stored = Assert.Single(server.Documents);
+                    Assert.Equal(Elements(Load(copy)), Elements(LoadXml(stored.Value)));
+                });
+            }
         }
     }
 }
