@@ -420,7 +420,6 @@ namespace Fenneza.Xpress
             {
                 Clipboard.Instance.Dispose();
                 //tell the threads to go away
-                ExternalEvents = new RemotingProxy();
                 ExternalEvents.Stop();
 
                 this.UI.CloseUserInterface();
