@@ -3,7 +3,8 @@
      filtered HTML as the neutral markup the import stylesheet maps to a schema, under one root:
      p, list/item, table/tgroup/tbody/row/entry (CALS), image (href, or data with ImageType=Embed), and inline
      b, i, u, strikethrough, sub, sup. Word's content controls (sdt, SdtTag and Title attributes) become elements that
-     carry the tag as xPath (Emphasis for the title "Emphasis Element", else Element), and tracked insertions and
+     carry the tag as xPath (Emphasis for the title "Emphasis Element", else Element; a "Readonly Element" keeps no
+     text of its own), and tracked insertions and
      deletions (ins, del) become insText/delText start and end marks, as the import of a reviewed document reads
      them. -->
 <xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform"
@@ -143,6 +144,10 @@
       </xsl:otherwise>
     </xsl:choose>
   </xsl:template>
+
+  <!-- A read-only element's control is locked: its own text (a label the editor shows) is no content a reviewer
+       wrote; the controls inside it keep theirs. -->
+  <xsl:template match="text()[ancestor::*[self::sdt or self::wsdt][1][@title = 'Readonly Element']]"/>
 
   <!-- Inside a content control its paragraphs are its content. -->
   <xsl:template match="p[ancestor::sdt | ancestor::wsdt]" priority="1">

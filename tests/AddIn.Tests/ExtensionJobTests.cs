@@ -91,6 +91,34 @@ namespace AddIn.Tests
             }
         }
 
+        [Fact]
+        public void SmartPaste_turns_what_Word_copied_into_XML_and_offers_it_to_the_paste()
+        {
+            string path = Copy("</doc>", "</doc>");
+            Word.Document doc = Open(path);
+            try
+            {
+                // Word's copy replaces what the add-in kept on the clipboard (Windows tells the core's clipboard viewer,
+                // which drops its own formats; Mono's clipboard tells it nothing).
+                Fenneza.Xpress.Clipboard.Clear();
+                doc.Paragraphs.Cast<Word.Paragraph>().First(p => p.Range.Text.Contains("The last paragraph.")).Range.Copy();
+
+                // As the import of a reviewed document calls it: the method id through the core's InvokeMethodId delegate.
+                var invoke = (Fenneza.Xpress.ExtensibilityDelegates.InvokeMethodId)Fenneza.Xpress.EI.ExtensibilityDelegates.GetInstance().GetDelegate("InvokeMethodId");
+                string xml = (string)invoke("SmartPaste", null);
+
+                XmlDocument pasted = new XmlDocument();
+                pasted.LoadXml(xml);
+                Assert.Equal("The last paragraph.", pasted.SelectSingleNode("/root/p[normalize-space()!='']").InnerText.Trim());
+                Assert.Equal(xml, Fenneza.Xpress.Clipboard.GetData("Xpress Multipart"));
+            }
+            finally
+            {
+                Fenneza.Xpress.Clipboard.Clear();
+                Close(doc, path);
+            }
+        }
+
         private string Copy(string find, string replacement)
         {
             f.OpenSampleBehindLicenceCheck();

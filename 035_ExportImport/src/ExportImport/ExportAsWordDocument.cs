@@ -68,7 +68,7 @@ namespace ExportImport
             Utils.AddWordSectionNodeWrapper(exportedCopy);
             normalNode.SetAttribute("protectionType", ((int)protectionType).ToString());
 
-            isCDATAinRoot = xomRoot.ChildNodes.OfType<XmlCDataSection>().Any();
+            isCDATAinRoot = exportedNode.ChildNodes.OfType<XmlCDataSection>().Any();
 
             HashSet<string> controlsBefore = new HashSet<string>(wordDocument.ContentControls.Cast<Word.ContentControl>().Select(c => c.ID));
             Word.Document exportDocument = null;
