@@ -75,6 +75,56 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void An_outside_client_opens_a_document_through_the_editors_pipe_channel()
+        {
+            f.OpenSampleBehindLicenceCheck();
+            string copy = Path.Combine(Path.GetTempPath(), "remote-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.Copy(Path.Combine(AddInFixture.TestFolder, "Sample.xml"), copy);
+            // The channel hands a message to the thread that started the remoting proxy; this thread serves it.
+            ActiveDocControl.Instance.ExternalEvents.SetActiveSTAThread();
+            AppDomain client = AppDomain.CreateDomain("client", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                client.SetData("document", copy);
+                client.SetData("pipe", ((Microsoft.Samples.Runtime.Remoting.Channels.Pipe.PipeChannel)System.Runtime.Remoting.Channels.ChannelServices.GetChannel("XpressPipe")).PipeName);
+                var call = new System.Threading.Thread(() => client.DoCallBack(OutsideClient.Send)) { IsBackground = true };
+                call.Start();
+                for (int i = 0; i < 200 && !ActiveDocControl.Instance.IsDocOpen(copy); i++)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+
+                Assert.True(ActiveDocControl.Instance.IsDocOpen(copy));
+                Assert.True(call.Join(10000));
+            }
+            finally
+            {
+                AppDomain.Unload(client);
+                if (ActiveDocControl.Instance.IsDocOpen(copy))
+                {
+                    object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                    f.App.ActiveDocument.Close(ref no, ref missing, ref missing);
+                }
+                File.Delete(copy);
+            }
+        }
+
+        /// <summary>Another program (here another application domain) sending the editor a file to open, at the
+        /// pipe the editor's channel listens on.</summary>
+        private static class OutsideClient
+        {
+            public static void Send()
+            {
+                System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(new Microsoft.Samples.Runtime.Remoting.Channels.Pipe.PipeChannel(
+                    new System.Collections.Hashtable { { "name", "client" } }, null, null), false);
+                var channel = (Fenneza.Xpress.Remoting.ExternalChannel)Activator.GetObject(typeof(Fenneza.Xpress.Remoting.ExternalChannel),
+                    "pipe://" + AppDomain.CurrentDomain.GetData("pipe") + "/XPress/ExternalChannel.soap");
+                channel.SendMessage(string.Empty, (string)AppDomain.CurrentDomain.GetData("document"));
+            }
+        }
+
+        [Fact]
         public void The_document_registers_with_the_text_services_framework()
         {
             f.OpenSampleBehindLicenceCheck();
