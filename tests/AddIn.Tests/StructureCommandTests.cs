@@ -153,6 +153,17 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void InsertElement_in_the_empty_slot_after_the_table_puts_the_paragraph_there()
+        {
+            Word.Document doc = Open("The last");
+            // The caret in the empty slot (Word's empty paragraph) between the table and the last paragraph.
+            int at = Paragraph(doc, "The last") - 2;
+            f.App.Selection.SetRange(at, at);
+            f.Host.AddIn.OnAction(f.Control("InsertParagraph"));
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 p#new@en: p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+        }
+
+        [Fact]
         public void InsertElement_with_goto_Previous_puts_it_before_the_current_one()
         {
             Word.Document doc = Open("The last");
