@@ -101,6 +101,16 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void IncreaseIndent_puts_the_item_in_a_list_nested_after_the_previous_item()
+        {
+            Word.Document doc = Open("Two", "<ul id=\"l1\"><li id=\"a\">One</li><li id=\"b\">Two</li></ul>");
+            f.Host.AddIn.OnAction(f.Control("IncreaseIndent"));
+            XmlElement list = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "ul");
+            Assert.Equal("li#a ul#new:li#b", string.Join(" ", list.ChildNodes.OfType<XmlElement>().Select(e =>
+                e.LocalName + Id(e) + (e.LocalName == "ul" ? ":" + string.Join("/", e.ChildNodes.OfType<XmlElement>().Select(c => c.LocalName + Id(c))) : string.Empty))));
+        }
+
+        [Fact]
         public void ChangeToList_makes_the_paragraph_an_item_of_a_new_list()
         {
             Word.Document doc = Open("The last");

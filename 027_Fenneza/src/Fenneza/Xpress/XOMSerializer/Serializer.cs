@@ -2930,7 +2930,7 @@ namespace Fenneza.Xpress.XOMSerializer
                     isElementAReferenceAttributeInstance(xDoc, def, nXomNode, true), useCachedExportedNodes, ei);
 
 
-                if (mapExportedRoot && xDoc.DocConfig.EnableFastSave)
+                if (mapExportedRoot && useCachedExportedNodes)
                 {
                     ExtensionMethods.ClearXomSkipNodeMap();
                     ActiveDocControl.ei.CreateExportMap(nNormalParentNode, xDoc);
