@@ -366,6 +366,39 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void ManageTextEntities_declares_a_new_entity_changes_an_edited_one_and_drops_a_deleted_one()
+        {
+            Run(text => text.Replace("<doc ", "<!DOCTYPE doc [<!ENTITY co \"Example Co.\"><!ENTITY old \"Old\">]>\n<doc "), doc =>
+            {
+                Answer("frmManageTextEntities", form =>
+                {
+                    Answer("frmNewEntity", added =>
+                    {
+                        Find(added, "txtName").Text = "prod";
+                        Find(added, "txtContent").Text = "XML Author";
+                        ((Button)Find(added, "btnOK")).PerformClick();
+                    });
+                    ((ToolStripItem)Field(form, "itemNew")).PerformClick();
+                    Fenneza.Xpress.UI.Controls.ListViewEx list = (Fenneza.Xpress.UI.Controls.ListViewEx)Find(form, "lvwEntities");
+                    list.Items.Cast<ListViewItem>().First(i => i.Text == "co").Selected = true;
+                    ((ToolStripItem)Field(form, "itemEdit")).PerformClick();
+                    list.Controls.OfType<TextBox>().Last().Text = "Example Company";
+                    list.EndEditing(true);
+                    list.Items.Cast<ListViewItem>().First(i => i.Text == "old").Selected = true;
+                    Answer("MessageBoxForm", box => box.Controls.OfType<Button>().First(b => b.Text == "Yes").PerformClick());
+                    ((ToolStripItem)Field(form, "itemDelete")).PerformClick();
+                    ((Button)Find(form, "btnClose")).PerformClick();
+                });
+                f.Host.AddIn.OnAction(f.Control("ManageTextEntities"));
+            }, saved =>
+            {
+                Assert.Equal("XML Author", saved.DocumentType.Entities.GetNamedItem("prod").InnerText);
+                Assert.Equal("Example Company", saved.DocumentType.Entities.GetNamedItem("co").InnerText);
+                Assert.Null(saved.DocumentType.Entities.GetNamedItem("old"));
+            });
+        }
+
+        [Fact]
         public void An_entity_reference_in_the_text_is_saved_as_a_reference()
         {
             Run(text => text.Replace("<doc ", "<!DOCTYPE doc [<!ENTITY co \"Example Co.\">]>\n<doc ").Replace("The last paragraph.", "The last &co; paragraph."),
@@ -440,7 +473,12 @@ namespace AddIn.Tests
         /// <summary>A control of the dialog, by its field name.</summary>
         private static Control Find(Form form, string field)
         {
-            return (Control)form.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+            return (Control)Field(form, field);
+        }
+
+        private static object Field(Form form, string field)
+        {
+            return form.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
         }
 
         private static XmlNode Select1(XmlDocument saved, string xpath)

@@ -515,6 +515,11 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Entities
                 if (textEntityMapper[entityName].RemoveEntity())
                 {
                     textEntityMapper.Remove(entityName);
+                    // Its declaration leaves the internal subset, where AddEntity puts it.
+                    if (ownerDocument != null && ownerDocument.DocumentType != null)
+                    {
+                        replaceDocType(ownerDocument, Regex.Replace(ownerDocument.DocumentType.InternalSubset, string.Format(CultureInfo.InvariantCulture, "<!ENTITY {0} \".*?\" *>", Regex.Escape(entityName)), string.Empty));
+                    }
                     return true;
                 }
             }
