@@ -233,6 +233,36 @@ namespace AddIn.Tests
             }, saved => Assert.Equal("The last paranew termgraph.", Select1(saved, "//s:p[@id='p2']").InnerText));
         }
 
+        [Fact]
+        public void A_tracked_deletion_stays_in_the_text_until_it_is_accepted_or_rejected()
+        {
+            // With changes tracked, the inserted emphasis replaces the selected word: the word is kept, marked deleted.
+            Action<Word.Document, string> replace = (doc, then) =>
+            {
+                f.Host.AddIn.OnToggleAction(f.Control("ToggleTrackChange"), true);
+                Select(doc, "last");
+                f.Host.AddIn.OnAction(f.Control("InsertEmphasisTerm"));
+                Select(doc, "last");
+                if (then != null) f.Host.AddIn.OnAction(f.Control(then));
+                f.Host.AddIn.OnToggleAction(f.Control("ToggleTrackChange"), false);
+            };
+            Run(null, doc => replace(doc, null), saved =>
+            {
+                Assert.Equal("The new termlast paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+                Assert.Equal("last", Select1(saved, "//s:p[@id='p2']/*[local-name()='delText']").NextSibling.Value);
+            });
+            Run(null, doc => replace(doc, "RejectRevision"), saved =>
+            {
+                Assert.Equal("The new termlast paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+                Assert.Null(Select1(saved, "//*[local-name()='delText']"));
+            });
+            Run(null, doc => replace(doc, "AcceptRevision"), saved =>
+            {
+                Assert.Equal("The new term paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+                Assert.Null(Select1(saved, "//*[local-name()='delText']"));
+            });
+        }
+
         private const string Xt = "urn:xpressauthor:trackchanges";
 
         /// <summary>The last paragraph with a comment on "last" and a tracked insertion of "new " before "paragraph" (as the

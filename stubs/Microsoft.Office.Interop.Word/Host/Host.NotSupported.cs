@@ -366,7 +366,6 @@ namespace Microsoft.Office.Interop.Word
         string global::Microsoft.Office.Interop.Word.Options.DefaultTray { get { return Get<string>("DefaultTray"); } set { Set("DefaultTray", value); } }
         int global::Microsoft.Office.Interop.Word.Options.DefaultTrayID { get { return Get<int>("DefaultTrayID"); } set { Set("DefaultTrayID", value); } }
         global::Microsoft.Office.Interop.Word.WdColorIndex global::Microsoft.Office.Interop.Word.Options.DeletedTextColor { get { return Get<global::Microsoft.Office.Interop.Word.WdColorIndex>("DeletedTextColor"); } set { Set("DeletedTextColor", value); } }
-        global::Microsoft.Office.Interop.Word.WdDeletedTextMark global::Microsoft.Office.Interop.Word.Options.DeletedTextMark { get { return Get<global::Microsoft.Office.Interop.Word.WdDeletedTextMark>("DeletedTextMark"); } set { Set("DeletedTextMark", value); } }
         global::Microsoft.Office.Interop.Word.WdColor global::Microsoft.Office.Interop.Word.Options.DiacriticColorVal { get { return Get<global::Microsoft.Office.Interop.Word.WdColor>("DiacriticColorVal"); } set { Set("DiacriticColorVal", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.DisplayAutoCompleteTips { get { return Get<bool>("DisplayAutoCompleteTips"); } set { Set("DisplayAutoCompleteTips", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.DisplayGridLines { get { return Get<bool>("DisplayGridLines"); } set { Set("DisplayGridLines", value); } }
@@ -597,7 +596,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.SortDescending() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.SortOld(ref object ExcludeHeader, ref object FieldNumber, ref object SortFieldType, ref object SortOrder, ref object FieldNumber2, ref object SortFieldType2, ref object SortOrder2, ref object FieldNumber3, ref object SortFieldType3, ref object SortOrder3, ref object SortColumn, ref object Separator, ref object CaseSensitive, ref object LanguageID) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.StartOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
-        int global::Microsoft.Office.Interop.Word.Selection.StoryLength { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Tables global::Microsoft.Office.Interop.Word.Selection.TopLevelTables { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Selection.TypeBackspace() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.WholeStory() { throw new global::System.NotSupportedException(); }

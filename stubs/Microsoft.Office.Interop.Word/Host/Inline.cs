@@ -136,18 +136,47 @@ namespace Microsoft.Office.Interop.Word
         internal void TrackInsert(Story story, int at, string s)
         {
             if (!TrackRevisions || Untracked || s.Any(c => c == Story.ControlOpen || c == Story.ControlClose || c == Story.CellMark || c == Story.ShapeAnchorChar)) return;
-            RevisionList.Add(new RevisionClass(this, story, at, at + s.Length, WdRevisionType.wdRevisionInsert, null));
+            // Text typed into or next to the user's own insertion joins it, as in Word.
+            var joined = RevisionList.FirstOrDefault(r => r.Story == story && r.Type == WdRevisionType.wdRevisionInsert && r.Author == Application.UserName && r.Start.Value <= at && at <= r.End.Value);
+            if (joined != null) joined.End.Value = Math.Max(joined.End.Value, at + s.Length);
+            else RevisionList.Add(new RevisionClass(this, story, at, at + s.Length, WdRevisionType.wdRevisionInsert));
         }
 
-        /// <summary>While TrackRevisions is on, removed text that no insertion revision holds is a deletion revision
-        /// (it leaves the text, and a reject puts it back); removing tracked inserted text only shrinks its revision.</summary>
-        internal void TrackRemove(Story story, int at, int count)
+        /// <summary>While TrackRevisions is on, removed text stays in the story as a deletion revision (as Word keeps it,
+        /// until the deletion is accepted); tracked inserted text, paragraph marks and the host's markers do go. Returns
+        /// whether it took the removal over.</summary>
+        internal bool TrackRemove(Story story, int at, int count)
         {
-            if (!TrackRevisions || Untracked) return;
-            var inserted = RevisionList.Where(r => r.Story == story && r.Type == WdRevisionType.wdRevisionInsert).ToList();
-            var text = new string(Enumerable.Range(at, count).Where(i => !story.IsStructural(i) && !inserted.Any(r => r.Start.Value <= i && i < r.End.Value)).Select(i => story.Text[i]).ToArray());
-            RevisionList.RemoveAll(r => r.Type == WdRevisionType.wdRevisionInsert && r.Story == story && at <= r.Start.Value && r.End.Value <= at + count);
-            if (text.Length > 0) RevisionList.Add(new RevisionClass(this, story, at, at, WdRevisionType.wdRevisionDelete, text));
+            if (!TrackRevisions || Untracked) return false;
+            Untracked = true;
+            try
+            {
+                for (var i = at + count - 1; i >= at; i--)
+                {
+                    var c = story.Text[i];
+                    if (c == '\r' || c == '\u0002' || c == '\u0005' || c == Story.InlineShapeChar || c == Story.ShapeAnchorChar || story.IsStructural(i)
+                        || RevisionList.Any(r => r.Story == story && r.Type == WdRevisionType.wdRevisionInsert && r.Start.Value <= i && i < r.End.Value)) story.Remove(i, 1);
+                    else if (!RevisionList.Any(r => r.Story == story && r.Type == WdRevisionType.wdRevisionDelete && r.Start.Value <= i && i < r.End.Value)) MarkDeleted(story, i);
+                }
+            }
+            finally { Untracked = false; }
+            return true;
+        }
+
+        /// <summary>Marks one character deleted: it joins the deletion next to it, else starts one.</summary>
+        private void MarkDeleted(Story story, int i)
+        {
+            var user = Application.UserName;
+            var before = RevisionList.FirstOrDefault(r => r.Story == story && r.Type == WdRevisionType.wdRevisionDelete && r.End.Value == i && r.Author == user);
+            var after = RevisionList.FirstOrDefault(r => r.Story == story && r.Type == WdRevisionType.wdRevisionDelete && r.Start.Value == i + 1 && r.Author == user);
+            if (before != null && after != null)
+            {
+                before.End.Value = after.End.Value;
+                RevisionList.Remove(after);
+            }
+            else if (before != null) before.End.Value = i + 1;
+            else if (after != null) after.Start.Value = i;
+            else RevisionList.Add(new RevisionClass(this, story, i, i + 1, WdRevisionType.wdRevisionDelete));
         }
     }
 
@@ -295,46 +324,50 @@ namespace Microsoft.Office.Interop.Word
         public IEnumerator GetEnumerator() { return comments.GetEnumerator(); }
     }
 
-    /// <summary>A tracked change: inserted text (its span), or deleted text (kept here, its place collapsed).</summary>
+    /// <summary>A tracked change: inserted text, or deleted text (kept in the story until accepted), by its span.</summary>
     public partial class RevisionClass : Revision
     {
         private readonly DocumentClass document;
         internal readonly Story Story;
         internal readonly Pos Start;
         internal readonly Pos End;
-        private readonly string deleted;
 
-        internal RevisionClass(DocumentClass document, Story story, int start, int end, WdRevisionType type, string deleted)
+        internal RevisionClass(DocumentClass document, Story story, int start, int end, WdRevisionType type)
         {
             this.document = document;
             Story = story;
-            Start = story.NewPos(start, false);
+            // Text inserted where a deletion starts goes before it.
+            Start = story.NewPos(start, type == WdRevisionType.wdRevisionDelete);
             End = story.NewPos(end, false);
             Type = type;
-            this.deleted = deleted;
             Author = document.Application.UserName;
             Date = DateTime.Now;
         }
 
         public string Author { get; internal set; }
         public DateTime Date { get; internal set; }
-        internal string DeletedText { get { return deleted; } }
         public int Index { get { return document.RevisionList.IndexOf(this) + 1; } }
         public Range Range { get { return new RangeClass(Story, Start.Value, End.Value); } }
         public WdRevisionType Type { get; private set; }
 
-        public void Accept() { document.RevisionList.Remove(this); }
+        /// <summary>Keeps the change: deleted text goes.</summary>
+        public void Accept()
+        {
+            document.RevisionList.Remove(this);
+            if (Type == WdRevisionType.wdRevisionDelete) Untracked(() => Story.Remove(Start.Value, End.Value - Start.Value));
+        }
 
-        /// <summary>Takes the change back: inserted text goes, deleted text returns.</summary>
+        /// <summary>Takes the change back: inserted text goes, deleted text stays.</summary>
         public void Reject()
         {
             document.RevisionList.Remove(this);
+            if (Type == WdRevisionType.wdRevisionInsert) Untracked(() => Story.DeleteText(Start.Value, End.Value));
+        }
+
+        private void Untracked(Action edit)
+        {
             document.Untracked = true;
-            try
-            {
-                if (Type == WdRevisionType.wdRevisionInsert) Story.DeleteText(Start.Value, End.Value);
-                else Story.Insert(Start.Value, deleted);
-            }
+            try { edit(); }
             finally { document.Untracked = false; }
         }
     }
@@ -344,7 +377,7 @@ namespace Microsoft.Office.Interop.Word
         private readonly List<RevisionClass> revisions;
         internal RevisionsClass(DocumentClass document, IEnumerable<RevisionClass> revisions)
         {
-            document.RevisionList.RemoveAll(r => r.Type == WdRevisionType.wdRevisionInsert && r.Start.Value == r.End.Value);
+            document.RevisionList.RemoveAll(r => r.Start.Value == r.End.Value);
             this.revisions = revisions.Where(r => document.RevisionList.Contains(r)).OrderBy(r => r.Start.Value).ToList();
         }
 
@@ -375,6 +408,25 @@ namespace Microsoft.Office.Interop.Word
         }
 
         public IEnumerator GetEnumerator() { return document.Stories.Select(s => (Range)new RangeClass(s, 0, s.Length)).GetEnumerator(); }
+    }
+
+    /// <summary>The length of the selection's story (the Delete key's handler reads it).</summary>
+    public partial class SelectionClass
+    {
+        public int StoryLength { get { return Story.Length; } }
+    }
+
+    /// <summary>Whether the Insert key toggles overtype (the add-in's key hook reads it late-bound, by name), and how
+    /// deleted text is marked: struck through, Word's default, so that it shows in the text.</summary>
+    public partial class OptionsClass
+    {
+        public bool INSKeyForOvertype { get { return Get<bool>("INSKeyForOvertype"); } set { Set("INSKeyForOvertype", value); } }
+
+        public WdDeletedTextMark DeletedTextMark
+        {
+            get { return values.ContainsKey("DeletedTextMark") ? Get<WdDeletedTextMark>("DeletedTextMark") : WdDeletedTextMark.wdDeletedTextMarkStrikeThrough; }
+            set { Set("DeletedTextMark", value); }
+        }
     }
 
     /// <summary>A window's panes: the document's, and the comments pane while the view is split for it.</summary>

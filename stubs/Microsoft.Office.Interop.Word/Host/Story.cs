@@ -101,8 +101,7 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>Removes characters; positions inside the removed span close up to its start.</summary>
         internal void Remove(int at, int count)
         {
-            if (count <= 0) return;
-            Document.TrackRemove(this, at, count);
+            if (count <= 0 || Document.TrackRemove(this, at, count)) return;
             Text.Remove(at, count);
             foreach (var p in LivePositions())
             {

@@ -75,7 +75,7 @@ namespace Microsoft.Office.Interop.Word
                     var runStart = at;
                     foreach (var x in e.Elements())
                     {
-                        if (x.Name == W + "t") { story.Insert(at, x.Value); at += x.Value.Length; }
+                        if (x.Name == W + "t" || x.Name == W + "delText") { story.Insert(at, x.Value); at += x.Value.Length; }
                         else if (x.Name == W + "tab") { story.Insert(at, "\t"); at++; }
                         else if (x.Name == W + "br") { story.Insert(at, BreakChar((string)x.Attribute(W + "type"))); at++; }
                         else if (x.Name == W + "fldChar" || x.Name == W + "instrText") at = FieldPart(story, x, at, document);
@@ -113,17 +113,11 @@ namespace Microsoft.Office.Interop.Word
                     at = EmitRuns(story, at, e, document, shapeAnchor);
                 }
                 else if (e.Name == W + "commentRangeStart") openComments[(string)e.Attribute(W + "id") ?? string.Empty] = at;
-                else if (e.Name == W + "ins")
+                else if (e.Name == W + "ins" || e.Name == W + "del")
                 {
                     var start = at;
                     at = EmitRuns(story, at, e, document, shapeAnchor);
-                    if (at > start) Revision(document, e, new RevisionClass(document, story, start, at, WdRevisionType.wdRevisionInsert, null));
-                }
-                else if (e.Name == W + "del")
-                {
-                    // The stand-in keeps deleted text in its revision, out of the story (RevisionClass).
-                    var text = string.Concat(e.Descendants(W + "delText").Select(t => t.Value));
-                    if (text.Length > 0) Revision(document, e, new RevisionClass(document, story, at, at, WdRevisionType.wdRevisionDelete, text));
+                    if (at > start) Revision(document, e, new RevisionClass(document, story, start, at, e.Name == W + "ins" ? WdRevisionType.wdRevisionInsert : WdRevisionType.wdRevisionDelete));
                 }
             }
             return at;
@@ -153,9 +147,12 @@ namespace Microsoft.Office.Interop.Word
             return at + 1;
         }
 
-        /// <summary>Keeps a revision read, with the author and date its element gives.</summary>
+        /// <summary>Keeps a revision read, with the author and date its element gives (text read while TrackRevisions is
+        /// on is the insertion recorded already).</summary>
         private static void Revision(DocumentClass document, XElement e, RevisionClass revision)
         {
+            var recorded = document.RevisionList.FirstOrDefault(r => r.Story == revision.Story && r.Type == revision.Type && r.Start.Value <= revision.Start.Value && revision.End.Value <= r.End.Value);
+            if (recorded != null) return;
             revision.Author = (string)e.Attribute(W + "author") ?? revision.Author;
             DateTime date;
             if (TryReadDate(e, out date)) revision.Date = date;
@@ -309,7 +306,7 @@ namespace Microsoft.Office.Interop.Word
                 RevisionClass inserted = null;
                 while (i < end && !"\r\a".Contains(story.Text[i]) && story.Text[i] != Story.ControlOpen && story.Text[i] != Story.ControlClose && !story.Tables.Any(t => t.Start == i && t != cellOf))
                 {
-                    var insertedHere = story.Document.RevisionList.FirstOrDefault(r => r.Story == story && r.Type == WdRevisionType.wdRevisionInsert && r.Start.Value <= i && i < r.End.Value);
+                    var insertedHere = story.Document.RevisionList.FirstOrDefault(r => r.Story == story && r.Start.Value <= i && i < r.End.Value);
                     var comment = story.Document.CommentList.FirstOrDefault(c => c.Mark.Story == story && c.Mark.Value == i);
                     var bookmarked = marks != null && marks.Any(m => m.Span.Start == i || m.Span.End == i);
                     var formatted = RunProperties(story, i);
@@ -335,27 +332,22 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
-        /// <summary>Adds the run of the text gathered (in a w:ins when it is tracked inserted text) and empties it.</summary>
-        private static void AddRun(XElement paragraph, StringBuilder sb, RevisionClass inserted)
+        /// <summary>Adds the run of the text gathered (in a w:ins or a w:del, its text w:delText, when it is tracked) and
+        /// empties it.</summary>
+        private static void AddRun(XElement paragraph, StringBuilder sb, RevisionClass tracked)
         {
             if (sb.Length == 0) return;
-            paragraph.Add(inserted == null ? Run(sb.ToString(), runProperties) : new XElement(W + "ins", RevisionAttributes(inserted), Run(sb.ToString(), runProperties)));
+            var run = Run(sb.ToString(), runProperties);
+            if (tracked != null && tracked.Type == WdRevisionType.wdRevisionDelete) foreach (var t in run.Elements(W + "t")) t.Name = W + "delText";
+            paragraph.Add(tracked == null ? run : new XElement(W + (tracked.Type == WdRevisionType.wdRevisionDelete ? "del" : "ins"), RevisionAttributes(tracked), run));
             sb.Clear();
         }
 
-        /// <summary>Whether comments start or tracked deletions lie at a position; with a paragraph, writes them there
-        /// (commentRangeStart; w:del holding the deleted text).</summary>
+        /// <summary>Whether comments start at a position; with a paragraph, writes their commentRangeStart there.</summary>
         private static bool RevisionMarks(Story story, int at, XElement paragraph)
         {
-            var document = story.Document;
-            var starts = document.CommentList.Where(c => c.Mark.Story == story && c.ScopeStart.Value == at && c.Mark.Value > at).ToList();
-            var deleted = document.RevisionList.Where(r => r.Story == story && r.Type == WdRevisionType.wdRevisionDelete && r.Start.Value == at).ToList();
-            if (paragraph == null) return starts.Count > 0 || deleted.Count > 0;
-            foreach (var d in deleted)
-            {
-                paragraph.Add(new XElement(W + "del", RevisionAttributes(d), new XElement(W + "r",
-                    new XElement(W + "delText", new XAttribute(XNamespace.Xml + "space", "preserve"), d.DeletedText))));
-            }
+            var starts = story.Document.CommentList.Where(c => c.Mark.Story == story && c.ScopeStart.Value == at && c.Mark.Value > at).ToList();
+            if (paragraph == null) return starts.Count > 0;
             foreach (var c in starts) paragraph.Add(new XElement(W + "commentRangeStart", new XAttribute(W + "id", c.Index)));
             return true;
         }
