@@ -127,7 +127,11 @@ namespace AddIn.Tests
                 Select(doc, "last");
                 f.Host.AddIn.OnAction(f.Control("InsertFootnote"));
                 f.App.Selection.TypeText("A note.");
-            }, saved => Assert.Equal("A note.", Select1(saved, "//s:p[@id='p2']/s:fn").InnerText));
+            }, saved =>
+            {
+                Assert.Equal("A note.", Select1(saved, "//s:p[@id='p2']/s:fn").InnerText);
+                Assert.Equal("The A note.last paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+            });
         }
 
         [Fact]

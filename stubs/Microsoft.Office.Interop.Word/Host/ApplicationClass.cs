@@ -153,7 +153,9 @@ namespace Microsoft.Office.Interop.Word
             return doc;
         }
 
-        internal DocumentClass OpenDocument(string fileName)
+        /// <summary>Opens a document; one opened invisible (Documents.Open's Visible false) gets no window focus and
+        /// does not become the active document.</summary>
+        internal DocumentClass OpenDocument(string fileName, bool visible = true)
         {
             var full = global::System.IO.Path.GetFullPath(fileName);
             var existing = DocumentList.FirstOrDefault(d => string.Equals(d.FullName, full, StringComparison.OrdinalIgnoreCase));
@@ -163,7 +165,7 @@ namespace Microsoft.Office.Interop.Word
             DocxFile.Read(doc, full);
             doc.Saved = true;
             DocumentList.Add(doc);
-            Activate(doc);
+            if (visible) Activate(doc);
             doc.RaiseOpen();
             var h = documentOpen; if (h != null) h(doc);
             return doc;
@@ -267,7 +269,8 @@ namespace Microsoft.Office.Interop.Word
 
         public Document Open(ref object FileName, ref object ConfirmConversions, ref object ReadOnly, ref object AddToRecentFiles, ref object PasswordDocument, ref object PasswordTemplate, ref object Revert, ref object WritePasswordDocument, ref object WritePasswordTemplate, ref object Format, ref object Encoding, ref object Visible, ref object OpenAndRepair, ref object DocumentDirection, ref object NoEncodingDialog, ref object XMLTransform)
         {
-            return application.OpenDocument(Convert.ToString(FileName));
+            var visible = RangeClass.Missing(Visible);
+            return application.OpenDocument(Convert.ToString(FileName), visible == null || Convert.ToBoolean(visible));
         }
     }
 

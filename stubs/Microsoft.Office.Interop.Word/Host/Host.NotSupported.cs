@@ -508,7 +508,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.DetectLanguage() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.EndKey(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.EndOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Endnotes global::Microsoft.Office.Interop.Word.Selection.Endnotes { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Selection.EscapeKey() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.Expand(ref object Unit) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.Extend(ref object Character) { throw new global::System.NotSupportedException(); }
@@ -516,7 +515,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Fields global::Microsoft.Office.Interop.Word.Selection.Fields { get { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.Selection.FitTextWidth { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdSelectionFlags global::Microsoft.Office.Interop.Word.Selection.Flags { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Footnotes global::Microsoft.Office.Interop.Word.Selection.Footnotes { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.FormFields global::Microsoft.Office.Interop.Word.Selection.FormFields { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Selection.FormattedText { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Frames global::Microsoft.Office.Interop.Word.Selection.Frames { get { throw new global::System.NotSupportedException(); } }

@@ -410,10 +410,13 @@ namespace Microsoft.Office.Interop.Word
         public IEnumerator GetEnumerator() { return document.Stories.Select(s => (Range)new RangeClass(s, 0, s.Length)).GetEnumerator(); }
     }
 
-    /// <summary>The length of the selection's story (the Delete key's handler reads it).</summary>
+    /// <summary>The length of the selection's story (the Delete key's handler reads it) and the notes it holds (the
+    /// paste rules read them on every selection change).</summary>
     public partial class SelectionClass
     {
         public int StoryLength { get { return Story.Length; } }
+        public Footnotes Footnotes { get { return ((RangeClass)Range).Footnotes; } }
+        public Endnotes Endnotes { get { return ((RangeClass)Range).Endnotes; } }
     }
 
     /// <summary>Whether the Insert key toggles overtype (the add-in's key hook reads it late-bound, by name), and how

@@ -308,9 +308,10 @@ namespace Microsoft.Office.Interop.Word
                 {
                     var insertedHere = story.Document.RevisionList.FirstOrDefault(r => r.Story == story && r.Start.Value <= i && i < r.End.Value);
                     var comment = story.Document.CommentList.FirstOrDefault(c => c.Mark.Story == story && c.Mark.Value == i);
+                    var footnote = story.Text[i] == '\u0002' ? story.Document.FootnoteList.FirstOrDefault(n => n.Mark.Story == story && n.Mark.Value == i) : null;
                     var bookmarked = marks != null && marks.Any(m => m.Span.Start == i || m.Span.End == i);
                     var formatted = RunProperties(story, i);
-                    if (bookmarked || insertedHere != inserted || comment != null || RevisionMarks(story, i, null) || (sb.Length > 0 && !XNode.DeepEquals(formatted, runProperties)))
+                    if (bookmarked || insertedHere != inserted || comment != null || footnote != null || RevisionMarks(story, i, null) || (sb.Length > 0 && !XNode.DeepEquals(formatted, runProperties)))
                     {
                         AddRun(paragraph, sb, inserted);
                         BookmarkMarks(marks, i, paragraph);
@@ -318,12 +319,14 @@ namespace Microsoft.Office.Interop.Word
                         inserted = insertedHere;
                     }
                     if (sb.Length == 0) runProperties = formatted;
-                    // A comment's mark is its reference; note marks are not written (the notes live in a story of their own).
+                    // A comment's mark is its reference, a footnote's its w:footnoteReference (the notes live in a story of
+                    // their own); other note marks are not written.
                     if (comment != null)
                     {
                         paragraph.Add(new XElement(W + "commentRangeEnd", new XAttribute(W + "id", comment.Index)),
                             new XElement(W + "r", new XElement(W + "commentReference", new XAttribute(W + "id", comment.Index))));
                     }
+                    else if (footnote != null) paragraph.Add(new XElement(W + "r", new XElement(W + "footnoteReference", new XAttribute(W + "id", footnote.Index))));
                     else if (!WriteFieldPart(story, ref i, paragraph, sb, inserted) && story.Text[i] != Story.InlineShapeChar && story.Text[i] != Story.ShapeAnchorChar && story.Text[i] != '\u0002') sb.Append(story.Text[i]);
                     i++;
                 }
