@@ -127,7 +127,11 @@ namespace AddIn.Tests
                 Select(doc, "last");
                 f.Host.AddIn.OnAction(f.Control("InsertFootnote"));
                 f.App.Selection.TypeText("A note.");
-            }, saved => Assert.Equal("A note.", Select1(saved, "//s:p[@id='p2']/s:fn").InnerText));
+            }, saved =>
+            {
+                Assert.Equal("A note.", Select1(saved, "//s:p[@id='p2']/s:fn").InnerText);
+                Assert.Equal("The A note.last paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+            });
         }
 
         [Fact]
@@ -231,6 +235,36 @@ namespace AddIn.Tests
                 f.Host.AddIn.OnAction(f.Control("RejectAllRevisions"));
                 f.Host.AddIn.OnToggleAction(f.Control("ToggleTrackChange"), false);
             }, saved => Assert.Equal("The last paranew termgraph.", Select1(saved, "//s:p[@id='p2']").InnerText));
+        }
+
+        [Fact]
+        public void A_tracked_deletion_stays_in_the_text_until_it_is_accepted_or_rejected()
+        {
+            // With changes tracked, the inserted emphasis replaces the selected word: the word is kept, marked deleted.
+            Action<Word.Document, string> replace = (doc, then) =>
+            {
+                f.Host.AddIn.OnToggleAction(f.Control("ToggleTrackChange"), true);
+                Select(doc, "last");
+                f.Host.AddIn.OnAction(f.Control("InsertEmphasisTerm"));
+                Select(doc, "last");
+                if (then != null) f.Host.AddIn.OnAction(f.Control(then));
+                f.Host.AddIn.OnToggleAction(f.Control("ToggleTrackChange"), false);
+            };
+            Run(null, doc => replace(doc, null), saved =>
+            {
+                Assert.Equal("The new termlast paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+                Assert.Equal("last", Select1(saved, "//s:p[@id='p2']/*[local-name()='delText']").NextSibling.Value);
+            });
+            Run(null, doc => replace(doc, "RejectRevision"), saved =>
+            {
+                Assert.Equal("The new termlast paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+                Assert.Null(Select1(saved, "//*[local-name()='delText']"));
+            });
+            Run(null, doc => replace(doc, "AcceptRevision"), saved =>
+            {
+                Assert.Equal("The new term paragraph.", Select1(saved, "//s:p[@id='p2']").InnerText);
+                Assert.Null(Select1(saved, "//*[local-name()='delText']"));
+            });
         }
 
         private const string Xt = "urn:xpressauthor:trackchanges";
@@ -366,6 +400,39 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void ManageTextEntities_declares_a_new_entity_changes_an_edited_one_and_drops_a_deleted_one()
+        {
+            Run(text => text.Replace("<doc ", "<!DOCTYPE doc [<!ENTITY co \"Example Co.\"><!ENTITY old \"Old\">]>\n<doc "), doc =>
+            {
+                Answer("frmManageTextEntities", form =>
+                {
+                    Answer("frmNewEntity", added =>
+                    {
+                        Find(added, "txtName").Text = "prod";
+                        Find(added, "txtContent").Text = "XML Author";
+                        ((Button)Find(added, "btnOK")).PerformClick();
+                    });
+                    ((ToolStripItem)Field(form, "itemNew")).PerformClick();
+                    Fenneza.Xpress.UI.Controls.ListViewEx list = (Fenneza.Xpress.UI.Controls.ListViewEx)Find(form, "lvwEntities");
+                    list.Items.Cast<ListViewItem>().First(i => i.Text == "co").Selected = true;
+                    ((ToolStripItem)Field(form, "itemEdit")).PerformClick();
+                    list.Controls.OfType<TextBox>().Last().Text = "Example Company";
+                    list.EndEditing(true);
+                    list.Items.Cast<ListViewItem>().First(i => i.Text == "old").Selected = true;
+                    Answer("MessageBoxForm", box => box.Controls.OfType<Button>().First(b => b.Text == "Yes").PerformClick());
+                    ((ToolStripItem)Field(form, "itemDelete")).PerformClick();
+                    ((Button)Find(form, "btnClose")).PerformClick();
+                });
+                f.Host.AddIn.OnAction(f.Control("ManageTextEntities"));
+            }, saved =>
+            {
+                Assert.Equal("XML Author", saved.DocumentType.Entities.GetNamedItem("prod").InnerText);
+                Assert.Equal("Example Company", saved.DocumentType.Entities.GetNamedItem("co").InnerText);
+                Assert.Null(saved.DocumentType.Entities.GetNamedItem("old"));
+            });
+        }
+
+        [Fact]
         public void An_entity_reference_in_the_text_is_saved_as_a_reference()
         {
             Run(text => text.Replace("<doc ", "<!DOCTYPE doc [<!ENTITY co \"Example Co.\">]>\n<doc ").Replace("The last paragraph.", "The last &co; paragraph."),
@@ -440,7 +507,12 @@ namespace AddIn.Tests
         /// <summary>A control of the dialog, by its field name.</summary>
         private static Control Find(Form form, string field)
         {
-            return (Control)form.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+            return (Control)Field(form, field);
+        }
+
+        private static object Field(Form form, string field)
+        {
+            return form.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
         }
 
         private static XmlNode Select1(XmlDocument saved, string xpath)

@@ -366,7 +366,6 @@ namespace Microsoft.Office.Interop.Word
         string global::Microsoft.Office.Interop.Word.Options.DefaultTray { get { return Get<string>("DefaultTray"); } set { Set("DefaultTray", value); } }
         int global::Microsoft.Office.Interop.Word.Options.DefaultTrayID { get { return Get<int>("DefaultTrayID"); } set { Set("DefaultTrayID", value); } }
         global::Microsoft.Office.Interop.Word.WdColorIndex global::Microsoft.Office.Interop.Word.Options.DeletedTextColor { get { return Get<global::Microsoft.Office.Interop.Word.WdColorIndex>("DeletedTextColor"); } set { Set("DeletedTextColor", value); } }
-        global::Microsoft.Office.Interop.Word.WdDeletedTextMark global::Microsoft.Office.Interop.Word.Options.DeletedTextMark { get { return Get<global::Microsoft.Office.Interop.Word.WdDeletedTextMark>("DeletedTextMark"); } set { Set("DeletedTextMark", value); } }
         global::Microsoft.Office.Interop.Word.WdColor global::Microsoft.Office.Interop.Word.Options.DiacriticColorVal { get { return Get<global::Microsoft.Office.Interop.Word.WdColor>("DiacriticColorVal"); } set { Set("DiacriticColorVal", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.DisplayAutoCompleteTips { get { return Get<bool>("DisplayAutoCompleteTips"); } set { Set("DisplayAutoCompleteTips", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.DisplayGridLines { get { return Get<bool>("DisplayGridLines"); } set { Set("DisplayGridLines", value); } }
@@ -509,7 +508,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.DetectLanguage() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.EndKey(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.EndOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Endnotes global::Microsoft.Office.Interop.Word.Selection.Endnotes { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Selection.EscapeKey() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.Expand(ref object Unit) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.Extend(ref object Character) { throw new global::System.NotSupportedException(); }
@@ -517,7 +515,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Fields global::Microsoft.Office.Interop.Word.Selection.Fields { get { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.Selection.FitTextWidth { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdSelectionFlags global::Microsoft.Office.Interop.Word.Selection.Flags { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Footnotes global::Microsoft.Office.Interop.Word.Selection.Footnotes { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.FormFields global::Microsoft.Office.Interop.Word.Selection.FormFields { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Selection.FormattedText { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Frames global::Microsoft.Office.Interop.Word.Selection.Frames { get { throw new global::System.NotSupportedException(); } }
@@ -597,7 +594,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.SortDescending() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.SortOld(ref object ExcludeHeader, ref object FieldNumber, ref object SortFieldType, ref object SortOrder, ref object FieldNumber2, ref object SortFieldType2, ref object SortOrder2, ref object FieldNumber3, ref object SortFieldType3, ref object SortOrder3, ref object SortColumn, ref object Separator, ref object CaseSensitive, ref object LanguageID) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.StartOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
-        int global::Microsoft.Office.Interop.Word.Selection.StoryLength { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Tables global::Microsoft.Office.Interop.Word.Selection.TopLevelTables { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Selection.TypeBackspace() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.WholeStory() { throw new global::System.NotSupportedException(); }
