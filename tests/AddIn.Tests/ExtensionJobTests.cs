@@ -119,6 +119,31 @@ namespace AddIn.Tests
             }
         }
 
+        [Fact]
+        public void DeleteTable_shades_the_cross_references_to_the_deleted_table()
+        {
+            string path = Copy("bold</b> text", "bold</b> text (see <xref href=\"#t1\" referencetype=\"Text\" synctargettext=\"true\">the table</xref>)");
+            Word.Document doc = Open(path);
+            try
+            {
+                doc.Tables[1].Cell(1, 1).Range.Select();
+                f.Host.AddIn.OnAction(f.Control("DeleteTable"));
+
+                // 031 (BeforeComponentDelete, ComponentDelete) shades the reference whose target is gone in red.
+                Word.Range xref = doc.Paragraphs.Cast<Word.Paragraph>().First(p => p.Range.Text.Contains("the table")).Range;
+                object s = xref.Start + xref.Text.IndexOf("the table", StringComparison.Ordinal), e = (int)s + "the table".Length;
+                Assert.Equal(Word.WdColor.wdColorRed, doc.Range(ref s, ref e).Shading.BackgroundPatternColor);
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                XmlDocument saved = Saved(path);
+                Assert.Null(saved.SelectSingleNode("//*[local-name()='table']"));
+                Assert.Equal("#t1", saved.SelectSingleNode("//*[local-name()='xref']/@href").Value);
+            }
+            finally
+            {
+                Close(doc, path);
+            }
+        }
+
         private string Copy(string find, string replacement)
         {
             f.OpenSampleBehindLicenceCheck();
