@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Xml;
+using System.Windows.Forms;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
 
@@ -140,6 +141,55 @@ namespace AddIn.Tests
             }
             finally
             {
+                Close(doc, path);
+            }
+        }
+
+        [Fact]
+        public void InsertCrossReference_offers_the_paragraphs_of_the_document_as_targets()
+        {
+            string path = Copy("</doc>", "</doc>");
+            Word.Document doc = Open(path);
+            Form form = null;
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("InsertCrossReference"));
+                form = Application.OpenForms["Alrarix_XA_CrossReferences"];
+
+                // The user chooses the reference type Paragraph, to refer to its text, and a paragraph in the list: its
+                // text becomes the link's.
+                var list = (ListBox)form.Controls.Find("ReferenceslistBox", true)[0];
+                ((ComboBox)form.Controls.Find("ReferenceTypesCmBox", true)[0]).SelectedItem = "Paragraph";
+                ((ComboBox)form.Controls.Find("ReferenceToCmBox", true)[0]).SelectedItem = "Text";
+                Assert.Contains("The last paragraph.", list.Items.Cast<object>());
+                list.SelectedItem = "The last paragraph.";
+                Assert.Equal("The last paragraph.", form.Controls.Find("LinkNameTxtBox", true)[0].Text);
+            }
+            finally
+            {
+                if (form != null) form.Close();
+                Close(doc, path);
+            }
+        }
+
+        [Fact]
+        public void The_document_closed_event_closes_the_Insert_Cross_Reference_dialog()
+        {
+            string path = Copy("</doc>", "</doc>");
+            Word.Document doc = Open(path);
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("InsertCrossReference"));
+                Assert.NotNull(Application.OpenForms["Alrarix_XA_CrossReferences"]);
+
+                // The core's DocClosed event, as it raises it when Word closes the document.
+                Assert.True(Fenneza.Xpress.ActiveDocControl.ei.Close(Fenneza.Xpress.XpressDocument.Current));
+                Assert.Null(Application.OpenForms["Alrarix_XA_CrossReferences"]);
+            }
+            finally
+            {
+                Form form = Application.OpenForms["Alrarix_XA_CrossReferences"];
+                if (form != null) form.Close();
                 Close(doc, path);
             }
         }

@@ -8,6 +8,8 @@
 //   and the pane's window procedure, which types the characters that reach it (WM_CHAR) at the selection.
 // - The modifier keys: WinForms answers Control.ModifierKeys from the Windows key state; Mono's answers from X11 only,
 //   so the keys held down in the Windows API stand-in (pressed through keybd_event) are added to its answer.
+// - A form shown owned by Word's window (Form.Show with its handle): Windows takes any window as the owner, Mono's
+//   WinForms only those it made (a null reference otherwise); the form is shown without that owner.
 // - Fields (the document's and a range's): laid out as Word lays them out (begin mark, code, separator, result, end
 //   mark, each taking positions); a text shows its result only (field codes hidden), unless it is taken within the
 //   code. A DOCVARIABLE field's result is the document variable's value, taken again on Update. A field whose marks
@@ -30,6 +32,7 @@ namespace Microsoft.Office.Interop.Word
             var harmony = new Harmony("Microsoft.Office.Interop.Word.StandIn.RunningObjects");
             harmony.Patch(typeof(Marshal).GetMethod(nameof(Marshal.GetActiveObject)), prefix: Method(nameof(GetActiveWord)));
             harmony.Patch(typeof(global::System.Windows.Forms.Control).GetProperty("ModifierKeys").GetGetMethod(), postfix: Method(nameof(AddHeldModifiers)));
+            harmony.Patch(typeof(global::System.Windows.Forms.Form).GetMethod("Show", new[] { typeof(global::System.Windows.Forms.IWin32Window) }), prefix: Method(nameof(ForeignOwner)));
         }
 
         private static HarmonyMethod Method(string name)
@@ -59,6 +62,12 @@ namespace Microsoft.Office.Interop.Word
             if (GetKeyState(0x10) < 0) __result |= global::System.Windows.Forms.Keys.Shift;
             if (GetKeyState(0x11) < 0) __result |= global::System.Windows.Forms.Keys.Control;
             if (GetKeyState(0x12) < 0) __result |= global::System.Windows.Forms.Keys.Alt;
+        }
+
+        private static void ForeignOwner(ref global::System.Windows.Forms.IWin32Window owner)
+        {
+            if (owner != null && !(owner is global::System.Windows.Forms.Control) && global::System.Windows.Forms.Control.FromHandle(owner.Handle) == null)
+                owner = null;
         }
 
         [DllImport("libuser32.so")] private static extern short GetKeyState(int virtualKey);
