@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Xml;
+using System.Windows.Forms;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
 
@@ -115,6 +116,80 @@ namespace AddIn.Tests
             finally
             {
                 Fenneza.Xpress.Clipboard.Clear();
+                Close(doc, path);
+            }
+        }
+
+        [Fact]
+        public void DeleteTable_shades_the_cross_references_to_the_deleted_table()
+        {
+            string path = Copy("bold</b> text", "bold</b> text (see <xref href=\"#t1\" referencetype=\"Text\" synctargettext=\"true\">the table</xref>)");
+            Word.Document doc = Open(path);
+            try
+            {
+                doc.Tables[1].Cell(1, 1).Range.Select();
+                f.Host.AddIn.OnAction(f.Control("DeleteTable"));
+
+                // 031 (BeforeComponentDelete, ComponentDelete) shades the reference whose target is gone in red.
+                Word.Range xref = doc.Paragraphs.Cast<Word.Paragraph>().First(p => p.Range.Text.Contains("the table")).Range;
+                object s = xref.Start + xref.Text.IndexOf("the table", StringComparison.Ordinal), e = (int)s + "the table".Length;
+                Assert.Equal(Word.WdColor.wdColorRed, doc.Range(ref s, ref e).Shading.BackgroundPatternColor);
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                XmlDocument saved = Saved(path);
+                Assert.Null(saved.SelectSingleNode("//*[local-name()='table']"));
+                Assert.Equal("#t1", saved.SelectSingleNode("//*[local-name()='xref']/@href").Value);
+            }
+            finally
+            {
+                Close(doc, path);
+            }
+        }
+
+        [Fact]
+        public void InsertCrossReference_offers_the_paragraphs_of_the_document_as_targets()
+        {
+            string path = Copy("</doc>", "</doc>");
+            Word.Document doc = Open(path);
+            Form form = null;
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("InsertCrossReference"));
+                form = Application.OpenForms["Alrarix_XA_CrossReferences"];
+
+                // The user chooses the reference type Paragraph, to refer to its text, and a paragraph in the list: its
+                // text becomes the link's.
+                var list = (ListBox)form.Controls.Find("ReferenceslistBox", true)[0];
+                ((ComboBox)form.Controls.Find("ReferenceTypesCmBox", true)[0]).SelectedItem = "Paragraph";
+                ((ComboBox)form.Controls.Find("ReferenceToCmBox", true)[0]).SelectedItem = "Text";
+                Assert.Contains("The last paragraph.", list.Items.Cast<object>());
+                list.SelectedItem = "The last paragraph.";
+                Assert.Equal("The last paragraph.", form.Controls.Find("LinkNameTxtBox", true)[0].Text);
+            }
+            finally
+            {
+                if (form != null) form.Close();
+                Close(doc, path);
+            }
+        }
+
+        [Fact]
+        public void The_document_closed_event_closes_the_Insert_Cross_Reference_dialog()
+        {
+            string path = Copy("</doc>", "</doc>");
+            Word.Document doc = Open(path);
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("InsertCrossReference"));
+                Assert.NotNull(Application.OpenForms["Alrarix_XA_CrossReferences"]);
+
+                // The core's DocClosed event, as it raises it when Word closes the document.
+                Assert.True(Fenneza.Xpress.ActiveDocControl.ei.Close(Fenneza.Xpress.XpressDocument.Current));
+                Assert.Null(Application.OpenForms["Alrarix_XA_CrossReferences"]);
+            }
+            finally
+            {
+                Form form = Application.OpenForms["Alrarix_XA_CrossReferences"];
+                if (form != null) form.Close();
                 Close(doc, path);
             }
         }
