@@ -26,7 +26,7 @@ namespace AddIn.Tests
         /// Runs a command (a toggle's on) on a fresh copy of the sample, the caret in cell (row, column), in the first
         /// paragraph (row 0) or so many characters after that paragraph's start (row -1); returns the XML it saves.
         /// </summary>
-        private XmlDocument Run(string control, int row = 1, int column = 1, Action<Word.Document> before = null)
+        private XmlDocument Run(string control, int row = 1, int column = 1, Action<Word.Document> before = null, Action<Word.Document> after = null)
         {
             f.OpenSampleBehindLicenceCheck();
             string path = Path.Combine(Path.GetTempPath(), "tables-" + Guid.NewGuid().ToString("N") + ".xml");
@@ -50,6 +50,7 @@ namespace AddIn.Tests
                 f.Host.AddIn.OnAction(f.Control("DocumentSave"));
                 XmlDocument saved = new XmlDocument();
                 saved.Load(path);
+                if (after != null) after(doc);
                 return saved;
             }
             finally
@@ -299,6 +300,38 @@ namespace AddIn.Tests
             XmlDocument pageData = new XmlDocument();
             pageData.LoadXml(root.ChildNodes.OfType<XmlCDataSection>().Single().Value);
             Assert.Equal(2, pageData.SelectNodes("/WordSection/Columns/Column").Count);
+        }
+
+        [Fact]
+        public void SortTable_sorts_the_rows_in_the_order_chosen_in_its_dialog()
+        {
+            WhenDialogShows(form =>
+            {
+                form.Controls.Find("Order", true)[0].Text = "1";
+                form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            }, "WordDialog");
+            XmlNodeList rows = Select(Run("SortTable"), "//s:tbody/s:row");
+            Assert.Equal(new[] { "Cell 3Cell 4", "Cell 1Cell 2" }, Texts(rows));
+        }
+
+        [Fact]
+        public void TableStyles_stores_the_style_chosen_in_Words_dialog()
+        {
+            WhenDialogShows(form =>
+            {
+                form.Controls.Find("Format", true)[0].Text = "Shaded";
+                form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            }, "WordDialog");
+            Assert.Equal("Shaded", Select(Run("TableStyles"), "//s:table")[0].Attributes["tabstyle"].Value);
+        }
+
+        [Fact]
+        public void TableFontSize_gives_the_text_of_the_table_its_size()
+        {
+            float size = 0;
+            // The add-in saves no font size: Word keeps it with the table's text.
+            Run("TableFontSizeSmall", after: doc => size = doc.Tables[1].Range.Font.Size);
+            Assert.Equal(8f, size);
         }
 
         /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop); with a

@@ -353,12 +353,15 @@ namespace Microsoft.Office.Interop.Word
         object MergeBeforeSplit { get; set; }
         object Columns { get; set; }
         short ApplyColsTo { get; set; }
+        object Order { get; set; }
+        object Format { get; set; }
     }
 
     /// <summary>
     /// Split Cells (columns and rows to split into, merge the cells first: 2, 1, yes as in Word) and Columns (how many
     /// columns, the selection's section's count to start with; what they apply to: 0 the whole document, 1 this point
-    /// forward, else the selection's sections). Their dialogs show a field for each setting, named after it (a number;
+    /// forward, else the selection's sections), Table Sort (the order: 0 ascending, 1 descending) and Table AutoFormat
+    /// (the table style's name, kept in Format as File Save As keeps the file format there). Their dialogs show a field for each setting, named after it (a number;
     /// 0 / 1 for a flag); Show on Columns then gives those sections the columns.
     /// </summary>
     public partial class DialogClass
@@ -368,6 +371,7 @@ namespace Microsoft.Office.Interop.Word
         public object MergeBeforeSplit { get; set; } = 1;
         public object Columns { get; set; }
         public short ApplyColsTo { get; set; }
+        public object Order { get; set; } = 0;
 
         private string[] Fields
         {
@@ -375,6 +379,8 @@ namespace Microsoft.Office.Interop.Word
             {
                 if (type == WdWordDialog.wdDialogTableSplitCells) return new[] { "NumColumns", "NumRows", "MergeBeforeSplit" };
                 if (type == WdWordDialog.wdDialogFormatColumns) return new[] { "Columns", "ApplyColsTo" };
+                if (type == WdWordDialog.wdDialogTableSort) return new[] { "Order" };
+                if (type == WdWordDialog.wdDialogTableAutoFormat) return new[] { "Format" };
                 return null;
             }
         }
@@ -400,7 +406,9 @@ namespace Microsoft.Office.Interop.Word
                 foreach (var name in fields)
                 {
                     var property = GetType().GetProperty(name);
-                    var value = int.Parse(form.Controls[name].Text, CultureInfo.InvariantCulture);
+                    var text = form.Controls[name].Text;
+                    if (name == "Format") { property.SetValue(this, text); continue; }
+                    var value = int.Parse(text, CultureInfo.InvariantCulture);
                     property.SetValue(this, property.PropertyType == typeof(short) ? (object)(short)value : value);
                 }
                 return -1;

@@ -76,9 +76,25 @@ namespace Fenneza.Xpress.UI.EventHandlers
       }
     }
 
+    /// <summary>
+    /// Gives the text of the table of the selection, or of the table the next paragraph starts,
+    /// the button's font size (read here too: a ribbon control's handler gets Init() without the
+    /// button, so the Init above does not run for it).
+    /// </summary>
     public override void Execute(Office.CommandBarButton oButton)
     {
       if(!this.Enabled) return;
+      size = this.GetAttribute("font-size");
+      WordSelection selection = GData.appObj.WrappedSelection;
+      Word.Range range = selection.Range;
+      if(selection.Tables.Count == 0)
+      {
+        object count = 1;
+        object unit = Word.WdUnits.wdParagraph;
+        range.Move(ref unit, ref count);
+      }
+      if(range.Tables.Count == 0) return;
+      range.Tables[1].Range.Font.Size = float.Parse(size, CultureInfo.InvariantCulture);
     }
 
     public override bool RequestDocumentAccess()
