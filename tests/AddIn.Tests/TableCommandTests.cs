@@ -334,6 +334,15 @@ namespace AddIn.Tests
             Assert.Equal(8f, size);
         }
 
+        [Fact]
+        public void TableProperties_opens_Words_table_properties_dialog()
+        {
+            string shown = null;
+            WhenDialogShows(form => { shown = form.Text; form.Close(); }, "WordDialog");
+            Assert.Equal("Cell 1Cell 2Cell 3Cell 4", Select(Run("TableProperties"), "//s:table")[0].InnerText);
+            Assert.Equal("wdDialogTableProperties", shown);
+        }
+
         /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop); with a
         /// type or form name, on the next shown form of that type or name (a message box is a MessageBoxForm).</summary>
         private static void WhenDialogShows(Action<Form> act, string type = null)

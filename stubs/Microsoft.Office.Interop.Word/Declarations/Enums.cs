@@ -134,5 +134,5 @@ namespace Microsoft.Office.Interop.Word
     public enum WdViewType { wdNormalView = 1, wdOutlineView = 2, wdPrintView = 3, wdPrintPreview = 4, wdMasterView = 5, wdWebView = 6 }
     public enum WdVisualSelection { }
     public enum WdWindowState { wdWindowStateNormal = 0, wdWindowStateMaximize = 1, wdWindowStateMinimize = 2 }
-    public enum WdWordDialog { wdDialogTableSplitCells = 137, wdDialogTableSort = 199, wdDialogTableAutoFormat = 563, wdDialogInsertSymbol = 162, wdDialogFormatColumns = 177, wdDialogFileOpen = 80, wdDialogFileSaveAs = 84 }
+    public enum WdWordDialog { wdDialogTableSplitCells = 137, wdDialogTableSort = 199, wdDialogTableAutoFormat = 563, wdDialogTableProperties = 861, wdDialogInsertSymbol = 162, wdDialogFormatColumns = 177, wdDialogFileOpen = 80, wdDialogFileSaveAs = 84 }
 }
