@@ -343,6 +343,15 @@ namespace AddIn.Tests
             Assert.Equal("wdDialogTableProperties", shown);
         }
 
+        [Fact]
+        public void TableDistributeRows_gives_the_selected_rows_their_mean_height()
+        {
+            XmlNodeList rows = Select(Run("TableDistributeRows", before: doc => doc.Tables[1].Range.Select()), "//s:tbody/s:row");
+            // Each row as Word lays it out: four lines of single spacing (12pt), the entry's and the paragraph's start and
+            // end marks around the text.
+            Assert.Equal(new[] { "48.00pt", "48.00pt" }, rows.Cast<XmlNode>().Select(r => r.Attributes["rowheight"].Value));
+        }
+
         /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop); with a
         /// type or form name, on the next shown form of that type or name (a message box is a MessageBoxForm).</summary>
         private static void WhenDialogShows(Action<Form> act, string type = null)

@@ -74,7 +74,7 @@ namespace Microsoft.Office.Interop.Word
         internal readonly RowModel Model;
         internal RowClass(Story story, RowModel model) { Story = story; Model = model; }
         internal int StartPos { get { return Model.Cells[0].Start.Value; } }
-        public float Height { get { return Model.Height; } set { Model.Height = value; } }
+        public float Height { get { return Model.Height > 0 ? Model.Height : LaidOut; } set { Model.Height = value; } }
         public WdRowHeightRule HeightRule { get; set; }
         public void Select() { Story.Document.Window.SelectionObject.Select(Story, StartPos, Model.Mark.Value + 1); }
     }

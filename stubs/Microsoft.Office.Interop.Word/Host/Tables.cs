@@ -1,6 +1,7 @@
 // Stand-in for Word (in-memory host): the table, break and page-layout members the product's table commands call
 // (cells' predecessors, row marks, auto-fit, selecting rows and columns, text orientation, paragraph formats,
-// sections and their breaks; the settings of the Split Cells and Columns dialogs).
+// sections and their breaks; a row's height as laid out; the settings of the Split Cells, Columns, Table Sort and Table
+// AutoFormat dialogs).
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
@@ -427,6 +428,18 @@ namespace Microsoft.Office.Interop.Word
                 foreach (var section in to.ToList()) section.PageSetup.TextColumns.SetCount(Convert.ToInt32(Columns, CultureInfo.InvariantCulture));
             }
             return result;
+        }
+    }
+
+    /// <summary>
+    /// A row with no height of its own is as high as its tallest cell: each paragraph in it one line (the stand-in wraps
+    /// no text) of the paragraph's line spacing, and its space after.
+    /// </summary>
+    public partial class RowClass
+    {
+        private float LaidOut
+        {
+            get { return Model.Cells.Max(c => Story.ParagraphSpans(c.Start.Value, c.Mark.Value + 1).Select(p => new ParagraphFormatClass(Story, new List<int[]> { p })).Sum(f => f.LineSpacing + f.SpaceAfter)); }
         }
     }
 }
