@@ -352,6 +352,15 @@ namespace AddIn.Tests
             Assert.Equal(new[] { "48.00pt", "48.00pt" }, rows.Cast<XmlNode>().Select(r => r.Attributes["rowheight"].Value));
         }
 
+        [Fact]
+        public void TableBorders_gives_the_entry_of_the_caret_its_bottom_and_right_borders()
+        {
+            XmlNodeList entries = Select(Run("TableBordersAll"), "//s:tbody/s:row/s:entry");
+            Assert.Equal("1", entries[0].Attributes["rowsep"].Value);
+            Assert.Equal("1", entries[0].Attributes["colsep"].Value);
+            Assert.Null(entries[1].Attributes["rowsep"]);
+        }
+
         /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop); with a
         /// type or form name, on the next shown form of that type or name (a message box is a MessageBoxForm).</summary>
         private static void WhenDialogShows(Action<Form> act, string type = null)

@@ -111,7 +111,6 @@ namespace Microsoft.Office.Interop.Word
 
     public partial class CellClass
     {
-        global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Cell.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.Cell.Height { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Cell.Shading { get { throw new global::System.NotSupportedException(); } }
     }
@@ -119,7 +118,6 @@ namespace Microsoft.Office.Interop.Word
     public partial class CellsClass
     {
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Cells.Shading { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Cells.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Cells.DistributeWidth() { throw new global::System.NotSupportedException(); }
     }
 
@@ -617,7 +615,6 @@ namespace Microsoft.Office.Interop.Word
     public partial class TableClass
     {
         void global::Microsoft.Office.Interop.Word.Table.UpdateAutoFormat() { throw new global::System.NotSupportedException(); }
-        global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Table.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Table.Shading { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Table.AutoFitBehavior(global::Microsoft.Office.Interop.Word.WdAutoFitBehavior Behavior) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Table.set_Style(ref object prop) { throw new global::System.NotSupportedException(); }

@@ -1,6 +1,6 @@
 // Stand-in for Word (in-memory host): the table, break and page-layout members the product's table commands call
 // (cells' predecessors, row marks, auto-fit, selecting rows and columns, text orientation, paragraph formats,
-// sections and their breaks; a row's height as laid out; the settings of the Split Cells, Columns, Table Sort and Table
+// sections and their breaks; a row's height as laid out; the borders of tables and cells; the settings of the Split Cells, Columns, Table Sort and Table
 // AutoFormat dialogs).
 using global::System;
 using global::System.Collections;
@@ -441,5 +441,79 @@ namespace Microsoft.Office.Interop.Word
         {
             get { return Model.Cells.Max(c => Story.ParagraphSpans(c.Start.Value, c.Mark.Value + 1).Select(p => new ParagraphFormatClass(Story, new List<int[]> { p })).Sum(f => f.LineSpacing + f.SpaceAfter)); }
         }
+    }
+
+    /// <summary>A border's line as Word keeps it (single, as the stand-in's tables' Table Grid style draws it, until set).</summary>
+    public class BorderClass : Border
+    {
+        public WdLineStyle LineStyle { get; set; } = WdLineStyle.wdLineStyleSingle;
+        public WdLineWidth LineWidth { get; set; } = WdLineWidth.wdLineWidth050pt;
+        public WdColor Color { get; set; } = WdColor.wdColorAutomatic;
+    }
+
+    /// <summary>
+    /// The borders of a table or of cells, each kept by the table or the cell; the borders of several cells read as the
+    /// first's, and setting one sets it on each.
+    /// </summary>
+    public class BordersClass : Borders
+    {
+        private static readonly ConditionalWeakTable<object, Dictionary<WdBorderType, BorderClass>> kept = new ConditionalWeakTable<object, Dictionary<WdBorderType, BorderClass>>();
+        private readonly List<Dictionary<WdBorderType, BorderClass>> owners;
+
+        internal BordersClass(IEnumerable<object> owners) { this.owners = owners.Select(o => kept.GetOrCreateValue(o)).ToList(); }
+
+        private static BorderClass Of(Dictionary<WdBorderType, BorderClass> owner, WdBorderType type)
+        {
+            BorderClass border;
+            if (!owner.TryGetValue(type, out border)) owner[type] = border = new BorderClass();
+            return border;
+        }
+
+        [IndexerName("_Default")]
+        public Border this[WdBorderType Index] { get { return Item(Index); } }
+
+        public Border Item(WdBorderType Index)
+        {
+            if (owners.Count == 1) return Of(owners[0], Index);
+            return new EachBorder { Borders = owners.Select(o => Of(o, Index)).ToList() };
+        }
+
+        /// <summary>Takes the lines of other borders.</summary>
+        internal void CopyFrom(Borders from)
+        {
+            foreach (WdBorderType type in Enum.GetValues(typeof(WdBorderType)))
+            {
+                var source = from.Item(type);
+                var border = Item(type);
+                border.LineStyle = source.LineStyle;
+                border.LineWidth = source.LineWidth;
+                border.Color = source.Color;
+            }
+        }
+
+        public IEnumerator GetEnumerator() { return Enum.GetValues(typeof(WdBorderType)).Cast<WdBorderType>().Select(Item).GetEnumerator(); }
+
+        private sealed class EachBorder : Border
+        {
+            internal List<BorderClass> Borders;
+            public WdLineStyle LineStyle { get { return Borders.Count == 0 ? WdLineStyle.wdLineStyleNone : Borders[0].LineStyle; } set { Borders.ForEach(b => b.LineStyle = value); } }
+            public WdLineWidth LineWidth { get { return Borders.Count == 0 ? WdLineWidth.wdLineWidth050pt : Borders[0].LineWidth; } set { Borders.ForEach(b => b.LineWidth = value); } }
+            public WdColor Color { get { return Borders.Count == 0 ? WdColor.wdColorAutomatic : Borders[0].Color; } set { Borders.ForEach(b => b.Color = value); } }
+        }
+    }
+
+    public partial class TableClass
+    {
+        public Borders Borders { get { return new BordersClass(new object[] { Model }); } set { ((BordersClass)Borders).CopyFrom(value); } }
+    }
+
+    public partial class CellClass
+    {
+        public Borders Borders { get { return new BordersClass(new object[] { Model }); } set { ((BordersClass)Borders).CopyFrom(value); } }
+    }
+
+    public partial class CellsClass
+    {
+        public Borders Borders { get { return new BordersClass(cells); } set { ((BordersClass)Borders).CopyFrom(value); } }
     }
 }
