@@ -177,13 +177,24 @@ namespace Microsoft.Office.Interop.Word
                 .OrderBy(t => t.Start).ToList();
         }
 
+        /// <summary>
+        /// The cells [start, end) meets; running from a cell of one row to a cell of another, within both, it holds (as
+        /// Word selects them) the block of cells of those rows between the two cells' columns.
+        /// </summary>
         internal IEnumerable<CellModel> CellsIn(int start, int end)
         {
             foreach (var t in TablesIn(start, end))
-                foreach (var r in t.Rows)
-                    foreach (var c in r.Cells)
-                        if (start == end ? c.Start.Value <= start && start <= c.Mark.Value : c.Start.Value < end && c.Mark.Value + 1 > start)
-                            yield return c;
+            {
+                var cells = t.Rows.SelectMany(r => r.Cells)
+                    .Where(c => start == end ? c.Start.Value <= start && start <= c.Mark.Value : c.Start.Value < end && c.Mark.Value + 1 > start).ToList();
+                CellModel a = cells.FirstOrDefault(), b = cells.LastOrDefault();
+                if (a != null && start >= a.Start.Value && end <= b.Mark.Value + 1 && RowOf(a) != RowOf(b))
+                {
+                    int from = RowOf(a).Cells.IndexOf(a), to = RowOf(b).Cells.IndexOf(b);
+                    cells = cells.Where(c => RowOf(c).Cells.IndexOf(c) >= Math.Min(from, to) && RowOf(c).Cells.IndexOf(c) <= Math.Max(from, to)).ToList();
+                }
+                foreach (var c in cells) yield return c;
+            }
         }
 
         internal TableModel TableOf(CellModel cell)
