@@ -1,6 +1,7 @@
 // Stand-in for Word (in-memory host): the table, break and page-layout members the product's table commands call
 // (cells' predecessors, row marks, auto-fit, selecting rows and columns, text orientation, paragraph formats,
-// sections and their breaks; the settings of the Split Cells and Columns dialogs).
+// sections and their breaks; a row's height as laid out; the borders of tables and cells; the settings of the Split Cells, Columns, Table Sort and Table
+// AutoFormat dialogs).
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
@@ -353,12 +354,15 @@ namespace Microsoft.Office.Interop.Word
         object MergeBeforeSplit { get; set; }
         object Columns { get; set; }
         short ApplyColsTo { get; set; }
+        object Order { get; set; }
+        object Format { get; set; }
     }
 
     /// <summary>
     /// Split Cells (columns and rows to split into, merge the cells first: 2, 1, yes as in Word) and Columns (how many
     /// columns, the selection's section's count to start with; what they apply to: 0 the whole document, 1 this point
-    /// forward, else the selection's sections). Their dialogs show a field for each setting, named after it (a number;
+    /// forward, else the selection's sections), Table Sort (the order: 0 ascending, 1 descending) and Table AutoFormat
+    /// (the table style's name, kept in Format as File Save As keeps the file format there). Their dialogs show a field for each setting, named after it (a number;
     /// 0 / 1 for a flag); Show on Columns then gives those sections the columns.
     /// </summary>
     public partial class DialogClass
@@ -368,6 +372,7 @@ namespace Microsoft.Office.Interop.Word
         public object MergeBeforeSplit { get; set; } = 1;
         public object Columns { get; set; }
         public short ApplyColsTo { get; set; }
+        public object Order { get; set; } = 0;
 
         private string[] Fields
         {
@@ -375,6 +380,8 @@ namespace Microsoft.Office.Interop.Word
             {
                 if (type == WdWordDialog.wdDialogTableSplitCells) return new[] { "NumColumns", "NumRows", "MergeBeforeSplit" };
                 if (type == WdWordDialog.wdDialogFormatColumns) return new[] { "Columns", "ApplyColsTo" };
+                if (type == WdWordDialog.wdDialogTableSort) return new[] { "Order" };
+                if (type == WdWordDialog.wdDialogTableAutoFormat) return new[] { "Format" };
                 return null;
             }
         }
@@ -400,7 +407,9 @@ namespace Microsoft.Office.Interop.Word
                 foreach (var name in fields)
                 {
                     var property = GetType().GetProperty(name);
-                    var value = int.Parse(form.Controls[name].Text, CultureInfo.InvariantCulture);
+                    var text = form.Controls[name].Text;
+                    if (name == "Format") { property.SetValue(this, text); continue; }
+                    var value = int.Parse(text, CultureInfo.InvariantCulture);
                     property.SetValue(this, property.PropertyType == typeof(short) ? (object)(short)value : value);
                 }
                 return -1;
@@ -420,5 +429,91 @@ namespace Microsoft.Office.Interop.Word
             }
             return result;
         }
+    }
+
+    /// <summary>
+    /// A row with no height of its own is as high as its tallest cell: each paragraph in it one line (the stand-in wraps
+    /// no text) of the paragraph's line spacing, and its space after.
+    /// </summary>
+    public partial class RowClass
+    {
+        private float LaidOut
+        {
+            get { return Model.Cells.Max(c => Story.ParagraphSpans(c.Start.Value, c.Mark.Value + 1).Select(p => new ParagraphFormatClass(Story, new List<int[]> { p })).Sum(f => f.LineSpacing + f.SpaceAfter)); }
+        }
+    }
+
+    /// <summary>A border's line as Word keeps it (single, as the stand-in's tables' Table Grid style draws it, until set).</summary>
+    public class BorderClass : Border
+    {
+        public WdLineStyle LineStyle { get; set; } = WdLineStyle.wdLineStyleSingle;
+        public WdLineWidth LineWidth { get; set; } = WdLineWidth.wdLineWidth050pt;
+        public WdColor Color { get; set; } = WdColor.wdColorAutomatic;
+    }
+
+    /// <summary>
+    /// The borders of a table or of cells, each kept by the table or the cell; the borders of several cells read as the
+    /// first's, and setting one sets it on each.
+    /// </summary>
+    public class BordersClass : Borders
+    {
+        private static readonly ConditionalWeakTable<object, Dictionary<WdBorderType, BorderClass>> kept = new ConditionalWeakTable<object, Dictionary<WdBorderType, BorderClass>>();
+        private readonly List<Dictionary<WdBorderType, BorderClass>> owners;
+
+        internal BordersClass(IEnumerable<object> owners) { this.owners = owners.Select(o => kept.GetOrCreateValue(o)).ToList(); }
+
+        private static BorderClass Of(Dictionary<WdBorderType, BorderClass> owner, WdBorderType type)
+        {
+            BorderClass border;
+            if (!owner.TryGetValue(type, out border)) owner[type] = border = new BorderClass();
+            return border;
+        }
+
+        [IndexerName("_Default")]
+        public Border this[WdBorderType Index] { get { return Item(Index); } }
+
+        public Border Item(WdBorderType Index)
+        {
+            if (owners.Count == 1) return Of(owners[0], Index);
+            return new EachBorder { Borders = owners.Select(o => Of(o, Index)).ToList() };
+        }
+
+        /// <summary>Takes the lines of other borders.</summary>
+        internal void CopyFrom(Borders from)
+        {
+            foreach (WdBorderType type in Enum.GetValues(typeof(WdBorderType)))
+            {
+                var source = from.Item(type);
+                var border = Item(type);
+                border.LineStyle = source.LineStyle;
+                border.LineWidth = source.LineWidth;
+                border.Color = source.Color;
+            }
+        }
+
+        public IEnumerator GetEnumerator() { return Enum.GetValues(typeof(WdBorderType)).Cast<WdBorderType>().Select(Item).GetEnumerator(); }
+
+        private sealed class EachBorder : Border
+        {
+            internal List<BorderClass> Borders;
+            public WdLineStyle LineStyle { get { return Borders.Count == 0 ? WdLineStyle.wdLineStyleNone : Borders[0].LineStyle; } set { Borders.ForEach(b => b.LineStyle = value); } }
+            public WdLineWidth LineWidth { get { return Borders.Count == 0 ? WdLineWidth.wdLineWidth050pt : Borders[0].LineWidth; } set { Borders.ForEach(b => b.LineWidth = value); } }
+            public WdColor Color { get { return Borders.Count == 0 ? WdColor.wdColorAutomatic : Borders[0].Color; } set { Borders.ForEach(b => b.Color = value); } }
+        }
+    }
+
+    public partial class TableClass
+    {
+        public Borders Borders { get { return new BordersClass(new object[] { Model }); } set { ((BordersClass)Borders).CopyFrom(value); } }
+    }
+
+    public partial class CellClass
+    {
+        public Borders Borders { get { return new BordersClass(new object[] { Model }); } set { ((BordersClass)Borders).CopyFrom(value); } }
+    }
+
+    public partial class CellsClass
+    {
+        public Borders Borders { get { return new BordersClass(cells); } set { ((BordersClass)Borders).CopyFrom(value); } }
     }
 }
