@@ -3362,6 +3362,7 @@ namespace Fenneza.Xpress
 
                 this.DocumentUI.Dispose();
                 Undo.Dispose();
+                this.UnregisterHook();
                 this.MessageHandler = null;
                 ActiveDocControl.Instance.AutoSave.UnregisterDocument(this);
 
