@@ -496,6 +496,9 @@ namespace AddIn.Tests
                     using (var docx = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(review, false))
                     {
                         Assert.Contains("The last paragraph.", docx.MainDocumentPart.Document.InnerText);
+                        // The sample's table, in the document's control (its cells read with their element labels).
+                        var cells = docx.MainDocumentPart.Document.Body.Descendants<DocumentFormat.OpenXml.Wordprocessing.TableCell>();
+                        Assert.Equal(new[] { "Cell 1", "Cell 2", "Cell 3", "Cell 4" }, System.Linq.Enumerable.Select(cells, c => c.InnerText.Replace("Entry", string.Empty).Trim()));
                         var embedded = new XmlDocument();
                         embedded.Load(System.Linq.Enumerable.Single(docx.MainDocumentPart.CustomXmlParts).GetStream());
                         Assert.Equal("doc", embedded.DocumentElement.LastChild.LocalName);
