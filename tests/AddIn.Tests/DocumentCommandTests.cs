@@ -499,6 +499,9 @@ namespace AddIn.Tests
                         // The sample's table, in the document's control (its cells read with their element labels).
                         var cells = docx.MainDocumentPart.Document.Body.Descendants<DocumentFormat.OpenXml.Wordprocessing.TableCell>();
                         Assert.Equal(new[] { "Cell 1", "Cell 2", "Cell 3", "Cell 4" }, System.Linq.Enumerable.Select(cells, c => c.InnerText.Replace("Entry", string.Empty).Trim()));
+                        // No empty paragraph follows the document's control (its controls are nested as Word keeps them).
+                        var after = docx.MainDocumentPart.Document.Body.GetFirstChild<DocumentFormat.OpenXml.Wordprocessing.SdtBlock>().NextSibling();
+                        Assert.False(after is DocumentFormat.OpenXml.Wordprocessing.Paragraph && !after.HasChildren, "an empty paragraph after the document's control");
                         var embedded = new XmlDocument();
                         embedded.Load(System.Linq.Enumerable.Single(docx.MainDocumentPart.CustomXmlParts).GetStream());
                         Assert.Equal("doc", embedded.DocumentElement.LastChild.LocalName);

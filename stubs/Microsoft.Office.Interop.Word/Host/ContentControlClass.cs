@@ -24,8 +24,14 @@ namespace Microsoft.Office.Interop.Word
             // Around a whole cell the control holds the cell's contents, not its end mark.
             var cells = story.CellsIn(start, end).ToList();
             if (cells.Count == 1 && end == cells[0].Mark.Value + 1 && end > start) end--;
+            // Controls stay nested, as Word keeps them: the closing mark goes before that of a control around the range
+            // and after that of a control the range holds; around a whole table the opening mark goes before the table.
+            while (end > start && story.Text[end - 1] == Story.ControlClose && story.Controls.Any(c => c.ClosePos.Value == end - 1 && c.OpenPos.Value < start)) end--;
+            while (end < story.Length && story.Text[end] == Story.ControlClose && story.Controls.Any(c => c.ClosePos.Value == end && c.OpenPos.Value >= start)) end++;
+            var table = story.Tables.FirstOrDefault(t => t.Start == start && t.End <= end);
             story.Insert(end, Story.ControlClose.ToString(), true);
             story.Insert(start, Story.ControlOpen.ToString());
+            if (table != null) table.Rows[0].Cells[0].Start.Value++;
             OpenPos = story.NewPos(start, true);
             ClosePos = story.NewPos(end + 1, true);
             Tag = string.Empty;

@@ -250,8 +250,6 @@ namespace Microsoft.Office.Interop.Word
                 var control = story.Controls.FirstOrDefault(c => c.OpenPos.Value == i);
                 if (table != null && paragraph == null)
                 {
-                    // A control around the whole table has its opening mark at the table's start: the w:sdt holds the w:tbl.
-                    var around = control != null && control.ClosePos.Value == table.End ? control : null;
                     var tbl = new XElement(W + "tbl");
                     foreach (var row in table.Rows)
                     {
@@ -259,20 +257,24 @@ namespace Microsoft.Office.Interop.Word
                         foreach (var cell in row.Cells)
                         {
                             var tc = new XElement(W + "tc", CellProperties(cell));
-                            WriteRange(story, cell.Start.Value + (around != null && cell.Start.Value == i ? 1 : 0), cell.Mark.Value, tc, table, marks);
+                            WriteRange(story, cell.Start.Value, cell.Mark.Value, tc, table, marks);
                             if (!tc.Elements(W + "p").Any()) tc.Add(new XElement(W + "p"));
                             tr.Add(tc);
                         }
                         tbl.Add(tr);
                     }
-                    container.Add(around == null ? tbl : Sdt(around, new XElement(W + "sdtContent", tbl)));
-                    i = around == null ? table.End : around.ClosePos.Value + 1;
+                    container.Add(tbl);
+                    i = table.End;
                     continue;
                 }
                 if (control != null)
                 {
+                    var sdt = new XElement(W + "sdt", new XElement(W + "sdtPr",
+                        new XElement(W + "alias", new XAttribute(W + "val", control.Title ?? string.Empty)),
+                        new XElement(W + "tag", new XAttribute(W + "val", control.Tag ?? string.Empty)),
+                        new XElement(W + "id", new XAttribute(W + "val", control.ID))));
                     var content = new XElement(W + "sdtContent");
-                    var sdt = Sdt(control, content);
+                    sdt.Add(content);
                     var inner = story.Text.ToString(control.OpenPos.Value + 1, control.ClosePos.Value - control.OpenPos.Value - 1);
                     // A control spanning paragraphs is block-level, as Word keeps it (its paragraphs and tables whole): the
                     // text of the paragraph before it goes into its first paragraph.
@@ -338,15 +340,6 @@ namespace Microsoft.Office.Interop.Word
                 if (i < end && story.Text[i] == Story.ControlClose) i++;
                 AddRun(paragraph, sb, inserted);
             }
-        }
-
-        /// <summary>The w:sdt of a content control (its title, tag and id), with the content given.</summary>
-        private static XElement Sdt(ContentControlClass control, params object[] content)
-        {
-            return new XElement(W + "sdt", new XElement(W + "sdtPr",
-                new XElement(W + "alias", new XAttribute(W + "val", control.Title ?? string.Empty)),
-                new XElement(W + "tag", new XAttribute(W + "val", control.Tag ?? string.Empty)),
-                new XElement(W + "id", new XAttribute(W + "val", control.ID))), content);
         }
 
         /// <summary>Adds the run of the text gathered (in a w:ins or a w:del, its text w:delText, when it is tracked) and
