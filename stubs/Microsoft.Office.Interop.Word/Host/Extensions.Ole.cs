@@ -67,8 +67,7 @@ namespace Microsoft.Office.Interop.Word
                 document = new DocumentClass((ApplicationClass)shape.Story.Document.Application, null);
                 using (var zip = new ZipArchive(new MemoryStream(package)))
                 {
-                    var end = WordprocessingML.EmitBlocks(document.Main, 0, WordprocessingML.Body(Load(zip, MainPart(zip))), document, -1);
-                    if (end > 0 && end == document.Main.Length - 1 && document.Main.Text[end - 1] == '\r') document.Main.Remove(end - 1, 1);
+                    DocxFile.LoadBody(document, Load(zip, MainPart(zip)));
                     var settings = zip.GetEntry("word/settings.xml");
                     if (settings != null)
                         foreach (var v in Load(zip, settings.FullName).Descendants(W + "docVar"))

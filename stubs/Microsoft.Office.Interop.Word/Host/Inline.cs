@@ -111,13 +111,21 @@ namespace Microsoft.Office.Interop.Word
         internal readonly List<CommentClass> CommentList = new List<CommentClass>();
         internal readonly List<RevisionClass> RevisionList = new List<RevisionClass>();
         private readonly Dictionary<WdStoryType, Story> stories = new Dictionary<WdStoryType, Story>();
-        /// <summary>Set while the host itself edits (accepting or rejecting a revision): such edits are not tracked.</summary>
+        /// <summary>Set while the host itself edits (EditUntracked: a tracked removal, accepting or rejecting a revision): such edits are not tracked.</summary>
         internal bool Untracked;
 
         public Footnotes Footnotes { get { return new FootnotesClass(this, FootnoteList); } }
         public Endnotes Endnotes { get { return new EndnotesClass(this, EndnoteList); } }
         public Comments Comments { get { return new CommentsClass(this, CommentList); } }
         public Revisions Revisions { get { return new RevisionsClass(this, RevisionList); } }
+
+        /// <summary>Runs an edit of the host's own, which is not tracked.</summary>
+        internal void EditUntracked(Action edit)
+        {
+            Untracked = true;
+            try { edit(); }
+            finally { Untracked = false; }
+        }
         public StoryRanges StoryRanges { get { return new StoryRangesClass(this); } }
 
         /// <summary>The story of notes or comments, made when the first one is added.</summary>
@@ -148,8 +156,7 @@ namespace Microsoft.Office.Interop.Word
         internal bool TrackRemove(Story story, int at, int count)
         {
             if (!TrackRevisions || Untracked) return false;
-            Untracked = true;
-            try
+            EditUntracked(() =>
             {
                 for (var i = at + count - 1; i >= at; i--)
                 {
@@ -158,8 +165,7 @@ namespace Microsoft.Office.Interop.Word
                         || RevisionList.Any(r => r.Story == story && r.Type == WdRevisionType.wdRevisionInsert && r.Start.Value <= i && i < r.End.Value)) story.Remove(i, 1);
                     else if (!RevisionList.Any(r => r.Story == story && r.Type == WdRevisionType.wdRevisionDelete && r.Start.Value <= i && i < r.End.Value)) MarkDeleted(story, i);
                 }
-            }
-            finally { Untracked = false; }
+            });
             return true;
         }
 
@@ -354,21 +360,14 @@ namespace Microsoft.Office.Interop.Word
         public void Accept()
         {
             document.RevisionList.Remove(this);
-            if (Type == WdRevisionType.wdRevisionDelete) Untracked(() => Story.Remove(Start.Value, End.Value - Start.Value));
+            if (Type == WdRevisionType.wdRevisionDelete) document.EditUntracked(() => Story.Remove(Start.Value, End.Value - Start.Value));
         }
 
         /// <summary>Takes the change back: inserted text goes, deleted text stays.</summary>
         public void Reject()
         {
             document.RevisionList.Remove(this);
-            if (Type == WdRevisionType.wdRevisionInsert) Untracked(() => Story.DeleteText(Start.Value, End.Value));
-        }
-
-        private void Untracked(Action edit)
-        {
-            document.Untracked = true;
-            try { edit(); }
-            finally { document.Untracked = false; }
+            if (Type == WdRevisionType.wdRevisionInsert) document.EditUntracked(() => Story.DeleteText(Start.Value, End.Value));
         }
     }
 

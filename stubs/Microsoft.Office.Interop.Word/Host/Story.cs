@@ -189,8 +189,8 @@ namespace Microsoft.Office.Interop.Word
                 CellModel a = cells.FirstOrDefault(), b = cells.LastOrDefault();
                 if (a != null && start >= a.Start.Value && end <= b.Mark.Value + 1 && RowOf(a) != RowOf(b))
                 {
-                    int from = RowOf(a).Cells.IndexOf(a), to = RowOf(b).Cells.IndexOf(b);
-                    cells = cells.Where(c => RowOf(c).Cells.IndexOf(c) >= Math.Min(from, to) && RowOf(c).Cells.IndexOf(c) <= Math.Max(from, to)).ToList();
+                    int from = RowOf(a).Cells.IndexOf(a), to = RowOf(b).Cells.IndexOf(b), low = Math.Min(from, to), high = Math.Max(from, to);
+                    cells = cells.Where(c => { var column = RowOf(c).Cells.IndexOf(c); return low <= column && column <= high; }).ToList();
                 }
                 foreach (var c in cells) yield return c;
             }

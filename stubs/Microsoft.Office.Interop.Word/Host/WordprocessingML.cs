@@ -429,11 +429,13 @@ namespace Microsoft.Office.Interop.Word
             if (story.Document.Formats.Count == 0) return null;
             Func<string, object> get = key => story.Document.FormatAt(story, at, key);
             var rPr = new XElement(W + "rPr");
-            if ((string)get("name") != string.Empty) rPr.Add(new XElement(W + "rFonts", new XAttribute(W + "ascii", get("name")), new XAttribute(W + "hAnsi", get("name"))));
+            var name = (string)get("name");
+            if (name != string.Empty) rPr.Add(new XElement(W + "rFonts", new XAttribute(W + "ascii", name), new XAttribute(W + "hAnsi", name)));
             foreach (var key in new[] { "b", "i", "strike" }) if ((int)get(key) != 0) rPr.Add(new XElement(W + key));
             var color = (int)get("color");
             if (color != (int)WdColor.wdColorAutomatic) rPr.Add(new XElement(W + "color", new XAttribute(W + "val", string.Format("{0:X2}{1:X2}{2:X2}", color & 0xFF, (color >> 8) & 0xFF, (color >> 16) & 0xFF))));
-            if ((float)get("size") > 0) rPr.Add(new XElement(W + "sz", new XAttribute(W + "val", (int)((float)get("size") * 2))));
+            var size = (float)get("size");
+            if (size > 0) rPr.Add(new XElement(W + "sz", new XAttribute(W + "val", (int)(size * 2))));
             var highlight = Highlights.FirstOrDefault(h => h.Value == (int)get("highlight")).Key;
             if (highlight != null) rPr.Add(new XElement(W + "highlight", new XAttribute(W + "val", highlight)));
             var underline = (WdUnderline)(int)get("u");
@@ -545,7 +547,7 @@ namespace Microsoft.Office.Interop.Word
             return xml;
         }
 
-        private static void LoadBody(DocumentClass document, XDocument xml)
+        internal static void LoadBody(DocumentClass document, XDocument xml)
         {
             var end = WordprocessingML.EmitBlocks(document.Main, 0, WordprocessingML.Body(xml), document, -1);
             // The story's own final paragraph mark ends the last paragraph read.
