@@ -111,6 +111,16 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void DecreaseIndent_brings_a_nested_item_back_out()
+        {
+            Word.Document doc = Open("Two", "<ul id=\"l1\"><li id=\"a\">One</li><li id=\"b\">Two</li></ul>");
+            f.Host.AddIn.OnAction(f.Control("IncreaseIndent"));
+            f.Host.AddIn.OnAction(f.Control("DecreaseIndent"));
+            XmlElement list = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "ul");
+            Assert.Equal("<li id=\"a\">One</li><li id=\"b\">Two</li>", list.InnerXml.Replace(" xmlns=\"urn:xpressauthor:sample\"", ""));
+        }
+
+        [Fact]
         public void ChangeToList_makes_the_paragraph_an_item_of_a_new_list()
         {
             Word.Document doc = Open("The last");

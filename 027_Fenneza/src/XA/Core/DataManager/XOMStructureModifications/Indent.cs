@@ -104,9 +104,8 @@ namespace XA.Core.DataManager.XOMStructureModifications {
         }
 
         /// <summary>
-        /// Climbs while the parent's definition says the starting node is a required child, and
-        /// stops at the first parent that answers false or unknown. Note the test always checks the
-        /// original xomNode, not the current step.
+        /// Climbs while the parent's definition says the current node is a required child, and
+        /// stops at the first parent that answers false or unknown.
         /// </summary>
         protected XmlNode getValidAncestorXomNode(XmlNode xomNode) {
             XmlNode result = xomNode;
@@ -117,7 +116,7 @@ namespace XA.Core.DataManager.XOMStructureModifications {
                 ElementDef parentElemDef = dm.getElementDef(result.ParentNode);
                 // Assumes every ancestor up to the root has a definition. A null definition here
                 // would throw.
-                Nullable<bool> required = parentElemDef.IsChildElementRequired(xomNode);
+                Nullable<bool> required = parentElemDef.IsChildElementRequired(result);
                 if (required == null || required == false)
                 {
                     break;
