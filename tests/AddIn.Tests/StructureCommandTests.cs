@@ -254,6 +254,30 @@ namespace AddIn.Tests
             }
         }
 
+        [Fact]
+        public void Right_click_Paste_after_a_right_click_Cut_moves_the_element_whatever_was_copied_before()
+        {
+            Word.Document doc = Open("The last");
+            try
+            {
+                // Text copied before leaves a multipart paste on the add-in's clipboard; the cut's change of the
+                // system clipboard (WM_DRAWCLIPBOARD to the add-in's viewer window) replaces it.
+                Select(doc, "A paragraph");
+                f.Host.AddIn.OnAction(f.Control("CopySelection"));
+                int at = Paragraph(doc, "The last");
+                f.App.Selection.SetRange(at, at);
+                f.Host.RightClick("Component/Paragraph/Cut");
+                at = Paragraph(doc, "A paragraph");
+                f.App.Selection.SetRange(at, at);
+                f.Host.RightClick("Paste/Paste Paragraph");
+                Assert.Equal("title:Sample document p#new:The last paragraph. p#p1:b/term table#t1", Outline(SaveAndClose(doc)));
+            }
+            finally
+            {
+                System.Windows.Forms.Clipboard.Clear();
+            }
+        }
+
         /// <summary>Runs the action while answering each modal window it shows (a message box, a file dialog) as a
         /// user would: the answer given is called once with each window.</summary>
         private static void Answering(Action<System.Windows.Forms.Form> answer, Action action)
