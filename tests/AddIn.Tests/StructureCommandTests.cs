@@ -403,10 +403,21 @@ namespace AddIn.Tests
             var addIn = f.Host.AddIn;
             addIn.OnAction(f.Control("AssignPortionmarks"));
             Assert.True(addIn.GetPressed(f.Control("ShowPreText")));
+            Assert.Equal(new[] { false }, PreTextMarksHidden(doc));
             // The button follows the marks' display: the summary's pre-text mark is hidden (Word hides its field code).
             addIn.OnToggleAction(f.Control("ShowPreText"), false);
             Assert.False(addIn.GetPressed(f.Control("ShowPreText")));
+            Assert.Equal(new[] { true }, PreTextMarksHidden(doc));
             SaveAndClose(doc);
+        }
+
+        /// <summary>For each pre-text mark's field code in the document's WordprocessingML, whether its run is hidden
+        /// (w:vanish).</summary>
+        private static IEnumerable<bool> PreTextMarksHidden(Word.Document doc)
+        {
+            System.Xml.Linq.XNamespace w = "http://schemas.openxmlformats.org/wordprocessingml/2006/main";
+            return System.Xml.Linq.XDocument.Parse(doc.Content.WordOpenXML).Descendants(w + "instrText").Where(t => t.Value.Contains("PreTextIA"))
+                .Select(t => t.Parent.Element(w + "rPr") != null && t.Parent.Element(w + "rPr").Element(w + "vanish") != null).ToList();
         }
 
         [Fact]

@@ -26,7 +26,7 @@ namespace Microsoft.Office.Interop.Word
         internal static readonly Dictionary<string, object> FormatDefaults = new Dictionary<string, object>
         {
             { "b", 0 }, { "i", 0 }, { "u", (int)WdUnderline.wdUnderlineNone }, { "strike", 0 }, { "subscript", 0 }, { "superscript", 0 },
-            { "color", (int)WdColor.wdColorAutomatic }, { "highlight", (int)WdColorIndex.wdNoHighlight }, { "name", string.Empty }, { "size", 0f },
+            { "color", (int)WdColor.wdColorAutomatic }, { "highlight", (int)WdColorIndex.wdNoHighlight }, { "name", string.Empty }, { "size", 0f }, { "vanish", 0 },
         };
 
         internal object FormatAt(Story story, int at, string key)
@@ -78,7 +78,7 @@ namespace Microsoft.Office.Interop.Word
         public WdColor Color { get { return (WdColor)(int)Get("color"); } set { Set("color", (int)value); } }
         public string Name { get { return (string)Get("name"); } set { Set("name", value ?? string.Empty); } }
         public float Size { get { return (float)Get("size"); } set { Set("size", value); } }
-        public int Hidden { get; set; }
+        public int Hidden { get { return (int)Get("vanish"); } set { Flag("vanish", value); } }
         public Shading Shading { get { throw new NotSupportedException(); } }
 
         /// <summary>Takes the range's character formatting off.</summary>

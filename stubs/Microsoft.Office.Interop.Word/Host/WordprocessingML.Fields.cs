@@ -2,7 +2,8 @@
 // (w:fldChar begin, the code in w:instrText runs, w:fldChar separate, the result runs, w:fldChar end). Read, each
 // part takes its place in the story as Word lays it out (the marks \u0013, \u0014, \u0015 and the code around the
 // result's text, read as any run's); at the end the field is made over them, its type the code's first word
-// (DOCVARIABLE: wdFieldDocVariable). Fields may nest. Written, a field gives the same runs back.
+// (DOCVARIABLE: wdFieldDocVariable). Fields may nest. Written, a field gives the same runs back, its code's run
+// with the code's character formatting (hidden, where the add-in hides a portion mark).
 using global::System;
 using global::System.Collections.Generic;
 using global::System.Linq;
@@ -68,7 +69,7 @@ namespace Microsoft.Office.Interop.Word
                 return true;
             }
             var code = field.Code;
-            paragraph.Add(FldChar("begin"), new XElement(W + "r", new XElement(W + "instrText", new XAttribute(XNamespace.Xml + "space", "preserve"),
+            paragraph.Add(FldChar("begin"), new XElement(W + "r", RunProperties(story, code.Start), new XElement(W + "instrText", new XAttribute(XNamespace.Xml + "space", "preserve"),
                 story.Text.ToString(code.Start, code.End - code.Start))), FldChar("separate"));
             i = code.End;
             return true;

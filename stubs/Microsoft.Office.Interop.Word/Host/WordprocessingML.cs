@@ -431,7 +431,7 @@ namespace Microsoft.Office.Interop.Word
             var rPr = new XElement(W + "rPr");
             var name = (string)get("name");
             if (name != string.Empty) rPr.Add(new XElement(W + "rFonts", new XAttribute(W + "ascii", name), new XAttribute(W + "hAnsi", name)));
-            foreach (var key in new[] { "b", "i", "strike" }) if ((int)get(key) != 0) rPr.Add(new XElement(W + key));
+            foreach (var key in new[] { "b", "i", "strike", "vanish" }) if ((int)get(key) != 0) rPr.Add(new XElement(W + key));
             var color = (int)get("color");
             if (color != (int)WdColor.wdColorAutomatic) rPr.Add(new XElement(W + "color", new XAttribute(W + "val", string.Format("{0:X2}{1:X2}{2:X2}", color & 0xFF, (color >> 8) & 0xFF, (color >> 16) & 0xFF))));
             var size = (float)get("size");
@@ -455,7 +455,7 @@ namespace Microsoft.Office.Interop.Word
                 var val = (string)p.Attribute(W + "val");
                 var on = val == null || val == "1" || val == "true" || val == "on" ? -1 : 0;
                 var name = p.Name.LocalName;
-                if (name == "b" || name == "i" || name == "strike") document.SetFormat(story, start, end, name, on);
+                if (name == "b" || name == "i" || name == "strike" || name == "vanish") document.SetFormat(story, start, end, name, on);
                 else if (name == "vertAlign" && (val == "superscript" || val == "subscript")) document.SetFormat(story, start, end, val, -1);
                 else if (name == "color" && val != null && val.Length == 6 && val != "auto")
                 {
