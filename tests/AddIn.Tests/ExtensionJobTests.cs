@@ -146,13 +146,16 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void InsertCrossReference_offers_the_paragraphs_of_the_document_as_targets()
+        public void InsertCrossReference_puts_a_reference_to_the_chosen_paragraph_at_the_caret()
         {
             string path = Copy("</doc>", "</doc>");
             Word.Document doc = Open(path);
             Form form = null;
             try
             {
+                Word.Range first = doc.Paragraphs.Cast<Word.Paragraph>().First(p => p.Range.Text.Contains("A paragraph with")).Range;
+                int at = first.Start + first.Text.IndexOf(" text", StringComparison.Ordinal);
+                f.App.Selection.SetRange(at, at);
                 f.Host.AddIn.OnAction(f.Control("InsertCrossReference"));
                 form = Application.OpenForms["Alrarix_XA_CrossReferences"];
 
@@ -164,6 +167,15 @@ namespace AddIn.Tests
                 Assert.Contains("The last paragraph.", list.Items.Cast<object>());
                 list.SelectedItem = "The last paragraph.";
                 Assert.Equal("The last paragraph.", form.Controls.Find("LinkNameTxtBox", true)[0].Text);
+                ((Button)form.Controls.Find("Insert", true)[0]).PerformClick();
+
+                // Insert puts the link (the core's custom link, with the id the DocConfig's getReferenceId gives the
+                // target) at the caret; saved, the first paragraph holds it.
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                XmlElement xref = (XmlElement)Saved(path).SelectSingleNode("//*[@id='p1']/*[local-name()='xref']");
+                Assert.Equal("p2", xref.GetAttribute("href"));
+                Assert.Equal("The last paragraph.", xref.InnerText);
+                Assert.Equal("bold", xref.PreviousSibling.InnerText);
             }
             finally
             {
