@@ -15,12 +15,13 @@ namespace Alrarix.XA.EI.OpenDocxAssistance
 
         #region Constants
 
-        public const string buddyFileDir = @"C:\BuddyFile\";
+        // The folder joined with the system's separator, so that every file call takes the same folder off Windows too.
+        public static readonly string buddyFileDir = @"C:\BuddyFile\".Replace('\\', Path.DirectorySeparatorChar);
         private const string buddyFileExt = ".docx";
         private const string ENTITY_NAME_DESTINATION = "destination";
         private const string ENTITY_NAME_UPDATE_SUPPORT_FILES = "CreateWordRenditionFile";
         private const string ENTITY_NAME_DEFAULT_FILE_PATH = "defaultFilepath";
-        private const string defaultFileSavePath = @"C:\BuddyFile\";
+        private static readonly string defaultFileSavePath = buddyFileDir;
         private const string ENTITY_NAME_FILTER = "filter";
 
         #endregion Constants
@@ -183,16 +184,16 @@ namespace Alrarix.XA.EI.OpenDocxAssistance
             {
                 Hashtable xmlArguments = new Hashtable();
                 xmlArguments.Add(ENTITY_NAME_UPDATE_SUPPORT_FILES, "true");
-                xmlArguments.Add(ENTITY_NAME_DESTINATION, "C:\\BuddyFile\\" + filename);
+                xmlArguments.Add(ENTITY_NAME_DESTINATION, defaultFileSavePath + filename);
                 invokeInternalClass("CreateRendition", xmlArguments);
             }
             finally
             {
                 // Runs even if CreateRendition throws, so the temporary destination file is not
                 // left behind.
-                if (System.IO.File.Exists("C:\\BuddyFile\\" + filename))
+                if (System.IO.File.Exists(defaultFileSavePath + filename))
                 {
-                    System.IO.File.Delete("C:\\BuddyFile\\" + filename);
+                    System.IO.File.Delete(defaultFileSavePath + filename);
                 }
             }
         }
@@ -222,10 +223,10 @@ namespace Alrarix.XA.EI.OpenDocxAssistance
             // nothing.
             try
             {
-                String logFileName = @"C:\BuddyFile\buddyFileLog.txt";
+                String logFileName = Methods.buddyFileDir + "buddyFileLog.txt";
                 if (!String.IsNullOrEmpty(logFileName))
                 {
-                    String sAppDir = @"C:\BuddyFile\";
+                    String sAppDir = Methods.buddyFileDir;
 
                     // Create the directory if needed
                     if (!Directory.Exists(sAppDir))

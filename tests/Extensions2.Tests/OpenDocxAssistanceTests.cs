@@ -15,6 +15,7 @@ namespace Extensions2.Tests
 	/// </summary>
 	public class OpenDocxAssistanceTests : IDisposable
 	{
+		private static readonly string Buddy = @"C:\BuddyFile\".Replace('\\', Path.DirectorySeparatorChar);
 		private readonly object methods;
 		private readonly string folder;
 		private readonly string previousDirectory;
@@ -23,7 +24,7 @@ namespace Extensions2.Tests
 		{
 			Assembly extension = Assembly.Load("Alrarix.XA.EI.OpenDocxAssistance");
 			this.methods = Activator.CreateInstance(extension.GetType("Alrarix.XA.EI.OpenDocxAssistance.Methods"));
-			// The hooks work in C:\BuddyFile\; off Windows that name is taken relative to the working folder.
+			// The hooks work in C:\BuddyFile\ (off Windows C:/BuddyFile/, relative to the working folder).
 			this.folder = Path.Combine(Path.GetTempPath(), "odx-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(this.folder);
 			this.previousDirectory = Environment.CurrentDirectory;
@@ -50,6 +51,8 @@ namespace Extensions2.Tests
 			{
 				asked = name;
 				arguments = args;
+				// As the core's CreateRendition does: the destination's folder is made, the rendition written there.
+				Directory.CreateDirectory(Path.GetDirectoryName((string)args["destination"]));
 				File.WriteAllText((string)args["destination"], "<rendition/>");
 			};
 
@@ -58,7 +61,7 @@ namespace Extensions2.Tests
 			Assert.Equal("CreateRendition", asked);
 			Assert.Equal("true", arguments["CreateWordRenditionFile"]);
 			string destination = (string)arguments["destination"];
-			Assert.StartsWith(@"C:\BuddyFile\temp", destination);
+			Assert.StartsWith(Buddy + "temp", destination);
 			Assert.False(File.Exists(destination));
 		}
 
@@ -82,8 +85,8 @@ namespace Extensions2.Tests
 			XmlDocument doc = new XmlDocument();
 			doc.LoadXml("<s:doc xmlns:s=\"urn:s\"><s:p s:id=\"p1\" x:id=\"x1\" xmlns:x=\"urn:x\"/></s:doc>");
 			// A Word rendition of the document, saved before (the folder name is relative off Windows).
-			Directory.CreateDirectory(@"C:\BuddyFile\");
-			File.WriteAllText(@"C:\BuddyFile\pump.docx", "docx");
+			Directory.CreateDirectory(Buddy);
+			File.WriteAllText(Buddy + "pump.docx", "docx");
 
 			Assert.Equal(true, Call("BeforeOpenEventHandler", "/docs/pump.xml", settings, doc.DocumentElement));
 
@@ -93,13 +96,13 @@ namespace Extensions2.Tests
 			Assert.Equal("p1", p.GetAttribute("id"));
 			Assert.Equal("x1", p.GetAttribute("id", "urn:x"));
 			Assert.Null(p.GetAttributeNode("id", "urn:s"));
-			Assert.Equal(@"C:\BuddyFile\pump.docx", settings["wordRenditionFilePath"]);
+			Assert.Equal(Buddy + "pump.docx", settings["wordRenditionFilePath"]);
 			Assert.Equal(listeners + 1, Trace.Listeners.Count);
 
 			Call("OpenDocxAssistanceCloseLogFile");
 
 			Assert.Equal(listeners, Trace.Listeners.Count);
-			Assert.Contains("BeforeOpenEventHandler", File.ReadAllText(@"C:\BuddyFile\buddyFileLog.txt"));
+			Assert.Contains("BeforeOpenEventHandler", File.ReadAllText(Buddy + "buddyFileLog.txt"));
 		}
 	}
 }
