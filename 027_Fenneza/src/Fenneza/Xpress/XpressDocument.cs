@@ -683,7 +683,7 @@ namespace Fenneza.Xpress
         /// <summary>
         /// Opens the document from its XOM root, as Recover does for a recovered one: the Word
         /// document is the buddy Word rendition the BeforeOpen extension named (open docx support,
-        /// when useWordRendition), otherwise a new document; the managers are set up, the template
+        /// when useWordRendition and its buddy data is this document's), otherwise a new document; the managers are set up, the template
         /// attached, the autosave identity given, the first empty bookmark (key 0) placed, the content loaded into Word and the document saved to its temporary file,
         /// which is returned.
         /// </summary>
@@ -695,10 +695,16 @@ namespace Fenneza.Xpress
                 WordApplication wordAppObj = Fenneza.Xpress.GlobalData.GData.appObj;
                 Word.Document wDoc;
                 string buddyFile = this.FD.BuddyFilePath;
+                bool fromRendition = false;
                 if (useWordRendition && this.DocConfig.EnableOpenDocxSupport && !string.IsNullOrEmpty(buddyFile) && File.Exists(buddyFile))
                 {
                     this.buddyCustomData = new BuddyCustomPartData.BuddyCustomData();
                     this.readCustomXmlParts(buddyFile, documentRootNode, this.FD.BuddyFileSkipValidation);
+                    // Its buddy data is this document's (a Content rendition): else it is rendered anew.
+                    fromRendition = this.RenditionType == RenditionType.Content;
+                }
+                if (fromRendition)
+                {
                     tempFileName = Path.ChangeExtension(tempFileName, ".docx");
                     File.Copy(buddyFile, tempFileName, true);
                     wDoc = this.OpenBuddyDocxFile(tempFileName);
