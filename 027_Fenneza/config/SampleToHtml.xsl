@@ -8,6 +8,8 @@
       <body><xsl:apply-templates /></body>
     </html>
   </xsl:template>
+  <!-- The root's own text is the page data the add-in keeps there (a CDATA section holding its WordSection). -->
+  <xsl:template match="s:doc/text()" />
   <xsl:template match="s:title"><h1><xsl:apply-templates /></h1></xsl:template>
   <xsl:template match="s:p"><p><xsl:apply-templates /></p></xsl:template>
   <xsl:template match="s:b"><b><xsl:apply-templates /></b></xsl:template>

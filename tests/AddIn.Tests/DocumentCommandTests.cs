@@ -275,6 +275,8 @@ namespace AddIn.Tests
                     string text = File.ReadAllText(html);
                     Assert.Contains("<h1>Sample document</h1>", text);
                     Assert.Matches(@"<td>\s*<p>Cell 4</p>\s*</td>", text);
+                    // The page data kept in the root is no text of the document.
+                    Assert.DoesNotContain("WordSection", text);
                 }
                 finally
                 {
@@ -369,23 +371,36 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void ShowInternalClipboard_shows_the_clipboard_viewer()
+        public void ShowInternalClipboard_shows_what_was_copied_beside_the_list_of_entries()
         {
             var log = new StringWriter();
             var output = Console.Out;
-            f.OpenSampleBehindLicenceCheck();
-            Console.SetOut(log);
-            try
+            OnCopy(copy =>
             {
-                f.Host.AddIn.OnAction(f.Control("ShowInternalClipboard"));
-                Assert.True(Clipboard.Instance.Visible);
-                Assert.DoesNotContain("Clipboard", log.ToString());
-            }
-            finally
-            {
-                Console.SetOut(output);
-                Clipboard.Instance.Visible = false;
-            }
+                Console.SetOut(log);
+                try
+                {
+                    for (int i = 0; f.App.Selection.Text != "last"; i++)
+                    {
+                        object s = i, e = i + 4;
+                        f.App.ActiveDocument.Range(ref s, ref e).Select();
+                    }
+                    f.Host.AddIn.OnAction(f.Control("CopySelection"));
+                    f.Host.AddIn.OnAction(f.Control("ShowInternalClipboard"));
+
+                    Assert.True(Clipboard.Instance.Visible);
+                    Assert.DoesNotContain("Clipboard", log.ToString());
+                    // Each format of the entry on a tab page, the tabs beside (not under) the list of entries.
+                    Assert.Contains(All<System.Windows.Forms.TextBox>(Clipboard.Instance), t => t.Text.Contains(">last</p></Multipart>"));
+                    Assert.True(All<System.Windows.Forms.TabControl>(Clipboard.Instance)[0].Left >= All<System.Windows.Forms.TreeView>(Clipboard.Instance)[0].Right);
+                }
+                finally
+                {
+                    Console.SetOut(output);
+                    Clipboard.Instance.Visible = false;
+                    System.Windows.Forms.Clipboard.Clear();
+                }
+            });
         }
         [Fact]
         public void DocumentOpen_opens_the_file_chosen_in_the_dialog()
@@ -638,9 +653,12 @@ namespace AddIn.Tests
         {
             OnCopy(copy =>
             {
-                // The pane opens only on a document with comments.
+                // The button is enabled only on a document with comments: once one is added, at the next selection.
+                Assert.False(f.Host.AddIn.GetEnabled(f.Control("ToggleCommentsPane")));
                 object start = 0, end = 3, text = "A note";
                 f.App.ActiveDocument.Comments.Add(f.App.ActiveDocument.Range(ref start, ref end), ref text);
+                f.App.ActiveDocument.Range(ref end, ref end).Select();
+                Assert.True(f.Host.AddIn.GetEnabled(f.Control("ToggleCommentsPane")));
                 f.Host.AddIn.OnToggleAction(f.Control("ToggleCommentsPane"), true);
                 Assert.Equal(Word.WdSpecialPane.wdPaneComments, f.App.ActiveWindow.View.SplitSpecial);
 

@@ -220,6 +220,32 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void MergeComments_closed_with_Escape_merges_nothing()
+        {
+            string other = Path.Combine(Path.GetTempPath(), "inline-merge-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(other, File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml")).Replace("The last paragraph.",
+                "The <xt:startComment xmlns:xt=\"urn:xpressauthor:trackchanges\" xt:id=\"c1\" xt:author=\"Ann\" xt:initials=\"A\" xt:dateTime=\"2026-01-02T03:04:05\" xt:commentText=\"Merged.\"/>last<xt:endComment xmlns:xt=\"urn:xpressauthor:trackchanges\" xt:id=\"c1\"/> paragraph."));
+            try
+            {
+                Run(null, doc =>
+                {
+                    Answer("frmMergeComments", form =>
+                    {
+                        form.GetType().GetMethod("populateList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { new[] { other } });
+                        Control list = Find(form, "listView1");
+                        Message escape = Message.Create(list.Handle, 0x100, (IntPtr)(int)Keys.Escape, IntPtr.Zero);
+                        list.PreProcessMessage(ref escape);
+                    });
+                    f.Host.AddIn.OnAction(f.Control("MergeComments"));
+                }, saved => Assert.Null(Select1(saved, "//*[local-name()='startComment']")));
+            }
+            finally
+            {
+                File.Delete(other);
+            }
+        }
+
+        [Fact]
         public void Revisions_tracked_are_accepted_or_rejected()
         {
             Run(null, doc =>
@@ -389,7 +415,9 @@ namespace AddIn.Tests
                 {
                     ListView list = (ListView)Find(form, "lvwEntities");
                     list.Items.Cast<ListViewItem>().First(i => i.Text == "prod").Selected = true;
-                    ((Button)Find(form, "btnInsert")).PerformClick();
+                    // The user presses Enter in the list (its key-down message, as the form's loop hands it on).
+                    Message enter = Message.Create(list.Handle, 0x100, (IntPtr)(int)Keys.Enter, IntPtr.Zero);
+                    list.PreProcessMessage(ref enter);
                 });
                 f.Host.AddIn.OnAction(f.Control("InsertEntityReference"));
             }, saved =>

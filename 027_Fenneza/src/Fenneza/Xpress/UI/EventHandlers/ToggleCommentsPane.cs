@@ -60,9 +60,9 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
         #region methods
 
-        public override void Init(Microsoft.Office.Core.CommandBarButton button)
+        public override void Init()
         {
-            base.Init(button);
+            base.Init();
             int index = ActionGroup.IndexOf(this);
             // Only the first member of the action group subscribes, so shared buttons do not each
             // handle the same selection change.
