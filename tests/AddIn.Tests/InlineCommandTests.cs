@@ -142,6 +142,8 @@ namespace AddIn.Tests
                 Caret(doc, "last", 0);
                 f.Host.AddIn.OnAction(f.Control("InsertEndNote"));
                 f.App.Selection.TypeText("An endnote.");
+                // The endnotes area, a line above its first item.
+                Assert.Equal(Word.WdLineStyle.wdLineStyleSingle, f.App.Selection.Paragraphs[1].Borders[Word.WdBorderType.wdBorderTop].LineStyle);
             }, saved =>
             {
                 Assert.Equal("An endnote.", Select1(saved, "//s:p[@id='p2']/s:en").InnerText);

@@ -463,7 +463,6 @@ namespace Microsoft.Office.Interop.Word
 
     public partial class ParagraphClass
     {
-        global::Microsoft.Office.Interop.Word.Borders global::Microsoft.Office.Interop.Word.Paragraph.Borders { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.Paragraph.FirstLineIndent { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         float global::Microsoft.Office.Interop.Word.Paragraph.LeftIndent { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Paragraph.Shading { get { throw new global::System.NotSupportedException(); } }

@@ -1,6 +1,6 @@
-// Stand-in for Word (in-memory host): what the inline commands call: a range's characters, paragraph styles, footnotes
-// and endnotes, the document's stories, comments that are kept, revisions recorded while TrackRevisions is on, and
-// Range.Delete on a collapsed range. Only the members the product calls are real.
+// Stand-in for Word (in-memory host): what the inline commands call: a range's characters, paragraph styles and
+// borders, footnotes and endnotes, the document's stories, comments that are kept, revisions recorded while
+// TrackRevisions is on, and Range.Delete on a collapsed range. Only the members the product calls are real.
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
@@ -94,6 +94,26 @@ namespace Microsoft.Office.Interop.Word
         }
     }
 
+    /// <summary>A paragraph's borders are kept on its paragraph mark, as its style is; a paragraph has none until set.</summary>
+    public partial class ParagraphClass
+    {
+        public Borders Borders
+        {
+            get
+            {
+                var at = range.End - 1;
+                var mark = Story.Document.ParagraphBorders.FirstOrDefault(m => m.Story == Story && m.Value == at);
+                if (mark == null)
+                {
+                    Story.Document.ParagraphBorders.Add(mark = new Mark(Story, at));
+                    foreach (Border border in new BordersClass(new object[] { mark })) border.LineStyle = WdLineStyle.wdLineStyleNone;
+                }
+                return new BordersClass(new object[] { mark });
+            }
+            set { ((BordersClass)Borders).CopyFrom(value); }
+        }
+    }
+
     /// <summary>A position in one story: a character the host placed (a note or comment mark, a paragraph mark).</summary>
     internal sealed class Mark
     {
@@ -106,6 +126,7 @@ namespace Microsoft.Office.Interop.Word
     public partial class DocumentClass
     {
         internal readonly List<KeyValuePair<Mark, string>> ParagraphStyles = new List<KeyValuePair<Mark, string>>();
+        internal readonly List<Mark> ParagraphBorders = new List<Mark>();
         internal readonly List<NoteClass> FootnoteList = new List<NoteClass>();
         internal readonly List<NoteClass> EndnoteList = new List<NoteClass>();
         internal readonly List<CommentClass> CommentList = new List<CommentClass>();
