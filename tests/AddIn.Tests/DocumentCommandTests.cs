@@ -459,8 +459,12 @@ namespace AddIn.Tests
                 var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
                 try
                 {
-                    All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "findWhatComboBox").Text = "last";
-                    All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "replaceWithComboBox").Text = "final";
+                    var findWhat = All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "findWhatComboBox");
+                    var replaceWith = All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "replaceWithComboBox");
+                    // Both fields show on the Replace tab's page (within it, one below the other).
+                    Assert.True(replaceWith.Parent.Top >= findWhat.Parent.Bottom && replaceWith.Parent.Bottom <= replaceWith.Parent.Parent.ClientSize.Height);
+                    findWhat.Text = "last";
+                    replaceWith.Text = "final";
                     // Replace All ends telling how many were replaced, in a message box.
                     WhenShown("MessageBoxForm", box => box.Close());
                     Button(form, "replaceAllButton").PerformClick();
