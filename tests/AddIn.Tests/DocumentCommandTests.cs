@@ -686,18 +686,32 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void ToggleEntityView_reads_pressed_as_toggled()
+        public void ToggleEntityView_shows_entity_names_and_reads_pressed_as_toggled()
         {
-            OnCopy(copy =>
+            string original = File.ReadAllText(SamplePath);
+            File.WriteAllText(SamplePath, original.Replace("<doc ", "<!DOCTYPE doc [<!ENTITY co \"Example Co.\">]>\n<doc ").Replace("The last paragraph.", "The last &co; paragraph."));
+            try
             {
-                f.Host.AddIn.OnToggleAction(f.Control("ToggleEntityView"), true);
-                Assert.True(f.Host.AddIn.GetPressed(f.Control("ToggleEntityView")));
+                OnCopy(copy =>
+                {
+                    f.Host.AddIn.OnToggleAction(f.Control("ToggleEntityView"), true);
+                    Assert.True(f.Host.AddIn.GetPressed(f.Control("ToggleEntityView")));
+                    Assert.Contains("The last &co; paragraph.", f.App.ActiveDocument.Content.Text);
+                    // The entity is saved as a reference whichever way it shows.
+                    f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                    Assert.Contains("The last &co; paragraph.", File.ReadAllText(copy));
 
-                // The handler takes no second toggle within 5 ms (a double click).
-                System.Threading.Thread.Sleep(20);
-                f.Host.AddIn.OnToggleAction(f.Control("ToggleEntityView"), false);
-                Assert.False(f.Host.AddIn.GetPressed(f.Control("ToggleEntityView")));
-            });
+                    // The handler takes no second toggle within 5 ms (a double click).
+                    System.Threading.Thread.Sleep(20);
+                    f.Host.AddIn.OnToggleAction(f.Control("ToggleEntityView"), false);
+                    Assert.False(f.Host.AddIn.GetPressed(f.Control("ToggleEntityView")));
+                    Assert.Contains("The last Example Co. paragraph.", f.App.ActiveDocument.Content.Text);
+                });
+            }
+            finally
+            {
+                File.WriteAllText(SamplePath, original);
+            }
         }
 
         [Fact]
