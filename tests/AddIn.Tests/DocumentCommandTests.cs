@@ -331,6 +331,21 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void DocumentClose_saves_the_changed_document_when_the_user_says_Yes_and_closes_it()
+        {
+            OnCopy(copy =>
+            {
+                Word.Document doc = f.App.ActiveDocument;
+                InsertSymbolBeforeLast("\u00a7");
+                WhenShown("MessageBoxForm", box => Button(box, "Yes").PerformClick());
+                f.Host.AddIn.OnAction(f.Control("DocumentClose"));
+
+                Assert.False(f.App.get_IsObjectValid(doc));
+                Assert.Contains("p:The \u00a7last paragraph.|", Elements(Load(copy)));
+            });
+        }
+
+        [Fact]
         public void DocumentClose_asks_before_closing_an_unsaved_document()
         {
             OnSample(() =>
