@@ -646,6 +646,10 @@ namespace AddIn.Tests
                 f.Host.AddIn.OnAction(f.Control("ClearUndoStack"));
 
                 Assert.False(f.Host.AddIn.GetEnabled(f.Control("Undo")));
+                // Undo then takes nothing back.
+                f.Host.AddIn.OnAction(f.Control("Undo"));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                Assert.Contains("xlast", Load(copy).DocumentElement.InnerText);
             });
         }
 
