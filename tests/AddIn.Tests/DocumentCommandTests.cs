@@ -223,8 +223,10 @@ namespace AddIn.Tests
         [Fact]
         public void DocumentNew_opens_a_copy_of_the_template_named_from_the_resources()
         {
+            string saved = Path.Combine(Path.GetTempPath(), "DocumentCommandTests-new.xml");
             OnSample(() =>
             {
+                Word.Document sample = f.App.ActiveDocument;
                 f.Host.AddIn.OnAction(f.Control("DocumentNew"));
                 Word.Document created = f.App.ActiveDocument;
                 try
@@ -234,12 +236,22 @@ namespace AddIn.Tests
                     Assert.NotNull(xDoc);
                     Assert.True(xDoc.IsNew);
                     Assert.Contains("Type here.", created.Content.Text);
+
+                    // Its first save asks for a name (the file dialog) and writes the document there.
+                    ChooseFile(saved, "Save");
+                    f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                    Assert.Equal("title:New document|p:Type here.|", Elements(Load(saved)));
                 }
                 finally
                 {
-                    created.Saved = true;
-                    object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
-                    created.Close(ref no, ref missing, ref missing);
+                    foreach (Word.Document d in new[] { created, f.App.ActiveDocument })
+                    {
+                        if (!f.App.get_IsObjectValid(d) || d == sample) continue;
+                        d.Saved = true;
+                        object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                        d.Close(ref no, ref missing, ref missing);
+                    }
+                    File.Delete(saved);
                 }
             });
         }
