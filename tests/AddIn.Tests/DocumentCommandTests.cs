@@ -223,8 +223,10 @@ namespace AddIn.Tests
         [Fact]
         public void DocumentNew_opens_a_copy_of_the_template_named_from_the_resources()
         {
+            string saved = Path.Combine(Path.GetTempPath(), "DocumentCommandTests-new.xml");
             OnSample(() =>
             {
+                Word.Document sample = f.App.ActiveDocument;
                 f.Host.AddIn.OnAction(f.Control("DocumentNew"));
                 Word.Document created = f.App.ActiveDocument;
                 try
@@ -234,12 +236,22 @@ namespace AddIn.Tests
                     Assert.NotNull(xDoc);
                     Assert.True(xDoc.IsNew);
                     Assert.Contains("Type here.", created.Content.Text);
+
+                    // Its first save asks for a name (the file dialog) and writes the document there.
+                    ChooseFile(saved, "Save");
+                    f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                    Assert.Equal("title:New document|p:Type here.|", Elements(Load(saved)));
                 }
                 finally
                 {
-                    created.Saved = true;
-                    object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
-                    created.Close(ref no, ref missing, ref missing);
+                    foreach (Word.Document d in new[] { created, f.App.ActiveDocument })
+                    {
+                        if (!f.App.get_IsObjectValid(d) || d == sample) continue;
+                        d.Saved = true;
+                        object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                        d.Close(ref no, ref missing, ref missing);
+                    }
+                    File.Delete(saved);
                 }
             });
         }
@@ -275,6 +287,8 @@ namespace AddIn.Tests
                     string text = File.ReadAllText(html);
                     Assert.Contains("<h1>Sample document</h1>", text);
                     Assert.Matches(@"<td>\s*<p>Cell 4</p>\s*</td>", text);
+                    // The page data kept in the root is no text of the document.
+                    Assert.DoesNotContain("WordSection", text);
                 }
                 finally
                 {
@@ -329,6 +343,21 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void DocumentClose_saves_the_changed_document_when_the_user_says_Yes_and_closes_it()
+        {
+            OnCopy(copy =>
+            {
+                Word.Document doc = f.App.ActiveDocument;
+                InsertSymbolBeforeLast("\u00a7");
+                WhenShown("MessageBoxForm", box => Button(box, "Yes").PerformClick());
+                f.Host.AddIn.OnAction(f.Control("DocumentClose"));
+
+                Assert.False(f.App.get_IsObjectValid(doc));
+                Assert.Contains("p:The \u00a7last paragraph.|", Elements(Load(copy)));
+            });
+        }
+
+        [Fact]
         public void DocumentClose_asks_before_closing_an_unsaved_document()
         {
             OnSample(() =>
@@ -369,23 +398,36 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void ShowInternalClipboard_shows_the_clipboard_viewer()
+        public void ShowInternalClipboard_shows_what_was_copied_beside_the_list_of_entries()
         {
             var log = new StringWriter();
             var output = Console.Out;
-            f.OpenSampleBehindLicenceCheck();
-            Console.SetOut(log);
-            try
+            OnCopy(copy =>
             {
-                f.Host.AddIn.OnAction(f.Control("ShowInternalClipboard"));
-                Assert.True(Clipboard.Instance.Visible);
-                Assert.DoesNotContain("Clipboard", log.ToString());
-            }
-            finally
-            {
-                Console.SetOut(output);
-                Clipboard.Instance.Visible = false;
-            }
+                Console.SetOut(log);
+                try
+                {
+                    for (int i = 0; f.App.Selection.Text != "last"; i++)
+                    {
+                        object s = i, e = i + 4;
+                        f.App.ActiveDocument.Range(ref s, ref e).Select();
+                    }
+                    f.Host.AddIn.OnAction(f.Control("CopySelection"));
+                    f.Host.AddIn.OnAction(f.Control("ShowInternalClipboard"));
+
+                    Assert.True(Clipboard.Instance.Visible);
+                    Assert.DoesNotContain("Clipboard", log.ToString());
+                    // Each format of the entry on a tab page, the tabs beside (not under) the list of entries.
+                    Assert.Contains(All<System.Windows.Forms.TextBox>(Clipboard.Instance), t => t.Text.Contains(">last</p></Multipart>"));
+                    Assert.True(All<System.Windows.Forms.TabControl>(Clipboard.Instance)[0].Left >= All<System.Windows.Forms.TreeView>(Clipboard.Instance)[0].Right);
+                }
+                finally
+                {
+                    Console.SetOut(output);
+                    Clipboard.Instance.Visible = false;
+                    System.Windows.Forms.Clipboard.Clear();
+                }
+            });
         }
         [Fact]
         public void DocumentOpen_opens_the_file_chosen_in_the_dialog()
@@ -444,8 +486,12 @@ namespace AddIn.Tests
                 var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
                 try
                 {
-                    All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "findWhatComboBox").Text = "last";
-                    All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "replaceWithComboBox").Text = "final";
+                    var findWhat = All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "findWhatComboBox");
+                    var replaceWith = All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "replaceWithComboBox");
+                    // Both fields show on the Replace tab's page (within it, one below the other).
+                    Assert.True(replaceWith.Parent.Top >= findWhat.Parent.Bottom && replaceWith.Parent.Bottom <= replaceWith.Parent.Parent.ClientSize.Height);
+                    findWhat.Text = "last";
+                    replaceWith.Text = "final";
                     // Replace All ends telling how many were replaced, in a message box.
                     WhenShown("MessageBoxForm", box => box.Close());
                     Button(form, "replaceAllButton").PerformClick();
@@ -612,6 +658,10 @@ namespace AddIn.Tests
                 f.Host.AddIn.OnAction(f.Control("ClearUndoStack"));
 
                 Assert.False(f.Host.AddIn.GetEnabled(f.Control("Undo")));
+                // Undo then takes nothing back.
+                f.Host.AddIn.OnAction(f.Control("Undo"));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                Assert.Contains("xlast", Load(copy).DocumentElement.InnerText);
             });
         }
 
@@ -638,9 +688,12 @@ namespace AddIn.Tests
         {
             OnCopy(copy =>
             {
-                // The pane opens only on a document with comments.
+                // The button is enabled only on a document with comments: once one is added, at the next selection.
+                Assert.False(f.Host.AddIn.GetEnabled(f.Control("ToggleCommentsPane")));
                 object start = 0, end = 3, text = "A note";
                 f.App.ActiveDocument.Comments.Add(f.App.ActiveDocument.Range(ref start, ref end), ref text);
+                f.App.ActiveDocument.Range(ref end, ref end).Select();
+                Assert.True(f.Host.AddIn.GetEnabled(f.Control("ToggleCommentsPane")));
                 f.Host.AddIn.OnToggleAction(f.Control("ToggleCommentsPane"), true);
                 Assert.Equal(Word.WdSpecialPane.wdPaneComments, f.App.ActiveWindow.View.SplitSpecial);
 
@@ -664,18 +717,32 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void ToggleEntityView_reads_pressed_as_toggled()
+        public void ToggleEntityView_shows_entity_names_and_reads_pressed_as_toggled()
         {
-            OnCopy(copy =>
+            string original = File.ReadAllText(SamplePath);
+            File.WriteAllText(SamplePath, original.Replace("<doc ", "<!DOCTYPE doc [<!ENTITY co \"Example Co.\">]>\n<doc ").Replace("The last paragraph.", "The last &co; paragraph."));
+            try
             {
-                f.Host.AddIn.OnToggleAction(f.Control("ToggleEntityView"), true);
-                Assert.True(f.Host.AddIn.GetPressed(f.Control("ToggleEntityView")));
+                OnCopy(copy =>
+                {
+                    f.Host.AddIn.OnToggleAction(f.Control("ToggleEntityView"), true);
+                    Assert.True(f.Host.AddIn.GetPressed(f.Control("ToggleEntityView")));
+                    Assert.Contains("The last &co; paragraph.", f.App.ActiveDocument.Content.Text);
+                    // The entity is saved as a reference whichever way it shows.
+                    f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                    Assert.Contains("The last &co; paragraph.", File.ReadAllText(copy));
 
-                // The handler takes no second toggle within 5 ms (a double click).
-                System.Threading.Thread.Sleep(20);
-                f.Host.AddIn.OnToggleAction(f.Control("ToggleEntityView"), false);
-                Assert.False(f.Host.AddIn.GetPressed(f.Control("ToggleEntityView")));
-            });
+                    // The handler takes no second toggle within 5 ms (a double click).
+                    System.Threading.Thread.Sleep(20);
+                    f.Host.AddIn.OnToggleAction(f.Control("ToggleEntityView"), false);
+                    Assert.False(f.Host.AddIn.GetPressed(f.Control("ToggleEntityView")));
+                    Assert.Contains("The last Example Co. paragraph.", f.App.ActiveDocument.Content.Text);
+                });
+            }
+            finally
+            {
+                File.WriteAllText(SamplePath, original);
+            }
         }
 
         [Fact]
