@@ -116,7 +116,7 @@ namespace AddIn.Tests
             XmlDocument saved = Run("InsertTableSectionHead");
             Assert.Equal(1, Select(saved, "//s:tgroup/s:thead/s:row").Count);
             Assert.Equal(2, Select(saved, "//s:tgroup/s:tbody/s:row").Count);
-            Assert.Equal("thead", Select(saved, "//s:tgroup/*")[0].LocalName);
+            Assert.Equal("thead", Select(saved, "//s:tgroup/*[not(self::s:colspec)]")[0].LocalName);
         }
 
         [Fact]
@@ -236,7 +236,7 @@ namespace AddIn.Tests
         public void TableHeading_moves_the_row_of_the_caret_into_the_head()
         {
             XmlDocument saved = Run("TableHeading");
-            Assert.Equal("thead", Select(saved, "//s:tgroup/*")[0].LocalName);
+            Assert.Equal("thead", Select(saved, "//s:tgroup/*[not(self::s:colspec)]")[0].LocalName);
             Assert.Equal("Cell 1Cell 2", Select(saved, "//s:tgroup/s:thead")[0].InnerText);
             Assert.Equal("Cell 3Cell 4", Select(saved, "//s:tgroup/s:tbody")[0].InnerText);
         }
@@ -359,6 +359,61 @@ namespace AddIn.Tests
             Assert.Equal("1", entries[0].Attributes["rowsep"].Value);
             Assert.Equal("1", entries[0].Attributes["colsep"].Value);
             Assert.Null(entries[1].Attributes["rowsep"]);
+        }
+
+        [Fact]
+        public void MergeTableCells_joins_the_selected_entries_of_a_row()
+        {
+            XmlNodeList rows = Select(Run("MergeTableCells", before: doc => SelectCells(doc, 1, 1, 1, 2)), "//s:tbody/s:row");
+            XmlNode entry = rows[0].ChildNodes[0];
+            Assert.Equal(1, rows[0].ChildNodes.Count);
+            Assert.Equal(new[] { "Cell 1", "Cell 2" }, Texts(entry.ChildNodes));
+            Assert.Equal("c1", entry.Attributes["namest"].Value);
+            Assert.Equal("c2", entry.Attributes["nameend"].Value);
+            Assert.Equal(new[] { "Cell 3", "Cell 4" }, Texts(rows[1].ChildNodes));
+        }
+
+        [Fact]
+        public void MergeTableCells_joins_the_selected_entries_of_a_column()
+        {
+            XmlNodeList rows = Select(Run("MergeTableCells", before: doc => SelectCells(doc, 1, 1, 2, 1)), "//s:tbody/s:row");
+            XmlNode entry = rows[0].ChildNodes[0];
+            Assert.Equal(new[] { "Cell 1", "Cell 3" }, Texts(entry.ChildNodes));
+            Assert.Equal("1", entry.Attributes["morerows"].Value);
+            Assert.Equal(new[] { "Cell 4" }, Texts(rows[1].ChildNodes));
+        }
+
+        [Fact]
+        public void SplitTableCells_splits_the_entry_into_the_rows_of_its_dialog()
+        {
+            WhenDialogShows(form =>
+            {
+                form.Controls.Find("NumColumns", true)[0].Text = "1";
+                form.Controls.Find("NumRows", true)[0].Text = "2";
+                form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            }, "WordDialog");
+            XmlNodeList rows = Select(Run("SplitTableCells"), "//s:tbody/s:row");
+            Assert.Equal(new[] { "Cell 1Cell 2", "", "Cell 3Cell 4" }, Texts(rows));
+            // The entry beside the split one spans both new rows.
+            Assert.Equal("1", rows[0].ChildNodes[1].Attributes["morerows"].Value);
+        }
+
+        [Fact]
+        public void TableDistributeColumns_gives_the_selected_columns_an_equal_width()
+        {
+            XmlNodeList columns = Select(Run("TableDistributeColumns", before: doc =>
+            {
+                doc.Tables[1].Columns[1].Width = 100;
+                doc.Tables[1].Range.Select();
+            }), "//s:colspec");
+            // Each column as wide as the mean of 100pt and the second's 234pt as rendered (proportional: the table's auto-fit).
+            Assert.Equal(new[] { "167.00*", "167.00*" }, columns.Cast<XmlNode>().Select(c => c.Attributes["colwidth"].Value));
+        }
+
+        /// <summary>Selects from cell (row, column) to cell (lastRow, lastColumn) of the first table.</summary>
+        private static void SelectCells(Word.Document doc, int row, int column, int lastRow, int lastColumn)
+        {
+            doc.ActiveWindow.Selection.SetRange(doc.Tables[1].Cell(row, column).Range.Start, doc.Tables[1].Cell(lastRow, lastColumn).Range.End);
         }
 
         /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop); with a

@@ -1,5 +1,5 @@
-// Stand-in for Word (in-memory host): tables, rows, cells and paragraphs over a story's text. Merging cells joins
-// their text (the inner cell marks become paragraph marks); splitting a table puts a paragraph before the row.
+// Stand-in for Word (in-memory host): tables, rows, cells and paragraphs over a story's text. Merging cells of a row
+// joins their text (the inner cell marks become paragraph marks), of several rows see Host/Tables.cs; splitting a table puts a paragraph before the row.
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
@@ -134,7 +134,7 @@ namespace Microsoft.Office.Interop.Word
         public Cell Item(int Index) { return this[Index]; }
         public IEnumerator GetEnumerator() { return cells.Select(c => (Cell)new CellClass(story, c)).GetEnumerator(); }
 
-        /// <summary>Merges the cells of this collection (adjacent cells of one row) into the first one.</summary>
+        /// <summary>Merges the cells of this collection (adjacent cells of one row, or a block of rows) into the first one.</summary>
         public void Merge() { MergeCells(story, cells); }
 
         internal static void MergeCells(Story story, IEnumerable<CellModel> toMerge)
@@ -142,7 +142,7 @@ namespace Microsoft.Office.Interop.Word
             var list = toMerge.OrderBy(c => c.Start.Value).ToList();
             if (list.Count < 2) return;
             var row = story.RowOf(list[0]);
-            if (list.Any(c => !row.Cells.Contains(c))) throw new global::System.Runtime.InteropServices.COMException("Cells can only be merged within one row here.", -2146822347);
+            if (list.Any(c => !row.Cells.Contains(c))) { MergeBlock(story, list); return; }
             var first = list[0];
             for (var i = 0; i < list.Count - 1; i++)
             {

@@ -39,6 +39,8 @@ namespace Microsoft.Office.Interop.Word
         {
             internal WdTextOrientation Orientation;
             internal WdCellVerticalAlignment VerticalAlignment;
+            // Merged into the cell above (Word's vertically merged cell continuing there): an empty cell left in its row.
+            internal bool MergedAbove;
         }
 
         internal sealed class TableFormat
@@ -66,6 +68,34 @@ namespace Microsoft.Office.Interop.Word
 
     public partial class CellsClass
     {
+        /// <summary>
+        /// Merges a block of cells of several rows (from the first cell's row and column to the last's): each row's cells of
+        /// the block into its first, then those into the top one, which takes their text (each non-empty one's as paragraphs
+        /// after its own), as Word merges vertically; the lower ones stay in their rows, empty, merged into the one above.
+        /// </summary>
+        internal static void MergeBlock(Story story, List<CellModel> toMerge)
+        {
+            var table = story.TableOf(toMerge[0]);
+            int top = table.Rows.IndexOf(story.RowOf(toMerge[0])), bottom = table.Rows.IndexOf(story.RowOf(toMerge[toMerge.Count - 1]));
+            int first = toMerge.Min(c => story.RowOf(c).Cells.IndexOf(c)), last = toMerge.Max(c => story.RowOf(c).Cells.IndexOf(c));
+            var heads = new List<CellModel>();
+            for (var r = top; r <= bottom; r++)
+            {
+                var cells = table.Rows[r].Cells;
+                MergeCells(story, cells.Skip(first).Take(Math.Min(last, cells.Count - 1) - first + 1).ToList());
+                heads.Add(cells[first]);
+            }
+            var head = heads[0];
+            foreach (var below in heads.Skip(1))
+            {
+                var text = story.Text.ToString(below.Start.Value, below.Mark.Value - below.Start.Value);
+                story.Remove(below.Start.Value, text.Length);
+                if (text.Length > 0) story.Insert(head.Mark.Value, (head.Mark.Value > head.Start.Value ? "\r" : string.Empty) + text);
+                TableLayout.Of(below).MergedAbove = true;
+            }
+            story.Document.Saved = false;
+        }
+
         /// <summary>The vertical alignment of the cells (that of the first); setting it sets every cell's.</summary>
         public WdCellVerticalAlignment VerticalAlignment
         {

@@ -42,7 +42,7 @@ namespace Microsoft.Office.Interop.Word
                         for (var c = 0; c < cells.Count; c++)
                         {
                             var cell = model.Rows[r].Cells[c];
-                            ReadCellWidth(cells[c], cell);
+                            ReadCellProperties(cells[c], cell);
                             var end = EmitBlocks(story, cell.Start.Value, cells[c], document, shapeAnchor);
                             // The last paragraph of a cell ends with the cell mark, not with its own '\r'.
                             if (end > cell.Start.Value && story.Text[end - 1] == '\r') story.Remove(end - 1, 1);
@@ -256,7 +256,7 @@ namespace Microsoft.Office.Interop.Word
                         var tr = new XElement(W + "tr");
                         foreach (var cell in row.Cells)
                         {
-                            var tc = new XElement(W + "tc", CellProperties(cell));
+                            var tc = new XElement(W + "tc", CellProperties(table, cell));
                             WriteRange(story, cell.Start.Value, cell.Mark.Value, tc, table, marks);
                             if (!tc.Elements(W + "p").Any()) tc.Add(new XElement(W + "p"));
                             tr.Add(tc);
@@ -340,6 +340,7 @@ namespace Microsoft.Office.Interop.Word
                 if (i < end && story.Text[i] == Story.ControlClose) i++;
                 AddRun(paragraph, sb, inserted);
             }
+            EndBookmarks(marks, end, paragraph, container);
         }
 
         /// <summary>Adds the run of the text gathered (in a w:ins or a w:del, its text w:delText, when it is tracked) and
