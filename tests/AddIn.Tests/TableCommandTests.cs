@@ -410,6 +410,13 @@ namespace AddIn.Tests
             Assert.Equal(new[] { "167.00*", "167.00*" }, columns.Cast<XmlNode>().Select(c => c.Attributes["colwidth"].Value));
         }
 
+        [Fact]
+        public void TableAutoFitBehavior_fixed_gives_the_columns_their_widths_in_points()
+        {
+            XmlNodeList columns = Select(Run("TableAutoFitFixed"), "//s:colspec");
+            Assert.Equal(new[] { "234.00pt", "234.00pt" }, columns.Cast<XmlNode>().Select(c => c.Attributes["colwidth"].Value));
+        }
+
         /// <summary>Selects from cell (row, column) to cell (lastRow, lastColumn) of the first table.</summary>
         private static void SelectCells(Word.Document doc, int row, int column, int lastRow, int lastColumn)
         {

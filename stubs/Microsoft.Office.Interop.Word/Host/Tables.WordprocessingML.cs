@@ -1,6 +1,7 @@
-// Stand-in for Word (in-memory host): a table cell's width in the WordprocessingML the host reads and writes
-// (w:tcPr/w:tcW in twentieths of a point, "dxa"), as Word keeps it with each cell, and its vertical merge (w:vMerge); the ends of the bookmarks that end
-// where a written span (a cell's text, a range's WordOpenXML) ends.
+// Stand-in for Word (in-memory host): in the WordprocessingML the host reads and writes, a table cell's width
+// (w:tcPr/w:tcW in twentieths of a point, "dxa") as Word keeps it with each cell, its vertical merge (w:vMerge), the
+// cells of a row (fewer where one spans columns), and the ends of the bookmarks that end where a written span (a cell's
+// text, a range's WordOpenXML) ends.
 using global::System.Collections.Generic;
 using global::System.Globalization;
 using global::System.Linq;
@@ -41,6 +42,18 @@ namespace Microsoft.Office.Interop.Word
                 properties.Add(new XElement(W + "vMerge", new XAttribute(W + "val", "restart")));
             }
             return properties;
+        }
+
+        /// <summary>A read row of fewer cells (w:tc) than the table's widest (a cell spanning columns, w:gridSpan) keeps only
+        /// its own: the empty cells the table was made with past them go.</summary>
+        internal static void DropSurplusCells(Story story, RowModel row, int count)
+        {
+            while (row.Cells.Count > global::System.Math.Max(1, count))
+            {
+                var cell = row.Cells[row.Cells.Count - 1];
+                story.Document.EditUntracked(() => story.Remove(cell.Mark.Value, 1));
+                row.Cells.Remove(cell);
+            }
         }
 
         /// <summary>Writes the bookmarks that end (or lie collapsed) where a written span ends, as Word keeps them with the

@@ -89,8 +89,11 @@ namespace Microsoft.Office.Interop.Word
             foreach (var below in heads.Skip(1))
             {
                 var text = story.Text.ToString(below.Start.Value, below.Mark.Value - below.Start.Value);
-                story.Remove(below.Start.Value, text.Length);
-                if (text.Length > 0) story.Insert(head.Mark.Value, (head.Mark.Value > head.Start.Value ? "\r" : string.Empty) + text);
+                story.Document.EditUntracked(() =>
+                {
+                    story.Remove(below.Start.Value, text.Length);
+                    if (text.Length > 0) story.Insert(head.Mark.Value, (head.Mark.Value > head.Start.Value ? "\r" : string.Empty) + text);
+                });
                 TableLayout.Of(below).MergedAbove = true;
             }
             story.Document.Saved = false;

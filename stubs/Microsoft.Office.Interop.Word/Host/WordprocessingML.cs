@@ -47,6 +47,7 @@ namespace Microsoft.Office.Interop.Word
                             // The last paragraph of a cell ends with the cell mark, not with its own '\r'.
                             if (end > cell.Start.Value && story.Text[end - 1] == '\r') story.Remove(end - 1, 1);
                         }
+                        DropSurplusCells(story, model.Rows[r], cells.Count);
                     }
                     at = model.End;
                 }
