@@ -118,8 +118,8 @@ namespace Microsoft.Office.Interop.Word
         }
 
         /// <summary>
-        /// Deletes the text of [start, end): content controls lying wholly inside go with it (BeforeDelete is raised),
-        /// table marks and the markers of controls that only partly overlap stay.
+        /// Deletes the text of [start, end): content controls and tables lying wholly inside go with it (BeforeDelete is
+        /// raised), the marks of other tables and the markers of controls that only partly overlap stay.
         /// </summary>
         internal void DeleteText(int start, int end)
         {
@@ -127,9 +127,11 @@ namespace Microsoft.Office.Interop.Word
             {
                 cc.RemoveFromStory(false, true);
             }
+            var tables = Tables.Where(t => t.Start >= start && t.End <= end).Select(t => new[] { t.Start, t.End }).ToList();
+            Tables.RemoveAll(t => t.Start >= start && t.End <= end);
             for (var i = Math.Min(end, Text.Length) - 1; i >= start; i--)
             {
-                if (!IsStructural(i)) Remove(i, 1);
+                if (!IsStructural(i) || (Text[i] == CellMark && tables.Any(t => t[0] <= i && i < t[1]))) Remove(i, 1);
             }
             InlineShapes.RemoveAll(s => s.Position.Value >= Text.Length || Text[s.Position.Value] != InlineShapeChar);
             if (this == Document.Main)
