@@ -1,5 +1,6 @@
 // Stand-in for Word (in-memory host): tables, rows, cells and paragraphs over a story's text. Merging cells of a row
-// joins their text (the inner cell marks become paragraph marks), of several rows see Host/Tables.cs; splitting a table puts a paragraph before the row.
+// joins their text (the inner cell marks become paragraph marks; cells of several rows: Host/Tables.cs); splitting a
+// table puts a paragraph before the row.
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;

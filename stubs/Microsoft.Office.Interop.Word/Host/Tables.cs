@@ -1,6 +1,6 @@
 // Stand-in for Word (in-memory host): the table, break and page-layout members the product's table commands call
-// (cells' predecessors, merging cells of several rows, row marks, auto-fit, selecting rows and columns, text orientation, paragraph formats,
-// sections and their breaks; a row's height as laid out; the borders of tables and cells; the settings of the Split Cells, Columns, Table Sort and Table
+// (cells' predecessors, merging cells of several rows, row marks, auto-fit, selecting rows and columns, text
+// orientation, paragraph formats, sections and their breaks; a row's height as laid out; the borders of tables and cells; the settings of the Split Cells, Columns, Table Sort and Table
 // AutoFormat dialogs).
 using global::System;
 using global::System.Collections;
