@@ -2216,6 +2216,8 @@ namespace Fenneza.Xpress
             if (elementKeyCode > 0 && emphasisTable.ContainsKey(elementKeyCode))
             {
                 EmphArrayList emphArray = (EmphArrayList)emphasisTable[elementKeyCode];
+                // The element's cached export (fast save) is dropped, as its XML is about to change.
+                ActiveDocControl.ei.Remove(xDoc, xDoc.DataManager.getElementNode(elementKeyCode), null, true, false);
 
                 if (emphArray != null)
                 {

@@ -54,6 +54,8 @@ namespace Fenneza.Xpress.UI.EventHandlers
 					xDoc.openXmlSnapshot = new XA.Core.UI.Presentation.MarkupRendition.Util.OpenXmlSnapshot(xDoc, range.Data.WordTable.Range, true);
 				}
 				refresh.CacheMarkup();
+				// The table's cached export (fast save) is dropped with its rows, as MitigateUndo does.
+				ActiveDocControl.ei.Remove(xDoc, table.Node, null, true, true);
 				undo = sort(ascending, table, range.Data.WordTable);
 				refresh.Refresh();
 			}

@@ -107,8 +107,8 @@ namespace XA.Core.TableSubsystem.Undo
                     // table nodes are removed.
                     ExportedXml = xmlExporter.NormalizeFragment(table.Node, false).Clone();
 
-                    // Delete the table
-                    ActiveDocControl.ei.Remove(xDoc, table.Node, null, true, false);
+                    // Delete the table, with its rows and cells, from the fast-save cache
+                    ActiveDocControl.ei.Remove(xDoc, table.Node, null, true, true);
 
                     // Get the table XPath
                     TableNodeXPath = WordUtils.GetXPathLocation( table.Node);
