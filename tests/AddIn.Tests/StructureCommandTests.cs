@@ -278,6 +278,38 @@ namespace AddIn.Tests
             }
         }
 
+        [Fact]
+        public void Right_click_Copy_then_Paste_copies_the_element_and_keeps_the_original()
+        {
+            Word.Document doc = Open("The last");
+            try
+            {
+                f.Host.RightClick("Component/Paragraph/Copy");
+                int at = Paragraph(doc, "A paragraph");
+                f.App.Selection.SetRange(at, at);
+                f.Host.RightClick("Paste/Paste Paragraph");
+                Assert.Equal("title:Sample document p#new:The last paragraph. p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+            }
+            finally
+            {
+                System.Windows.Forms.Clipboard.Clear();
+            }
+        }
+
+        [Fact]
+        public void ShowAttributes_sets_the_attribute_typed_in_the_panel_on_the_current_element()
+        {
+            Word.Document doc = Open("The last");
+            // The user types "fr" in the panel's field beside the label Language and clicks OK (its text is the resource name).
+            Answering(box =>
+            {
+                var label = Controls(box).OfType<System.Windows.Forms.Label>().First(l => l.Text == "Language");
+                Controls(label.Parent).OfType<System.Windows.Forms.TextBox>().First(t => Math.Abs(t.Top - label.Top) < 10).Text = "fr";
+                Click(box, "okButton");
+            }, () => f.Host.AddIn.OnAction(f.Control("ShowAttributes")));
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2@fr:The last paragraph.", Outline(SaveAndClose(doc)));
+        }
+
         /// <summary>Runs the action while answering each modal window it shows (a message box, a file dialog) as a
         /// user would: the answer given is called once with each window.</summary>
         private static void Answering(Action<System.Windows.Forms.Form> answer, Action action)
