@@ -429,6 +429,26 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void ToggleEmpty_gives_the_empty_style_the_configured_look_and_back()
+        {
+            Word.Document doc = Open("The last");
+            var addIn = f.Host.AddIn;
+            object name = "Empty";
+            Word.Style empty = doc.Styles.Item(ref name);
+            var normal = new object[] { empty.ParagraphFormat.LineSpacing, empty.ParagraphFormat.LineSpacingRule, empty.Shading.BackgroundPatternColor };
+            addIn.OnToggleAction(f.Control("ToggleEmpty"), true);
+            Assert.True(addIn.GetPressed(f.Control("ToggleEmpty")));
+            Assert.Equal(new object[] { 1f, Word.WdLineSpacing.wdLineSpaceExactly, (Word.WdColor)System.Drawing.ColorTranslator.ToWin32(System.Drawing.Color.LightGray) },
+                new object[] { empty.ParagraphFormat.LineSpacing, empty.ParagraphFormat.LineSpacingRule, empty.Shading.BackgroundPatternColor });
+            // The handler takes no second click within 5 ms of the last (XpressEventHandler), as a user's would not be.
+            System.Threading.Thread.Sleep(20);
+            addIn.OnToggleAction(f.Control("ToggleEmpty"), false);
+            Assert.False(addIn.GetPressed(f.Control("ToggleEmpty")));
+            Assert.Equal(normal, new object[] { empty.ParagraphFormat.LineSpacing, empty.ParagraphFormat.LineSpacingRule, empty.Shading.BackgroundPatternColor });
+            SaveAndClose(doc);
+        }
+
+        [Fact]
         public void InlineAttributes_hides_the_pre_text_portion_marks()
         {
             Word.Document doc = Open("In short", "<summary classification=\"S\">In short.</summary>");

@@ -122,10 +122,10 @@ namespace Microsoft.Office.Interop.Word
             ApplicationObject.Remove(this);
         }
 
-        internal Style StyleNamed(string name) { return new StyleClass(name); }
+        internal Style StyleNamed(string name) { StyleClass s; if (!styles.TryGetValue(name, out s)) styles[name] = s = new StyleClass(name); return s; }
 
-        /// <summary>The stand-in keeps no formatting: a style is a name (StyleNamed), so styles copied from a template or
-        /// brought up to date change nothing it holds.</summary>
+        /// <summary>The stand-in keeps no template formatting (a style keeps only what is set on it, StyleNamed), so styles
+        /// copied from a template or brought up to date change nothing it holds.</summary>
         public void CopyStylesFromTemplate(string Template) { }
         public void UpdateStyles() { }
 

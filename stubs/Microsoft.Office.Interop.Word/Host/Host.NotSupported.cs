@@ -601,8 +601,6 @@ namespace Microsoft.Office.Interop.Word
         object global::Microsoft.Office.Interop.Word.Style.BaseStyle { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word.Style.Description { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListTemplate global::Microsoft.Office.Interop.Word.Style.ListTemplate { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.ParagraphFormat global::Microsoft.Office.Interop.Word.Style.ParagraphFormat { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Style.Shading { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Style.Delete() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Style.LinkToListTemplate(global::Microsoft.Office.Interop.Word.ListTemplate ListTemplate, ref object ListLevelNumber) { throw new global::System.NotSupportedException(); }
     }

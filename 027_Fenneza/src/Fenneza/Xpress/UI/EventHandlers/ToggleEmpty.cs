@@ -119,6 +119,32 @@ namespace Fenneza.Xpress.UI.EventHandlers
             throw new InvalidOperationException(Resources.exc_ExecuteNotSupportedOnNonToggleButton);
         }
 
+        /// <summary>
+        /// Gives the empty style the alternate values when the button is pressed, the normal ones when released.
+        /// </summary>
+        public override void Execute(CommandBarButton oButton, bool toggleState)
+        {
+            InAltState = toggleState;
+            Pressed = toggleState ? TriState.True : TriState.False;
+            Word.Document oRange = GlobalData.GData.appObj.ActiveDocument;
+            object styName = XpressDocument.EmptyStyle;
+            bool origSavedState = XpressDocument.WordDocument.Saved;
+            try
+            {
+                using (new ReadonlyDocumentProtection(oRange as WordDocument))
+                {
+                    Word.Style st = oRange.Styles.Item(ref styName);
+                    st.ParagraphFormat.LineSpacingRule = toggleState ? altLineSpacingRule : lineSpacingRule;
+                    st.ParagraphFormat.LineSpacing = toggleState ? altLineSpacing : lineSpacing;
+                    st.Shading.BackgroundPatternColor = toggleState ? altBackColor : backColor;
+                }
+            }
+            finally
+            {
+                XpressDocument.WordDocument.Saved = origSavedState;
+            }
+        }
+
         private void InitializeNormalAttributes()
         {
             WordApplication appObj = GlobalData.GData.appObj;
