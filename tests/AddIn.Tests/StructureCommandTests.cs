@@ -368,6 +368,29 @@ namespace AddIn.Tests
             }
         }
 
+        [Theory]
+        [InlineData("Cut", "The paragraph.")]
+        [InlineData("Copy", "The last paragraph.")]
+        public void Paste_puts_text_taken_with_the_ribbons_Cut_or_Copy_at_the_caret(string command, string left)
+        {
+            Word.Document doc = Open("The last");
+            Select(doc, "last ");
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control(command));
+                int at = Paragraph(doc, "A paragraph");
+                f.App.Selection.SetRange(at, at);
+                Answering(box => Click(box, "Yes"), () => f.Host.AddIn.OnAction(f.Control("Paste")));
+                XmlDocument saved = SaveAndClose(doc);
+                Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2:" + left, Outline(saved));
+                Assert.StartsWith("last A paragraph with", saved.DocumentElement.ChildNodes.OfType<XmlElement>().First(e => e.GetAttribute("id") == "p1").InnerText);
+            }
+            finally
+            {
+                System.Windows.Forms.Clipboard.Clear();
+            }
+        }
+
         [Fact]
         public void DeleteElement_across_two_elements_asks_and_deletes_what_lies_between()
         {
