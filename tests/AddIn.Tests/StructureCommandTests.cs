@@ -347,31 +347,11 @@ namespace AddIn.Tests
             if (b != null) b.PerformClick(); else box.Close();
         }
 
-        [Fact]
-        public void Paste_puts_text_cut_with_CutSelection_at_the_caret()
-        {
-            Word.Document doc = Open("The last");
-            Select(doc, "last ");
-            try
-            {
-                f.Host.AddIn.OnAction(f.Control("CutSelection"));
-                int at = Paragraph(doc, "A paragraph");
-                f.App.Selection.SetRange(at, at);
-                Answering(box => Click(box, "Yes"), () => f.Host.AddIn.OnAction(f.Control("Paste")));
-                XmlDocument saved = SaveAndClose(doc);
-                Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2:The paragraph.", Outline(saved));
-                Assert.StartsWith("last A paragraph with", saved.DocumentElement.ChildNodes.OfType<XmlElement>().First(e => e.GetAttribute("id") == "p1").InnerText);
-            }
-            finally
-            {
-                System.Windows.Forms.Clipboard.Clear();
-            }
-        }
-
         [Theory]
+        [InlineData("CutSelection", "The paragraph.")]
         [InlineData("Cut", "The paragraph.")]
         [InlineData("Copy", "The last paragraph.")]
-        public void Paste_puts_text_taken_with_the_ribbons_Cut_or_Copy_at_the_caret(string command, string left)
+        public void Paste_puts_text_taken_with_CutSelection_Cut_or_Copy_at_the_caret(string command, string left)
         {
             Word.Document doc = Open("The last");
             Select(doc, "last ");
