@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Xml;
 using Fenneza.Xpress;
 using Xunit;
@@ -41,6 +42,28 @@ namespace AddIn.Tests
             {
                 File.Delete(ppt);
             }
+        }
+
+        [Fact]
+        public void NavigationTree_shows_the_navigation_pane_in_Words_window_and_hides_it_again()
+        {
+            f.OpenSampleBehindLicenceCheck();
+
+            // 006's InitiateTaskPane (its token names no double-click method) puts its browser pane in a custom task pane.
+            f.Host.AddIn.OnAction(f.Control("NavigationTree"));
+            Word.CustomTaskPaneClass pane = ((Word.ApplicationClass)f.App).CustomTaskPanes
+                .Single(p => All((System.Windows.Forms.Control)p.ContentControl).OfType<XA.EI.NavTreeTaskPane.UI_TaskPane.TaskPaneUserControl>().Any());
+            Assert.True(pane.Visible);
+
+            // A user's second click comes later than the 5 ms in which the add-in takes a click for the same one.
+            System.Threading.Thread.Sleep(20);
+            f.Host.AddIn.OnAction(f.Control("NavigationTree"));
+            Assert.False(pane.Visible);
+        }
+
+        private static System.Collections.Generic.IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control parent)
+        {
+            return new[] { parent }.Concat(parent.Controls.Cast<System.Windows.Forms.Control>().SelectMany(All));
         }
 
         [Fact]
