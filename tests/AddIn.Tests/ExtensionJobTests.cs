@@ -93,6 +93,42 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void CreateRendition_shows_the_documents_picture_decoded_by_the_image_extension()
+        {
+            string picture;
+            using (var bitmap = new System.Drawing.Bitmap(4, 3))
+            using (var stream = new MemoryStream())
+            {
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                picture = Convert.ToBase64String(stream.ToArray());
+            }
+            string path = Copy("The last paragraph.", "<image filename=\"dot.png\">" + picture + "</image>The last paragraph.");
+            Word.Document doc = Open(path);
+            string html = Path.Combine(Path.GetDirectoryName(path), "rendition.html"), src = null;
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("CreateRendition"));
+
+                // The stylesheet hands the encoded picture to the core's urn:dImg object (043), which writes it into
+                // the add-in's temporary folder: the page shows that file, not the encoded text.
+                string text = File.ReadAllText(html);
+                src = System.Text.RegularExpressions.Regex.Match(text, "<img src=\"([^\"]+)\"").Groups[1].Value;
+                Assert.DoesNotContain(picture, text);
+                using (var image = System.Drawing.Image.FromFile(src))
+                    Assert.Equal(new System.Drawing.Size(4, 3), image.Size);
+            }
+            finally
+            {
+                // The rendition gave the document's elements their ids: saved (the picture beside it), it closes without asking.
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                if (!string.IsNullOrEmpty(src)) File.Delete(src);
+                File.Delete(Path.Combine(Path.GetDirectoryName(path), "dot.png"));
+                File.Delete(html);
+                Close(doc, path);
+            }
+        }
+
+        [Fact]
         public void SmartPaste_turns_what_Word_copied_into_XML_and_offers_it_to_the_paste()
         {
             string path = Copy("</doc>", "</doc>");

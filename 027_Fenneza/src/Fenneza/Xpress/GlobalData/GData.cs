@@ -463,7 +463,7 @@ namespace Fenneza.Xpress.GlobalData
 				// under the system temp folder, named by AppTitle.
 				if (string.IsNullOrEmpty(path))
 				{
-					path = Path.GetTempPath() + "Alrarix\\" + AppTitle;
+					path = Path.Combine(Path.GetTempPath(), "Alrarix", AppTitle);
 				}
 			}
 			return path;
