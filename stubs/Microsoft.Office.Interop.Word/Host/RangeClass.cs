@@ -216,17 +216,24 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
-        /// <summary>Word's Next/Previous for tables: the range of the next (previous) table of the story, or null.</summary>
+        /// <summary>Word's Next/Previous for characters (the default unit: the character after, before, the range) and
+        /// tables (the range of the next, previous, table of the story); null at the story's edge.</summary>
         public Range Next(ref object Unit, ref object Count)
         {
-            if (Convert.ToInt32(Missing(Unit) ?? (int)WdUnits.wdCharacter) != (int)WdUnits.wdTable) throw new NotSupportedException();
+            var unit = Convert.ToInt32(Missing(Unit) ?? (int)WdUnits.wdCharacter);
+            var at = End + CountOrOne(Count) - 1;
+            if (unit == (int)WdUnits.wdCharacter) return at >= Story.Length ? null : new RangeClass(Story, at, at + 1);
+            if (unit != (int)WdUnits.wdTable) throw new NotSupportedException();
             var t = Story.Tables.Where(x => x.Start >= End).OrderBy(x => x.Start).FirstOrDefault();
             return t == null ? null : new RangeClass(Story, t.Start, t.End);
         }
 
         public Range Previous(ref object Unit, ref object Count)
         {
-            if (Convert.ToInt32(Missing(Unit) ?? (int)WdUnits.wdCharacter) != (int)WdUnits.wdTable) throw new NotSupportedException();
+            var unit = Convert.ToInt32(Missing(Unit) ?? (int)WdUnits.wdCharacter);
+            var at = Start - CountOrOne(Count);
+            if (unit == (int)WdUnits.wdCharacter) return at < 0 ? null : new RangeClass(Story, at, at + 1);
+            if (unit != (int)WdUnits.wdTable) throw new NotSupportedException();
             var t = Story.Tables.Where(x => x.End <= Start).OrderBy(x => x.End).LastOrDefault();
             return t == null ? null : new RangeClass(Story, t.Start, t.End);
         }
