@@ -24,7 +24,8 @@ namespace AddIn.Tests
 
         /// <summary>
         /// Runs a command (a toggle's on) on a fresh copy of the sample, the caret in cell (row, column), in the first
-        /// paragraph (row 0) or so many characters after that paragraph's start (row -1); returns the XML it saves.
+        /// paragraph (row 0) or so many characters after that paragraph's start (row -1); returns the XML it saves (or,
+        /// where after saves again, the XML saved last).
         /// </summary>
         private XmlDocument Run(string control, int row = 1, int column = 1, Action<Word.Document> before = null, Action<Word.Document> after = null)
         {
@@ -48,9 +49,9 @@ namespace AddIn.Tests
                 if (control.StartsWith("Toggle") || control == "TableHeading") f.Host.AddIn.OnToggleAction(f.Control(control), true);
                 else f.Host.AddIn.OnAction(f.Control(control));
                 f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                if (after != null) after(doc);
                 XmlDocument saved = new XmlDocument();
                 saved.Load(path);
-                if (after != null) after(doc);
                 return saved;
             }
             finally
@@ -72,6 +73,53 @@ namespace AddIn.Tests
             XmlNamespaceManager ns = new XmlNamespaceManager(saved.NameTable);
             ns.AddNamespace("s", "urn:xpressauthor:sample");
             return saved.SelectNodes(xpath, ns);
+        }
+
+        [Fact]
+        public void InsertTable_puts_a_table_of_the_size_chosen_in_its_dialog_at_the_caret()
+        {
+            WhenDialogShows(form =>
+            {
+                form.Controls.OfType<NumericUpDown>().First().Value = 3;
+                form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            });
+            // The caret in the empty place between the first paragraph and the table; the dialog offers 2 columns.
+            XmlNodeList tables = Select(Run("InsertTable", -1, 40), "/s:doc/s:table");
+            Assert.Equal(2, tables.Count);
+            Assert.Equal("t1", tables[1].Attributes["id"].Value);
+            Assert.Equal(new[] { "tgroup" }, tables[0].ChildNodes.Cast<XmlNode>().Select(n => n.LocalName));
+            Assert.Equal(new[] { "colspec", "colspec", "tbody" }, tables[0].FirstChild.ChildNodes.Cast<XmlNode>().Select(n => n.LocalName));
+            Assert.Equal(new[] { 2, 2, 2 }, Select(tables[0].OwnerDocument, "/s:doc/s:table[1]//s:row").Cast<XmlNode>().Select(r => r.ChildNodes.Count));
+        }
+
+        [Theory]
+        [InlineData("TableHeading", 1)]
+        [InlineData("SplitTable", 2)]
+        public void Undo_after_a_table_command_gives_back_the_table_as_it_was(string control, int row)
+        {
+            XmlDocument saved = Run(control, row, after: doc =>
+            {
+                f.Host.AddIn.OnAction(f.Control("Undo"));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+            });
+            Assert.Equal(1, Select(saved, "//s:table").Count);
+            Assert.Equal(new[] { "colspec", "colspec", "tbody" }, Select(saved, "//s:tgroup/*").Cast<XmlNode>().Select(n => n.LocalName));
+            Assert.Equal(new[] { "Cell 1Cell 2", "Cell 3Cell 4" }, Texts(Select(saved, "//s:tbody/s:row")));
+        }
+
+        [Fact]
+        public void TableRefresh_of_a_table_starting_a_section_saves_its_page_data_once()
+        {
+            XmlNode table = Select(Run("TableRefresh", -1, 39, doc =>
+            {
+                f.Host.AddIn.OnAction(f.Control("InsertSectionBreak"));
+                doc.Tables[1].Cell(1, 1).Range.Select();
+                object start = Word.WdCollapseDirection.wdCollapseStart;
+                doc.ActiveWindow.Selection.Collapse(ref start);
+            }), "//s:table")[0];
+            Assert.Equal(1, table.ChildNodes.OfType<XmlCDataSection>().Count());
+            // The page data the refresh kept on the element is no attribute of the saved XML.
+            Assert.Equal(new[] { "id", "tabstyle", "sectionbreak" }, table.Attributes.Cast<XmlAttribute>().Select(a => a.Name));
         }
 
         [Fact]

@@ -3371,6 +3371,8 @@ namespace Fenneza.Xpress.XOMSerializer
 
                         if (page != null)
                         {
+                            // The page data a table refresh kept on the element goes out as this section only.
+                            ((XmlElement)newChild).RemoveAttribute(Fenneza.Xpress.UI.Breaks.PageMetadataManager.WordSectionNodeName, WordUtils.FENNEZA_NS);
                             AppendChild(xDoc,page, newChild, ref indexPreSibling,useCachedExportedNodes, exportMapper);
                         }
                     }

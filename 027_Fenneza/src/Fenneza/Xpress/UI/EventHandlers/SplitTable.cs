@@ -59,6 +59,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 			XmlNode copy = copied.Node;
 
 			OOXMLTableRefresh refresh = new OOXMLTableRefresh(xDoc, range.Data, false);
+			int undoCount;
 			try
 			{
 				range.TableLock.Lock(true);
@@ -67,8 +68,13 @@ namespace Fenneza.Xpress.UI.EventHandlers
 					xDoc.openXmlSnapshot = new XA.Core.UI.Presentation.MarkupRendition.Util.OpenXmlSnapshot(xDoc, range.Data.WordTable.Range, true);
 				}
 				refresh.CacheMarkup();
+				// The table is restored by one undo entry (the entries the delete adds go), grouped
+				// below with the new table's insert, so one undo takes back the whole split.
+				xDoc.Undo.Add(new XA.Core.TableSubsystem.Undo.MitigateUndo(table, xDoc, false));
+				undoCount = xDoc.Undo.Count;
 				table.Features.Execute("DeleteRow", this, new XA.Core.TableSubsystem.DataTypes.DeleteRowColumnEventArgs { Index = index, Count = count });
 				refresh.Refresh();
+				while(undoCount < xDoc.Undo.Count) xDoc.Undo.Remove(xDoc.Undo.Peek());
 			}
 			finally
 			{
@@ -85,6 +91,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 			Word.Range after = table.Data.WordTable.Range;
 			after.Start = after.End;
 			new TableFactory(xDoc).NewTableNode((TableElementDef)table.Definition, after, null, null, -1, -1, copy, element.ParentNode, element);
+			if(xDoc.Undo.Count - undoCount + 1 > 1) xDoc.Undo.Add(new Fenneza.Xpress.Undo.UndoMultiple(xDoc.Undo.Count - undoCount + 1));
 			return moved;
 		}
 

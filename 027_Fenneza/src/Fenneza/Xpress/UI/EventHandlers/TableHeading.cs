@@ -144,8 +144,13 @@ namespace Fenneza.Xpress.UI.EventHandlers
           xDoc.openXmlSnapshot = new XA.Core.UI.Presentation.MarkupRendition.Util.OpenXmlSnapshot(xDoc, range.Data.WordTable.Range, true);
         }
         refresh.CacheMarkup();
+        // One undo entry restores the table, as ChangeTableRow's: the entries the change adds go.
+        UndoEngine undo = xDoc.Undo;
+        undo.Add(new XA.Core.TableSubsystem.Undo.MitigateUndo(range.Table, xDoc, false));
+        int fixMarker = undo.Count;
         range.Table.Features.Execute("ChangeRow", this, new XA.Core.TableSubsystem.DataTypes.ChangeRowEventArgs() { Definition = target, Rows = range.Rows });
         refresh.Refresh();
+        while(fixMarker < undo.Count) undo.Remove(undo.Peek());
       }
       finally
       {
