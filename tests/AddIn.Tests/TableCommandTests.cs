@@ -186,9 +186,12 @@ namespace AddIn.Tests
         [Fact]
         public void TableRefresh_renders_the_table_again_keeping_its_cells()
         {
-            XmlNodeList rows = Select(Run("TableRefresh"), "//s:tbody/s:row");
+            string shown = null, shownAgain = null;
+            XmlNodeList rows = Select(Run("TableRefresh", before: doc => shown = doc.Content.Text, after: doc => shownAgain = doc.Content.Text), "//s:tbody/s:row");
             Assert.Equal("Cell 1Cell 2", rows[0].InnerText);
             Assert.Equal("Cell 3Cell 4", rows[1].InnerText);
+            // Word shows the document as before: no empty paragraph is added after the table.
+            Assert.Equal(shown, shownAgain);
         }
 
         [Fact]

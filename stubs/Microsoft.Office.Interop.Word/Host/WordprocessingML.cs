@@ -628,6 +628,8 @@ namespace Microsoft.Office.Interop.Word
                 return;
             }
             var last = WordprocessingML.EmitBlocks(range.Story, at, body, range.Story.Document, at);
+            // The fragment's last paragraph joins the paragraph at the range's end, as Word inserts it: its mark goes not in.
+            if (body.Elements().LastOrDefault(e => e.Name != WordprocessingML.W + "sectPr")?.Name == WordprocessingML.W + "p") range.Story.Remove(--last, 1);
             range.SetRange(at, last);
         }
 
