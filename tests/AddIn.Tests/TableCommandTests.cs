@@ -356,13 +356,22 @@ namespace AddIn.Tests
         [Fact]
         public void SortTable_sorts_the_rows_in_the_order_chosen_in_its_dialog()
         {
-            WhenDialogShows(form =>
+            Action descending = () => WhenDialogShows(form =>
             {
                 form.Controls.Find("Order", true)[0].Text = "1";
                 form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
             }, "WordDialog");
+            descending();
             XmlNodeList rows = Select(Run("SortTable"), "//s:tbody/s:row");
             Assert.Equal(new[] { "Cell 3Cell 4", "Cell 1Cell 2" }, Texts(rows));
+            // Undo gives back the rows in their order.
+            descending();
+            rows = Select(Run("SortTable", after: doc =>
+            {
+                f.Host.AddIn.OnAction(f.Control("Undo"));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+            }), "//s:tbody/s:row");
+            Assert.Equal(new[] { "Cell 1Cell 2", "Cell 3Cell 4" }, Texts(rows));
         }
 
         [Fact]

@@ -56,8 +56,13 @@ namespace Fenneza.Xpress.UI.EventHandlers
 				refresh.CacheMarkup();
 				// The table's cached export (fast save) is dropped with its rows, as MitigateUndo does.
 				ActiveDocControl.ei.Remove(xDoc, table.Node, null, true, true);
+				// One undo entry restores the table, as TableHeading's: the entries the row moves add go.
+				xDoc.Undo.Add(new XA.Core.TableSubsystem.Undo.MitigateUndo(table, xDoc, false));
+				int undoCount = xDoc.Undo.Count;
 				undo = sort(ascending, table, range.Data.WordTable);
 				refresh.Refresh();
+				while(undoCount < xDoc.Undo.Count) xDoc.Undo.Remove(xDoc.Undo.Peek());
+				if(undo == null) xDoc.Undo.Remove(xDoc.Undo.Peek());
 			}
 			finally
 			{
@@ -68,7 +73,6 @@ namespace Fenneza.Xpress.UI.EventHandlers
 				}
 				range.TableLock.Unlock();
 			}
-			if(undo != null) xDoc.Undo.Add(new Fenneza.Xpress.Undo.UndoSortTable(undo, table.KeyCode));
 		}
 
 		/// <summary>

@@ -42,7 +42,8 @@ namespace Fenneza.Xpress.UI.EventHandlers
           {
               if (xDoc.openXmlSnapshot == null)
                   xDoc.openXmlSnapshot = new XA.Core.UI.Presentation.MarkupRendition.Util.OpenXmlSnapshot(xDoc, range.Data.WordTable.Range, true);
-              xDoc.Undo.Add(new Fenneza.Xpress.Undo.UndoTableStyle());
+              // One undo entry restores the table, as TableHeading's.
+              xDoc.Undo.Add(new XA.Core.TableSubsystem.Undo.MitigateUndo(range.Table, xDoc, false));
               bool state = Fenneza.Xpress.Util.WordUtils.SetTrackRevisions(false, xDoc.WordDocument);
               try
               {
