@@ -64,6 +64,29 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void Saving_a_sample_document_keeps_its_Word_copy_for_the_next_open()
+        {
+            // The OpenDocx assistance's AfterSave (034, the sample DocConfig) has the core make the Word rendition into
+            // its folder (C:\BuddyFile\, off Windows under the working folder) and removes the XML rendition it names.
+            string path = Copy("</title>", "</title>");
+            string folder = @"C:\BuddyFile\".Replace('\\', Path.DirectorySeparatorChar);
+            string copy = folder + Path.GetFileNameWithoutExtension(path) + ".docx";
+            Word.Document doc = Open(path);
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+
+                Assert.True(File.Exists(copy));
+                Assert.Empty(Directory.GetFiles(folder, "temp*.xml"));
+            }
+            finally
+            {
+                Close(doc, path);
+                File.Delete(copy);
+            }
+        }
+
+        [Fact]
         public void InsertWordDocument_embeds_a_Word_document_that_the_content_identity_manager_keeps()
         {
             string path = Copy("</doc>", "</doc>");

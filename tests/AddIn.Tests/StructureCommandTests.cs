@@ -482,9 +482,9 @@ namespace AddIn.Tests
             using (var server = new FennezaCmsServer.CmsServer(null, null, 8090))
             {
                 server.Start();
-                server.Documents["u1"] = "<p xmlns=\"urn:xpressauthor:sample\">Fetched text.</p>";
+                server.Documents["u1"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c1\">Fetched text.</p>";
                 Word.Document doc = Open("Sample", "<p id=\"r1\" conref=\"" + server.DownloadUrl("u1") + "\">Old text.</p>");
-                server.Documents["u1"] = "<p xmlns=\"urn:xpressauthor:sample\">Changed text.</p>";
+                server.Documents["u1"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c1\">Changed text.</p>";
                 f.Host.AddIn.OnAction(f.Control("RefreshReferences"));
                 Assert.Equal("title:Sample document p#r1:Changed text. p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
             }
