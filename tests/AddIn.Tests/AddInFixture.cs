@@ -42,6 +42,14 @@ namespace AddIn.Tests
             get { return Path.GetDirectoryName(typeof(AddInFixture).Assembly.Location); }
         }
 
+        /// <summary>Removes the Word copy that a save of a sample document leaves (034's AfterSave: C:\BuddyFile\, off
+        /// Windows under the working folder), which a later open of a document of that name would take, or a picture
+        /// saved beside it.</summary>
+        public static void DeleteWordCopy(string path, string extension = ".docx")
+        {
+            File.Delete(@"C:\BuddyFile\".Replace('\\', Path.DirectorySeparatorChar) + Path.GetFileNameWithoutExtension(path) + extension);
+        }
+
         /// <summary>
         /// What ActiveDocControl.Connect creates after the licence check (no licence is made or read), then the
         /// sample document opened in the Word stand-in; returns the Word document the add-in shows it in.

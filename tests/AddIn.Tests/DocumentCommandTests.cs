@@ -47,6 +47,7 @@ namespace AddIn.Tests
             {
                 Console.SetOut(output);
                 File.WriteAllText(SamplePath, original);
+                AddInFixture.DeleteWordCopy(SamplePath);
             }
         }
 
@@ -78,7 +79,12 @@ namespace AddIn.Tests
                         d.Close(ref no, ref missing, ref missing);
                     }
                     File.Delete(copy);
-                    foreach (string file in made) File.Delete(file);
+                    AddInFixture.DeleteWordCopy(copy);
+                    foreach (string file in made)
+                    {
+                        File.Delete(file);
+                        AddInFixture.DeleteWordCopy(file);
+                    }
                     f.OpenSampleBehindLicenceCheck();
                 }
             });
@@ -252,6 +258,7 @@ namespace AddIn.Tests
                         d.Close(ref no, ref missing, ref missing);
                     }
                     File.Delete(saved);
+                    AddInFixture.DeleteWordCopy(saved);
                 }
             });
         }

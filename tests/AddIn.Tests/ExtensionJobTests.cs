@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Xml;
 using System.Windows.Forms;
+using Fenneza.Xpress;
+using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
 
@@ -66,23 +68,27 @@ namespace AddIn.Tests
         [Fact]
         public void Saving_a_sample_document_keeps_its_Word_copy_for_the_next_open()
         {
-            // The OpenDocx assistance's AfterSave (034, the sample DocConfig) has the core make the Word rendition into
-            // its folder (C:\BuddyFile\, off Windows under the working folder) and removes the XML rendition it names.
+            // The OpenDocx assistance's AfterSave (034, the sample DocConfig) has the core make the Word rendition, the
+            // document's XML in its custom parts, into its folder (C:\BuddyFile\, off Windows under the working folder);
+            // its BeforeOpen names that copy, which the next open of the document takes.
             string path = Copy("</title>", "</title>");
-            string folder = @"C:\BuddyFile\".Replace('\\', Path.DirectorySeparatorChar);
-            string copy = folder + Path.GetFileNameWithoutExtension(path) + ".docx";
             Word.Document doc = Open(path);
             try
             {
                 f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                doc.Close(ref no, ref missing, ref missing);
+                doc = Open(path);
 
-                Assert.True(File.Exists(copy));
-                Assert.Empty(Directory.GetFiles(folder, "temp*.xml"));
+                Assert.Equal(RenditionType.Content, ActiveDocControl.Instance.CurrentXpressDoc.RenditionType);
+                Word.CustomXMLPartsClass parts = ((Word.DocumentClass)doc).CustomXMLParts.SelectByNamespace("urn:xpressauthor:BuddyFile");
+                Assert.Equal(1, parts.Count);
+                Assert.Contains("Sample document</title>", parts[1].XML);
             }
             finally
             {
                 Close(doc, path);
-                File.Delete(copy);
             }
         }
 
@@ -258,6 +264,7 @@ namespace AddIn.Tests
             object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
             doc.Close(ref no, ref missing, ref missing);
             File.Delete(path);
+            AddInFixture.DeleteWordCopy(path);
         }
     }
 }

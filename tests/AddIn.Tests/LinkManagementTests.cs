@@ -52,6 +52,7 @@ namespace AddIn.Tests
                 object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
                 doc.Close(ref no, ref missing, ref missing);
                 File.Delete((string)path);
+                AddInFixture.DeleteWordCopy((string)path);
             }
         }
     }

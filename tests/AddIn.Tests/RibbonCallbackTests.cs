@@ -69,6 +69,7 @@ namespace AddIn.Tests
             finally
             {
                 File.WriteAllText(path, original);
+                AddInFixture.DeleteWordCopy(path);
             }
         }
 

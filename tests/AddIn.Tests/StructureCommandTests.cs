@@ -74,6 +74,7 @@ namespace AddIn.Tests
                 object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
                 doc.Close(ref no, ref missing, ref missing);
                 Directory.Delete(Path.GetDirectoryName(file), true);
+                AddInFixture.DeleteWordCopy(file);
             }
         }
 
@@ -427,6 +428,7 @@ namespace AddIn.Tests
                 }, () => f.Host.AddIn.OnAction(f.Control("InsertImage")));
             }
             XmlElement p2 = SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.GetAttribute("id") == "p2");
+            AddInFixture.DeleteWordCopy(picture, ".png");
             Assert.Equal("image:picture.png", string.Join(" ", p2.ChildNodes.OfType<XmlElement>().Select(e => e.LocalName + ":" + e.GetAttribute("filename"))));
             Assert.Equal("The last paragraph.", p2.LastChild.Value);
         }

@@ -58,6 +58,7 @@ namespace AddIn.Tests
                 object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
                 doc.Close(ref no, ref missing, ref missing);
                 File.Delete(path);
+                AddInFixture.DeleteWordCopy(path);
             }
         }
 

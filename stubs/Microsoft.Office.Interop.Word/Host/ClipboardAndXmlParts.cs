@@ -2,13 +2,16 @@
 // clipboard as HTML, as Word does (content controls as w:Sdt with their Title and SdtTag), and keeps it as
 // WordprocessingML for a paste back into a document of this Word; Paste takes that back, or else the clipboard's text.
 // FormattedText copies a range with its paragraphs, tables and content controls. A document holds Word's three
-// built-in custom XML parts before those added; the added ones are saved with it (customXml/itemN.xml) and read back.
+// built-in custom XML parts before those added; the added ones are saved with it (customXml/itemN.xml, their Id and
+// root namespace in customXml/itemPropsN.xml) and read back.
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
+using global::System.Linq;
 using global::System.Net;
 using global::System.Text;
 using global::System.Xml.Linq;
+using global::System.Xml.XPath;
 using Forms = global::System.Windows.Forms;
 
 namespace Microsoft.Office.Interop.Word
@@ -164,12 +167,18 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>Word's own parts (cover page, core and extended properties), which every document holds.</summary>
         internal const int BuiltIn = 3;
 
-        internal readonly List<CustomXMLPartClass> Parts = new List<CustomXMLPartClass>
+        internal readonly List<CustomXMLPartClass> Parts;
+
+        internal CustomXMLPartsClass()
         {
-            new CustomXMLPartClass("<CoverPageProperties xmlns=\"http://schemas.microsoft.com/office/2006/coverPageProps\"/>"),
-            new CustomXMLPartClass("<cp:coreProperties xmlns:cp=\"http://schemas.openxmlformats.org/package/2006/metadata/core-properties\"/>"),
-            new CustomXMLPartClass("<Properties xmlns=\"http://schemas.openxmlformats.org/officeDocument/2006/extended-properties\"/>"),
-        };
+            Parts = new List<CustomXMLPartClass>();
+            Add("<CoverPageProperties xmlns=\"http://schemas.microsoft.com/office/2006/coverPageProps\"/>");
+            Add("<cp:coreProperties xmlns:cp=\"http://schemas.openxmlformats.org/package/2006/metadata/core-properties\"/>");
+            Add("<Properties xmlns=\"http://schemas.openxmlformats.org/officeDocument/2006/extended-properties\"/>");
+        }
+
+        /// <summary>A selection of a document's parts (each still the document's own).</summary>
+        private CustomXMLPartsClass(IEnumerable<CustomXMLPartClass> parts) { Parts = parts.ToList(); }
 
         public int Count { get { return Parts.Count; } }
 
@@ -178,9 +187,23 @@ namespace Microsoft.Office.Interop.Word
 
         public CustomXMLPartClass Add(string XML = "")
         {
-            var part = new CustomXMLPartClass(XML);
+            // Word takes only well-formed XML.
+            if (!string.IsNullOrEmpty(XML)) XDocument.Parse(XML);
+            var part = new CustomXMLPartClass(XML, Parts);
             Parts.Add(part);
             return part;
+        }
+
+        /// <summary>The part with the Id given, else null.</summary>
+        public CustomXMLPartClass SelectByID(string Id)
+        {
+            return Parts.FirstOrDefault(p => p.Id == Id);
+        }
+
+        /// <summary>The parts whose root element is in the namespace given.</summary>
+        public CustomXMLPartsClass SelectByNamespace(string NamespaceURI)
+        {
+            return new CustomXMLPartsClass(Parts.Where(p => p.NamespaceURI == NamespaceURI));
         }
 
         public IEnumerator GetEnumerator() { return Parts.GetEnumerator(); }
@@ -188,8 +211,62 @@ namespace Microsoft.Office.Interop.Word
 
     public class CustomXMLPartClass
     {
-        internal CustomXMLPartClass(string xml) { XML = xml ?? string.Empty; }
+        /// <summary>The document's parts, which this one leaves on Delete.</summary>
+        private readonly List<CustomXMLPartClass> owner;
 
-        public string XML { get; private set; }
+        internal CustomXMLPartClass(string xml, List<CustomXMLPartClass> owner)
+        {
+            XML = xml ?? string.Empty;
+            this.owner = owner;
+            Id = "{" + Guid.NewGuid().ToString().ToUpperInvariant() + "}";
+        }
+
+        public string XML { get; internal set; }
+
+        /// <summary>The part's item id, a GUID in braces (kept in the saved document).</summary>
+        public string Id { get; internal set; }
+
+        /// <summary>The namespace of the part's root element.</summary>
+        public string NamespaceURI
+        {
+            get { return XML.Length == 0 ? string.Empty : XDocument.Parse(XML).Root.Name.NamespaceName; }
+        }
+
+        public void Delete() { owner.Remove(this); }
+
+        public CustomXMLNodeClass SelectSingleNode(string XPath)
+        {
+            var node = ((IEnumerable)XDocument.Parse(XML, LoadOptions.PreserveWhitespace).XPathEvaluate(XPath)).OfType<XNode>().FirstOrDefault();
+            return node == null ? null : new CustomXMLNodeClass(this, node);
+        }
+    }
+
+    /// <summary>A node of a custom XML part; changing it changes the part's XML.</summary>
+    public class CustomXMLNodeClass
+    {
+        private readonly CustomXMLPartClass part;
+        internal readonly XNode Node;
+
+        internal CustomXMLNodeClass(CustomXMLPartClass part, XNode node)
+        {
+            this.part = part;
+            Node = node;
+        }
+
+        public CustomXMLNodeClass FirstChild
+        {
+            get
+            {
+                var first = Node is XContainer ? ((XContainer)Node).FirstNode : null;
+                return first == null ? null : new CustomXMLNodeClass(part, first);
+            }
+        }
+
+        /// <summary>Puts the subtree given in place of a child of this node.</summary>
+        public void ReplaceChildSubtree(string XML, CustomXMLNodeClass OldNode)
+        {
+            OldNode.Node.ReplaceWith(XElement.Parse(XML, LoadOptions.PreserveWhitespace));
+            part.XML = Node.Document.ToString(SaveOptions.DisableFormatting);
+        }
     }
 }

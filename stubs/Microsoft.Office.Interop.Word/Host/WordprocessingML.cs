@@ -502,8 +502,8 @@ namespace Microsoft.Office.Interop.Word
     {
         internal static void Read(DocumentClass document, string path)
         {
-            var ext = Path.GetExtension(path).ToLowerInvariant();
-            if (ext == ".docx" || ext == ".docm" || ext == ".dotx" || ext == ".dotm")
+            // A package (zip) whatever its extension, as Word tells the format by the content.
+            if (IsPackage(path))
             {
                 using (var zip = ZipFile.OpenRead(path))
                 {
@@ -516,7 +516,7 @@ namespace Microsoft.Office.Interop.Word
                     }
                 }
             }
-            if (ext == ".xml")
+            if (Path.GetExtension(path).ToLowerInvariant() == ".xml")
             {
                 var xml = XDocument.Load(path);
                 if (xml.Descendants(WordprocessingML.W + "body").Any()) { LoadBody(document, xml); return; }
@@ -528,12 +528,17 @@ namespace Microsoft.Office.Interop.Word
         internal static string DocumentXml(string path)
         {
             // A package (zip) whatever its extension, else XML text.
-            var bytes = File.ReadAllBytes(path);
-            if (bytes.Length < 2 || bytes[0] != 'P' || bytes[1] != 'K') return File.ReadAllText(path);
+            if (!IsPackage(path)) return File.ReadAllText(path);
             using (var zip = ZipFile.OpenRead(path))
             {
                 return PackageXml(zip).ToString(SaveOptions.DisableFormatting);
             }
+        }
+
+        private static bool IsPackage(string path)
+        {
+            var bytes = new byte[2];
+            using (var s = File.OpenRead(path)) return s.Read(bytes, 0, 2) == 2 && bytes[0] == 'P' && bytes[1] == 'K';
         }
 
         /// <summary>The document part of a package, with its comments part (if any) added to it for the reader to find.</summary>
@@ -561,18 +566,28 @@ namespace Microsoft.Office.Interop.Word
             var W = WordprocessingML.W;
             var xml = new XDocument(new XElement(W + "document", new XAttribute(XNamespace.Xmlns + "w", W.NamespaceName), WordprocessingML.WriteBody(document.Main)));
             if (File.Exists(path)) File.Delete(path);
+            var parts = document.CustomXMLParts.Parts;
+            var props = new StringBuilder();
+            for (var n = 1; n <= parts.Count - CustomXMLPartsClass.BuiltIn; n++)
+            {
+                props.Append("<Override PartName=\"/customXml/itemProps" + n + ".xml\" ContentType=\"application/vnd.openxmlformats-officedocument.customXmlProperties+xml\"/>");
+            }
             using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
             {
-                Put(zip, "[Content_Types].xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/word/document.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml\"/></Types>");
+                Put(zip, "[Content_Types].xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/word/document.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml\"/>" + props + "</Types>");
                 Put(zip, "_rels/.rels", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"word/document.xml\"/></Relationships>");
                 Put(zip, "word/document.xml", xml.Declaration + xml.ToString(SaveOptions.DisableFormatting));
                 // The custom XML parts added to the document, related from the document part.
                 var rels = new StringBuilder("<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">");
-                var parts = document.CustomXMLParts.Parts;
                 for (var i = CustomXMLPartsClass.BuiltIn; i < parts.Count; i++)
                 {
                     var n = i - CustomXMLPartsClass.BuiltIn + 1;
                     Put(zip, "customXml/item" + n + ".xml", parts[i].XML);
+                    // Its properties: the item id and, as schema reference, its root element's namespace.
+                    var ns = parts[i].NamespaceURI;
+                    Put(zip, "customXml/itemProps" + n + ".xml", new XElement(DS + "datastoreItem", new XAttribute(DS + "itemID", parts[i].Id), new XAttribute(XNamespace.Xmlns + "ds", DS.NamespaceName),
+                        new XElement(DS + "schemaRefs", ns.Length == 0 ? null : new XElement(DS + "schemaRef", new XAttribute(DS + "uri", ns)))).ToString(SaveOptions.DisableFormatting));
+                    Put(zip, "customXml/_rels/item" + n + ".xml.rels", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + CustomXmlPropsRelationship + "\" Target=\"itemProps" + n + ".xml\"/></Relationships>");
                     rels.Append("<Relationship Id=\"rIdXml" + n + "\" Type=\"" + CustomXmlRelationship + "\" Target=\"../customXml/item" + n + ".xml\"/>");
                 }
                 if (parts.Count > CustomXMLPartsClass.BuiltIn) Put(zip, "word/_rels/document.xml.rels", rels.Append("</Relationships>").ToString());
@@ -580,6 +595,8 @@ namespace Microsoft.Office.Interop.Word
         }
 
         private const string CustomXmlRelationship = "http://schemas.openxmlformats.org/officeDocument/2006/relationships/customXml";
+        private const string CustomXmlPropsRelationship = "http://schemas.openxmlformats.org/officeDocument/2006/relationships/customXmlProps";
+        private static readonly XNamespace DS = "http://schemas.openxmlformats.org/officeDocument/2006/customXml";
 
         private static void ReadCustomXml(DocumentClass document, ZipArchive zip)
         {
@@ -592,7 +609,17 @@ namespace Microsoft.Office.Interop.Word
                 var target = (string)r.Attribute("Target");
                 var entry = zip.GetEntry(target.StartsWith("../", StringComparison.Ordinal) ? target.Substring(3) : "word/" + target);
                 if (entry == null) continue;
-                using (var s = new StreamReader(entry.Open())) document.CustomXMLParts.Add(s.ReadToEnd());
+                CustomXMLPartClass part;
+                using (var s = new StreamReader(entry.Open())) part = document.CustomXMLParts.Add(s.ReadToEnd());
+                // The item id its properties part keeps (the part's relationship to it).
+                var folder = entry.FullName.Substring(0, entry.FullName.Length - entry.Name.Length);
+                var itemRels = zip.GetEntry(folder + "_rels/" + entry.Name + ".rels");
+                if (itemRels == null) continue;
+                XElement props;
+                using (var s = itemRels.Open()) props = XDocument.Load(s).Root.Elements().FirstOrDefault(e => (string)e.Attribute("Type") == CustomXmlPropsRelationship);
+                var propsEntry = props == null ? null : zip.GetEntry(folder + (string)props.Attribute("Target"));
+                if (propsEntry == null) continue;
+                using (var s = propsEntry.Open()) part.Id = (string)XDocument.Load(s).Root.Attribute(DS + "itemID") ?? part.Id;
             }
         }
 

@@ -705,7 +705,6 @@ namespace Fenneza.Xpress
                 }
                 if (fromRendition)
                 {
-                    tempFileName = Path.ChangeExtension(tempFileName, ".docx");
                     File.Copy(buddyFile, tempFileName, true);
                     wDoc = this.OpenBuddyDocxFile(tempFileName);
                 }
@@ -717,11 +716,11 @@ namespace Fenneza.Xpress
                     }
                     this.RenditionType = RenditionType.OOXML;
                     wDoc = this.OpenNewDocument(tempFileName);
-                    string savedAs = ((Word._Document)wDoc).FullName;
-                    if (!string.IsNullOrEmpty(Path.GetDirectoryName(savedAs)))
-                    {
-                        tempFileName = savedAs;
-                    }
+                }
+                string savedAs = ((Word._Document)wDoc).FullName;
+                if (!string.IsNullOrEmpty(Path.GetDirectoryName(savedAs)))
+                {
+                    tempFileName = savedAs;
                 }
 
                 WordDocument = new WordDocument(wordAppObj, wDoc, this);
