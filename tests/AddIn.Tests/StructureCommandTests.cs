@@ -74,6 +74,7 @@ namespace AddIn.Tests
                 object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
                 doc.Close(ref no, ref missing, ref missing);
                 Directory.Delete(Path.GetDirectoryName(file), true);
+                AddInFixture.DeleteWordCopy(file);
             }
         }
 
@@ -427,6 +428,7 @@ namespace AddIn.Tests
                 }, () => f.Host.AddIn.OnAction(f.Control("InsertImage")));
             }
             XmlElement p2 = SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.GetAttribute("id") == "p2");
+            AddInFixture.DeleteWordCopy(picture, ".png");
             Assert.Equal("image:picture.png", string.Join(" ", p2.ChildNodes.OfType<XmlElement>().Select(e => e.LocalName + ":" + e.GetAttribute("filename"))));
             Assert.Equal("The last paragraph.", p2.LastChild.Value);
         }
@@ -482,9 +484,9 @@ namespace AddIn.Tests
             using (var server = new FennezaCmsServer.CmsServer(null, null, 8090))
             {
                 server.Start();
-                server.Documents["u1"] = "<p xmlns=\"urn:xpressauthor:sample\">Fetched text.</p>";
+                server.Documents["u1"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c1\">Fetched text.</p>";
                 Word.Document doc = Open("Sample", "<p id=\"r1\" conref=\"" + server.DownloadUrl("u1") + "\">Old text.</p>");
-                server.Documents["u1"] = "<p xmlns=\"urn:xpressauthor:sample\">Changed text.</p>";
+                server.Documents["u1"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c1\">Changed text.</p>";
                 f.Host.AddIn.OnAction(f.Control("RefreshReferences"));
                 Assert.Equal("title:Sample document p#r1:Changed text. p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
             }
