@@ -67,10 +67,11 @@ namespace ExportImport.Tests
             {
                 var controls = docx.MainDocumentPart.Document.Descendants<SdtProperties>()
                     .Select(p => p.GetFirstChild<Tag>().Val.Value + " " + p.GetFirstChild<SdtAlias>().Val.Value).ToList();
-                Assert.Contains("/1/1 Editable Element", controls);
+                // The root's page data (WordSection CDATA) is its first node, so the title is the second, as Import counts.
                 Assert.Contains("/1/2 Editable Element", controls);
+                Assert.Contains("/1/3 Editable Element", controls);
                 // The editor's model keeps the paragraph's text out of its nodes, so the emphasis is the first child.
-                Assert.Contains("/1/2/1 Emphasis Element", controls);
+                Assert.Contains("/1/3/1 Emphasis Element", controls);
 
                 XmlDocument embedded = new XmlDocument();
                 embedded.Load(docx.MainDocumentPart.CustomXmlParts.Single().GetStream());
