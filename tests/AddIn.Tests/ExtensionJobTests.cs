@@ -154,6 +154,8 @@ namespace AddIn.Tests
                 File.Delete(Path.Combine(Path.GetDirectoryName(path), "dot.png"));
                 File.Delete(html);
                 Close(doc, path);
+                AddInFixture.DeleteWordCopy(path);
+                AddInFixture.DeleteWordCopy("dot", ".png");
             }
         }
 
