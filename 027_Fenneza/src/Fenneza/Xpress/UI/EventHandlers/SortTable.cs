@@ -54,9 +54,8 @@ namespace Fenneza.Xpress.UI.EventHandlers
 					xDoc.openXmlSnapshot = new XA.Core.UI.Presentation.MarkupRendition.Util.OpenXmlSnapshot(xDoc, range.Data.WordTable.Range, true);
 				}
 				refresh.CacheMarkup();
-				// The table's cached export (fast save) is dropped with its rows, as MitigateUndo does.
-				ActiveDocControl.ei.Remove(xDoc, table.Node, null, true, true);
-				// One undo entry restores the table, as TableHeading's: the entries the row moves add go.
+				// One undo entry restores the table, as TableHeading's: the entries the row moves add go. (Made, it drops
+				// the table's cached export, fast save's, with its rows.)
 				xDoc.Undo.Add(new XA.Core.TableSubsystem.Undo.MitigateUndo(table, xDoc, false));
 				int undoCount = xDoc.Undo.Count;
 				undo = sort(ascending, table, range.Data.WordTable);
