@@ -27,13 +27,14 @@ namespace AddIn.Tests
         /// paragraph (row 0) or so many characters after that paragraph's start (row -1); returns the XML it saves (or,
         /// where after saves again, the XML saved last).
         /// </summary>
-        private XmlDocument Run(string control, int row = 1, int column = 1, Action<Word.Document> before = null, Action<Word.Document> after = null)
+        private XmlDocument Run(string control, int row = 1, int column = 1, Action<Word.Document> before = null, Action<Word.Document> after = null, Func<string, string> edit = null)
         {
             f.OpenSampleBehindLicenceCheck();
             string path = Path.Combine(Path.GetTempPath(), "tables-" + Guid.NewGuid().ToString("N") + ".xml");
             string sample = File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml"));
             // A reading direction on the root turns the editor's bidirectional support on.
-            File.WriteAllText(path, sample.Replace("lang=\"en\">", "lang=\"en\" dir=\"ltr\">"));
+            sample = sample.Replace("lang=\"en\">", "lang=\"en\" dir=\"ltr\">");
+            File.WriteAllText(path, edit == null ? sample : edit(sample));
             object file = path;
             f.App.Documents.Open(ref file);
             Word.Document doc = f.App.ActiveDocument;
@@ -61,6 +62,15 @@ namespace AddIn.Tests
                 File.Delete(path);
                 AddInFixture.DeleteWordCopy(path);
             }
+        }
+
+        /// <summary>Undo, then Redo (enabled once the undo has gone through), then save again.</summary>
+        private void UndoThenRedo(Word.Document doc)
+        {
+            f.Host.AddIn.OnAction(f.Control("Undo"));
+            Assert.True(f.Host.AddIn.GetEnabled(f.Control("Redo")), "Redo is disabled");
+            f.Host.AddIn.OnAction(f.Control("Redo"));
+            f.Host.AddIn.OnAction(f.Control("DocumentSave"));
         }
 
         /// <summary>Where the text of the sample's first paragraph element starts.</summary>
@@ -207,8 +217,8 @@ namespace AddIn.Tests
         public void FormatTableCellShading_stores_the_colour_chosen_in_its_dialog()
         {
             WhenDialogShows(form => form.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.BackColor.A == 255).PerformClick());
-            XmlNode entry = Select(Run("FormatTableCellShading"), "//s:tbody/s:row/s:entry")[0];
-            // The first colour offered is black.
+            XmlNode entry = Select(Run("FormatTableCellShading", after: UndoThenRedo), "//s:tbody/s:row/s:entry")[0];
+            // The first colour offered is black; Undo takes it off, Redo gives it back.
             Assert.Equal("000000", entry.Attributes["bgcolor"].Value);
         }
 
@@ -249,7 +259,7 @@ namespace AddIn.Tests
         public void InsertPageBreak_between_elements_puts_a_page_break_on_the_next_one()
         {
             // The caret in the empty place between the first paragraph and the table.
-            XmlDocument saved = Run("InsertPageBreak", -1, 39);
+            XmlDocument saved = Run("InsertPageBreak", -1, 39, after: UndoThenRedo);
             Assert.Equal("true", Select(saved, "//s:table")[0].Attributes["pagebreak"].Value);
         }
 
@@ -462,19 +472,18 @@ namespace AddIn.Tests
         [Fact]
         public void TableDistributeColumns_gives_the_selected_columns_an_equal_width()
         {
-            XmlNodeList columns = Select(Run("TableDistributeColumns", before: doc =>
-            {
-                doc.Tables[1].Columns[1].Width = 100;
-                doc.Tables[1].Range.Select();
-            }), "//s:colspec");
-            // Each column as wide as the mean of 100pt and the second's 234pt as rendered (proportional: the table's auto-fit).
-            Assert.Equal(new[] { "167.00*", "167.00*" }, columns.Cast<XmlNode>().Select(c => c.Attributes["colwidth"].Value));
+            // The columns 1* and 3* wide, as rendered 117pt and 351pt; Undo gives them back, Redo distributes them again.
+            XmlNodeList columns = Select(Run("TableDistributeColumns", before: doc => doc.Tables[1].Range.Select(), after: UndoThenRedo,
+                edit: sample => sample.Replace("colnum=\"1\" />", "colnum=\"1\" colwidth=\"1*\" />").Replace("colnum=\"2\" />", "colnum=\"2\" colwidth=\"3*\" />")), "//s:colspec");
+            // Each column as wide as their mean (proportional: the table's auto-fit).
+            Assert.Equal(new[] { "234.00*", "234.00*" }, columns.Cast<XmlNode>().Select(c => c.Attributes["colwidth"].Value));
         }
 
         [Fact]
         public void TableAutoFitBehavior_fixed_gives_the_columns_their_widths_in_points()
         {
-            XmlNodeList columns = Select(Run("TableAutoFitFixed"), "//s:colspec");
+            // Undo gives back the proportional widths, Redo the widths in points.
+            XmlNodeList columns = Select(Run("TableAutoFitFixed", after: UndoThenRedo), "//s:colspec");
             Assert.Equal(new[] { "234.00pt", "234.00pt" }, columns.Cast<XmlNode>().Select(c => c.Attributes["colwidth"].Value));
         }
 

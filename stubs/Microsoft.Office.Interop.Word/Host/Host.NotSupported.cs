@@ -112,12 +112,10 @@ namespace Microsoft.Office.Interop.Word
     public partial class CellClass
     {
         float global::Microsoft.Office.Interop.Word.Cell.Height { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Cell.Shading { get { throw new global::System.NotSupportedException(); } }
     }
 
     public partial class CellsClass
     {
-        global::Microsoft.Office.Interop.Word.Shading global::Microsoft.Office.Interop.Word.Cells.Shading { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Cells.DistributeWidth() { throw new global::System.NotSupportedException(); }
     }
 

@@ -1,5 +1,5 @@
 // Stand-in for Word (in-memory host): the table, break and page-layout members the product's table commands call
-// (cells' predecessors, merging cells of several rows, row marks, auto-fit, selecting rows and columns, text
+// (cells' predecessors, merging cells of several rows, row marks, auto-fit, cell shading, selecting rows and columns, text
 // orientation, paragraph formats, sections and their breaks; a row's height as laid out; the borders of tables and cells; the settings of the Split Cells, Columns, Table Sort and Table
 // AutoFormat dialogs).
 using global::System;
@@ -39,6 +39,7 @@ namespace Microsoft.Office.Interop.Word
         {
             internal WdTextOrientation Orientation;
             internal WdCellVerticalAlignment VerticalAlignment;
+            internal WdColor Background = WdColor.wdColorAutomatic;
             // Merged into the cell above (Word's vertically merged cell continuing there): an empty cell left in its row.
             internal bool MergedAbove;
         }
@@ -64,6 +65,20 @@ namespace Microsoft.Office.Interop.Word
     public partial class CellClass
     {
         public WdCellVerticalAlignment VerticalAlignment { get { return TableLayout.Of(Model).VerticalAlignment; } set { TableLayout.Of(Model).VerticalAlignment = value; } }
+        public Shading Shading { get { return new CellShading(new[] { Model }); } }
+    }
+
+    /// <summary>The shading of cells: reading gives the first cell's background colour, setting it sets every cell's.</summary>
+    internal sealed class CellShading : Shading
+    {
+        private readonly IList<CellModel> cells;
+        internal CellShading(IList<CellModel> cells) { this.cells = cells; }
+
+        public WdColor BackgroundPatternColor
+        {
+            get { return cells.Count == 0 ? WdColor.wdColorAutomatic : TableLayout.Of(cells[0]).Background; }
+            set { foreach (var c in cells) TableLayout.Of(c).Background = value; }
+        }
     }
 
     public partial class CellsClass
@@ -105,6 +120,8 @@ namespace Microsoft.Office.Interop.Word
             get { return cells.Count == 0 ? WdCellVerticalAlignment.wdCellAlignVerticalTop : TableLayout.Of(cells[0]).VerticalAlignment; }
             set { foreach (var c in cells) TableLayout.Of(c).VerticalAlignment = value; }
         }
+
+        public Shading Shading { get { return new CellShading(cells); } }
     }
 
     public partial class RangeClass
