@@ -482,8 +482,13 @@ namespace AddIn.Tests
         [Fact]
         public void TableAutoFitBehavior_fixed_gives_the_columns_their_widths_in_points()
         {
-            // Undo gives back the proportional widths, Redo the widths in points.
-            XmlNodeList columns = Select(Run("TableAutoFitFixed", after: UndoThenRedo), "//s:colspec");
+            // The caret is put back in the first cell; Undo gives back the proportional widths, Redo the widths in points.
+            XmlNodeList columns = Select(Run("TableAutoFitFixed", after: doc =>
+            {
+                Word.Range cell = doc.Tables[1].Cell(1, 1).Range;
+                Assert.InRange(doc.ActiveWindow.Selection.Start, cell.Start, cell.End - 1);
+                UndoThenRedo(doc);
+            }), "//s:colspec");
             Assert.Equal(new[] { "234.00pt", "234.00pt" }, columns.Cast<XmlNode>().Select(c => c.Attributes["colwidth"].Value));
         }
 

@@ -197,9 +197,10 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
             // reselect the table, after the autofit has completed
             Word.Range oWordRange = GData.appObj.WrappedSelection.Range.Duplicate;
-            // The key code of the bookmark at the selection start is captured before the markup is
-            // removed, so the selection can be restored afterwards by key code and not by range.
-            int nCurrBkmk = XpressDocument.Bookmarks.getBookmarkInfoFromRangeStart(oWordRange.Start).KeyCode;
+            // The key code of the element the caret stands in (the last element bookmark before it;
+            // an end marker, where the caret sits in a cell, has key 0) is captured before the markup
+            // is removed, so the selection can be restored afterwards by key code and not by range.
+            int nCurrBkmk = XpressDocument.Bookmarks.GetPreviousKeyCode(oWordRange);
 
             try
             {
