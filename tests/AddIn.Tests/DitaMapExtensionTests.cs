@@ -198,6 +198,28 @@ namespace AddIn.Tests
             });
         }
 
+        [Theory]
+        [InlineData("DitaMapInsertTopicRef", "/map/topicref[@href='new.dita' and @format='dita']/reflabel[@href='new.dita']")]
+        // 045 writes a map reference as a topicref of the map format.
+        [InlineData("DitaMapInsertMapRef", "/map/topicref[@href='new.dita' and @format='ditamap']/reflabel[@href='new.dita']")]
+        [InlineData("DitaMapInsertTopicHead", "/map/topichead[@format='dita']/reflabel")]
+        public void InsertElement_on_the_ribbon_inserts_the_map_element_through_the_extension(string button, string inserted)
+        {
+            OnMap(path =>
+            {
+                Select(Current.XomRoot.SelectSingleNode("keydef"));
+                f.App.Selection.SetRange(f.App.Selection.End, f.App.Selection.End);
+                // A reference is typed in the extension's dialog; a topic heading shows none.
+                Answering(box =>
+                {
+                    Enter(box, "HrefTextBox", "new.dita");
+                    Click(box, "InsertAndCloseButton");
+                }, () => f.Host.AddIn.OnAction(f.Control(button)));
+
+                Assert.NotNull(Saved(path).SelectSingleNode(inserted));
+            });
+        }
+
         [Fact]
         public void InsertKey_on_the_ribbon_inserts_a_key_defined_by_a_keyword()
         {

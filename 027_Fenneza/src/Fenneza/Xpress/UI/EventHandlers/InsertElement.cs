@@ -305,7 +305,7 @@ namespace Fenneza.Xpress.UI.EventHandlers{
             if(externalMethodIdCall) {
                 StringBuilder bufElems= new StringBuilder();
                 int elemCount = 0;
-                // The Tag lists non-media element names joined by "/". The separator depends on
+                // The Tag lists non-media display names joined by "/". The separator depends on
                 // the position counter, so a skipped media entry at index 0 makes the string start
                 // with "/".
                 foreach (var c in list) {
@@ -313,7 +313,7 @@ namespace Fenneza.Xpress.UI.EventHandlers{
                     if(!c.IsLocalMedia){
                         if(elemCount > 1)
                             bufElems.Append("/");
-                        bufElems.Append(c.Name);
+                        bufElems.Append(xDoc.DataManager.LogicEngine.GetElementDisplayName(c.Name));
                     }//if
                 }
                 string initialElement = xDoc.DataManager.LogicEngine.GetElementDisplayName(insElem.Name);
