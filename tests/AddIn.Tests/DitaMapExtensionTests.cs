@@ -293,14 +293,14 @@ namespace AddIn.Tests
             // The ribbon hands the method no file name, so the reference is given in full.
             OnMap(path =>
             {
-                string topic = Path.Combine(Path.GetDirectoryName(path), "intro.xml");
+                string topic = Path.Combine(Path.GetDirectoryName(path), "intro.dita");
                 File.WriteAllText(topic, "<topic id=\"intro\"><title>Introduction</title></topic>");
                 Select(Current.XomRoot.SelectSingleNode("topicref"));
                 f.Host.AddIn.OnAction(f.Control("DitaMapOpenElement"));
 
                 Assert.Equal(topic, Current.DocFilePath);
                 Assert.Equal("intro", Current.XomRoot.SelectSingleNode("/topic/@id").Value);
-            }, "<map><topicref href=\"{dir}/intro.xml\" /></map>");
+            }, "<map><topicref href=\"{dir}/intro.dita\" /></map>");
         }
 
         [Fact]

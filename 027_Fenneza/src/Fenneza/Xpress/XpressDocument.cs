@@ -1049,7 +1049,7 @@ namespace Fenneza.Xpress
             try
             {
                 string expressDocumentPath = oDoc.FullName;
-                this.DocFilePath = string.Format(CultureInfo.InvariantCulture, @"{0}\{1}", oDoc.Path, oDoc.Name);
+                this.DocFilePath = Path.Combine(oDoc.Path, oDoc.Name);
 
                 // hack for converting text file
                 // saveas does not work if there is NOT an xml content and there is no headers and footers in the document
@@ -1061,13 +1061,13 @@ namespace Fenneza.Xpress
                 {
                     DateTime dateTime = DateTime.Now;
                     int hash = dateTime.GetHashCode();
-                    string tempDir = Fenneza.Xpress.GlobalData.GData.TempDirectory + "\\" + hash.ToString(CultureInfo.InvariantCulture);
+                    string tempDir = Path.Combine(Fenneza.Xpress.GlobalData.GData.TempDirectory, hash.ToString(CultureInfo.InvariantCulture));
                     Directory.CreateDirectory(tempDir);
-                    oTmpFile = tempDir + "\\" + sTempFile;
+                    oTmpFile = Path.Combine(tempDir, sTempFile);
                 }
                 else
                 {
-                    oTmpFile = Fenneza.Xpress.GlobalData.GData.TempDirectory + "\\" + sTempFile;
+                    oTmpFile = Path.Combine(Fenneza.Xpress.GlobalData.GData.TempDirectory, sTempFile);
                 }
 
                 // Unless keepOldDoc, the source Word document is closed without saving. Saved is
