@@ -72,24 +72,6 @@ namespace AddIn.Tests
             return saved;
         }
 
-        /// <summary>Runs the action while answering each modal window it shows (a dialog, a message box) as a user would.</summary>
-        private static void Answering(Action<Form> answer, Action action)
-        {
-            object seen = new object();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (sender, e) =>
-                {
-                    Form box = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && form.Visible);
-                    if (box == null || ReferenceEquals(box.Tag, seen)) return;
-                    box.Tag = seen;
-                    answer(box);
-                };
-                timer.Start();
-                action();
-            }
-        }
-
         private static void Enter(Form box, string textBox, string text)
         {
             box.Controls.Find(textBox, true).Single().Text = text;
@@ -98,12 +80,7 @@ namespace AddIn.Tests
         /// <summary>Clicks the button of that name or text (a message box's Yes).</summary>
         private static void Click(Form box, string button)
         {
-            box.Controls.Find(button, true).Concat(All(box).Where(c => c.Text.Replace("&", string.Empty) == button)).OfType<Button>().First().PerformClick();
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+            box.Controls.Find(button, true).Concat(StructureCommandTests.Controls(box).Where(c => c.Text.Replace("&", string.Empty) == button)).OfType<Button>().First().PerformClick();
         }
 
         private static void Select(XmlNode node)
@@ -140,7 +117,7 @@ namespace AddIn.Tests
             OnMap(path =>
             {
                 Select(Current.XomRoot.SelectSingleNode("topicref"));
-                Answering(box =>
+                StructureCommandTests.Answering(box =>
                 {
                     Enter(box, "navTitleTextBox", "Introduction");
                     Click(box, "okBtn");
@@ -185,7 +162,7 @@ namespace AddIn.Tests
             {
                 Select(Current.XomRoot.SelectSingleNode("keydef"));
                 f.App.Selection.SetRange(f.App.Selection.End, f.App.Selection.End);
-                Answering(box =>
+                StructureCommandTests.Answering(box =>
                 {
                     Enter(box, "keydefTextBox", "guide");
                     Enter(box, "HrefTextBox", "guide.dita");
@@ -210,7 +187,7 @@ namespace AddIn.Tests
                 Select(Current.XomRoot.SelectSingleNode("keydef"));
                 f.App.Selection.SetRange(f.App.Selection.End, f.App.Selection.End);
                 // A reference is typed in the extension's dialog; a topic heading shows none.
-                Answering(box =>
+                StructureCommandTests.Answering(box =>
                 {
                     Enter(box, "HrefTextBox", "new.dita");
                     Click(box, "InsertAndCloseButton");
@@ -226,7 +203,7 @@ namespace AddIn.Tests
             OnMap(path =>
             {
                 Select(Current.XomRoot.SelectSingleNode("keydef"));
-                Answering(box =>
+                StructureCommandTests.Answering(box =>
                 {
                     Enter(box, "keydefTextBox", "version");
                     Enter(box, "keywordTextBox", "2.0");
@@ -245,7 +222,7 @@ namespace AddIn.Tests
             OnMap(path =>
             {
                 Select(Current.XomRoot.SelectSingleNode("topicref"));
-                Answering(box =>
+                StructureCommandTests.Answering(box =>
                 {
                     if (box.GetType().Name == "ChooseReferenceType")
                     {
@@ -268,7 +245,7 @@ namespace AddIn.Tests
             OnMap(path =>
             {
                 Select(Current.XomRoot.SelectSingleNode("topicref[2]"));
-                Answering(box =>
+                StructureCommandTests.Answering(box =>
                 {
                     if (box.GetType().Name == "ChooseReferenceType")
                     {

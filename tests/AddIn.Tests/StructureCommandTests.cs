@@ -313,7 +313,7 @@ namespace AddIn.Tests
 
         /// <summary>Runs the action while answering each modal window it shows (a message box, a file dialog) as a
         /// user would: the answer given is called once with each window.</summary>
-        private static void Answering(Action<System.Windows.Forms.Form> answer, Action action)
+        internal static void Answering(Action<System.Windows.Forms.Form> answer, Action action)
         {
             object seen = new object();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -335,7 +335,7 @@ namespace AddIn.Tests
             }
         }
 
-        private static IEnumerable<System.Windows.Forms.Control> Controls(System.Windows.Forms.Control parent)
+        internal static IEnumerable<System.Windows.Forms.Control> Controls(System.Windows.Forms.Control parent)
         {
             return parent.Controls.Cast<System.Windows.Forms.Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
         }
