@@ -23,15 +23,16 @@ namespace AddIn.Tests
             f = fixture;
         }
 
-        /// <summary>A copy of the sample opened in the Word stand-in, the caret at the start of the paragraph whose
-        /// text begins with the text given.</summary>
-        private Word.Document Open(string caretAt, string afterTitle = "")
+        /// <summary>A copy of the sample (of the document type of the namespace given) opened in the Word stand-in, the
+        /// caret at the start of the paragraph whose text begins with the text given.</summary>
+        private Word.Document Open(string caretAt, string afterTitle = "", string type = "urn:xpressauthor:sample")
         {
             f.OpenSampleBehindLicenceCheck();
             string dir = Path.Combine(Path.GetTempPath(), "structure-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             file = Path.Combine(dir, "Structure.xml");
-            File.WriteAllText(file, File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml")).Replace("</title>", "</title>" + afterTitle));
+            File.WriteAllText(file, File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml")).Replace("</title>", "</title>" + afterTitle)
+                .Replace("\"urn:xpressauthor:sample\"", "\"" + type + "\""));
             object path = file;
             f.App.Documents.Open(ref path);
             Word.Document doc = f.App.ActiveDocument;
@@ -436,8 +437,11 @@ namespace AddIn.Tests
         [Fact]
         public void ToggleEmpty_gives_the_empty_style_the_configured_look_and_back()
         {
-            Word.Document doc = Open("The last");
+            // The sample type keeps a Word copy of its documents (EnableOpenDocxSupport), where ToggleEmpty is off; the
+            // type whose empty places the caret skips has it.
+            Word.Document doc = Open("The last", type: "urn:xpressauthor:sample:skipempties");
             var addIn = f.Host.AddIn;
+            Assert.True(addIn.GetEnabled(f.Control("ToggleEmpty")), "ToggleEmpty is disabled");
             object name = "Empty";
             Word.Style empty = doc.Styles.Item(ref name);
             var normal = new object[] { empty.ParagraphFormat.LineSpacing, empty.ParagraphFormat.LineSpacingRule, empty.Shading.BackgroundPatternColor };

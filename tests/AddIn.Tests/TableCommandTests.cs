@@ -263,6 +263,34 @@ namespace AddIn.Tests
             Assert.Equal("true", Select(saved, "//s:table")[0].Attributes["pagebreak"].Value);
         }
 
+        [Theory]
+        [InlineData("InsertPageBreak", "RemovePageBreak", "pagebreak")]
+        [InlineData("InsertColumnBreak", "RemoveColumnBreak", "columnbreak")]
+        [InlineData("InsertSectionBreak", "RemoveSectionBreak", "sectionbreak")]
+        public void A_break_inserted_on_an_element_where_empties_are_out_of_reach_is_removed_there(string insert, string remove, string attribute)
+        {
+            // A document of the sample type whose empty places the caret skips (DocConfig EmptiesInaccessible): the caret
+            // in the title puts the break on the paragraph after it, and the caret in that paragraph takes it off.
+            string inserted = null;
+            XmlDocument saved = Run(insert, -1, -10, after: doc =>
+            {
+                XmlDocument first = new XmlDocument();
+                first.Load(Fenneza.Xpress.ActiveDocControl.Instance.CurrentXpressDoc.DocFilePath);
+                inserted = Paragraph(first, "p1").GetAttribute(attribute);
+                doc.ActiveWindow.Selection.SetRange(ParagraphStart(doc) + 5, ParagraphStart(doc) + 5);
+                Assert.True(f.Host.AddIn.GetEnabled(f.Control(remove)), remove + " is disabled");
+                f.Host.AddIn.OnAction(f.Control(remove));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+            }, edit: sample => sample.Replace("\"urn:xpressauthor:sample\"", "\"urn:xpressauthor:sample:skipempties\""));
+            Assert.Equal("true", inserted);
+            Assert.Equal("false", Paragraph(saved, "p1").GetAttribute(attribute));
+        }
+
+        private static XmlElement Paragraph(XmlDocument saved, string id)
+        {
+            return saved.DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.GetAttribute("id") == id);
+        }
+
         [Fact]
         public void InsertColumnBreak_between_elements_puts_a_column_break_on_the_next_one()
         {

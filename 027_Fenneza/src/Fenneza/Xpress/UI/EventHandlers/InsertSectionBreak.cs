@@ -556,6 +556,9 @@ namespace Fenneza.Xpress.UI.EventHandlers
                         restore_start = GData.appObj.WrappedSelection.Start;
                         restore_end = GData.appObj.WrappedSelection.End;
 
+                        // Word reports this move as a selection change, whose skip-empty handling would
+                        // put the caret out of the empty again, onto the next element.
+                        xDoc.SelectionChangedEvent.ProcessForSkipEmpty = SelectionChangedEvent.ProcessEmptyFlag.DontProcess;
                         GData.appObj.WrappedSelection.Start = emptyBkNext.Start;
                         xDoc.CurrentKeyCode = 0;
                         restoreSelection = true;
