@@ -704,6 +704,8 @@ namespace AddIn.Tests
                 f.Host.AddIn.OnToggleAction(f.Control("ToggleCommentsPane"), true);
                 Assert.Equal(Word.WdSpecialPane.wdPaneComments, f.App.ActiveWindow.View.SplitSpecial);
 
+                // The handler takes no second click within 5 ms of the last (XpressEventHandler), as a user's would not be.
+                System.Threading.Thread.Sleep(20);
                 f.Host.AddIn.OnToggleAction(f.Control("ToggleCommentsPane"), false);
                 Assert.NotEqual(Word.WdSpecialPane.wdPaneComments, f.App.ActiveWindow.View.SplitSpecial);
             });
