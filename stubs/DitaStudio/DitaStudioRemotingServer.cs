@@ -157,9 +157,12 @@ namespace DitaStudio
             ExceptionsReceived.Add(message + ": " + e.Message);
         }
 
+        /// <summary>
+        /// Whether the XML handed (the document the editor opens) is the contents of a document opened here.
+        /// </summary>
         public bool DocumentOpenInDitaStudio(string documentContents)
         {
-            return OpenDocuments.Contains(documentContents);
+            return OpenDocuments.Exists(file => File.ReadAllText(file) == documentContents);
         }
 
         private string FindFile(string id)

@@ -265,11 +265,8 @@ namespace Fenneza.Xpress.GlobalData
             IConditionMapper conditionMatching = null;
             if(!string.IsNullOrEmpty(nsm.mapperAssembly) && !string.IsNullOrEmpty(nsm.mapperClass))
             {
-                string appPath = Assembly.GetExecutingAssembly().Location;
-                // Keeps the trailing backslash, so the matcher assembly is resolved in the folder
-                // of this assembly.
-                appPath = appPath.Substring(0, appPath.LastIndexOf("\\", StringComparison.Ordinal) + 1);
-                appPath = appPath + nsm.mapperAssembly;
+                // The matcher assembly is resolved in the folder of this assembly.
+                string appPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), nsm.mapperAssembly);
                 // The .dll suffix is optional in configuration: "Matcher" and "Matcher.dll" both
                 // load "Matcher.dll".
                 if (!appPath.EndsWith(".dll", StringComparison.OrdinalIgnoreCase))
