@@ -23,17 +23,22 @@ namespace AddIn.Tests
             f = fixture;
         }
 
-        [Fact]
-        public void AssignPortionmarks_shows_the_classification_before_the_summary()
+        [Theory]
+        [InlineData(" classification=\"S\"", "(S) ")]
+        // Unclassified, the summary reaches 028 with its declared classification empty (the core hands every declared
+        // attribute): no mark.
+        [InlineData("", "")]
+        public void AssignPortionmarks_shows_the_classification_before_the_summary(string classification, string mark)
         {
-            string path = Copy("</title>", "</title><summary classification=\"S\">In short.</summary>");
+            string path = Copy("</title>", "</title><summary" + classification + ">In short.</summary>");
             Word.Document doc = Open(path);
             try
             {
                 f.Host.AddIn.OnAction(f.Control("AssignPortionmarks"));
 
                 // The field the add-in put before the summary's text shows the classification.
-                Assert.Matches(@"\(S\)\s+In short\.", doc.Content.Text);
+                string summary = doc.Content.Text.Split('\r').Single(line => line.Contains("In short."));
+                Assert.Equal(mark + "In short.", System.Text.RegularExpressions.Regex.Replace(summary, @"\s+", " ").Trim());
                 // Saved, the element holds its own text: the core skips the mark (field and no-break space) by Word's positions.
                 f.Host.AddIn.OnAction(f.Control("DocumentSave"));
                 Assert.Equal("In short.", Saved(path).SelectSingleNode("//*[local-name()='summary']").InnerText);
