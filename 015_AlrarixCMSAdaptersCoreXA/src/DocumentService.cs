@@ -571,6 +571,24 @@ namespace Alrarix.CMSAdapters.Core.XA
             var isXml = Path.GetExtension(filePath).Equals(".xml", StringComparison.OrdinalIgnoreCase)
                 || (!isLocal && SpecializationService.GetInstance().ContentManager.ReferenceManager.GetContentInfo(documentUrn).ContentType == ContentTypes.XML);
             contentType = isXml ? "text/xml" : new MemoryStream(data).GetMimeType();
+            var xmlComponentInfo = componentInfo as XmlComponentInfo;
+            if (isXml && xmlComponentInfo != null && !string.IsNullOrEmpty(xmlComponentInfo.XPath))
+            {
+                // The fragment names one element by its id (DITA's "topic/element" by the part after the '/'): that
+                // element, the first of the id without a conref of its own.
+                var document = new XmlDocument();
+                document.LoadWithOutExternalResources(filePath);
+                var id = xmlComponentInfo.XPath.Substring(xmlComponentInfo.XPath.LastIndexOf('/') + 1);
+                var element = document.DocumentElement.SelectNodes("//*[@id]").OfType<XmlElement>()
+                    .FirstOrDefault(e => e.GetAttribute("id") == id && !e.HasAttribute("conref"));
+                if (element == null)
+                {
+                    Trace.WriteLine("No element " + id + " in " + documentUrn);
+                    contentType = null;
+                    return null;
+                }
+                data = System.Text.Encoding.UTF8.GetBytes(element.OuterXml);
+            }
             return new MemoryStream(data);
         }
 

@@ -32,6 +32,7 @@ namespace AddIn.Tests
         private static PublishingServer server;
         private static string topicUrn;
         private static string deckUrn;
+        private static string valveUrn;
         private readonly AddInFixture f;
 
         public CmsJoinTests(AddInFixture fixture)
@@ -47,6 +48,7 @@ namespace AddIn.Tests
                 engine.AddUser("alice", "secret");
                 var store = engine.AddObjectStore("OS1");
                 engine.AddDocument(store, "/Docs", "pumps.dita", "Document", "text/xml", Encoding.UTF8.GetBytes("<topic id=\"pumps\"><title>Pumps</title></topic>"), true, "alice");
+                engine.AddDocument(store, "/Docs", "valve.dita", "Document", "text/xml", Encoding.UTF8.GetBytes("<topic id=\"valve\"><title>Valve</title><body><p id=\"v1\">Open the valve.</p><p id=\"v2\">Close the valve.</p></body></topic>"), true, "alice");
                 engine.AddDocument(store, "/Docs", "deck.pptx", "Document", "application/vnd.ms-powerpoint", new byte[] { 80, 75, 3, 4 }, true, "alice");
                 server = new PublishingServer();
                 server.Users["qpp"] = "pw";
@@ -60,6 +62,7 @@ namespace AddIn.Tests
                 var items = model.ResultItems.Cast<ResultViewFileItem>().ToList();
                 topicUrn = items.Single(i => i.Name == "pumps.dita").Urn;
                 deckUrn = items.Single(i => i.Name == "deck.pptx").Urn;
+                valveUrn = items.Single(i => i.Name == "valve.dita").Urn;
             }
         }
 
@@ -85,6 +88,28 @@ namespace AddIn.Tests
 
             Assert.Equal("topic", topic.LocalName);
             Assert.Equal("Pumps", topic.SelectSingleNode("title").InnerText);
+        }
+
+        [Fact]
+        public void A_conref_to_one_paragraph_of_a_CMS_topic_shows_that_paragraph()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "conref-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            object path = Path.Combine(dir, "h31Procedure.xml");
+            File.WriteAllText((string)path, "<topic id=\"procedure\"><title>Procedure</title><body><p conref=\"" + valveUrn + "#v2\"/></body></topic>");
+            Word.Document doc = f.App.Documents.Open(ref path);
+            try
+            {
+                // ResolveReferences hands the reference to DocumentService.download, which answers the element its
+                // fragment names.
+                Assert.Equal("Close the valve.", Current.ExportedRootClean.SelectSingleNode("body/p").InnerText);
+            }
+            finally
+            {
+                object save = false, missing = Type.Missing;
+                doc.Close(ref save, ref missing, ref missing);
+                Directory.Delete(dir, true);
+            }
         }
 
         [Fact]
