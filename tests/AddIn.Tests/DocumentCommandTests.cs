@@ -792,15 +792,16 @@ namespace AddIn.Tests
         public void SaveToRepository_uploads_the_document_to_the_CMS()
         {
             // The HTTP CMS stand-in, on the address of the button's url token.
-            using (var server = new FennezaCmsServer.CmsServer(null, null, 8090))
+            using (var server = new FennezaCmsServer.CmsServer("author", "pump-room", 8090))
             {
                 server.Start();
                 OnCopy(copy =>
                 {
-                    // The adapter then opens the CMS's answer (the document's address) in the browser: under Mono here
-                    // that start fails (no handler for the address), which the adapter reports in a message box.
-                    using (WhenShown("MessageBoxForm", box => box.Close()))
-                        f.Host.AddIn.OnAction(f.Control("SaveToRepository"));
+                    // The user logs in (the button's loginUrl token); the adapter then opens the CMS's answer (the
+                    // document's address) in the browser: under Mono here that start fails (no handler for the address),
+                    // and the add-in shows a message box.
+                    StructureCommandTests.Answering(box => StructureCommandTests.LogIn(box, "author", "pump-room"),
+                        () => f.Host.AddIn.OnAction(f.Control("SaveToRepository")));
 
                     var stored = Assert.Single(server.Documents);
                     Assert.Equal(Elements(Load(copy)), Elements(LoadXml(stored.Value)));

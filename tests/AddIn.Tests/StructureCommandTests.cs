@@ -481,15 +481,57 @@ namespace AddIn.Tests
         public void ReplaceElement_downloads_the_referenced_paragraph_again()
         {
             // The HTTP CMS stand-in, on the address AppConfig's ResolveReferences sends to the 029 adapter.
-            using (var server = new FennezaCmsServer.CmsServer(null, null, 8090))
+            using (var server = new FennezaCmsServer.CmsServer("author", "pump-room", 8090))
             {
                 server.Start();
                 server.Documents["u1"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c1\">Fetched text.</p>";
-                Word.Document doc = Open("Sample", "<p id=\"r1\" conref=\"" + server.DownloadUrl("u1") + "\">Old text.</p>");
+                Word.Document doc = null;
+                Answering(box => LogIn(box, "author", "pump-room"), () => doc = Open("Sample", "<p id=\"r1\" conref=\"" + server.DownloadUrl("u1") + "\">Old text.</p>"));
                 server.Documents["u1"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c1\">Changed text.</p>";
                 f.Host.AddIn.OnAction(f.Control("RefreshReferences"));
                 Assert.Equal("title:Sample document p#r1:Changed text. p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
             }
+        }
+
+        [Fact]
+        public void A_CMS_reference_asks_for_a_login_and_refuses_a_wrong_password()
+        {
+            // The HTTP CMS stand-in asking for a user, on the address of AppConfig's ResolveReferences entry and its loginUrl.
+            using (var server = new FennezaCmsServer.CmsServer("h31-reviewer", "valve-room", 8090))
+            {
+                server.Start();
+                server.Documents["u2"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c2\">Fetched after the login.</p>";
+                var seen = new List<string>();
+                string password = "wrong";
+                Word.Document doc = null;
+                Answering(box =>
+                {
+                    seen.Add(box is Fenneza.Xpress.CMS.Login ? "Login" : box.Text);
+                    LogIn(box, "h31-reviewer", password);
+                    if (box is Fenneza.Xpress.CMS.Login) password = "valve-room";
+                }, () => doc = Open("Sample", "<p id=\"r2\" conref=\"" + server.DownloadUrl("u2") + "\"/>"));
+                // The wrong password is refused (a login another test's CMS took is refused first) and asked again.
+                Assert.Equal(new[] { "Login", "Login Information", "Login" }, seen.Skip(seen.Count - 3));
+                Assert.Equal(1, server.Logins);
+                Assert.Contains("Fetched after the login.", doc.Content.Text);
+                SaveAndClose(doc);
+            }
+        }
+
+        /// <summary>Answers a window of the HTTP CMS adapter (029) as a user would: its login form with the user and
+        /// password given, the box telling that the CMS refused a login (also one the adapter remembers from another CMS)
+        /// with Retry; another window is closed.</summary>
+        internal static void LogIn(System.Windows.Forms.Form box, string user, string password)
+        {
+            var login = box as Fenneza.Xpress.CMS.Login;
+            if (login == null)
+            {
+                Click(box, "Retry");
+                return;
+            }
+            login.Controls["userName"].Text = user;
+            login.Controls["password"].Text = password;
+            ((System.Windows.Forms.Button)login.Controls["ok"]).PerformClick();
         }
     }
 }
