@@ -186,6 +186,15 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void InsertElement_on_the_title_where_empties_are_out_of_reach_puts_the_paragraph_after_it()
+        {
+            // The type whose empty places the caret skips moves into the empty slot after the title to insert there.
+            Word.Document doc = Open("Sample document", type: "urn:xpressauthor:sample:skipempties");
+            f.Host.AddIn.OnAction(f.Control("InsertParagraph"));
+            Assert.Equal("title:Sample document p#new@en: p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+        }
+
+        [Fact]
         public void InsertElement_with_goto_Previous_puts_it_before_the_current_one()
         {
             Word.Document doc = Open("The last");

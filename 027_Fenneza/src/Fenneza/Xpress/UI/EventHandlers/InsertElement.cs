@@ -125,6 +125,9 @@ namespace Fenneza.Xpress.UI.EventHandlers{
                     Bookmark nextEmptyBookmark = xDoc.Bookmarks.getNextEmptyBookmark(origKeyCode);
                     origPos1 = GData.GData.appObj.WrappedSelection.Start;
                     origPos2 = GData.GData.appObj.WrappedSelection.End;
+                    // Word reports this move as a selection change, whose skip-empty handling would
+                    // put the caret out of the empty again, onto the next element.
+                    xDoc.SelectionChangedEvent.ProcessForSkipEmpty = SelectionChangedEvent.ProcessEmptyFlag.DontProcess;
                     GData.GData.appObj.WrappedSelection.Start = nextEmptyBookmark.Start;
                     xDoc.CurrentKeyCode = 0;
                     xDoc.RefreshCurrentSD();
