@@ -14,19 +14,9 @@ namespace XA.EI.CrossReferences
     internal class UpdateReferencesHandler
     {
         /// <summary>
-        /// Target instance
-        /// </summary>
-        private ITarget Target;
-
-        /// <summary>
         /// Xml Root instance
         /// </summary>
         private XmlNode XomRoot;
-
-        /// <summary>
-        /// ResolveReference delegate
-        /// </summary>
-        private ResolveReference resolveReference = Utils.delegateService.resolveReference;
 
         /// <summary>
         /// GetExportedNode delegate
@@ -105,25 +95,15 @@ namespace XA.EI.CrossReferences
                 if (xomCurrentNode.Attributes["synctargettext"] != null &&
                     xomCurrentNode.Attributes["synctargettext"].Value == "false")
                 {
-                    // An unresolvable reference leaves its shading unchanged.
-                    this.Target = this.resolveReference(xomCurrentNode);
-
-                    if (this.Target != null)
+                    if (this.GetTarget(xomCurrentNode) == null)
                     {
-                        XmlNode XmlNodetarget = XomRoot.SelectSingleNode(
-                            this.Target.TargetElementXPath,
-                            Utils.GetNameSpaceManager(xomCurrentNode));
-
-                        if (XmlNodetarget == null)
-                        {
-                            // Red marks a reference whose target XPath finds nothing. Transparent
-                            // clears red left by an earlier check.
-                            this.shadeRegion(new XmlNode[] { xomCurrentNode }, Color.Red, true);
-                        }
-                        else
-                        {
-                            this.shadeRegion(new XmlNode[] { xomCurrentNode }, Color.Transparent, true);
-                        }
+                        // Red marks a reference whose target is gone. Transparent clears red left
+                        // by an earlier check.
+                        this.shadeRegion(new XmlNode[] { xomCurrentNode }, Color.Red, true);
+                    }
+                    else
+                    {
+                        this.shadeRegion(new XmlNode[] { xomCurrentNode }, Color.Transparent, true);
                     }
                 }
 
@@ -138,6 +118,20 @@ namespace XA.EI.CrossReferences
             {
                 this.UpdateAllReferenceInternal(XomRoot);
             }
+        }
+
+        /// <summary>
+        /// The target of a reference: the element whose id its href names, as the delete handling
+        /// finds it (the href holds the id that Insert's getReferenceId gives).
+        /// </summary>
+        /// <param name="xomReference">Reference node</param>
+        /// <returns>the target, or null when it is gone</returns>
+        private XmlNode GetTarget(XmlNode xomReference)
+        {
+            return this.XomRoot.SelectSingleNode(
+                "/descendant::*[@" + XA.EI.CrossReferences.XmlDataProvider.LoadedEIConfiguration.IDAttributeNameForXmlNode +
+                "='" + Utils.GetIdFromHref(xomReference) + "']",
+                Utils.GetNameSpaceManager(xomReference));
         }
 
         /// <summary>
@@ -159,22 +153,13 @@ namespace XA.EI.CrossReferences
 
             foreach (XmlNode XmlNodeEmp in nodes)
             {
-                this.Target = this.resolveReference(XmlNodeEmp);
-
-                if (this.Target != null)
+                if (this.GetTarget(XmlNodeEmp) == null)
                 {
-                    XmlNode XmlNodetarget = XomRoot.SelectSingleNode(
-                        this.Target.TargetElementXPath,
-                        Utils.GetNameSpaceManager(XmlNodeEmp));
-
-                    if (XmlNodetarget == null)
-                    {
-                        this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Red, true);
-                    }
-                    else
-                    {
-                        this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Transparent, true);
-                    }
+                    this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Red, true);
+                }
+                else
+                {
+                    this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Transparent, true);
                 }
             }
 
@@ -207,97 +192,89 @@ namespace XA.EI.CrossReferences
             XmlNode XmlNodeEmp,
         bool selectNodeRequired)
         {
-            // Target is overwritten on every call and holds only the last resolved reference.
-            this.Target = this.resolveReference(XmlNodeEmp);
-
-            if (this.Target != null)
+            // Returns before any shading or text change when this check fails.
+            if (!Utils.IsInvAccessExternalNotPresent(XmlNodeEmp, null))
             {
-                // Returns before any shading or text change when this check fails.
-                if (!Utils.IsInvAccessExternalNotPresent(XmlNodeEmp, null))
+                return;
+            }
+
+            XmlNode XmlNodetarget = this.GetTarget(XmlNodeEmp);
+
+            if (XmlNodetarget != null)
+            {
+                this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Transparent, true);
+
+                // update the linktext attribute
+                string LinkText = string.Empty;
+                // The reference-type attribute must be present; its Value is read without a
+                // null check.
+                var refTypeValue = XmlNodeEmp.Attributes[
+                        XA.EI.CrossReferences.XmlDataProvider.LoadedEIConfiguration
+                        .RefTypeAttributeIdentifier].Value.ToString();
+
+                // Case-insensitive here. An unknown type leaves LinkText empty, so no rewrite
+                // happens.
+                if (refTypeValue.Equals("Paragraph number", System.StringComparison.OrdinalIgnoreCase))
                 {
-                    return;
+                    LinkText = Utils.GetUtils().GetListIndex(XmlNodetarget, this.getNodeProperties, this.exportedNode);
+                }
+                else if (refTypeValue.Equals("Page number", StringComparison.OrdinalIgnoreCase))
+                {
+                    LinkText = this.getPageNumber(XmlNodetarget);
+                }
+                else if (refTypeValue.Equals("Text", StringComparison.OrdinalIgnoreCase))
+                {
+                    LinkText = Utils.GetNodeValueOfCurrent(XomRoot, XmlNodetarget, this.exportedNode(XmlNodetarget), this.getNodeProperties);
+                }
+                
+                var linkTextInXomRoot = string.Empty;
+                XmlNode exportedNode = this.exportedNode(XmlNodeEmp);
+                // The current link text is the first descendant text node of the exported
+                // reference.
+                XmlNode exprtnode = exportedNode.SelectSingleNode("descendant::text()");
+
+                if (exprtnode != null)
+                {
+                    linkTextInXomRoot = exprtnode.Value;
                 }
 
-                XmlNode XmlNodetarget = XomRoot.SelectSingleNode(
-                        this.Target.TargetElementXPath,
-                        Utils.GetNameSpaceManager(XmlNodeEmp));
-
-                if (XmlNodetarget != null)
+                // Rewrites only when both texts are non-empty and differ, so an empty target
+                // text never blanks a link.
+                if (LinkText != string.Empty && linkTextInXomRoot != string.Empty && linkTextInXomRoot != LinkText)
                 {
-                    this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Transparent, true);
-
-                    // update the linktext attribute
-                    string LinkText = string.Empty;
-                    // The reference-type attribute must be present; its Value is read without a
-                    // null check.
-                    var refTypeValue = XmlNodeEmp.Attributes[
-                            XA.EI.CrossReferences.XmlDataProvider.LoadedEIConfiguration
-                            .RefTypeAttributeIdentifier].Value.ToString();
-
-                    // Case-insensitive here. An unknown type leaves LinkText empty, so no rewrite
-                    // happens.
-                    if (refTypeValue.Equals("Paragraph number", System.StringComparison.OrdinalIgnoreCase))
+                    try
                     {
-                        LinkText = Utils.GetUtils().GetListIndex(XmlNodetarget, this.getNodeProperties, this.exportedNode);
+                        // The read-only attribute must be removed before the text is assigned;
+                        // it is set again below.
+                        Utils.RemoveReadonlyAttribute(XmlNodeEmp);
+
+                        this.selectNode(XmlNodeEmp);
+
+                        // Setting InnerText on a clone yields escaped markup from InnerXml,
+                        // e.g. "A & B" becomes "A &amp; B", without editing the live node.
+                        XmlNode xmlnodeSingleEmphasis = XmlNodeEmp.Clone();
+                        xmlnodeSingleEmphasis.InnerText = LinkText;
+
+                        this.assignTextNode(XmlNodeEmp, xmlnodeSingleEmphasis.InnerXml, TriValue.False);
+                        
+                        // Selects the first synced cross-reference in the document that lacks
+                        // a read-only attribute, which need not be XmlNodeEmp.
+                        string XpathForSelectNode = "/descendant::*" +
+                        "[local-name()" +
+                        "='" + XA.EI.CrossReferences.XmlDataProvider.LoadedEIConfiguration.CrossReferenceNodeName + "'][@synctargettext='true' and not(@*[local-name()='" + READONLYSTRING + "'])]";
+
+                        XmlNode xmlNodeToBeSelected = this.XomRoot.SelectSingleNode(XpathForSelectNode);
+                        Utils.SetReadOnlyAttributeOnEmphasis(xmlNodeToBeSelected);
                     }
-                    else if (refTypeValue.Equals("Page number", StringComparison.OrdinalIgnoreCase))
+                    catch
                     {
-                        LinkText = this.getPageNumber(XmlNodetarget);
-                    }
-                    else if (refTypeValue.Equals("Text", StringComparison.OrdinalIgnoreCase))
-                    {
-                        LinkText = Utils.GetNodeValueOfCurrent(XomRoot, XmlNodetarget, this.exportedNode(XmlNodetarget), this.getNodeProperties);
-                    }
-                    
-                    var linkTextInXomRoot = string.Empty;
-                    XmlNode exportedNode = this.exportedNode(XmlNodeEmp);
-                    // The current link text is the first descendant text node of the exported
-                    // reference.
-                    XmlNode exprtnode = exportedNode.SelectSingleNode("descendant::text()");
-
-                    if (exprtnode != null)
-                    {
-                        linkTextInXomRoot = exprtnode.Value;
-                    }
-
-                    // Rewrites only when both texts are non-empty and differ, so an empty target
-                    // text never blanks a link.
-                    if (LinkText != string.Empty && linkTextInXomRoot != string.Empty && linkTextInXomRoot != LinkText)
-                    {
-                        try
-                        {
-                            // The read-only attribute must be removed before the text is assigned;
-                            // it is set again below.
-                            Utils.RemoveReadonlyAttribute(XmlNodeEmp);
-
-                            this.selectNode(XmlNodeEmp);
-
-                            // Setting InnerText on a clone yields escaped markup from InnerXml,
-                            // e.g. "A & B" becomes "A &amp; B", without editing the live node.
-                            XmlNode xmlnodeSingleEmphasis = XmlNodeEmp.Clone();
-                            xmlnodeSingleEmphasis.InnerText = LinkText;
-
-                            this.assignTextNode(XmlNodeEmp, xmlnodeSingleEmphasis.InnerXml, TriValue.False);
-                            
-                            // Selects the first synced cross-reference in the document that lacks
-                            // a read-only attribute, which need not be XmlNodeEmp.
-                            string XpathForSelectNode = "/descendant::*" +
-                            "[local-name()" +
-                            "='" + XA.EI.CrossReferences.XmlDataProvider.LoadedEIConfiguration.CrossReferenceNodeName + "'][@synctargettext='true' and not(@*[local-name()='" + READONLYSTRING + "'])]";
-
-                            XmlNode xmlNodeToBeSelected = this.XomRoot.SelectSingleNode(XpathForSelectNode);
-                            Utils.SetReadOnlyAttributeOnEmphasis(xmlNodeToBeSelected);
-                        }
-                        catch
-                        {
-                        }
                     }
                 }
-                else
-                {
-                    // The target XPath no longer matches, so the reference is shaded red.
-                    this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Red, true);
-                }
+            }
+            else
+            {
+                // The target is gone, so the reference is shaded red.
+                this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Red, true);
             }
         }
     }

@@ -126,10 +126,11 @@ namespace AddIn.Tests
 
                 // What the core does with a link dropped on the map: the method its schema names for the element.
                 string handler = xDoc.DataManager.getElementDef(xDoc.XomRoot).LinkDropHandlerID;
-                var before = xDoc.XomRoot.SelectNodes("topicref").Cast<XmlElement>().ToList();
+                var before = xDoc.XomRoot.SelectNodes("//topicref").Cast<XmlElement>().ToList();
                 ActiveDocControl.ei.InvokeExternalMethod(handler, xDoc, null, new Hashtable { { "Tag", topicUrn } }, false, true);
 
-                XmlElement dropped = xDoc.XomRoot.SelectNodes("topicref").Cast<XmlElement>().Single(e => !before.Contains(e));
+                // The core's InsertNode puts it after the current topicref, in the first place there (in that topicref).
+                XmlElement dropped = xDoc.XomRoot.SelectNodes("//topicref").Cast<XmlElement>().Single(e => !before.Contains(e));
                 Assert.Equal(topicUrn, dropped.GetAttribute("href"));
                 Assert.Equal("pumps.dita", dropped.GetAttribute("navtitle"));
                 Assert.Equal("dita", dropped.GetAttribute("format"));

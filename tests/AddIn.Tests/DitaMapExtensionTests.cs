@@ -197,6 +197,30 @@ namespace AddIn.Tests
             });
         }
 
+        [Theory]
+        // The caret in the empty slot after the key definitions (its second character: on the first the insertables
+        // are worked out from the map's start), where the map takes any of its elements.
+        [InlineData("DitaMapInsertTopicRef", "keydef")]
+        [InlineData("DitaMapInsertMapRef", "keydef")]
+        // In the slot after the last topicref's label, where a topicref may go in that topicref or after it in the map
+        // (the core's menu names the two "Topic Reference Of Topic Reference" and "Topic Reference Of Map").
+        [InlineData("DitaMapInsertTopicRef", "topicref[2]/navlabel")]
+        public void InsertElement_on_the_ribbon_inserts_a_reference_in_the_slot_after_an_element(string button, string after)
+        {
+            OnMap(path =>
+            {
+                Select(Current.XomRoot.SelectSingleNode(after));
+                f.App.Selection.SetRange(f.App.Selection.End + 1, f.App.Selection.End + 1);
+                StructureCommandTests.Answering(box =>
+                {
+                    Enter(box, "HrefTextBox", "new.dita");
+                    Click(box, "InsertAndCloseButton");
+                }, () => f.Host.AddIn.OnAction(f.Control(button)));
+
+                Assert.NotNull(Saved(path).SelectSingleNode("/map//topicref[@href='new.dita']"));
+            });
+        }
+
         [Fact]
         public void InsertKey_on_the_ribbon_inserts_a_key_defined_by_a_keyword()
         {
@@ -210,7 +234,8 @@ namespace AddIn.Tests
                     Click(box, "InsertAndCloseButton");
                 }, () => f.Host.AddIn.OnAction(f.Control("DitaMapInsertKey")));
 
-                XmlElement keydef = (XmlElement)Saved(path).SelectSingleNode("/map/keydef[@keys='version']");
+                // After the key definition that was current.
+                XmlElement keydef = (XmlElement)Saved(path).SelectSingleNode("/map/keydef[@keys='prod']/following-sibling::*[1][@keys='version']");
                 Assert.Equal("2.0", keydef.SelectSingleNode("topicmeta/keywords/keyword").InnerText);
                 Assert.Equal("val:////2.0", ExtensibilityDelegates.GetInstance().GetRefVariable("version"));
             });

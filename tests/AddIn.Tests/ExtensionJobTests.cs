@@ -220,21 +220,7 @@ namespace AddIn.Tests
             Form form = null;
             try
             {
-                Word.Range first = doc.Paragraphs.Cast<Word.Paragraph>().First(p => p.Range.Text.Contains("A paragraph with")).Range;
-                int at = first.Start + first.Text.IndexOf(" text", StringComparison.Ordinal);
-                f.App.Selection.SetRange(at, at);
-                f.Host.AddIn.OnAction(f.Control("InsertCrossReference"));
-                form = Application.OpenForms["Alrarix_XA_CrossReferences"];
-
-                // The user chooses the reference type Paragraph, to refer to its text, and a paragraph in the list: its
-                // text becomes the link's.
-                var list = (ListBox)form.Controls.Find("ReferenceslistBox", true)[0];
-                ((ComboBox)form.Controls.Find("ReferenceTypesCmBox", true)[0]).SelectedItem = "Paragraph";
-                ((ComboBox)form.Controls.Find("ReferenceToCmBox", true)[0]).SelectedItem = "Text";
-                Assert.Contains("The last paragraph.", list.Items.Cast<object>());
-                list.SelectedItem = "The last paragraph.";
-                Assert.Equal("The last paragraph.", form.Controls.Find("LinkNameTxtBox", true)[0].Text);
-                ((Button)form.Controls.Find("Insert", true)[0]).PerformClick();
+                form = InsertCrossReferenceToTheLastParagraph(doc);
 
                 // Insert puts the link (the core's custom link, with the id the DocConfig's getReferenceId gives the
                 // target) at the caret; saved, the first paragraph holds it.
@@ -249,6 +235,57 @@ namespace AddIn.Tests
                 if (form != null) form.Close();
                 Close(doc, path);
             }
+        }
+
+        [Fact]
+        public void UpdateCrossReferences_gives_a_reference_its_targets_changed_text()
+        {
+            string path = Copy("</doc>", "</doc>");
+            Word.Document doc = Open(path);
+            try
+            {
+                InsertCrossReferenceToTheLastParagraph(doc).Close();
+                // The user deletes a word of the target's text.
+                Word.Range last = doc.Paragraphs.Cast<Word.Paragraph>().First(p => p.Range.Text.Trim().StartsWith("The last", StringComparison.Ordinal)).Range;
+                int at = last.Start + last.Text.IndexOf("last ", StringComparison.Ordinal);
+                f.App.Selection.SetRange(at, at + "last ".Length);
+                f.Host.PressKeys("Delete");
+
+                // The update finds the target by the id the reference's href holds, as Insert wrote it.
+                f.Host.AddIn.OnAction(f.Control("UpdateCrossReferences"));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                XmlElement xref = (XmlElement)Saved(path).SelectSingleNode("//*[@id='p1']/*[local-name()='xref']");
+                Assert.Equal("p2", xref.GetAttribute("href"));
+                Assert.Equal("The paragraph.", xref.InnerText);
+            }
+            finally
+            {
+                Close(doc, path);
+            }
+        }
+
+        /// <summary>
+        /// Puts the caret in the first paragraph and inserts there, from InsertCrossReference's dialog, a reference to
+        /// the text of the last paragraph. Returns the dialog, which stays open.
+        /// </summary>
+        private Form InsertCrossReferenceToTheLastParagraph(Word.Document doc)
+        {
+            Word.Range first = doc.Paragraphs.Cast<Word.Paragraph>().First(p => p.Range.Text.Contains("A paragraph with")).Range;
+            int at = first.Start + first.Text.IndexOf(" text", StringComparison.Ordinal);
+            f.App.Selection.SetRange(at, at);
+            f.Host.AddIn.OnAction(f.Control("InsertCrossReference"));
+            Form form = Application.OpenForms["Alrarix_XA_CrossReferences"];
+
+            // The user chooses the reference type Paragraph, to refer to its text, and a paragraph in the list: its
+            // text becomes the link's.
+            var list = (ListBox)form.Controls.Find("ReferenceslistBox", true)[0];
+            ((ComboBox)form.Controls.Find("ReferenceTypesCmBox", true)[0]).SelectedItem = "Paragraph";
+            ((ComboBox)form.Controls.Find("ReferenceToCmBox", true)[0]).SelectedItem = "Text";
+            Assert.Contains("The last paragraph.", list.Items.Cast<object>());
+            list.SelectedItem = "The last paragraph.";
+            Assert.Equal("The last paragraph.", form.Controls.Find("LinkNameTxtBox", true)[0].Text);
+            ((Button)form.Controls.Find("Insert", true)[0]).PerformClick();
+            return form;
         }
 
         [Fact]

@@ -71,8 +71,9 @@ namespace Fenneza.Xpress.DataManager
 
         /// <summary>
         /// How many leading elements of the chain can be inserted here: the longest insertable
-        /// chain the requested one begins with. 0 when none fits. includeExcluded also counts the
-        /// insertables kept out of the context menu.
+        /// chain the requested one begins with, each insertable named by its caption or its display
+        /// name. 0 when none fits. includeExcluded also counts the insertables kept out of the
+        /// context menu.
         /// </summary>
         public static int GetValidInsertablesCount(List<AddMultipleParser.InsertElement> insertList,
             XpressDocument xDoc, bool includeExcluded)
@@ -92,12 +93,19 @@ namespace Fenneza.Xpress.DataManager
                     continue;
                 }
 
-                AddMultipleParser parser = new AddMultipleParser(Tokenizer.FromString(item.GetDisplayName()));
-                parser.Parse();
-                int count = parser.GetValidInsertableCount(insertList);
-                if (count > valid)
+                // The chain names the element by its display name (a ribbon button's, "Paragraph()"), or by the
+                // caption the menu gives it where it fits in more than one place ("Paragraph Of Document").
+                string caption = item.GetDisplayName();
+                string named = TokenTypes.Encode(item.OriginalDisplayName) + caption.Substring(TokenTypes.Encode(item.ParentDisplayName).Length);
+                foreach (string name in new[] { caption, named })
                 {
-                    valid = count;
+                    AddMultipleParser parser = new AddMultipleParser(Tokenizer.FromString(name));
+                    parser.Parse();
+                    int count = parser.GetValidInsertableCount(insertList);
+                    if (count > valid)
+                    {
+                        valid = count;
+                    }
                 }
             }
             return valid;

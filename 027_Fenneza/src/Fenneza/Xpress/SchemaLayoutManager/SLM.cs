@@ -2022,6 +2022,32 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                             }
                         }
                         
+                        // Read before the element's content, whose children are clones of their definitions: an
+                        // element that holds itself (a topicref in a topicref) keeps the method id there too.
+                        string externalMethodId = string.Empty;
+                        AttributeFactory.SetAttributeProperty(ref externalMethodId, child, "externalMethodId", string.Empty, this);
+                        if( externalMethodId != null && externalMethodId.Trim() != string.Empty ) {
+
+                            // An unknown external method id clears the client-side implementation
+                            // flags before failing the load.
+                            if (externalMethodId.Trim() != string.Empty && !ActiveDocControl.ei.ContainsMethodID(this.DocumentConfig, externalMethodId)) {
+                                def.ExternalMethodID = string.Empty;
+                                def.HasClientImpl = false;
+
+                                throw new Exception(string.Format(CultureInfo.CurrentCulture, Resources.MethodNotFoundException, externalMethodId));
+                            }
+
+                            if (externalMethodId.Trim() != string.Empty && ActiveDocControl.ei.ContainsMethodID(this.DocumentConfig, externalMethodId)) {
+                                def.ExternalMethodID = externalMethodId;
+                                def.HasClientImpl = true;
+                                // The default friendly text comes from a UI resource format filled
+                                // with the display name, or the element name when there is none.
+                                // An externalMethodFriendly attribute then overrides it.
+                                def.ExternalMethodFriendly = string.Format(CultureInfo.CurrentCulture, XA.Core.Util.ResX.GetUIResourceString("ExternalMethodIdCustomFriendly"), !string.IsNullOrEmpty(def.DisplayName) ? def.DisplayName : def.ElementName);
+                                AttributeFactory.SetAttributeProperty(ref def.ExternalMethodFriendly, child, "externalMethodFriendly", def.ExternalMethodFriendly, this);   
+                            }
+                        }
+
                         XmlNodeList childNodes = node.ChildNodes;
                         foreach (XmlNode elementType in childNodes) {
                             var child1 = elementType as XmlElement;
@@ -2254,30 +2280,6 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                                 throw new Exception( string.Format( CultureInfo.CurrentCulture, Resources.MethodNotFoundException, linkDropHandler ) );
                             }
                             def.LinkDropHandlerID = linkDropHandler;
-                        }
-
-                        string externalMethodId = string.Empty;
-                        AttributeFactory.SetAttributeProperty(ref externalMethodId, child, "externalMethodId", string.Empty, this);
-                        if( externalMethodId != null && externalMethodId.Trim() != string.Empty ) {
-
-                            // An unknown external method id clears the client-side implementation
-                            // flags before failing the load.
-                            if (externalMethodId.Trim() != string.Empty && !ActiveDocControl.ei.ContainsMethodID(this.DocumentConfig, externalMethodId)) {
-                                def.ExternalMethodID = string.Empty;
-                                def.HasClientImpl = false;
-
-                                throw new Exception(string.Format(CultureInfo.CurrentCulture, Resources.MethodNotFoundException, externalMethodId));
-                            }
-
-                            if (externalMethodId.Trim() != string.Empty && ActiveDocControl.ei.ContainsMethodID(this.DocumentConfig, externalMethodId)) {
-                                def.ExternalMethodID = externalMethodId;
-                                def.HasClientImpl = true;
-                                // The default friendly text comes from a UI resource format filled
-                                // with the display name, or the element name when there is none.
-                                // An externalMethodFriendly attribute then overrides it.
-                                def.ExternalMethodFriendly = string.Format(CultureInfo.CurrentCulture, XA.Core.Util.ResX.GetUIResourceString("ExternalMethodIdCustomFriendly"), !string.IsNullOrEmpty(def.DisplayName) ? def.DisplayName : def.ElementName);
-                                AttributeFactory.SetAttributeProperty(ref def.ExternalMethodFriendly, child, "externalMethodFriendly", def.ExternalMethodFriendly, this);   
-                            }
                         }
 
                         // Leaving here stops this Elements block. The true return value also stops

@@ -1188,6 +1188,11 @@ namespace XA.Core.EI
                 Serializer InternalSerializer = new Serializer(xDoc);
 
                 GlobalData.WordSelection wordOSelection = Fenneza.Xpress.GlobalData.GData.appObj.WrappedSelection;
+                // The caret's move raises Word's selection change, whose handler would work the insertables out again
+                // for the caret at the start of the empty bookmark, that is from the document's start, in place of
+                // those just worked out, and the element would go to the first place of its name there.
+                bool process = xDoc.SelectionChangedEvent.Process;
+                xDoc.SelectionChangedEvent.Process = false;
                 if (xDoc.Bookmarks.BookmarkList.Count == 1)
                 {
                     wordOSelection.Start = xDoc.Bookmarks.BookmarkList[0].Bookmark.Start;
@@ -1200,6 +1205,7 @@ namespace XA.Core.EI
                 }
                 object begin = Word.WdCollapseDirection.wdCollapseStart;
                 wordOSelection.Collapse(ref begin);
+                xDoc.SelectionChangedEvent.Process = process;
 
 
                 StringBuilder errors = new StringBuilder();
