@@ -14,9 +14,19 @@ namespace XA.EI.CrossReferences
     internal class UpdateReferencesHandler
     {
         /// <summary>
+        /// XPath of the target: the element whose id the href names, as the delete handling finds it
+        /// </summary>
+        private string Target;
+
+        /// <summary>
         /// Xml Root instance
         /// </summary>
         private XmlNode XomRoot;
+
+        /// <summary>
+        /// ResolveReference delegate
+        /// </summary>
+        private ResolveReference resolveReference = Utils.delegateService.resolveReference;
 
         /// <summary>
         /// GetExportedNode delegate
@@ -95,15 +105,25 @@ namespace XA.EI.CrossReferences
                 if (xomCurrentNode.Attributes["synctargettext"] != null &&
                     xomCurrentNode.Attributes["synctargettext"].Value == "false")
                 {
-                    if (this.GetTarget(xomCurrentNode) == null)
+                    // An unresolvable reference leaves its shading unchanged.
+                    this.Target = this.GetTargetXPath(xomCurrentNode);
+
+                    if (this.Target != null)
                     {
-                        // Red marks a reference whose target is gone. Transparent clears red left
-                        // by an earlier check.
-                        this.shadeRegion(new XmlNode[] { xomCurrentNode }, Color.Red, true);
-                    }
-                    else
-                    {
-                        this.shadeRegion(new XmlNode[] { xomCurrentNode }, Color.Transparent, true);
+                        XmlNode XmlNodetarget = XomRoot.SelectSingleNode(
+                            this.Target,
+                            Utils.GetNameSpaceManager(xomCurrentNode));
+
+                        if (XmlNodetarget == null)
+                        {
+                            // Red marks a reference whose target XPath finds nothing. Transparent
+                            // clears red left by an earlier check.
+                            this.shadeRegion(new XmlNode[] { xomCurrentNode }, Color.Red, true);
+                        }
+                        else
+                        {
+                            this.shadeRegion(new XmlNode[] { xomCurrentNode }, Color.Transparent, true);
+                        }
                     }
                 }
 
@@ -121,17 +141,16 @@ namespace XA.EI.CrossReferences
         }
 
         /// <summary>
-        /// The target of a reference: the element whose id its href names, as the delete handling
-        /// finds it (the href holds the id that Insert's getReferenceId gives).
+        /// The XPath of a reference's target: the element whose id its href holds (Insert writes the id that
+        /// getReferenceId gives), found as ComponentDeleteHandler finds it; null when the href names none.
         /// </summary>
         /// <param name="xomReference">Reference node</param>
-        /// <returns>the target, or null when it is gone</returns>
-        private XmlNode GetTarget(XmlNode xomReference)
+        /// <returns>the target's XPath, or null</returns>
+        private string GetTargetXPath(XmlNode xomReference)
         {
-            return this.XomRoot.SelectSingleNode(
-                "/descendant::*[@" + XA.EI.CrossReferences.XmlDataProvider.LoadedEIConfiguration.IDAttributeNameForXmlNode +
-                "='" + Utils.GetIdFromHref(xomReference) + "']",
-                Utils.GetNameSpaceManager(xomReference));
+            string id = Utils.GetIdFromHref(xomReference);
+            return string.IsNullOrEmpty(id) ? null : "/descendant::*[@" +
+                XA.EI.CrossReferences.XmlDataProvider.LoadedEIConfiguration.IDAttributeNameForXmlNode + "='" + id + "']";
         }
 
         /// <summary>
@@ -153,13 +172,22 @@ namespace XA.EI.CrossReferences
 
             foreach (XmlNode XmlNodeEmp in nodes)
             {
-                if (this.GetTarget(XmlNodeEmp) == null)
+                this.Target = this.GetTargetXPath(XmlNodeEmp);
+
+                if (this.Target != null)
                 {
-                    this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Red, true);
-                }
-                else
-                {
-                    this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Transparent, true);
+                    XmlNode XmlNodetarget = XomRoot.SelectSingleNode(
+                        this.Target,
+                        Utils.GetNameSpaceManager(XmlNodeEmp));
+
+                    if (XmlNodetarget == null)
+                    {
+                        this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Red, true);
+                    }
+                    else
+                    {
+                        this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Transparent, true);
+                    }
                 }
             }
 
@@ -192,89 +220,97 @@ namespace XA.EI.CrossReferences
             XmlNode XmlNodeEmp,
         bool selectNodeRequired)
         {
-            // Returns before any shading or text change when this check fails.
-            if (!Utils.IsInvAccessExternalNotPresent(XmlNodeEmp, null))
+            // Target is overwritten on every call and holds only the last resolved reference.
+            this.Target = this.GetTargetXPath(XmlNodeEmp);
+
+            if (this.Target != null)
             {
-                return;
-            }
-
-            XmlNode XmlNodetarget = this.GetTarget(XmlNodeEmp);
-
-            if (XmlNodetarget != null)
-            {
-                this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Transparent, true);
-
-                // update the linktext attribute
-                string LinkText = string.Empty;
-                // The reference-type attribute must be present; its Value is read without a
-                // null check.
-                var refTypeValue = XmlNodeEmp.Attributes[
-                        XA.EI.CrossReferences.XmlDataProvider.LoadedEIConfiguration
-                        .RefTypeAttributeIdentifier].Value.ToString();
-
-                // Case-insensitive here. An unknown type leaves LinkText empty, so no rewrite
-                // happens.
-                if (refTypeValue.Equals("Paragraph number", System.StringComparison.OrdinalIgnoreCase))
+                // Returns before any shading or text change when this check fails.
+                if (!Utils.IsInvAccessExternalNotPresent(XmlNodeEmp, null))
                 {
-                    LinkText = Utils.GetUtils().GetListIndex(XmlNodetarget, this.getNodeProperties, this.exportedNode);
-                }
-                else if (refTypeValue.Equals("Page number", StringComparison.OrdinalIgnoreCase))
-                {
-                    LinkText = this.getPageNumber(XmlNodetarget);
-                }
-                else if (refTypeValue.Equals("Text", StringComparison.OrdinalIgnoreCase))
-                {
-                    LinkText = Utils.GetNodeValueOfCurrent(XomRoot, XmlNodetarget, this.exportedNode(XmlNodetarget), this.getNodeProperties);
-                }
-                
-                var linkTextInXomRoot = string.Empty;
-                XmlNode exportedNode = this.exportedNode(XmlNodeEmp);
-                // The current link text is the first descendant text node of the exported
-                // reference.
-                XmlNode exprtnode = exportedNode.SelectSingleNode("descendant::text()");
-
-                if (exprtnode != null)
-                {
-                    linkTextInXomRoot = exprtnode.Value;
+                    return;
                 }
 
-                // Rewrites only when both texts are non-empty and differ, so an empty target
-                // text never blanks a link.
-                if (LinkText != string.Empty && linkTextInXomRoot != string.Empty && linkTextInXomRoot != LinkText)
+                XmlNode XmlNodetarget = XomRoot.SelectSingleNode(
+                        this.Target,
+                        Utils.GetNameSpaceManager(XmlNodeEmp));
+
+                if (XmlNodetarget != null)
                 {
-                    try
+                    this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Transparent, true);
+
+                    // update the linktext attribute
+                    string LinkText = string.Empty;
+                    // The reference-type attribute must be present; its Value is read without a
+                    // null check.
+                    var refTypeValue = XmlNodeEmp.Attributes[
+                            XA.EI.CrossReferences.XmlDataProvider.LoadedEIConfiguration
+                            .RefTypeAttributeIdentifier].Value.ToString();
+
+                    // Case-insensitive here. An unknown type leaves LinkText empty, so no rewrite
+                    // happens.
+                    if (refTypeValue.Equals("Paragraph number", System.StringComparison.OrdinalIgnoreCase))
                     {
-                        // The read-only attribute must be removed before the text is assigned;
-                        // it is set again below.
-                        Utils.RemoveReadonlyAttribute(XmlNodeEmp);
-
-                        this.selectNode(XmlNodeEmp);
-
-                        // Setting InnerText on a clone yields escaped markup from InnerXml,
-                        // e.g. "A & B" becomes "A &amp; B", without editing the live node.
-                        XmlNode xmlnodeSingleEmphasis = XmlNodeEmp.Clone();
-                        xmlnodeSingleEmphasis.InnerText = LinkText;
-
-                        this.assignTextNode(XmlNodeEmp, xmlnodeSingleEmphasis.InnerXml, TriValue.False);
-                        
-                        // Selects the first synced cross-reference in the document that lacks
-                        // a read-only attribute, which need not be XmlNodeEmp.
-                        string XpathForSelectNode = "/descendant::*" +
-                        "[local-name()" +
-                        "='" + XA.EI.CrossReferences.XmlDataProvider.LoadedEIConfiguration.CrossReferenceNodeName + "'][@synctargettext='true' and not(@*[local-name()='" + READONLYSTRING + "'])]";
-
-                        XmlNode xmlNodeToBeSelected = this.XomRoot.SelectSingleNode(XpathForSelectNode);
-                        Utils.SetReadOnlyAttributeOnEmphasis(xmlNodeToBeSelected);
+                        LinkText = Utils.GetUtils().GetListIndex(XmlNodetarget, this.getNodeProperties, this.exportedNode);
                     }
-                    catch
+                    else if (refTypeValue.Equals("Page number", StringComparison.OrdinalIgnoreCase))
                     {
+                        LinkText = this.getPageNumber(XmlNodetarget);
+                    }
+                    else if (refTypeValue.Equals("Text", StringComparison.OrdinalIgnoreCase))
+                    {
+                        LinkText = Utils.GetNodeValueOfCurrent(XomRoot, XmlNodetarget, this.exportedNode(XmlNodetarget), this.getNodeProperties);
+                    }
+                    
+                    var linkTextInXomRoot = string.Empty;
+                    XmlNode exportedNode = this.exportedNode(XmlNodeEmp);
+                    // The current link text is the first descendant text node of the exported
+                    // reference.
+                    XmlNode exprtnode = exportedNode.SelectSingleNode("descendant::text()");
+
+                    if (exprtnode != null)
+                    {
+                        linkTextInXomRoot = exprtnode.Value;
+                    }
+
+                    // Rewrites only when both texts are non-empty and differ, so an empty target
+                    // text never blanks a link.
+                    if (LinkText != string.Empty && linkTextInXomRoot != string.Empty && linkTextInXomRoot != LinkText)
+                    {
+                        try
+                        {
+                            // The read-only attribute must be removed before the text is assigned;
+                            // it is set again below.
+                            Utils.RemoveReadonlyAttribute(XmlNodeEmp);
+
+                            this.selectNode(XmlNodeEmp);
+
+                            // Setting InnerText on a clone yields escaped markup from InnerXml,
+                            // e.g. "A & B" becomes "A &amp; B", without editing the live node.
+                            XmlNode xmlnodeSingleEmphasis = XmlNodeEmp.Clone();
+                            xmlnodeSingleEmphasis.InnerText = LinkText;
+
+                            this.assignTextNode(XmlNodeEmp, xmlnodeSingleEmphasis.InnerXml, TriValue.False);
+                            
+                            // Selects the first synced cross-reference in the document that lacks
+                            // a read-only attribute, which need not be XmlNodeEmp.
+                            string XpathForSelectNode = "/descendant::*" +
+                            "[local-name()" +
+                            "='" + XA.EI.CrossReferences.XmlDataProvider.LoadedEIConfiguration.CrossReferenceNodeName + "'][@synctargettext='true' and not(@*[local-name()='" + READONLYSTRING + "'])]";
+
+                            XmlNode xmlNodeToBeSelected = this.XomRoot.SelectSingleNode(XpathForSelectNode);
+                            Utils.SetReadOnlyAttributeOnEmphasis(xmlNodeToBeSelected);
+                        }
+                        catch
+                        {
+                        }
                     }
                 }
-            }
-            else
-            {
-                // The target is gone, so the reference is shaded red.
-                this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Red, true);
+                else
+                {
+                    // The target XPath no longer matches, so the reference is shaded red.
+                    this.shadeRegion(new XmlNode[] { XmlNodeEmp }, Color.Red, true);
+                }
             }
         }
     }
