@@ -394,7 +394,9 @@ namespace AddIn.Tests
         [Fact]
         public void InsertReference_inserts_the_chosen_element_as_a_reference()
         {
-            Run(text => text.Replace("<p id=\"p1\">", "<p id=\"p1\" conref=\"other.xml#p9\">"), doc =>
+            // The document holds an entity reference, for which .NET gives no navigator (the dialog's namespace walk).
+            Run(text => text.Replace("<doc ", "<!DOCTYPE doc [<!ENTITY co \"Example Co.\">]>\n<doc ").Replace("The last paragraph.", "The last &co; paragraph.")
+                .Replace("<p id=\"p1\">", "<p id=\"p1\" conref=\"other.xml#p9\">"), doc =>
             {
                 Caret(doc, "last", 0);
                 Answer("frmReferenceHandler", form =>

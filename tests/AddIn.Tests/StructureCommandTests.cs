@@ -373,6 +373,27 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void Paste_of_copied_text_inside_a_list_item_puts_it_at_the_caret()
+        {
+            // The item allows no inline media, so the add-in pastes Word's copy there only as text (its ETR beside it).
+            Word.Document doc = Open("The last", "<ul id=\"l1\"><li id=\"a\">One</li><li id=\"b\">Two</li></ul>");
+            Select(doc, "last ");
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("Copy"));
+                Select(doc, "Two");
+                f.App.Selection.SetRange(f.App.Selection.Start + 1, f.App.Selection.Start + 1);
+                Answering(box => Click(box, "Yes"), () => f.Host.AddIn.OnAction(f.Control("Paste")));
+                XmlDocument saved = SaveAndClose(doc);
+                Assert.Equal(new[] { "a:One", "b:Tlast wo" }, saved.GetElementsByTagName("li", "urn:xpressauthor:sample").Cast<XmlElement>().Select(e => e.GetAttribute("id") + ":" + e.InnerText));
+            }
+            finally
+            {
+                System.Windows.Forms.Clipboard.Clear();
+            }
+        }
+
+        [Fact]
         public void DeleteElement_across_two_elements_asks_and_deletes_what_lies_between()
         {
             Word.Document doc = Open("The last");

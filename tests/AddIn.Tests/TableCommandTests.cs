@@ -358,7 +358,20 @@ namespace AddIn.Tests
                 form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
             }, "WordDialog");
             // What the columns apply to stays 0, the whole document: the page setup the document keeps has two columns.
-            XmlNode root = Run("SetColumns2", -1, 39).DocumentElement;
+            // No section break stands before the caret; the command reports no error.
+            var errors = (Fenneza.Xpress.Services.IErrorReportingService)Fenneza.Xpress.ActiveDocControl.Instance.ServiceProvider.GetService(typeof(Fenneza.Xpress.Services.IErrorReportingService));
+            var reported = new System.Collections.Generic.List<Exception>();
+            Fenneza.Xpress.Services.ErrorReportedHandler report = (sender, e) => reported.Add(e.Exception);
+            XmlNode root;
+            try
+            {
+                root = Run("SetColumns2", -1, 39, before: doc => errors.ErrorReported += report, after: doc => errors.ErrorReported -= report).DocumentElement;
+            }
+            finally
+            {
+                errors.ErrorReported -= report;
+            }
+            Assert.Empty(reported);
             XmlDocument pageData = new XmlDocument();
             pageData.LoadXml(root.ChildNodes.OfType<XmlCDataSection>().Single().Value);
             Assert.Equal(2, pageData.SelectNodes("/WordSection/Columns/Column").Count);

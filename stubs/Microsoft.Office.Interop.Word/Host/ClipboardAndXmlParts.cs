@@ -1,5 +1,5 @@
 // Stand-in for Word (in-memory host): the clipboard, formatted text and custom XML parts. Copy puts a range on the
-// clipboard as HTML, as Word does (content controls as w:Sdt with their Title and SdtTag), and keeps it as
+// clipboard as HTML and as plain text, as Word does (content controls as w:Sdt with their Title and SdtTag), and keeps it as
 // WordprocessingML for a paste back into a document of this Word; Paste takes that back, or else the clipboard's text.
 // FormattedText copies a range with its paragraphs, tables and content controls. A document holds Word's three
 // built-in custom XML parts before those added; the added ones are saved with it (customXml/itemN.xml, their Id and
@@ -36,7 +36,13 @@ namespace Microsoft.Office.Interop.Word
         {
             copiedXml = Fragment(Story, Start, End);
             copiedHtml = HtmlClipboard.Write(XDocument.Parse(copiedXml).Root);
-            Forms.Clipboard.SetText(copiedHtml, Forms.TextDataFormat.Html);
+            // Word puts the range's plain text beside its HTML (CF_UNICODETEXT, and CF_TEXT, which Windows makes of it).
+            var data = new Forms.DataObject();
+            data.SetText(copiedHtml, Forms.TextDataFormat.Html);
+            var text = (Text ?? string.Empty).Replace("\r", "\r\n");
+            data.SetText(text, Forms.TextDataFormat.UnicodeText);
+            data.SetText(text, Forms.TextDataFormat.Text);
+            Forms.Clipboard.SetDataObject(data, true);
         }
 
         public void Paste()

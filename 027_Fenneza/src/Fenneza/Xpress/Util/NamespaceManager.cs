@@ -41,8 +41,9 @@ namespace Fenneza.Xpress.Util
         /// <param name="node"> The XmlNode from which to start building. </param>
         protected void AddNS(XmlNode node)
         {
+            // .NET gives an entity reference no navigator; its children are walked all the same.
             XPathNavigator nav = node.CreateNavigator();
-            if (nav.MoveToFirstNamespace())
+            if (nav != null && nav.MoveToFirstNamespace())
             {
                 do
                 {

@@ -574,9 +574,12 @@ namespace Fenneza.Xpress.UI.EventHandlers
                         PrepareColumns(xDoc);
 
                         BookmarkInfo breakInfo = getSectionBreakBookmarkInfo(xDoc, GData.appObj.WrappedSelection.Range);
-                        // breakInfo is dereferenced here, so a null result from
-                        // getSectionBreakBookmarkInfo throws and is reported by the outer catch.
-                        // The null check further down is never reached with null.
+                        // No break goes at the selection: nothing is inserted (as the check before
+                        // performOperation below says).
+                        if (breakInfo == null)
+                        {
+                            return;
+                        }
                         if (!WordUtils.IsEditableElement(breakInfo.KeyCode))
                         {
                             string mText = Resources.InsertBreakReadOnlyError;

@@ -222,6 +222,11 @@ namespace Fenneza.Xpress.UI.EventHandlers
         {
             XA.Core.GlobalData.WordSelection selection = GData.appObj.WrappedSelection;
             var sectionBreak = getSectionBreakBookmarkInfo(XpressDocument, selection.Range);
+            // No section break goes at the selection (Execute then inserts none): no columns to read.
+            if (sectionBreak == null)
+            {
+                return;
+            }
 
             Microsoft.Office.Interop.Word.Range range = sectionBreak.Bookmark.Range.Paragraphs.First.Range;
 
