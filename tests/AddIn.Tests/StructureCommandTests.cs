@@ -102,13 +102,13 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void IncreaseIndent_puts_the_item_in_a_list_nested_after_the_previous_item()
+        public void IncreaseIndent_puts_the_item_in_a_list_nested_in_the_previous_item()
         {
-            Word.Document doc = Open("Two", "<ul id=\"l1\"><li id=\"a\">One</li><li id=\"b\">Two</li></ul>");
+            Word.Document doc = Open("Two", "<ul id=\"l1\"><li id=\"a\">One</li><li id=\"b\">Two</li><li id=\"c\">Three</li></ul>");
             f.Host.AddIn.OnAction(f.Control("IncreaseIndent"));
             XmlElement list = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "ul");
-            Assert.Equal("li#a ul#new:li#b", string.Join(" ", list.ChildNodes.OfType<XmlElement>().Select(e =>
-                e.LocalName + Id(e) + (e.LocalName == "ul" ? ":" + string.Join("/", e.ChildNodes.OfType<XmlElement>().Select(c => c.LocalName + Id(c))) : string.Empty))));
+            Assert.Equal("<li id=\"a\">One<ul id=\"#new\"><li id=\"b\">Two</li></ul></li><li id=\"c\">Three</li>",
+                System.Text.RegularExpressions.Regex.Replace(list.InnerXml.Replace(" xmlns=\"urn:xpressauthor:sample\"", ""), "id=\"[0-9a-f-]{36}\"", "id=\"#new\""));
         }
 
         [Fact]
