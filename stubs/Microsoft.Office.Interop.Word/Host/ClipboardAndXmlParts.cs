@@ -42,7 +42,7 @@ namespace Microsoft.Office.Interop.Word
             var text = (Text ?? string.Empty).Replace("\r", "\r\n");
             data.SetText(text, Forms.TextDataFormat.UnicodeText);
             data.SetText(text, Forms.TextDataFormat.Text);
-            Forms.Clipboard.SetDataObject(data, true);
+            Forms.Clipboard.SetDataObject(data);
         }
 
         public void Paste()
