@@ -704,6 +704,8 @@ namespace AddIn.Tests
                 f.Host.AddIn.OnToggleAction(f.Control("ToggleCommentsPane"), true);
                 Assert.Equal(Word.WdSpecialPane.wdPaneComments, f.App.ActiveWindow.View.SplitSpecial);
 
+                // The handler takes no second toggle within 5 ms (a double click).
+                System.Threading.Thread.Sleep(20);
                 f.Host.AddIn.OnToggleAction(f.Control("ToggleCommentsPane"), false);
                 Assert.NotEqual(Word.WdSpecialPane.wdPaneComments, f.App.ActiveWindow.View.SplitSpecial);
             });
