@@ -103,13 +103,13 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void IncreaseIndent_puts_the_item_in_a_list_nested_after_the_previous_item()
+        public void IncreaseIndent_puts_the_item_in_a_list_nested_in_the_previous_item()
         {
-            Word.Document doc = Open("Two", "<ul id=\"l1\"><li id=\"a\">One</li><li id=\"b\">Two</li></ul>");
+            Word.Document doc = Open("Two", "<ul id=\"l1\"><li id=\"a\">One</li><li id=\"b\">Two</li><li id=\"c\">Three</li></ul>");
             f.Host.AddIn.OnAction(f.Control("IncreaseIndent"));
             XmlElement list = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "ul");
-            Assert.Equal("li#a ul#new:li#b", string.Join(" ", list.ChildNodes.OfType<XmlElement>().Select(e =>
-                e.LocalName + Id(e) + (e.LocalName == "ul" ? ":" + string.Join("/", e.ChildNodes.OfType<XmlElement>().Select(c => c.LocalName + Id(c))) : string.Empty))));
+            Assert.Equal("<li id=\"a\">One<ul id=\"#new\"><li id=\"b\">Two</li></ul></li><li id=\"c\">Three</li>",
+                System.Text.RegularExpressions.Regex.Replace(list.InnerXml.Replace(" xmlns=\"urn:xpressauthor:sample\"", ""), "id=\"[0-9a-f-]{36}\"", "id=\"#new\""));
         }
 
         [Fact]
@@ -375,6 +375,27 @@ namespace AddIn.Tests
                 XmlDocument saved = SaveAndClose(doc);
                 Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2:" + left, Outline(saved));
                 Assert.StartsWith("last A paragraph with", saved.DocumentElement.ChildNodes.OfType<XmlElement>().First(e => e.GetAttribute("id") == "p1").InnerText);
+            }
+            finally
+            {
+                System.Windows.Forms.Clipboard.Clear();
+            }
+        }
+
+        [Fact]
+        public void Paste_of_copied_text_inside_a_list_item_puts_it_at_the_caret()
+        {
+            // The item allows no inline media, so the add-in pastes Word's copy there only as text (its ETR beside it).
+            Word.Document doc = Open("The last", "<ul id=\"l1\"><li id=\"a\">One</li><li id=\"b\">Two</li></ul>");
+            Select(doc, "last ");
+            try
+            {
+                f.Host.AddIn.OnAction(f.Control("Copy"));
+                Select(doc, "Two");
+                f.App.Selection.SetRange(f.App.Selection.Start + 1, f.App.Selection.Start + 1);
+                Answering(box => Click(box, "Yes"), () => f.Host.AddIn.OnAction(f.Control("Paste")));
+                XmlDocument saved = SaveAndClose(doc);
+                Assert.Equal(new[] { "a:One", "b:Tlast wo" }, saved.GetElementsByTagName("li", "urn:xpressauthor:sample").Cast<XmlElement>().Select(e => e.GetAttribute("id") + ":" + e.InnerText));
             }
             finally
             {
