@@ -464,6 +464,11 @@ namespace AddIn.Tests
                 Assert.Equal(Elements(Load(copy)), Elements(Load(target)));
                 Assert.True(ActiveDocControl.Instance.IsDocOpen(target));
                 Assert.True(f.App.ActiveDocument.Saved);
+
+                // The add-in goes on with the document under its new name.
+                InsertSymbolBeforeLast("\u00a7");
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                Assert.Contains("p:The \u00a7last paragraph.|", Elements(Load(target)));
             }, target);
         }
 

@@ -2686,7 +2686,7 @@ namespace Fenneza.Xpress
                 }
                 else
                 {
-                    oTmpFile = this.WordDocument.Path + "\\" + fileTitle;
+                    oTmpFile = Path.Combine(this.WordDocument.Path, fileTitle);
 
                 }
                 //select the end of the document before sending to a server for storage
