@@ -10,6 +10,7 @@ using Fenneza.Xpress.UI;
 using WordAddInHost;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
+using WordAddIn2007 = Alrarix.Fenneza.WordAddIn2007;
 
 namespace AddIn.Tests
 {
@@ -69,6 +70,12 @@ namespace AddIn.Tests
                 Set(adc, "UI", ui);
                 ui.Init();
                 ActiveDocControl.ei.Connect();
+                // The controller's application handlers (one for all documents) follow, as after a passed check:
+                // the refused start could not build them before these objects.
+                object controller = typeof(WordAddIn2007.RibbonUI).GetField("controller", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Host.AddIn);
+                var events = (WordAddIn2007.EventManager)controller.GetType().GetField("eventManager", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(controller);
+                foreach (WordAddIn2007.ActionItem action in ((Dictionary<string, WordAddIn2007.ActionItem>)controller.GetType().GetProperty("ActionMap", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(controller)).Values)
+                    events.AddAction(action);
 
                 object path = Path.Combine(TestFolder, "Sample.xml");
                 App.Documents.Open(ref path);

@@ -264,6 +264,36 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void DocumentNew_Open_and_OpenWord_serve_a_plain_Word_document_too()
+        {
+            OnSample(() =>
+            {
+                Word.Document plain = f.App.Documents.Add();
+                Word.Document created = null;
+                try
+                {
+                    // Application commands: one handler serves every document, XML or not.
+                    Assert.All(new[] { "DocumentNew", "DocumentOpen", "DocumentOpenWord" }, id => Assert.True(f.Host.AddIn.GetEnabled(f.Control(id))));
+                    f.Host.AddIn.OnAction(f.Control("DocumentNew"));
+                    created = f.App.ActiveDocument;
+
+                    Assert.Matches(@"^Untitled\d+\.xml$", created.Name);
+                    Assert.Equal("doc", Current.DataManager.DocumentRoot.LocalName);
+                }
+                finally
+                {
+                    foreach (Word.Document d in new[] { plain, created })
+                    {
+                        if (d == null || !f.App.get_IsObjectValid(d)) continue;
+                        d.Saved = true;
+                        object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                        d.Close(ref no, ref missing, ref missing);
+                    }
+                }
+            });
+        }
+
+        [Fact]
         public void SetAccessMode_is_saved_with_the_document()
         {
             OnSample(() =>

@@ -79,6 +79,8 @@ namespace Alrarix.Fenneza.WordAddIn2007
       if (!this.events.ContainsKey(id + guid))
       {
         XpressEventHandler handler = this.controller.GetEventHandler(action.Configuration);
+        if (handler == null)
+          return;
         EventUpdate update = new EventUpdate(this.controller.RibbonUI, id);
         handler.RegisterExternal(update, xDoc);
         this.events[id + guid] = handler;
