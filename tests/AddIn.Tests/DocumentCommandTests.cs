@@ -603,23 +603,51 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void ImportDocument_reads_the_review_document_back_as_XML()
+        public void ImportDocument_brings_back_the_reviewers_tracked_edit_in_a_new_document()
         {
             string review = Path.Combine(Environment.CurrentDirectory, "Sample_review.docx");
-            string imported = Path.Combine(Environment.CurrentDirectory, "Sample_imported.xml");
             OnSample(() =>
             {
+                Word.Document sample = f.App.ActiveDocument;
+                Word.Document imported = null;
                 try
                 {
                     f.Host.AddIn.OnAction(f.Control("ExportDocument"));
+                    // The reviewer changes "last" to "final" in Word, tracking the change, and saves the review.
+                    object path = review;
+                    Word.Document reviewed = f.App.Documents.Open(ref path);
+                    reviewed.TrackRevisions = true;
+                    for (int i = 0; i < reviewed.Content.End; i++)
+                    {
+                        object s = i, e = i + 4;
+                        Word.Range word = reviewed.Range(ref s, ref e);
+                        if (word.Text != "last") continue;
+                        word.Text = "final";
+                        break;
+                    }
+                    reviewed.Save();
+                    object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                    reviewed.Close(ref no, ref missing, ref missing);
+                    sample.Activate();
+
                     f.Host.AddIn.OnAction(f.Control("ImportDocument"));
 
-                    Assert.Equal(Elements(Load(SamplePath)), Elements(Load(imported)));
+                    // The merged review opens as a document of its own (render), holding the edit.
+                    imported = f.App.ActiveDocument;
+                    Assert.NotEqual(sample, imported);
+                    Assert.Equal("doc", Current.DataManager.DocumentRoot.LocalName);
+                    // The deleted word stays beside the inserted one, as the tracked change the merge keeps.
+                    Assert.Contains("The finallast paragraph.", imported.Content.Text);
                 }
                 finally
                 {
+                    if (imported != null && imported != sample)
+                    {
+                        imported.Saved = true;
+                        object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                        imported.Close(ref no, ref missing, ref missing);
+                    }
                     File.Delete(review);
-                    File.Delete(imported);
                 }
             });
         }

@@ -1,5 +1,6 @@
 // Stand-in for Word (in-memory host): the clipboard, formatted text and custom XML parts. Copy puts a range on the
-// clipboard as HTML, as Word does (content controls as w:Sdt with their Title and SdtTag), and keeps it as
+// clipboard as HTML, as Word does (content controls as w:Sdt with their Title and SdtTag, tracked insertions and
+// deletions as ins and del with their datetime), and keeps it as
 // WordprocessingML for a paste back into a document of this Word; Paste takes that back, or else the clipboard's text.
 // FormattedText copies a range with its paragraphs, tables and content controls. A document holds Word's three
 // built-in custom XML parts before those added; the added ones are saved with it (customXml/itemN.xml, their Id and
@@ -125,7 +126,13 @@ namespace Microsoft.Office.Interop.Word
             {
                 if (e.Name == W + "r")
                 {
-                    foreach (var t in e.Elements(W + "t")) sb.Append(WebUtility.HtmlEncode(t.Value));
+                    foreach (var t in e.Elements().Where(t => t.Name == W + "t" || t.Name == W + "delText")) sb.Append(WebUtility.HtmlEncode(t.Value));
+                }
+                else if (e.Name == W + "ins" || e.Name == W + "del")
+                {
+                    sb.AppendFormat("<{0} datetime=\"{1}\">", e.Name.LocalName, WebUtility.HtmlEncode((string)e.Attribute(W + "date") ?? string.Empty));
+                    Runs(e, sb);
+                    sb.AppendFormat("</{0}>", e.Name.LocalName);
                 }
                 else if (e.Name == W + "sdt")
                 {
