@@ -12,6 +12,10 @@
   <xsl:template match="s:doc/text()" />
   <xsl:template match="s:title"><h1><xsl:apply-templates /></h1></xsl:template>
   <xsl:template match="s:p"><p><xsl:apply-templates /></p></xsl:template>
+  <xsl:template match="s:summary"><p class="summary"><xsl:apply-templates /></p></xsl:template>
+  <xsl:template match="s:note"><p class="note"><xsl:apply-templates /></p></xsl:template>
+  <xsl:template match="s:ul"><ul><xsl:apply-templates /></ul></xsl:template>
+  <xsl:template match="s:li"><li><xsl:apply-templates /></li></xsl:template>
   <xsl:template match="s:b"><b><xsl:apply-templates /></b></xsl:template>
   <xsl:template match="s:i"><i><xsl:apply-templates /></i></xsl:template>
   <xsl:template match="s:term"><dfn><xsl:apply-templates /></dfn></xsl:template>

@@ -335,6 +335,31 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void CreateRendition_renders_a_summary_a_note_and_a_list_each_as_its_own_block()
+        {
+            string original = File.ReadAllText(SamplePath);
+            File.WriteAllText(SamplePath, original.Replace("</title>", "</title><summary>In short.</summary>")
+                .Replace("<p id=\"p2\">", "<note>Read this first.</note><ul><li>Spades</li><li>Stakes</li></ul><p id=\"p2\">"));
+            string html = Path.Combine(Path.GetTempPath(), "rendition.html");
+            try
+            {
+                OnCopy(copy =>
+                {
+                    f.Host.AddIn.OnAction(f.Control("CreateRendition"));
+
+                    string text = File.ReadAllText(html);
+                    Assert.Contains("<p class=\"summary\">In short.</p>", text);
+                    Assert.Contains("<p class=\"note\">Read this first.</p>", text);
+                    Assert.Matches(@"<ul>\s*<li>Spades</li>\s*<li>Stakes</li>\s*</ul>", text);
+                }, html);
+            }
+            finally
+            {
+                File.WriteAllText(SamplePath, original);
+            }
+        }
+
+        [Fact]
         public void CreateRendition_with_an_xpath_renders_the_selected_element_only()
         {
             string html = Path.Combine(AddInFixture.TestFolder, "selection.html");
