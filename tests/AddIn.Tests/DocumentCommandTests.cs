@@ -628,13 +628,13 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void ImportDocument_brings_back_the_reviewers_tracked_edit_in_a_new_document()
+        public void ImportDocument_brings_back_the_reviewers_tracked_edit()
         {
             string review = Path.Combine(Environment.CurrentDirectory, "Sample_review.docx");
+            string imported = Path.Combine(Environment.CurrentDirectory, "Sample_imported.xml");
             OnSample(() =>
             {
                 Word.Document sample = f.App.ActiveDocument;
-                Word.Document imported = null;
                 try
                 {
                     f.Host.AddIn.OnAction(f.Control("ExportDocument"));
@@ -657,22 +657,16 @@ namespace AddIn.Tests
 
                     f.Host.AddIn.OnAction(f.Control("ImportDocument"));
 
-                    // The merged review opens as a document of its own (render), holding the edit.
-                    imported = f.App.ActiveDocument;
-                    Assert.NotEqual(sample, imported);
-                    Assert.Equal("doc", Current.DataManager.DocumentRoot.LocalName);
-                    // The deleted word stays beside the inserted one, as the tracked change the merge keeps.
-                    Assert.Contains("The finallast paragraph.", imported.Content.Text);
+                    // The paragraph comes back with the edit as the reviewer's tracked insertion and deletion.
+                    XmlNode p2 = Load(imported).SelectSingleNode("//*[@id='p2']");
+                    Assert.Equal("The finallast paragraph.", p2.InnerText);
+                    Assert.Equal("final", p2.SelectSingleNode("*[local-name()='insText']").NextSibling.Value);
+                    Assert.Equal("last", p2.SelectSingleNode("*[local-name()='delText']").NextSibling.Value);
                 }
                 finally
                 {
-                    if (imported != null && imported != sample)
-                    {
-                        imported.Saved = true;
-                        object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
-                        imported.Close(ref no, ref missing, ref missing);
-                    }
                     File.Delete(review);
+                    File.Delete(imported);
                 }
             });
         }
