@@ -264,6 +264,36 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void DocumentNew_Open_and_OpenWord_serve_a_plain_Word_document_too()
+        {
+            OnSample(() =>
+            {
+                Word.Document plain = f.App.Documents.Add();
+                Word.Document created = null;
+                try
+                {
+                    // Application commands: one handler serves every document, XML or not.
+                    Assert.All(new[] { "DocumentNew", "DocumentOpen", "DocumentOpenWord" }, id => Assert.True(f.Host.AddIn.GetEnabled(f.Control(id))));
+                    f.Host.AddIn.OnAction(f.Control("DocumentNew"));
+                    created = f.App.ActiveDocument;
+
+                    Assert.Matches(@"^Untitled\d+\.xml$", created.Name);
+                    Assert.Equal("doc", Current.DataManager.DocumentRoot.LocalName);
+                }
+                finally
+                {
+                    foreach (Word.Document d in new[] { plain, created })
+                    {
+                        if (d == null || !f.App.get_IsObjectValid(d)) continue;
+                        d.Saved = true;
+                        object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                        d.Close(ref no, ref missing, ref missing);
+                    }
+                }
+            });
+        }
+
+        [Fact]
         public void SetAccessMode_is_saved_with_the_document()
         {
             OnSample(() =>
@@ -302,6 +332,31 @@ namespace AddIn.Tests
                     File.Delete(html);
                 }
             });
+        }
+
+        [Fact]
+        public void CreateRendition_renders_a_summary_a_note_and_a_list_each_as_its_own_block()
+        {
+            string original = File.ReadAllText(SamplePath);
+            File.WriteAllText(SamplePath, original.Replace("</title>", "</title><summary>In short.</summary>")
+                .Replace("<p id=\"p2\">", "<note>Read this first.</note><ul><li>Spades</li><li>Stakes</li></ul><p id=\"p2\">"));
+            string html = Path.Combine(Path.GetTempPath(), "rendition.html");
+            try
+            {
+                OnCopy(copy =>
+                {
+                    f.Host.AddIn.OnAction(f.Control("CreateRendition"));
+
+                    string text = File.ReadAllText(html);
+                    Assert.Contains("<p class=\"summary\">In short.</p>", text);
+                    Assert.Contains("<p class=\"note\">Read this first.</p>", text);
+                    Assert.Matches(@"<ul>\s*<li>Spades</li>\s*<li>Stakes</li>\s*</ul>", text);
+                }, html);
+            }
+            finally
+            {
+                File.WriteAllText(SamplePath, original);
+            }
         }
 
         [Fact]
@@ -464,6 +519,11 @@ namespace AddIn.Tests
                 Assert.Equal(Elements(Load(copy)), Elements(Load(target)));
                 Assert.True(ActiveDocControl.Instance.IsDocOpen(target));
                 Assert.True(f.App.ActiveDocument.Saved);
+
+                // The add-in goes on with the document under its new name.
+                InsertSymbolBeforeLast("\u00a7");
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                Assert.Contains("p:The \u00a7last paragraph.|", Elements(Load(target)));
             }, target);
         }
 
@@ -568,18 +628,40 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void ImportDocument_reads_the_review_document_back_as_XML()
+        public void ImportDocument_brings_back_the_reviewers_tracked_edit()
         {
             string review = Path.Combine(Environment.CurrentDirectory, "Sample_review.docx");
             string imported = Path.Combine(Environment.CurrentDirectory, "Sample_imported.xml");
             OnSample(() =>
             {
+                Word.Document sample = f.App.ActiveDocument;
                 try
                 {
                     f.Host.AddIn.OnAction(f.Control("ExportDocument"));
+                    // The reviewer changes "last" to "final" in Word, tracking the change, and saves the review.
+                    object path = review;
+                    Word.Document reviewed = f.App.Documents.Open(ref path);
+                    reviewed.TrackRevisions = true;
+                    for (int i = 0; i < reviewed.Content.End; i++)
+                    {
+                        object s = i, e = i + 4;
+                        Word.Range word = reviewed.Range(ref s, ref e);
+                        if (word.Text != "last") continue;
+                        word.Text = "final";
+                        break;
+                    }
+                    reviewed.Save();
+                    object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                    reviewed.Close(ref no, ref missing, ref missing);
+                    sample.Activate();
+
                     f.Host.AddIn.OnAction(f.Control("ImportDocument"));
 
-                    Assert.Equal(Elements(Load(SamplePath)), Elements(Load(imported)));
+                    // The paragraph comes back with the edit as the reviewer's tracked insertion and deletion.
+                    XmlNode p2 = Load(imported).SelectSingleNode("//*[@id='p2']");
+                    Assert.Equal("The finallast paragraph.", p2.InnerText);
+                    Assert.Equal("final", p2.SelectSingleNode("*[local-name()='insText']").NextSibling.Value);
+                    Assert.Equal("last", p2.SelectSingleNode("*[local-name()='delText']").NextSibling.Value);
                 }
                 finally
                 {
