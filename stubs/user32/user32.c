@@ -306,15 +306,22 @@ int PostMessage(intptr_t hWnd, unsigned int msg, intptr_t wParam, intptr_t lPara
     return 1;
 }
 
-/* A key message gives a character message (posted to the same window) when the key types one. (The message as
-   WinForms' Message passes it shares the first four fields.) */
-int TranslateMessage(const struct MSG *msg)
+/* A key message gives a character message (posted to the same window) when the key types one. */
+static int translate(intptr_t hwnd, int message, intptr_t wParam, intptr_t lParam)
 {
-    if (msg->message != WM_KEYDOWN && msg->message != WM_SYSKEYDOWN) return 0;
-    int c = keyChar((unsigned int)msg->wParam, keyState);
+    if (message != WM_KEYDOWN && message != WM_SYSKEYDOWN) return 0;
+    int c = keyChar((unsigned int)wParam, keyState);
     if (!c) return 0;
-    return PostMessage(msg->hwnd, msg->message == WM_KEYDOWN ? WM_CHAR : WM_SYSCHAR, c, msg->lParam);
+    return PostMessage(hwnd, message == WM_KEYDOWN ? WM_CHAR : WM_SYSCHAR, c, lParam);
 }
+
+int TranslateMessage(const struct MSG *msg) { return translate(msg->hwnd, msg->message, msg->wParam, msg->lParam); }
+
+/* TranslateMessage declared with WinForms' Message (008's User32), which Mono's WinForms lays out msg, hwnd, lParam,
+   wParam (.NET's Message shares MSG's first four fields): the dllmap files send that declaration here. */
+struct WinFormsMessage { int message; intptr_t hwnd; intptr_t lParam; intptr_t wParam; intptr_t result; };
+
+int TranslateWinFormsMessage(const struct WinFormsMessage *msg) { return translate(msg->hwnd, msg->message, msg->wParam, msg->lParam); }
 
 intptr_t DispatchMessage(const struct MSG *msg)
 {

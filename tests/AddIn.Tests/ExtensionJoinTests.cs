@@ -171,13 +171,17 @@ namespace AddIn.Tests
         {
             Word.Document doc = f.OpenSampleBehindLicenceCheck();
             string before = doc.Content.Text;
-            // The start of the document, before the root's first element: no text may be typed there. Word alone
-            // would type the character (the stand-in's document window does); the add-in's message hook stops it.
-            doc.Range(0, 0).Select();
+            // The root element's own line (its name shown in Word): the root holds elements only, so no text may be
+            // typed there. Word alone would type the character (the stand-in's document window does); the add-in's
+            // message hook stops it and tells the user so. (The empty slot before it, at the document's start, takes typing.)
+            int at = before.IndexOf("Document", StringComparison.Ordinal);
+            doc.Range(at, at).Select();
 
-            f.Host.PressKeys("X");
+            string told = null;
+            StructureCommandTests.Answering(box => { told = box.Text; box.Close(); }, () => f.Host.PressKeys("X"));
 
             Assert.Equal(before, doc.Content.Text);
+            Assert.NotNull(told);
         }
     }
 }

@@ -32,6 +32,18 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void A_letter_typed_in_a_paragraph_is_saved_in_it()
+        {
+            XmlDocument saved = Edit(doc =>
+            {
+                Select(doc, "last");
+                f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
+                f.Host.PressKeys("X");
+            });
+            Assert.Equal("The xlast paragraph.", Select1(saved, "//s:p[@id='p2']")?.InnerText);
+        }
+
+        [Fact]
         public void Delete_with_track_changes_on_after_another_document_was_closed_marks_the_text_deleted()
         {
             Edit(doc => { });

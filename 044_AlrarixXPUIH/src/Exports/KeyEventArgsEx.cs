@@ -80,12 +80,11 @@ namespace Alrarix.XP.UIH.Exports
 		}
 
 		/// <summary>
-		/// Drops the key: the hooks then see neither a virtual key nor a character.
+		/// Drops the virtual key: the hooks then see only the character the message carries.
 		/// </summary>
 		public void ClearVirtualKey()
 		{
 			this.keyData &= Keys.Modifiers;
-			this.wParam = IntPtr.Zero;
 			this.IsVirtualKey = false;
 		}
 	}
