@@ -30,7 +30,8 @@ namespace AddIn.Tests
             f.OpenSampleBehindLicenceCheck();
             string dir = Path.Combine(Path.GetTempPath(), "structure-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            file = Path.Combine(dir, "Structure.xml");
+            // Named as its folder: the Word copy a save keeps (C:\BuddyFile\<name>.docx) is the next open's by name.
+            file = Path.Combine(dir, Path.GetFileName(dir) + ".xml");
             File.WriteAllText(file, File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml")).Replace("</title>", "</title>" + afterTitle));
             object path = file;
             f.App.Documents.Open(ref path);
@@ -97,6 +98,22 @@ namespace AddIn.Tests
         public void ChangeToPara_makes_the_paragraph_a_note()
         {
             Word.Document doc = Open("The last");
+            f.Host.AddIn.OnAction(f.Control("ChangeToNote"));
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 note#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+        }
+
+        [Fact]
+        public void A_document_saved_closed_and_opened_again_from_its_Word_copy_keeps_its_structure()
+        {
+            Word.Document doc = Open("The last");
+            f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+            object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing, path = file;
+            doc.Close(ref no, ref missing, ref missing);
+            // The next open of the name takes the Word copy 034 kept on save (the editor's Content rendition).
+            f.App.Documents.Open(ref path);
+            doc = f.App.ActiveDocument;
+            int at = Paragraph(doc, "The last");
+            f.App.Selection.SetRange(at, at);
             f.Host.AddIn.OnAction(f.Control("ChangeToNote"));
             Assert.Equal("title:Sample document p#p1:b/term table#t1 note#p2:The last paragraph.", Outline(SaveAndClose(doc)));
         }

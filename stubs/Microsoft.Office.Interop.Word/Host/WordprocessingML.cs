@@ -541,17 +541,25 @@ namespace Microsoft.Office.Interop.Word
             using (var s = File.OpenRead(path)) return s.Read(bytes, 0, 2) == 2 && bytes[0] == 'P' && bytes[1] == 'K';
         }
 
-        /// <summary>The document part of a package, with its comments part (if any) added to it for the reader to find.</summary>
+        private static readonly XNamespace Pkg = "http://schemas.microsoft.com/office/2006/xmlPackage";
+
+        /// <summary>The document's parts of a package (those under word/) as Word's flat package holds them (pkg:part with
+        /// its XML or its bytes), the document part first: the reader finds there the body with its bookmarks, the comments
+        /// part and the parts the embedded objects relate to. (The custom XML parts are read on their own.)</summary>
         private static XDocument PackageXml(ZipArchive zip)
         {
-            XDocument xml;
-            using (var s = zip.GetEntry("word/document.xml").Open()) xml = XDocument.Load(s);
-            var comments = zip.GetEntry("word/comments.xml");
-            if (comments != null)
+            var entries = zip.Entries.Where(e => e.FullName.StartsWith("word/", StringComparison.Ordinal) && e.Name.Length > 0).OrderBy(e => e.FullName == "word/document.xml" ? 0 : 1);
+            return new XDocument(new XElement(Pkg + "package", new XAttribute(XNamespace.Xmlns + "pkg", Pkg.NamespaceName), entries.Select(e =>
             {
-                using (var s = comments.Open()) xml.Root.Add(XDocument.Load(s).Root);
-            }
-            return xml;
+                using (var s = e.Open())
+                {
+                    if (e.Name.EndsWith(".xml", StringComparison.OrdinalIgnoreCase) || e.Name.EndsWith(".rels", StringComparison.OrdinalIgnoreCase))
+                        return new XElement(Pkg + "part", new XAttribute(Pkg + "name", "/" + e.FullName), new XElement(Pkg + "xmlData", XDocument.Load(s).Root));
+                    var bytes = new MemoryStream();
+                    s.CopyTo(bytes);
+                    return new XElement(Pkg + "part", new XAttribute(Pkg + "name", "/" + e.FullName), new XElement(Pkg + "binaryData", Convert.ToBase64String(bytes.ToArray())));
+                }
+            })));
         }
 
         internal static void LoadBody(DocumentClass document, XDocument xml)
@@ -563,22 +571,35 @@ namespace Microsoft.Office.Interop.Word
 
         internal static void Write(DocumentClass document, string path)
         {
-            var W = WordprocessingML.W;
-            var xml = new XDocument(new XElement(W + "document", new XAttribute(XNamespace.Xmlns + "w", W.NamespaceName), WordprocessingML.WriteBody(document.Main)));
+            // The parts of the main story's flat package (Range.WordOpenXML: the body with its bookmarks, the comments,
+            // the embedded objects), each an entry of the package, the document part's relationships joined by those of
+            // the custom XML parts.
+            var flat = XDocument.Parse(WordprocessingML.FlatPackage(document.Main, 0, document.Main.Length)).Root.Elements(Pkg + "part").ToList();
+            var documentRels = flat.FirstOrDefault(p => (string)p.Attribute(Pkg + "name") == "/word/_rels/document.xml.rels");
+            if (documentRels != null) flat.Remove(documentRels);
+            var rels = documentRels?.Element(Pkg + "xmlData").Elements().First() ?? new XElement(Relationships + "Relationships");
             if (File.Exists(path)) File.Delete(path);
             var parts = document.CustomXMLParts.Parts;
             var props = new StringBuilder();
+            foreach (var p in flat.Where(p => !((string)p.Attribute(Pkg + "name")).EndsWith(".rels", StringComparison.Ordinal)))
+            {
+                props.Append("<Override PartName=\"" + (string)p.Attribute(Pkg + "name") + "\" ContentType=\"" + (string)p.Attribute(Pkg + "contentType") + "\"/>");
+            }
             for (var n = 1; n <= parts.Count - CustomXMLPartsClass.BuiltIn; n++)
             {
                 props.Append("<Override PartName=\"/customXml/itemProps" + n + ".xml\" ContentType=\"application/vnd.openxmlformats-officedocument.customXmlProperties+xml\"/>");
             }
             using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
             {
-                Put(zip, "[Content_Types].xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/word/document.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml\"/>" + props + "</Types>");
-                Put(zip, "_rels/.rels", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"word/document.xml\"/></Relationships>");
-                Put(zip, "word/document.xml", xml.Declaration + xml.ToString(SaveOptions.DisableFormatting));
+                Put(zip, "[Content_Types].xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/>" + props + "</Types>");
+                foreach (var p in flat)
+                {
+                    var name = ((string)p.Attribute(Pkg + "name")).Substring(1);
+                    var xmlData = p.Element(Pkg + "xmlData");
+                    if (xmlData != null) Put(zip, name, "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + xmlData.Elements().First().ToString(SaveOptions.DisableFormatting));
+                    else using (var w = zip.CreateEntry(name).Open()) { var bytes = Convert.FromBase64String(p.Element(Pkg + "binaryData").Value); w.Write(bytes, 0, bytes.Length); }
+                }
                 // The custom XML parts added to the document, related from the document part.
-                var rels = new StringBuilder("<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">");
                 for (var i = CustomXMLPartsClass.BuiltIn; i < parts.Count; i++)
                 {
                     var n = i - CustomXMLPartsClass.BuiltIn + 1;
@@ -588,11 +609,13 @@ namespace Microsoft.Office.Interop.Word
                     Put(zip, "customXml/itemProps" + n + ".xml", new XElement(DS + "datastoreItem", new XAttribute(DS + "itemID", parts[i].Id), new XAttribute(XNamespace.Xmlns + "ds", DS.NamespaceName),
                         new XElement(DS + "schemaRefs", ns.Length == 0 ? null : new XElement(DS + "schemaRef", new XAttribute(DS + "uri", ns)))).ToString(SaveOptions.DisableFormatting));
                     Put(zip, "customXml/_rels/item" + n + ".xml.rels", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + CustomXmlPropsRelationship + "\" Target=\"itemProps" + n + ".xml\"/></Relationships>");
-                    rels.Append("<Relationship Id=\"rIdXml" + n + "\" Type=\"" + CustomXmlRelationship + "\" Target=\"../customXml/item" + n + ".xml\"/>");
+                    rels.Add(new XElement(Relationships + "Relationship", new XAttribute("Id", "rIdXml" + n), new XAttribute("Type", CustomXmlRelationship), new XAttribute("Target", "../customXml/item" + n + ".xml")));
                 }
-                if (parts.Count > CustomXMLPartsClass.BuiltIn) Put(zip, "word/_rels/document.xml.rels", rels.Append("</Relationships>").ToString());
+                if (rels.HasElements) Put(zip, "word/_rels/document.xml.rels", "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + rels.ToString(SaveOptions.DisableFormatting));
             }
         }
+
+        private static readonly XNamespace Relationships = "http://schemas.openxmlformats.org/package/2006/relationships";
 
         private const string CustomXmlRelationship = "http://schemas.openxmlformats.org/officeDocument/2006/relationships/customXml";
         private const string CustomXmlPropsRelationship = "http://schemas.openxmlformats.org/officeDocument/2006/relationships/customXmlProps";
