@@ -82,14 +82,14 @@ namespace Extensions.Tests
         {
             string file = Path.Combine(studio.Folder, "t1.dita");
             ConditionMapper mapper = new ConditionMapper();
-            Assert.Equal(ConfigCondition.Condition_1, mapper.IsConditionMatch(file));
+            Assert.Equal(ConfigCondition.Condition_1, mapper.IsConditionMatch(File.ReadAllText(file)));
 
             XmlDocument doc = new XmlDocument();
             doc.LoadXml("<p conref=\"urn:ditastudio:topic:t1.dita#p1\"/>");
             new DitaCMS().LaunchComponent(doc.DocumentElement);
 
             Assert.Contains(file, studio.Server.OpenDocuments);
-            Assert.Equal(ConfigCondition.Condition_2, mapper.IsConditionMatch(file));
+            Assert.Equal(ConfigCondition.Condition_2, mapper.IsConditionMatch(File.ReadAllText(file)));
         }
 
         [Fact]
