@@ -576,10 +576,8 @@ namespace Alrarix.CMSAdapters.Core.XA
             {
                 // The fragment names one element by its id (DITA's "topic/element" by the part after the '/'): that
                 // element, the first of the id without a conref of its own.
-                var document = new XmlDocument();
-                document.LoadWithOutExternalResources(filePath);
                 var id = xmlComponentInfo.XPath.Substring(xmlComponentInfo.XPath.LastIndexOf('/') + 1);
-                var element = document.DocumentElement.SelectNodes("//*[@id]").OfType<XmlElement>()
+                var element = ReadXML(filePath, null, null).SelectNodes("//*[@id]").OfType<XmlElement>()
                     .FirstOrDefault(e => e.GetAttribute("id") == id && !e.HasAttribute("conref"));
                 if (element == null)
                 {

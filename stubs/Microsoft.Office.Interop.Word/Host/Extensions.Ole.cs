@@ -151,7 +151,7 @@ namespace Microsoft.Office.Interop.Word
         internal static readonly XNamespace V = "urn:schemas-microsoft-com:vml";
         internal static readonly XNamespace O = "urn:schemas-microsoft-com:office:office";
         internal static readonly XNamespace R = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
-        private static readonly XNamespace Pkg = "http://schemas.microsoft.com/office/2006/xmlPackage";
+        internal static readonly XNamespace Pkg = "http://schemas.microsoft.com/office/2006/xmlPackage";
         private const string DocumentRels = "/word/_rels/document.xml.rels";
 
         /// <summary>A w:object of a run read from a flat package: an inline shape holding the part its o:OLEObject

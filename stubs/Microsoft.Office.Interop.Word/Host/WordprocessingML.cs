@@ -541,23 +541,21 @@ namespace Microsoft.Office.Interop.Word
             using (var s = File.OpenRead(path)) return s.Read(bytes, 0, 2) == 2 && bytes[0] == 'P' && bytes[1] == 'K';
         }
 
-        private static readonly XNamespace Pkg = "http://schemas.microsoft.com/office/2006/xmlPackage";
-
         /// <summary>The document's parts of a package (those under word/) as Word's flat package holds them (pkg:part with
         /// its XML or its bytes), the document part first: the reader finds there the body with its bookmarks, the comments
         /// part and the parts the embedded objects relate to. (The custom XML parts are read on their own.)</summary>
         private static XDocument PackageXml(ZipArchive zip)
         {
             var entries = zip.Entries.Where(e => e.FullName.StartsWith("word/", StringComparison.Ordinal) && e.Name.Length > 0).OrderBy(e => e.FullName == "word/document.xml" ? 0 : 1);
-            return new XDocument(new XElement(Pkg + "package", new XAttribute(XNamespace.Xmlns + "pkg", Pkg.NamespaceName), entries.Select(e =>
+            return new XDocument(new XElement(WordprocessingML.Pkg + "package", new XAttribute(XNamespace.Xmlns + "pkg", WordprocessingML.Pkg.NamespaceName), entries.Select(e =>
             {
                 using (var s = e.Open())
                 {
                     if (e.Name.EndsWith(".xml", StringComparison.OrdinalIgnoreCase) || e.Name.EndsWith(".rels", StringComparison.OrdinalIgnoreCase))
-                        return new XElement(Pkg + "part", new XAttribute(Pkg + "name", "/" + e.FullName), new XElement(Pkg + "xmlData", XDocument.Load(s).Root));
+                        return new XElement(WordprocessingML.Pkg + "part", new XAttribute(WordprocessingML.Pkg + "name", "/" + e.FullName), new XElement(WordprocessingML.Pkg + "xmlData", XDocument.Load(s).Root));
                     var bytes = new MemoryStream();
                     s.CopyTo(bytes);
-                    return new XElement(Pkg + "part", new XAttribute(Pkg + "name", "/" + e.FullName), new XElement(Pkg + "binaryData", Convert.ToBase64String(bytes.ToArray())));
+                    return new XElement(WordprocessingML.Pkg + "part", new XAttribute(WordprocessingML.Pkg + "name", "/" + e.FullName), new XElement(WordprocessingML.Pkg + "binaryData", Convert.ToBase64String(bytes.ToArray())));
                 }
             })));
         }
@@ -574,16 +572,16 @@ namespace Microsoft.Office.Interop.Word
             // The parts of the main story's flat package (Range.WordOpenXML: the body with its bookmarks, the comments,
             // the embedded objects), each an entry of the package, the document part's relationships joined by those of
             // the custom XML parts.
-            var flat = XDocument.Parse(WordprocessingML.FlatPackage(document.Main, 0, document.Main.Length)).Root.Elements(Pkg + "part").ToList();
-            var documentRels = flat.FirstOrDefault(p => (string)p.Attribute(Pkg + "name") == "/word/_rels/document.xml.rels");
+            var flat = XDocument.Parse(WordprocessingML.FlatPackage(document.Main, 0, document.Main.Length)).Root.Elements(WordprocessingML.Pkg + "part").ToList();
+            var documentRels = flat.FirstOrDefault(p => (string)p.Attribute(WordprocessingML.Pkg + "name") == "/word/_rels/document.xml.rels");
             if (documentRels != null) flat.Remove(documentRels);
-            var rels = documentRels?.Element(Pkg + "xmlData").Elements().First() ?? new XElement(Relationships + "Relationships");
+            var rels = documentRels?.Element(WordprocessingML.Pkg + "xmlData").Elements().First() ?? new XElement(Relationships + "Relationships");
             if (File.Exists(path)) File.Delete(path);
             var parts = document.CustomXMLParts.Parts;
             var props = new StringBuilder();
-            foreach (var p in flat.Where(p => !((string)p.Attribute(Pkg + "name")).EndsWith(".rels", StringComparison.Ordinal)))
+            foreach (var p in flat.Where(p => !((string)p.Attribute(WordprocessingML.Pkg + "name")).EndsWith(".rels", StringComparison.Ordinal)))
             {
-                props.Append("<Override PartName=\"" + (string)p.Attribute(Pkg + "name") + "\" ContentType=\"" + (string)p.Attribute(Pkg + "contentType") + "\"/>");
+                props.Append("<Override PartName=\"" + (string)p.Attribute(WordprocessingML.Pkg + "name") + "\" ContentType=\"" + (string)p.Attribute(WordprocessingML.Pkg + "contentType") + "\"/>");
             }
             for (var n = 1; n <= parts.Count - CustomXMLPartsClass.BuiltIn; n++)
             {
@@ -594,10 +592,10 @@ namespace Microsoft.Office.Interop.Word
                 Put(zip, "[Content_Types].xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/>" + props + "</Types>");
                 foreach (var p in flat)
                 {
-                    var name = ((string)p.Attribute(Pkg + "name")).Substring(1);
-                    var xmlData = p.Element(Pkg + "xmlData");
+                    var name = ((string)p.Attribute(WordprocessingML.Pkg + "name")).Substring(1);
+                    var xmlData = p.Element(WordprocessingML.Pkg + "xmlData");
                     if (xmlData != null) Put(zip, name, "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + xmlData.Elements().First().ToString(SaveOptions.DisableFormatting));
-                    else using (var w = zip.CreateEntry(name).Open()) { var bytes = Convert.FromBase64String(p.Element(Pkg + "binaryData").Value); w.Write(bytes, 0, bytes.Length); }
+                    else using (var w = zip.CreateEntry(name).Open()) { var bytes = Convert.FromBase64String(p.Element(WordprocessingML.Pkg + "binaryData").Value); w.Write(bytes, 0, bytes.Length); }
                 }
                 // The custom XML parts added to the document, related from the document part.
                 for (var i = CustomXMLPartsClass.BuiltIn; i < parts.Count; i++)
