@@ -198,8 +198,8 @@ namespace AddIn.Tests
         }
 
         [Theory]
-        // The caret in the empty slot after the key definitions (its second character: on the first the insertables
-        // are worked out from the map's start), where the map takes any of its elements.
+        // The caret in the empty slot after the key definitions (its second character), where the map takes any of its
+        // elements.
         [InlineData("DitaMapInsertTopicRef", "keydef")]
         [InlineData("DitaMapInsertMapRef", "keydef")]
         // In the slot after the last topicref's label, where a topicref may go in that topicref or after it in the map

@@ -203,6 +203,25 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void InsertElement_on_the_first_character_of_an_empty_slot_puts_the_paragraph_there()
+        {
+            Word.Document doc = Open("The last");
+            // The caret where Home puts it in the empty slot between the first paragraph and the table: at its start.
+            int at = doc.Paragraphs.Cast<Word.Paragraph>().First(p => (p.Range.Text ?? string.Empty).Trim().StartsWith("A paragraph", StringComparison.Ordinal)).Range.End;
+            f.App.Selection.SetRange(at, at);
+            f.Host.AddIn.OnAction(f.Control("InsertParagraph"));
+            Assert.Equal("title:Sample document p#p1:b/term p#new@en: table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+        }
+
+        [Fact]
+        public void InsertElement_on_a_middle_paragraph_where_empties_are_out_of_reach_puts_the_paragraph_after_it()
+        {
+            Word.Document doc = Open("A paragraph", type: "urn:xpressauthor:sample:skipempties");
+            f.Host.AddIn.OnAction(f.Control("InsertParagraph"));
+            Assert.Equal("title:Sample document p#p1:b/term p#new@en: table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+        }
+
+        [Fact]
         public void InsertElement_on_the_title_where_empties_are_out_of_reach_puts_the_paragraph_after_it()
         {
             // The type whose empty places the caret skips moves into the empty slot after the title to insert there.

@@ -3160,7 +3160,9 @@ namespace Fenneza.Xpress
                     }
                 }
 
-                BookmarkInfo preceedingInfo = paras.Count == 0 ? null : this.Bookmarks.getPreviousBookmarkInfo(paras[0], true);
+                // A collapsed caret at a bookmark's start leaves that bookmark out (it belongs to the element before
+                // it): the element above is then the one before that bookmark.
+                BookmarkInfo preceedingInfo = this.Bookmarks.getPreviousBookmarkInfo(paras.Count == 0 ? this.Bookmarks.getBookmarkInfo(oSel.Range) : paras[0], true);
 
                 if (preceedingInfo == null)
                 {
