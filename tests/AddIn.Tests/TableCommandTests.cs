@@ -103,6 +103,22 @@ namespace AddIn.Tests
             Assert.Equal(new[] { 2, 2, 2 }, Select(tables[0].OwnerDocument, "/s:doc/s:table[1]//s:row").Cast<XmlNode>().Select(r => r.ChildNodes.Count));
         }
 
+        [Fact]
+        public void InsertTable_on_the_last_paragraph_where_empties_are_out_of_reach_puts_the_table_after_it()
+        {
+            WhenDialogShows(form => form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick());
+            Func<Word.Document, int> last = doc => doc.Paragraphs.Cast<Word.Paragraph>().First(p => (p.Range.Text ?? string.Empty).Contains("The last")).Range.Start;
+            int paragraph = 0, table = 0;
+            XmlDocument saved = Run("InsertTable", 0, before: doc => doc.ActiveWindow.Selection.SetRange(last(doc), last(doc)), after: doc =>
+            {
+                paragraph = last(doc);
+                table = doc.Tables[2].Range.Start;
+            }, edit: sample => sample.Replace("\"urn:xpressauthor:sample\"", "\"urn:xpressauthor:sample:skipempties\""));
+            // Saved and shown after the paragraph.
+            Assert.Equal(new[] { "title", "p", "table", "p", "table" }, saved.DocumentElement.ChildNodes.OfType<XmlElement>().Select(e => e.LocalName));
+            Assert.True(paragraph < table);
+        }
+
         [Theory]
         [InlineData("TableHeading", 1)]
         [InlineData("SplitTable", 2)]

@@ -1,6 +1,7 @@
 // Stand-in for Word (in-memory host): the selection of a document window. Moving it raises the application's
 // WindowSelectionChange and the document's ContentControlOnExit/OnEnter when the innermost control around it
-// changes; moves made by a handler of these events raise nothing more, so handlers may move it themselves.
+// changes; a move that leaves it where it was, and moves made by a handler of these events, raise nothing more, so
+// handlers may move it themselves.
 using global::System;
 using global::System.Collections.Generic;
 using global::System.Linq;
@@ -29,6 +30,8 @@ namespace Microsoft.Office.Interop.Word
         internal void Select(Story inStory, int s, int e)
         {
             var oldControl = story.ParentControl(start.Value, end.Value);
+            var oldStory = story;
+            int oldStart = start.Value, oldEnd = end.Value;
             if (inStory != story)
             {
                 story = inStory;
@@ -37,7 +40,8 @@ namespace Microsoft.Office.Interop.Word
             }
             start.Value = Math.Max(0, Math.Min(Math.Min(s, e), story.Length));
             end.Value = Math.Max(0, Math.Min(Math.Max(s, e), story.Length));
-            if (raising) return;
+            // Word raises nothing for a move that leaves the selection where it was.
+            if (raising || (story == oldStory && start.Value == oldStart && end.Value == oldEnd)) return;
             raising = true;
             try
             {

@@ -194,6 +194,9 @@ namespace Fenneza.Xpress.UI.EventHandlers
                   {
                         xDoc.HookActions.KeyHook.Typing = false;
                         Word.Bookmark bk = xDoc.Bookmarks.getNextEmptyBookmark(xDoc.CurrentKeyCode);
+                        // Word reports this move as a selection change, whose skip-empty handling would
+                        // put the caret out of the empty again, onto the next element.
+                        xDoc.SelectionChangedEvent.ProcessForSkipEmpty = Events.SelectionChangedEvent.ProcessEmptyFlag.DontProcess;
                         GData.appObj.WrappedSelection.Start = bk.Start;
                         xDoc.CurrentKeyCode = 0;
                         xDoc.RefreshCurrentSD();
