@@ -422,6 +422,20 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void SetColumns_on_a_paragraph_where_empties_are_out_of_reach_gives_the_document_the_columns_of_its_dialog()
+        {
+            WhenDialogShows(form =>
+            {
+                form.Controls.Find("Columns", true)[0].Text = "2";
+                form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            }, "WordDialog");
+            XmlNode root = Run("SetColumns2", 0, edit: sample => sample.Replace("\"urn:xpressauthor:sample\"", "\"urn:xpressauthor:sample:skipempties\"")).DocumentElement;
+            XmlDocument pageData = new XmlDocument();
+            pageData.LoadXml(root.ChildNodes.OfType<XmlCDataSection>().Single().Value);
+            Assert.Equal(2, pageData.SelectNodes("/WordSection/Columns/Column").Count);
+        }
+
+        [Fact]
         public void SortTable_sorts_the_rows_in_the_order_chosen_in_its_dialog()
         {
             Action descending = () => WhenDialogShows(form =>

@@ -48,8 +48,18 @@ namespace Fenneza.Xpress.UI.EventHandlers
             // Selection events are switched off while bookmarks are selected and the dialog runs;
             // the finally block restores the previous setting whatever happens.
             XpressDocument.SelectionChangedEvent.Process = false;
+            int restoreKeycode = 0;
             try
             {
+                // As the insert-break commands do, with empties skipped a caret on an element moves into the
+                // next empty bookmark, where the section break goes; finally puts back the key code.
+                if (XpressDocument.DocConfig.SkipEmpties && XpressDocument.CurrentKeyCode != 0)
+                {
+                    XpressDocument.HookActions.KeyHook.Typing = false;
+                    restoreKeycode = XpressDocument.CurrentKeyCode;
+                    selection.Start = XpressDocument.Bookmarks.getNextEmptyBookmark(restoreKeycode).Start;
+                    XpressDocument.CurrentKeyCode = 0;
+                }
                 var bkmkInfo = getSectionBreakBookmarkInfo(XpressDocument, selection.Range);
 
                 /* We have to select this bookmark or when we click on OK button in Column Dialog,
@@ -108,6 +118,10 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 // event is ignored before the original range is reselected.
                 XpressDocument.SelectionChangedEvent.IgnoreNextEvent();               
                 oldPosition.Select();
+                if (restoreKeycode != 0)
+                {
+                    XpressDocument.CurrentKeyCode = restoreKeycode;
+                }
                 XpressDocument.SelectionChangedEvent.Process = selectionProcessing;
             }
         }
