@@ -270,8 +270,8 @@ namespace AddIn.Tests
         public void A_break_inserted_on_an_element_where_empties_are_out_of_reach_is_removed_there(string insert, string remove, string attribute)
         {
             // A document of the sample type whose empty places the caret skips (DocConfig EmptiesInaccessible): the caret
-            // in the title puts the break on the paragraph after it, and the caret in that paragraph takes it off.
-            string inserted = null;
+            // in the title puts the break on the paragraph after it, and the caret in that paragraph takes it off, in Word too.
+            string inserted = null, shown = null;
             XmlDocument saved = Run(insert, -1, -10, after: doc =>
             {
                 XmlDocument first = new XmlDocument();
@@ -281,9 +281,25 @@ namespace AddIn.Tests
                 Assert.True(f.Host.AddIn.GetEnabled(f.Control(remove)), remove + " is disabled");
                 f.Host.AddIn.OnAction(f.Control(remove));
                 f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                shown = doc.Content.Text;
             }, edit: sample => sample.Replace("\"urn:xpressauthor:sample\"", "\"urn:xpressauthor:sample:skipempties\""));
             Assert.Equal("true", inserted);
             Assert.Equal("false", Paragraph(saved, "p1").GetAttribute(attribute));
+            Assert.Equal(-1, shown.IndexOfAny(new[] { '\f', '\u000e' }));
+        }
+
+        [Fact]
+        public void Undo_of_a_column_break_takes_it_out_of_Word_too()
+        {
+            string shown = null;
+            XmlDocument saved = Run("InsertColumnBreak", -1, 39, after: doc =>
+            {
+                f.Host.AddIn.OnAction(f.Control("Undo"));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                shown = doc.Content.Text;
+            });
+            Assert.NotEqual("true", Select(saved, "//s:table")[0].Attributes["columnbreak"]?.Value);
+            Assert.DoesNotContain("\u000e", shown);
         }
 
         private static XmlElement Paragraph(XmlDocument saved, string id)
@@ -370,8 +386,12 @@ namespace AddIn.Tests
                 form.Controls.OfType<RadioButton>().First(b => b.Text == "Landscape").Checked = true;
                 form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
             }, "PageSetup");
-            XmlDocument saved = Run("PageLayout", -1, 39, doc => f.Host.AddIn.OnAction(f.Control("InsertSectionBreak")));
-            // The table starts the section (its break put there first); its page setup is kept with it.
+            XmlDocument saved = Run("PageLayout", -1, 39, doc =>
+            {
+                f.Host.AddIn.OnAction(f.Control("InsertSectionBreak"));
+                doc.Tables[1].Cell(1, 1).Range.Select();
+            });
+            // The table starts the section (its break put there first, the caret then in it); its page setup is kept with it.
             XmlDocument pageData = new XmlDocument();
             pageData.LoadXml(Select(saved, "//s:table")[0].ChildNodes.OfType<XmlCDataSection>().Single().Value);
             Assert.Equal("landscape", pageData.DocumentElement.Attributes["orientationType"].Value);

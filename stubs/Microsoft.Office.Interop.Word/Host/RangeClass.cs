@@ -41,9 +41,13 @@ namespace Microsoft.Office.Interop.Word
             set
             {
                 var at = Start;
+                // Text put in through a collapsed range at a bookmark's start goes before the bookmark, as in Word
+                // (InsertBefore on the bookmark's range is what takes it in).
+                var after = Start == End ? Story.Document.BookmarkRanges.Values.Where(b => b.Story == Story && b.Start == at && b.End > at).ToList() : new List<RangeClass>();
                 Story.DeleteText(Start, End);
                 var text = (value ?? string.Empty).Replace("\r\n", "\r").Replace('\n', '\r');
                 Story.Insert(at, text);
+                foreach (var b in after) b.Start += text.Length;
                 start.Value = at;
                 end.Value = at + text.Length;
             }
