@@ -302,6 +302,18 @@ namespace AddIn.Tests
             Assert.DoesNotContain("\u000e", shown);
         }
 
+        [Theory]
+        [InlineData("urn:xpressauthor:sample", "pagebreak")]
+        [InlineData("urn:xpressauthor:sample:skipempties", "sectionbreak")]
+        public void A_break_in_the_opened_file_is_shown_in_Word_before_its_element(string type, string attribute)
+        {
+            string text = null;
+            XmlDocument saved = Run("DocumentSave", -1, 5, after: doc => text = doc.Content.Text,
+                edit: sample => sample.Replace("\"urn:xpressauthor:sample\"", "\"" + type + "\"").Replace("id=\"p2\"", "id=\"p2\" " + attribute + "=\"true\""));
+            Assert.Equal("\f The last paragraph.", text.Substring(text.IndexOf("The last", StringComparison.Ordinal) - 2, 21));
+            Assert.Equal("true", Paragraph(saved, "p2").GetAttribute(attribute));
+        }
+
         private static XmlElement Paragraph(XmlDocument saved, string id)
         {
             return saved.DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.GetAttribute("id") == id);

@@ -732,6 +732,10 @@ namespace Fenneza.Xpress
                 Word.Template oTemplate = this.setTemplate();
                 this.Bookmarks.AddFirstEmpty(wordAppObj.WrappedSelection.Range);
                 this.loadContentIntoDM(oTemplate, null);
+                if (!fromRendition)
+                {
+                    this.PageMetadataMgr.InsertLoadedBreaks();
+                }
                 this.saveWordDocument(this.TempDocFile, false, false);
                 this.postInitialize(wordAppObj);
                 return this.TempDocFile;

@@ -357,6 +357,38 @@ namespace Fenneza.Xpress.UI.Breaks
             sectionMap.Clear();
         }
 
+        /// <summary>
+        /// Builds in Word the breaks the elements of a document rendered anew carry (the rendition holds none): each
+        /// Word break before its element, a section break with the page data saved with it.
+        /// </summary>
+        public void InsertLoadedBreaks()
+        {
+            XpressDocument xDoc = GetXpressDocument();
+            foreach (XmlNode node in xDoc.DataManager.DocumentRoot.SelectNodes("descendant::*"))
+            {
+                BreakType type = breakTypeOf(node);
+                int keyCode = xDoc.DataManager.getKeyCode(node);
+                Word.Bookmark bookmark = type == BreakType.None ? null : xDoc.Bookmarks.getBookmarkForKeyCode(keyCode);
+                if (bookmark == null)
+                {
+                    continue;
+                }
+                Break brk = createBreak(keyCode, type, null);
+                brk.InsertWordBreak(bookmark);
+                string metadata = getStoredMetadata(node);
+                SectionBreak sectionBreak = brk as SectionBreak;
+                if (sectionBreak != null && !string.IsNullOrEmpty(metadata))
+                {
+                    Word.Section section = bookmark.Range.Sections.First;
+                    WordSectionMetadata saved = new WordSectionMetadata(metadata, type);
+                    sectionBreak.SetOrientation(section, saved.Orientation);
+                    sectionBreak.SetMetadata(section, AddWordMLNamespace(metadata), xDoc.DocConfig.AllowHeaderFooterEdit);
+                    SetColumns(saved.Columns, section.Range);
+                }
+            }
+            sectionMap.Clear();
+        }
+
         private Word.Section previousSectionOf(Word.Section section)
         {
             if (section == null || section.Index <= 1)
