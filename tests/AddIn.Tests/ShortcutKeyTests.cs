@@ -57,12 +57,43 @@ namespace AddIn.Tests
             Assert.Equal("last ", Select1(saved, "//s:p[@id='p2']/*[local-name()='delText']")?.NextSibling?.Value);
         }
 
-        /// <summary>Opens a copy of the sample, runs the edit, saves (DocumentSave), closes; gives the XML saved.</summary>
-        private XmlDocument Edit(Action<Word.Document> edit)
+        [Fact]
+        public void Control_B_on_a_word_reached_by_the_arrow_keys_after_typing_in_another_paragraph_puts_it_in_bold()
+        {
+            XmlDocument saved = Edit(doc =>
+            {
+                Select(doc, "document");
+                f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
+                f.Host.PressKeys("X");
+                foreach (string key in new[] { "Down", "Down", "Home", "Right", "Right", "Right", "Right", "Right" })
+                    f.Host.PressKeys(key);
+                f.Host.PressKeys("Control+B");
+            }, indented: true);
+            Assert.Equal("paragraph", Select1(saved, "//s:p[@id='p1']/s:b[1]")?.InnerText);
+        }
+
+        [Fact]
+        public void A_letter_typed_after_two_Left_arrows_is_saved_two_letters_back()
+        {
+            XmlDocument saved = Edit(doc =>
+            {
+                Select(doc, "paragraph.");
+                f.App.Selection.SetRange(f.App.Selection.End, f.App.Selection.End);
+                f.Host.PressKeys("Left");
+                f.Host.PressKeys("Left");
+                f.Host.PressKeys("X");
+            }, indented: true);
+            Assert.Equal("The last paragrapxh.", Select1(saved, "//s:p[@id='p2']")?.InnerText);
+        }
+
+        /// <summary>Opens a copy of the sample (indented: each element of its table on a line of its own), runs the
+        /// edit, saves (DocumentSave), closes; gives the XML saved.</summary>
+        private XmlDocument Edit(Action<Word.Document> edit, bool indented = false)
         {
             f.OpenSampleBehindLicenceCheck();
             object path = Path.Combine(Path.GetTempPath(), "keys-" + Guid.NewGuid().ToString("N") + ".xml");
-            File.Copy(Path.Combine(AddInFixture.TestFolder, "Sample.xml"), (string)path);
+            string sample = File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml"));
+            File.WriteAllText((string)path, indented ? sample.Replace("><", ">\n          <") : sample);
             f.App.Documents.Open(ref path);
             Word.Document doc = f.App.ActiveDocument;
             try

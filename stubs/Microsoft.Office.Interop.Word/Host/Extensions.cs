@@ -75,6 +75,7 @@ namespace Microsoft.Office.Interop.Word
 
     public partial class WindowClass
     {
+        private const uint WM_KEYDOWN = 0x100;
         private const uint WM_CHAR = 0x102;
         private delegate IntPtr WindowProcedure(IntPtr hWnd, uint message, IntPtr wParam, IntPtr lParam);
         private WindowProcedure paneProcedure;
@@ -103,12 +104,60 @@ namespace Microsoft.Office.Interop.Word
             char c = (char)wParam.ToInt32();
             if (message == WM_CHAR && (c == '\r' || c >= ' '))
                 SelectionObject.TypeText(c.ToString());
+            else if (message == WM_KEYDOWN && GetKeyState(0x11) >= 0 && GetKeyState(0x12) >= 0)
+                SelectionObject.MoveByKey(wParam.ToInt32(), GetKeyState(0x10) < 0);
             return IntPtr.Zero;
         }
 
         [DllImport("libuser32.so")] private static extern IntPtr SetActiveWindow(IntPtr hWnd);
         [DllImport("libuser32.so")] private static extern IntPtr SetFocus(IntPtr hWnd);
         [DllImport("libuser32.so")] private static extern IntPtr SetWindowLongPtr(IntPtr hWnd, int index, IntPtr value);
+        [DllImport("libuser32.so")] private static extern short GetKeyState(int virtualKey);
+    }
+
+    public partial class SelectionClass
+    {
+        /// <summary>
+        /// A caret key that reaches Word's window: Left and Right move one character (a selection collapses to its start or
+        /// end instead), Up and Down a line (here a paragraph, keeping the caret's offset in it as Word keeps its column;
+        /// from the first line Up goes to its start, from the last Down to its end), Home and End to the line's start and
+        /// end (before its mark). With Shift the selection's active end moves and the other stays.
+        /// </summary>
+        internal void MoveByKey(int key, bool shift)
+        {
+            int s = start.Value, e = end.Value, at = StartIsActive ? s : e, to;
+            if (!shift && s != e && (key == 0x25 || key == 0x27))
+            {
+                to = key == 0x25 ? s : e;
+                Select(story, to, to);
+                return;
+            }
+            var lines = story.ParagraphSpans(0, story.Length);
+            int line = lines.FindIndex(p => p[0] <= at && at < p[1]);
+            if (line < 0 && key != 0x25 && key != 0x27) return;
+            switch (key)
+            {
+                case 0x25: to = at - 1; break;
+                case 0x27: to = at + 1; break;
+                case 0x24: to = lines[line][0]; break;
+                case 0x23: to = lines[line][1] - 1; break;
+                case 0x26:
+                case 0x28:
+                    int next = line + (key == 0x26 ? -1 : 1);
+                    to = next < 0 ? lines[line][0] : next == lines.Count ? lines[line][1] - 1 : Math.Min(lines[next][0] + at - lines[line][0], lines[next][1] - 1);
+                    break;
+                default: return;
+            }
+            to = Math.Max(0, Math.Min(to, story.Length - 1));
+            if (!shift)
+            {
+                Select(story, to, to);
+                return;
+            }
+            int anchor = StartIsActive ? e : s;
+            StartIsActive = to < anchor;
+            Select(story, to, anchor);
+        }
     }
 
     public partial class DocumentClass
