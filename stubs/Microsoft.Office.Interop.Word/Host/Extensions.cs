@@ -5,7 +5,8 @@
 //   any other name goes on to the runtime as before.
 // - Word's windows in the Windows API stand-in (stubs/user32): the command bar docks of the frame (the "Task Pane"
 //   command bar with its work pane in the right dock), the active frame and the focus on the active document's pane,
-//   and the pane's window procedure, which types the characters that reach it (WM_CHAR) at the selection.
+//   and the pane's window procedure, which types the characters that reach it (WM_CHAR) at the selection and moves the
+//   caret on the arrow keys, Home and End that reach it (WM_KEYDOWN), as Word does (SelectionClass.MoveByKey).
 // - The modifier keys: WinForms answers Control.ModifierKeys from the Windows key state; Mono's answers from X11 only,
 //   so the keys held down in the Windows API stand-in (pressed through keybd_event) are added to its answer.
 // - A form shown owned by Word's window (Form.Show with its handle): Windows takes any window as the owner, Mono's
