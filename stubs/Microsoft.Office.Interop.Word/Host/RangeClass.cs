@@ -238,6 +238,17 @@ namespace Microsoft.Office.Interop.Word
             return t == null ? null : new RangeClass(Story, t.Start, t.End);
         }
 
+        /// <summary>Word's GoTo for the next line (the stand-in wraps no text: each paragraph is one line): a range at the
+        /// start of the line Count lines after the one the range starts in, or of the story's last line.</summary>
+        public Range GoTo(ref object What, ref object Which, ref object Count, ref object Name)
+        {
+            if (Convert.ToInt32(What) != (int)WdGoToItem.wdGoToLine || Convert.ToInt32(Which) != (int)WdGoToDirection.wdGoToNext) throw new NotSupportedException();
+            var lines = Story.ParagraphSpans(0, Story.Length);
+            var at = lines.FindIndex(l => Start < l[1]) + CountOrOne(Count);
+            var start = lines[Math.Min(at, lines.Count - 1)][0];
+            return new RangeClass(Story, start, start);
+        }
+
         /// <summary>The body of a .docx (or WordprocessingML .xml) goes in at the range, as InsertXML; the range then spans it.</summary>
         public void InsertFile(string FileName, ref object Range, ref object ConfirmConversions, ref object Link, ref object Attachment)
         {
