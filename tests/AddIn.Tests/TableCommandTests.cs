@@ -406,6 +406,45 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void SetColumns_after_a_section_break_gives_the_section_of_the_caret_the_columns_of_its_dialog()
+        {
+            WhenDialogShows(form =>
+            {
+                form.Controls.Find("Columns", true)[0].Text = "2";
+                form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            }, "WordDialog");
+            // A section break before the first paragraph, the caret then in the place between it and the table: the
+            // section the paragraph starts keeps the columns (Word's TextColumn widths are set).
+            XmlNode p1 = Select(Run("SetColumns2", -1, 39, before: doc =>
+            {
+                doc.ActiveWindow.Selection.SetRange(ParagraphStart(doc) - 3, ParagraphStart(doc) - 3);
+                f.Host.AddIn.OnAction(f.Control("InsertSectionBreak"));
+                doc.ActiveWindow.Selection.SetRange(ParagraphStart(doc) + 39, ParagraphStart(doc) + 39);
+                Listen(true);
+            }, after: doc => Listen(false)), "//s:p[@id='p1']")[0];
+            Assert.Empty(reported);
+            XmlDocument pageData = new XmlDocument();
+            pageData.LoadXml(p1.ChildNodes.OfType<XmlCDataSection>().Single().Value);
+            Assert.Equal(2, pageData.SelectNodes("/WordSection/Columns/Column").Count);
+        }
+
+        /// <summary>The errors the add-in reports while it listens (from before to after a Run: not those of opening the
+        /// document), as the SetColumns test at an insertion point collects them.</summary>
+        private readonly System.Collections.Generic.List<Exception> reported = new System.Collections.Generic.List<Exception>();
+
+        private void Listen(bool on)
+        {
+            var errors = (Fenneza.Xpress.Services.IErrorReportingService)Fenneza.Xpress.ActiveDocControl.Instance.ServiceProvider.GetService(typeof(Fenneza.Xpress.Services.IErrorReportingService));
+            if (on) errors.ErrorReported += Report;
+            else errors.ErrorReported -= Report;
+        }
+
+        private void Report(object sender, Fenneza.Xpress.Services.ErrorReportingEventArgs e)
+        {
+            reported.Add(e.Exception);
+        }
+
+        [Fact]
         public void SortTable_sorts_the_rows_in_the_order_chosen_in_its_dialog()
         {
             Action descending = () => WhenDialogShows(form =>
@@ -514,8 +553,9 @@ namespace AddIn.Tests
         public void TableDistributeColumns_gives_the_selected_columns_an_equal_width()
         {
             // The columns 1* and 3* wide, as rendered 117pt and 351pt; Undo gives them back, Redo distributes them again.
-            XmlNodeList columns = Select(Run("TableDistributeColumns", before: doc => doc.Tables[1].Range.Select(), after: UndoThenRedo,
+            XmlNodeList columns = Select(Run("TableDistributeColumns", before: doc => { doc.Tables[1].Range.Select(); Listen(true); }, after: doc => { UndoThenRedo(doc); Listen(false); },
                 edit: sample => sample.Replace("colnum=\"1\" />", "colnum=\"1\" colwidth=\"1*\" />").Replace("colnum=\"2\" />", "colnum=\"2\" colwidth=\"3*\" />")), "//s:colspec");
+            Assert.Empty(reported);
             // Each column as wide as their mean (proportional: the table's auto-fit).
             Assert.Equal(new[] { "234.00*", "234.00*" }, columns.Cast<XmlNode>().Select(c => c.Attributes["colwidth"].Value));
         }

@@ -227,27 +227,38 @@ namespace Microsoft.Office.Interop.Word
     }
 
     /// <summary>The text columns of the page: one to begin with, evenly spaced half an inch apart across the width
-    /// between the margins.</summary>
+    /// between the margins. Not evenly spaced, a column keeps the width it is given, and Word gives the difference to the
+    /// column after it (the last column: to the one before), so that the columns still fill that width.</summary>
     public partial class TextColumnsClass : TextColumns
     {
         private readonly PageSetupClass page;
         private int count = 1;
+        private float[] widths;
         internal const float Spacing = 36;
         internal TextColumnsClass(PageSetupClass page) { this.page = page; }
         public int Count { get { return count; } }
         public int EvenlySpaced { get; set; } = -1;
         public int LineBetween { get; set; }
-        public void SetCount(int NumColumns) { if (NumColumns < 1) throw new ArgumentOutOfRangeException("NumColumns"); count = NumColumns; }
+        public void SetCount(int NumColumns) { if (NumColumns < 1) throw new ArgumentOutOfRangeException("NumColumns"); count = NumColumns; widths = null; }
         internal float ColumnWidth { get { return (page.PageWidth - page.LeftMargin - page.RightMargin - Spacing * (count - 1)) / count; } }
-        public TextColumn Item(int Index) { if (Index < 1 || Index > count) throw new ArgumentOutOfRangeException("Index"); return new TextColumnClass(this, Index == count ? 0 : Spacing); }
+        internal float WidthOf(int index) { return widths != null && EvenlySpaced == 0 ? widths[index - 1] : ColumnWidth; }
+        internal void SetWidth(int index, float width)
+        {
+            if (EvenlySpaced != 0) throw new NotSupportedException();
+            if (widths == null) { widths = new float[count]; for (var i = 0; i < count; i++) widths[i] = ColumnWidth; }
+            if (count > 1) widths[index < count ? index : index - 2] += widths[index - 1] - width;
+            widths[index - 1] = width;
+        }
+        public TextColumn Item(int Index) { if (Index < 1 || Index > count) throw new ArgumentOutOfRangeException("Index"); return new TextColumnClass(this, Index, Index == count ? 0 : Spacing); }
         public IEnumerator GetEnumerator() { for (var i = 1; i <= count; i++) yield return Item(i); }
     }
 
     public partial class TextColumnClass : TextColumn
     {
         private readonly TextColumnsClass columns;
-        internal TextColumnClass(TextColumnsClass columns, float spaceAfter) { this.columns = columns; SpaceAfter = spaceAfter; }
-        public float Width { get { return columns.ColumnWidth; } set { throw new NotSupportedException(); } }
+        private readonly int index;
+        internal TextColumnClass(TextColumnsClass columns, int index, float spaceAfter) { this.columns = columns; this.index = index; SpaceAfter = spaceAfter; }
+        public float Width { get { return columns.WidthOf(index); } set { columns.SetWidth(index, value); } }
         public float SpaceAfter { get; set; }
     }
 

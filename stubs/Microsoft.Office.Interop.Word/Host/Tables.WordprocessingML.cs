@@ -1,4 +1,5 @@
-// Stand-in for Word (in-memory host): in the WordprocessingML the host reads and writes, a table cell's width
+// Stand-in for Word (in-memory host): in the WordprocessingML the host reads and writes, a written table's properties
+// (w:tblPr: its width, its layout where fixed) and grid (w:tblGrid) as Word writes them, a table cell's width
 // (w:tcPr/w:tcW in twentieths of a point, "dxa") as Word keeps it with each cell, its vertical merge (w:vMerge), the
 // cells of a row (fewer where one spans columns), and the ends of the bookmarks that end where a written span (a cell's
 // text, a range's WordOpenXML) ends.
@@ -25,6 +26,21 @@ namespace Microsoft.Office.Interop.Word
             }
             var merge = properties?.Element(W + "vMerge");
             TableLayout.Of(cell).MergedAbove = merge != null && (string)merge.Attribute(W + "val") != "restart";
+        }
+
+        /// <summary>The properties of a written table, as Word writes them: its width (automatic) and, where the table may
+        /// not resize its cells to fit their contents, its fixed layout.</summary>
+        internal static XElement TableProperties(TableModel table)
+        {
+            return new XElement(W + "tblPr", new XElement(W + "tblW", new XAttribute(W + "w", "0"), new XAttribute(W + "type", "auto")),
+                TableLayout.Of(table).AllowAutoFit ? null : new XElement(W + "tblLayout", new XAttribute(W + "type", "fixed")));
+        }
+
+        /// <summary>The grid of a written table: a column (w:gridCol) for each cell of its widest row, of that cell's width.</summary>
+        internal static XElement TableGrid(TableModel table)
+        {
+            return new XElement(W + "tblGrid", table.Rows.OrderByDescending(r => r.Cells.Count).First().Cells.Select(c =>
+                new XElement(W + "gridCol", new XAttribute(W + "w", ((int)global::System.Math.Round(c.Width * 20f)).ToString(CultureInfo.InvariantCulture)))));
         }
 
         /// <summary>The properties of a written cell: its width, and its vertical merge (restarted in a cell the one below

@@ -251,7 +251,7 @@ namespace Microsoft.Office.Interop.Word
                 var control = story.Controls.FirstOrDefault(c => c.OpenPos.Value == i);
                 if (table != null && paragraph == null)
                 {
-                    var tbl = new XElement(W + "tbl");
+                    var tbl = new XElement(W + "tbl", TableProperties(table), TableGrid(table));
                     foreach (var row in table.Rows)
                     {
                         var tr = new XElement(W + "tr");
