@@ -466,6 +466,17 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void SortTable_moves_several_rows_into_ascending_order()
+        {
+            WhenDialogShows(form => form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick(), "WordDialog");
+            // Two rows put before the sample's: three rows move, each copied before the first moves.
+            XmlNodeList rows = Select(Run("SortTable", before: doc => Listen(true), after: doc => Listen(false), edit: sample => sample.Replace("<row><entry><p>Cell 1",
+                "<row><entry><p>Cell 5</p></entry><entry><p>Cell 6</p></entry></row><row><entry><p>Cell 3</p></entry><entry><p>Cell 4</p></entry></row><row><entry><p>Cell 1")), "//s:tbody/s:row");
+            Assert.Equal(new[] { "Cell 1Cell 2", "Cell 3Cell 4", "Cell 3Cell 4", "Cell 5Cell 6" }, Texts(rows));
+            Assert.Empty(reported);
+        }
+
+        [Fact]
         public void TableStyles_stores_the_style_chosen_in_Words_dialog()
         {
             WhenDialogShows(form =>

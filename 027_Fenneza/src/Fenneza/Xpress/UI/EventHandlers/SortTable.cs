@@ -92,7 +92,14 @@ namespace Fenneza.Xpress.UI.EventHandlers
 				if(!iTable.Rows[first - 1].IsHeader)
 				{
 					var keys = new List<string>();
-					for(int i = first; i <= last; i++) keys.Add(wdTable.Cell(i, 1).Range.Text.TrimEnd('\r', '\a'));
+					// Every row is copied before any moves: a copy exports the whole table, and a row pasted in the
+					// meantime has no Word bookmarks until the table is refreshed.
+					var copies = new List<ITable>();
+					for(int i = first; i <= last; i++)
+					{
+						keys.Add(wdTable.Cell(i, 1).Range.Text.TrimEnd('\r', '\a'));
+						copies.Add(copyRow(iTable, i, columns));
+					}
 					for(int k = first; k < last; k++)
 					{
 						// The row that comes first among those not yet placed goes to row k.
@@ -103,9 +110,11 @@ namespace Fenneza.Xpress.UI.EventHandlers
 							if(bAscending ? c < 0 : c > 0) m = i;
 						}
 						if(m == k) continue;
-						moveRow(iTable, m, k, columns);
+						moveRow(iTable, copies[m - first], m, k, columns);
 						keys.Insert(k - first, keys[m - first]);
 						keys.RemoveAt(m - first + 1);
+						copies.Insert(k - first, copies[m - first]);
+						copies.RemoveAt(m - first + 1);
 						moved.Add(new TableUndoRow(iTable.Rows[k - 1]));
 					}
 				}
@@ -115,12 +124,16 @@ namespace Fenneza.Xpress.UI.EventHandlers
 		}
 
 		/// <summary>Moves row from (1-based) above row to, as ChangeRow moves rows between sections.</summary>
-		private void moveRow(ITable iTable, int from, int to, int columns)
+		private ITable copyRow(ITable iTable, int row, int columns)
 		{
 			var region = new TableRegion();
-			region.TopLeft = new TablePosition(from, 1);
-			region.BottomRight = new TablePosition(from, columns);
-			ITable copy = ((XA.Core.TableSubsystem.Features.CopyCells)iTable.Features["CopyCells"]).Copy(region);
+			region.TopLeft = new TablePosition(row, 1);
+			region.BottomRight = new TablePosition(row, columns);
+			return ((XA.Core.TableSubsystem.Features.CopyCells)iTable.Features["CopyCells"]).Copy(region);
+		}
+
+		private void moveRow(ITable iTable, ITable copy, int from, int to, int columns)
+		{
 			iTable.Features.Execute("InsertRow", this, new InsertRowColumnEventArgs { Count = 1, Direction = Direction.Above, Index = to });
 			TableRange range = this.XpressDocument.TableMgr.Range;
 			range.SetRange(new TablePosition(to, 1), new TablePosition(to, columns), iTable.Data, false);
