@@ -71,14 +71,20 @@ namespace Microsoft.Office.Interop.Word
         internal Pos NewPos(int value, bool movesOnInsertAt)
         {
             var p = new Pos(Math.Max(0, Math.Min(value, Text.Length)), movesOnInsertAt);
-            positions.Add(new WeakReference(p));
+            lock (positions) positions.Add(new WeakReference(p));
             return p;
         }
 
+        /// <summary>The product also takes ranges from threads of its own (the emphasis list's state, the auto-save),
+        /// which Word serves one call at a time (COM brings them to its thread): the list of positions is kept under a
+        /// lock, so a range taken on such a thread never breaks an edit that moves the positions.</summary>
         private IEnumerable<Pos> LivePositions()
         {
-            positions.RemoveAll(w => !w.IsAlive);
-            return positions.Select(w => w.Target as Pos).Where(p => p != null).ToList();
+            lock (positions)
+            {
+                positions.RemoveAll(w => !w.IsAlive);
+                return positions.Select(w => w.Target as Pos).Where(p => p != null).ToList();
+            }
         }
 
         /// <summary>
