@@ -130,6 +130,17 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void IncreaseIndent_on_the_last_item_of_an_indented_list_nests_that_item_in_the_one_before()
+        {
+            // The list written one element a line, as people write XML.
+            Word.Document doc = Open("Three", "\n  <ul id=\"l1\">\n    <li id=\"a\">One</li>\n    <li id=\"b\">Two</li>\n    <li id=\"c\">Three</li>\n  </ul>\n  ");
+            f.Host.AddIn.OnAction(f.Control("IncreaseIndent"));
+            XmlElement list = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "ul");
+            Assert.Equal("<li id=\"a\">One</li><li id=\"b\">Two<ul id=\"#new\"><li id=\"c\">Three</li></ul></li>",
+                System.Text.RegularExpressions.Regex.Replace(list.InnerXml.Replace(" xmlns=\"urn:xpressauthor:sample\"", ""), "id=\"[0-9a-f-]{36}\"", "id=\"#new\""));
+        }
+
+        [Fact]
         public void DecreaseIndent_brings_a_nested_item_back_out()
         {
             Word.Document doc = Open("Two", "<ul id=\"l1\"><li id=\"a\">One</li><li id=\"b\">Two</li></ul>");

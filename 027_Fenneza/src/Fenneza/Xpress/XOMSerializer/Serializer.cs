@@ -1303,6 +1303,16 @@ namespace Fenneza.Xpress.XOMSerializer
                                 continue;
                             }
 
+                            // Whitespace between the elements of a non-para element (an indented document) is no
+                            // content: the XOM takes none, and the input, which is the export the serializer caches,
+                            // drops it too, as its children are counted by position against the XOM's.
+                            if (!eDef.IsPara && (child is XmlWhitespace || child is XmlSignificantWhitespace))
+                            {
+                                inputNode.RemoveChild(child);
+                                i--;
+                                continue;
+                            }
+
                             if (child is XmlText && !eDef.IsPara && !eDef.IsLocalMedia)
                             {
                                 String msg = String.Format(CultureInfo.CurrentCulture, Resources.InvalidTextNode, new object[] { inputNode.Name });
