@@ -471,6 +471,25 @@ namespace AddIn.Tests
                 doc => { }, saved => Assert.Equal("The last &co; paragraph.", Select1(saved, "//s:p[@id='p2']").InnerXml));
         }
 
+        [Fact]
+        public void Paste_of_copied_text_holding_an_entity_reference_pastes_its_text()
+        {
+            Run(text => text.Replace("<doc ", "<!DOCTYPE doc [<!ENTITY town \"Harbor\">]>\n<doc ").Replace("The last paragraph.", "The last from &town; dock paragraph."), doc =>
+            {
+                try
+                {
+                    Select(doc, "from Harbor dock");
+                    f.Host.AddIn.OnAction(f.Control("Copy"));
+                    Caret(doc, "A paragraph", 2);
+                    f.Host.AddIn.OnAction(f.Control("Paste"));
+                }
+                finally
+                {
+                    System.Windows.Forms.Clipboard.Clear();
+                }
+            }, saved => Assert.Equal("A from Harbor dockparagraph with bold text and a term.", Select1(saved, "//s:p[@id='p1']").InnerText));
+        }
+
         /// <summary>Opens a copy of the sample (its text changed by edit), runs the command, saves, checks the XML, closes.</summary>
         private void Run(Func<string, string> edit, Action<Word.Document> command, Action<XmlDocument> check)
         {

@@ -753,10 +753,12 @@ namespace Fenneza.Xpress
             if (tr != null)
             {
                 // The drop-wrapper emphasis is reset and the unique ID attributes are removed
-                // before the ETR is stored, so a paste does not repeat the source IDs.
+                // before the ETR is stored, so a paste does not repeat the source IDs. As the element
+                // copy's ETR (ElementCopy.AddEtrFormat), it is a document with the declarations of this
+                // one, which the paste reads its entity references with.
                 tr.ResetDropWrapperEmphasis();
-                AddClipboardFormat("Xpress ETR", WordUtils.RemoveUniqueIDAttributes(tr.getXMLString(),
-                    xDoc));
+                AddClipboardFormat("Xpress ETR", xDoc.FD.PrependXmlDeclarationAndDocTypeNodes(WordUtils.RemoveUniqueIDAttributes(tr.getXMLString(),
+                    xDoc), null));
             }
             return tr;
         }
