@@ -472,7 +472,7 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void Paste_of_copied_text_holding_an_entity_reference_pastes_its_text()
+        public void Paste_of_copied_text_holding_an_entity_reference_keeps_the_reference()
         {
             Run(text => text.Replace("<doc ", "<!DOCTYPE doc [<!ENTITY town \"Harbor\">]>\n<doc ").Replace("The last paragraph.", "The last from &town; dock paragraph."), doc =>
             {
@@ -487,7 +487,7 @@ namespace AddIn.Tests
                 {
                     System.Windows.Forms.Clipboard.Clear();
                 }
-            }, saved => Assert.Equal("A from Harbor dockparagraph with bold text and a term.", Select1(saved, "//s:p[@id='p1']").InnerText));
+            }, saved => Assert.StartsWith("A from &town; dockparagraph with ", Select1(saved, "//s:p[@id='p1']").InnerXml));
         }
 
         /// <summary>Opens a copy of the sample (its text changed by edit), runs the command, saves, checks the XML, closes.</summary>

@@ -752,11 +752,14 @@ namespace Fenneza.Xpress
             TextRun tr = xDoc.EM.GetEmphasisTextRun(range, keyCode);
             if (tr != null)
             {
-                // The drop-wrapper emphasis is reset and the unique ID attributes are removed
-                // before the ETR is stored, so a paste does not repeat the source IDs. As the element
-                // copy's ETR (ElementCopy.AddEtrFormat), it is a document with the declarations of this
-                // one, which the paste reads its entity references with.
+                // The drop-wrapper emphasis is reset, and the run's XML written again with it, so an
+                // entity reference keeps its emphasis element, by which the paste knows it; the
+                // unique ID attributes are removed before the ETR is stored, so a paste does not
+                // repeat the source IDs. As the element copy's ETR (ElementCopy.AddEtrFormat), it is
+                // a document with the declarations of this one, which the paste reads its entity
+                // references with.
                 tr.ResetDropWrapperEmphasis();
+                tr.SetXmlString(keyCode);
                 AddClipboardFormat("Xpress ETR", xDoc.FD.PrependXmlDeclarationAndDocTypeNodes(WordUtils.RemoveUniqueIDAttributes(tr.getXMLString(),
                     xDoc), null));
             }
