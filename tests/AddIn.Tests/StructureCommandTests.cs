@@ -545,6 +545,30 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void RefreshReferences_in_a_document_reopened_from_its_Word_copy_downloads_each_reference_again()
+        {
+            using (var server = new FennezaCmsServer.CmsServer("author", "pump-room", 8090))
+            {
+                server.Start();
+                server.Documents["u3"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c3\">First old.</p>";
+                server.Documents["u4"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c4\">Second old.</p>";
+                Word.Document doc = null;
+                Answering(box => LogIn(box, "author", "pump-room"), () => doc = Open("The last", "<p id=\"r1\" conref=\"" + server.DownloadUrl("u3") +
+                    "\"/><p id=\"x\">Between.</p><p id=\"r2\" conref=\"" + server.DownloadUrl("u4") + "\"/>"));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing, path = file;
+                doc.Close(ref no, ref missing, ref missing);
+                // The reopen takes the Word copy (its Content rendition shows the texts it kept); the refresh asks the CMS.
+                f.App.Documents.Open(ref path);
+                doc = f.App.ActiveDocument;
+                server.Documents["u3"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c3\">First new.</p>";
+                server.Documents["u4"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c4\">Second new.</p>";
+                Answering(box => LogIn(box, "author", "pump-room"), () => f.Host.AddIn.OnAction(f.Control("RefreshReferences")));
+                Assert.Equal("title:Sample document p#r1:First new. p#x:Between. p#r2:Second new. p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+            }
+        }
+
+        [Fact]
         public void A_CMS_reference_asks_for_a_login_and_refuses_a_wrong_password()
         {
             // The HTTP CMS stand-in asking for a user, on the address of AppConfig's ResolveReferences entry and its loginUrl.

@@ -4242,7 +4242,7 @@ namespace Fenneza.Xpress.DataManager
 
                     if (currDef.IsVisible && currDef.UserInsertable || (currDef.GetType() == typeof(TableCellElementDef)))
                     {
-                        if(xpressDocument.RenditionType == RenditionType.Content)
+                        if(xpressDocument.RenditionType == RenditionType.Content && xpressDocument.IsDocOpening)
                         {
                             keyCode = GenerateKeyMappingForDocx(currDef, startNode);
                         }

@@ -823,9 +823,9 @@ namespace Fenneza.Xpress.XOMSerializer
 
                         XmlNode substituteNode = null;
 
-                        // In open-docx content renditions, the fragment comes from the buddy part
-                        // map instead of the repository.
-                        if (xDoc != null && xDoc.DocConfig.EnableOpenDocxSupport && xDoc.RenditionType == RenditionType.Content)
+                        // While an open-docx content rendition opens, the fragment comes from the buddy
+                        // part map instead of the repository.
+                        if (IsOpening && xDoc != null && xDoc.DocConfig.EnableOpenDocxSupport && xDoc.RenditionType == RenditionType.Content)
                         {
                             // Retrieve node from the custom node map if it exists
                             var referenceName = eDef.ReferenceAttributeLocalSerializeName;
