@@ -275,13 +275,10 @@ namespace Fenneza.Xpress.UI.Breaks
                 SectionBreak sectionBreak = brk as SectionBreak;
                 if (sectionBreak != null && !string.IsNullOrEmpty(metadata))
                 {
-                    Word.Section newSection = breakBookmark.Range.Sections.First;
-                    WordSectionMetadata saved = new WordSectionMetadata(metadata, type);
-                    sectionBreak.SetOrientation(newSection, saved.Orientation);
-                    sectionBreak.SetMetadata(newSection, AddWordMLNamespace(metadata), xDoc.DocConfig.AllowHeaderFooterEdit);
+                    SectionColumnInfo savedColumns = applyStoredMetadata(sectionBreak, breakBookmark.Range.Sections.First, metadata, type);
                     if (columns == null)
                     {
-                        columns = saved.Columns;
+                        columns = savedColumns;
                     }
                 }
             }
@@ -380,13 +377,19 @@ namespace Fenneza.Xpress.UI.Breaks
                 if (sectionBreak != null && !string.IsNullOrEmpty(metadata))
                 {
                     Word.Section section = bookmark.Range.Sections.First;
-                    WordSectionMetadata saved = new WordSectionMetadata(metadata, type);
-                    sectionBreak.SetOrientation(section, saved.Orientation);
-                    sectionBreak.SetMetadata(section, AddWordMLNamespace(metadata), xDoc.DocConfig.AllowHeaderFooterEdit);
-                    SetColumns(saved.Columns, section.Range);
+                    SetColumns(applyStoredMetadata(sectionBreak, section, metadata, type), section.Range);
                 }
             }
             sectionMap.Clear();
+        }
+
+        /// <summary>Builds the section a break starts from the page data saved with it; gives the columns saved.</summary>
+        private SectionColumnInfo applyStoredMetadata(SectionBreak sectionBreak, Word.Section section, string metadata, BreakType type)
+        {
+            WordSectionMetadata saved = new WordSectionMetadata(metadata, type);
+            sectionBreak.SetOrientation(section, saved.Orientation);
+            sectionBreak.SetMetadata(section, AddWordMLNamespace(metadata), GetXpressDocument().DocConfig.AllowHeaderFooterEdit);
+            return saved.Columns;
         }
 
         private Word.Section previousSectionOf(Word.Section section)
