@@ -86,6 +86,43 @@ namespace AddIn.Tests
             Assert.Equal("The last paragrapxh.", Select1(saved, "//s:p[@id='p2']")?.InnerText);
         }
 
+        [Fact]
+        public void A_letter_typed_on_a_table_cell_line_is_saved_in_a_new_paragraph_of_the_cell()
+        {
+            XmlDocument saved = Edit(doc =>
+            {
+                Select(doc, "Entry");
+                f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
+                f.Host.PressKeys("X");
+            }, indented: true);
+            Assert.Equal("x", Select1(saved, "//s:row[1]/s:entry[1]/s:p[1]")?.InnerText);
+        }
+
+        [Fact]
+        public void Left_arrows_from_a_table_cell_line_report_no_error()
+        {
+            var errors = (Fenneza.Xpress.Services.IErrorReportingService)Fenneza.Xpress.ActiveDocControl.Instance.ServiceProvider.GetService(typeof(Fenneza.Xpress.Services.IErrorReportingService));
+            var reported = new System.Collections.Generic.List<Exception>();
+            Fenneza.Xpress.Services.ErrorReportedHandler report = (sender, e) => reported.Add(e.Exception);
+            Edit(doc =>
+            {
+                Select(doc, "Cell 2");
+                Select(doc, "Entry", f.App.Selection.End);
+                f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
+                errors.ErrorReported += report;
+                try
+                {
+                    f.Host.PressKeys("Left");
+                    f.Host.PressKeys("Left");
+                }
+                finally
+                {
+                    errors.ErrorReported -= report;
+                }
+            }, indented: true);
+            Assert.Empty(reported);
+        }
+
         /// <summary>Opens a copy of the sample (indented: each element of its table on a line of its own), runs the
         /// edit, saves (DocumentSave), closes; gives the XML saved.</summary>
         private XmlDocument Edit(Action<Word.Document> edit, bool indented = false)
@@ -113,9 +150,9 @@ namespace AddIn.Tests
             }
         }
 
-        private void Select(Word.Document doc, string text)
+        private void Select(Word.Document doc, string text, int from = 0)
         {
-            int at = 0;
+            int at = from;
             for (object s = at, e = at + text.Length; doc.Range(ref s, ref e).Text != text; s = ++at, e = at + text.Length) { }
             f.App.Selection.SetRange(at, at + text.Length);
         }

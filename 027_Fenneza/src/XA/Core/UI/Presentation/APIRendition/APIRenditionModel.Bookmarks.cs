@@ -13,7 +13,9 @@ namespace XA.Core.UI.Presentation.APIRendition
         {
             object start = Word.WdCollapseDirection.wdCollapseStart;
             range.Collapse(ref start);
-            return GetXpressDocument().Bookmarks.add(range, keyCode, idi, previousKeyCode);
+            Word.Bookmark bookmark = GetXpressDocument().Bookmarks.add(range, keyCode, idi, previousKeyCode);
+            newRenditionContentData.AddElementBookmark(bookmark.Name, keyCode, idi);
+            return bookmark;
         }
 
         /// <summary>
@@ -26,7 +28,9 @@ namespace XA.Core.UI.Presentation.APIRendition
             range.Collapse(ref end);
             range.InsertParagraphAfter();
             range.Collapse(ref end);
-            return GetXpressDocument().Bookmarks.add(range, keyCode, null, previousKeyCode);
+            Word.Bookmark bookmark = GetXpressDocument().Bookmarks.add(range, keyCode, null, previousKeyCode);
+            newRenditionContentData.AddElementBookmark(bookmark.Name, keyCode, null);
+            return bookmark;
         }
     }
 }
