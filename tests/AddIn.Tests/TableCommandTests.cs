@@ -488,6 +488,8 @@ namespace AddIn.Tests
             XmlDocument pageData = new XmlDocument();
             pageData.LoadXml(p1.ChildNodes.OfType<XmlCDataSection>().Single().Value);
             Assert.Equal(2, pageData.SelectNodes("/WordSection/Columns/Column").Count);
+            // SetColumns' break is continuous: the section Word shows, and the page data saved, are so.
+            Assert.Equal("sectionBreakContinuous", pageData.DocumentElement.GetAttribute("breakType"));
         }
 
         /// <summary>The errors the add-in reports while it listens (from before to after a Run: not those of opening the

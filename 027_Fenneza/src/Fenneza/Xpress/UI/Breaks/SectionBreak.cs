@@ -57,7 +57,11 @@ namespace Fenneza.Xpress.UI.Breaks
             {
                 return null;
             }
-            string xml = getMetadata(section).GetMetadata(firstHfData, section, BreakType, new SectionColumnInfo(section), getWordML);
+            // The kind is the one the section has in Word, as its columns are: a command may change it on a break
+            // the element already carries (SetColumns makes it continuous).
+            BreakType kind = section.PageSetup.SectionStart == Word.WdSectionStart.wdSectionContinuous
+                ? BreakType.sectionBreakContinuous : BreakType.sectionBreakNextPage;
+            string xml = getMetadata(section).GetMetadata(firstHfData, section, kind, new SectionColumnInfo(section), getWordML);
             return PageMetadataManager.CreateMetadataNode(doc, xml, createCDataNode);
         }
 
