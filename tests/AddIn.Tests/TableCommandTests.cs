@@ -435,18 +435,7 @@ namespace AddIn.Tests
             }, "WordDialog");
             // What the columns apply to stays 0, the whole document: the page setup the document keeps has two columns.
             // No section break stands before the caret; the command reports no error.
-            var errors = (Fenneza.Xpress.Services.IErrorReportingService)Fenneza.Xpress.ActiveDocControl.Instance.ServiceProvider.GetService(typeof(Fenneza.Xpress.Services.IErrorReportingService));
-            var reported = new System.Collections.Generic.List<Exception>();
-            Fenneza.Xpress.Services.ErrorReportedHandler report = (sender, e) => reported.Add(e.Exception);
-            XmlNode root;
-            try
-            {
-                root = Run("SetColumns2", -1, 39, before: doc => errors.ErrorReported += report, after: doc => errors.ErrorReported -= report).DocumentElement;
-            }
-            finally
-            {
-                errors.ErrorReported -= report;
-            }
+            XmlNode root = Run("SetColumns2", -1, 39, before: doc => Listen(true), after: doc => Listen(false)).DocumentElement;
             Assert.Empty(reported);
             XmlDocument pageData = new XmlDocument();
             pageData.LoadXml(root.ChildNodes.OfType<XmlCDataSection>().Single().Value);
@@ -493,7 +482,7 @@ namespace AddIn.Tests
         }
 
         /// <summary>The errors the add-in reports while it listens (from before to after a Run: not those of opening the
-        /// document), as the SetColumns test at an insertion point collects them.</summary>
+        /// document).</summary>
         private readonly System.Collections.Generic.List<Exception> reported = new System.Collections.Generic.List<Exception>();
 
         private void Listen(bool on)
