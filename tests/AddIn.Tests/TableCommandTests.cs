@@ -222,6 +222,19 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void TableRefresh_after_clicks_at_the_end_of_each_row_reports_no_error()
+        {
+            // A click at the end of each row (its end mark, after the row's last cell), then back on the last cell's line.
+            XmlNodeList rows = Select(Run("TableRefresh", 1, 2, before: doc =>
+            {
+                Listen(true);
+                foreach (int at in new[] { doc.Tables[1].Cell(1, 2).Range.End, doc.Tables[1].Cell(2, 2).Range.End, doc.Tables[1].Cell(2, 2).Range.Start }) doc.ActiveWindow.Selection.SetRange(at, at);
+            }, after: doc => Listen(false)), "//s:tbody/s:row");
+            Assert.Empty(reported);
+            Assert.Equal(new[] { "Cell 1Cell 2", "Cell 3Cell 4" }, Texts(rows));
+        }
+
+        [Fact]
         public void DeleteTable_removes_the_table_of_the_caret()
         {
             XmlDocument saved = Run("DeleteTable");

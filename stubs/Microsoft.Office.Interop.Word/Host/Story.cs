@@ -214,7 +214,8 @@ namespace Microsoft.Office.Interop.Word
             return Tables.SelectMany(t => t.Rows).First(r => r.Cells.Contains(cell));
         }
 
-        /// <summary>Paragraph spans [start, end) that meet [start, end); each ends after its '\r' or cell mark.</summary>
+        /// <summary>Paragraph spans [start, end) that meet [start, end); each ends after its '\r' or cell mark. A row's end mark is
+        /// a paragraph only to a collapsed range on it (Word gives a collapsed range the paragraph it is in).</summary>
         internal List<int[]> ParagraphSpans(int start, int end)
         {
             var spans = new List<int[]>();
@@ -223,7 +224,7 @@ namespace Microsoft.Office.Interop.Word
             {
                 if (Text[i] != '\r' && Text[i] != CellMark) continue;
                 var isRowMark = Text[i] == CellMark && Tables.SelectMany(t => t.Rows).Any(r => r.Mark.Value == i);
-                if (!isRowMark && (start == end ? s <= start && start <= i : s < end && i + 1 > start))
+                if ((!isRowMark || start == end) && (start == end ? s <= start && start <= i : s < end && i + 1 > start))
                 {
                     spans.Add(new[] { s, i + 1 });
                 }
