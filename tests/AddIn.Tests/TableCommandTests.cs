@@ -235,6 +235,21 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void Table_commands_are_enabled_with_the_caret_on_the_last_cells_line()
+        {
+            // The document's first click puts the caret on the last entry's own line (108 characters on from the paragraph).
+            XmlNodeList entries = Select(Run("TableBordersAll", -1, 108, before: doc =>
+            {
+                Assert.Equal(doc.Tables[1].Cell(2, 2).Range.Start, ParagraphStart(doc) + 108);
+                foreach (string control in new[] { "TableRefresh", "TableFontSizeSmall", "TableHeading" }) Assert.True(f.Host.AddIn.GetEnabled(f.Control(control)), control + " is disabled");
+                Listen(true);
+            }, after: doc => Listen(false)), "//s:tbody/s:row/s:entry");
+            Assert.Empty(reported);
+            Assert.Equal("1", entries[3].Attributes["rowsep"].Value);
+            Assert.Null(entries[2].Attributes["rowsep"]);
+        }
+
+        [Fact]
         public void DeleteTable_removes_the_table_of_the_caret()
         {
             XmlDocument saved = Run("DeleteTable");

@@ -603,7 +603,7 @@ namespace Fenneza.Xpress.Events
                                 rng.Start = rng.End = bNext.Bookmark.End;
                                 rng.Select();
                                 oBookmarkInfo = bNext;
-                                iKeyCode = XpressDocument.CurrentKeyCode = oBookmarkInfo.KeyCode;
+                                iKeyCode = oBookmarkInfo.KeyCode;
                             }
                         }
 

@@ -904,8 +904,8 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.OtherContentAction {
             BookmarkInfo info = xDoc.Bookmarks.getBookmarkInfo(range);
 
             if (left) {
-                //elements to the left
-                if (info == null || !info.DataItem.AllowPortionmark) {
+                //elements to the left (an empty, such as a table cell's empty slot, has no data item)
+                if (info == null || info.IsEmpty || !info.DataItem.AllowPortionmark) {
                     return false;
                 }
 
