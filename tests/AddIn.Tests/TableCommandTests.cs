@@ -433,7 +433,7 @@ namespace AddIn.Tests
                 form.Controls.Find("Columns", true)[0].Text = "2";
                 form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
             }, "WordDialog");
-            // What the columns apply to stays 0, the whole document: the page setup the document keeps has two columns.
+            // What the columns apply to stays 0, this section: the document's only one, whose page setup then has two columns.
             // No section break stands before the caret; the command reports no error.
             XmlNode root = Run("SetColumns2", -1, 39, before: doc => Listen(true), after: doc => Listen(false)).DocumentElement;
             Assert.Empty(reported);
@@ -479,6 +479,40 @@ namespace AddIn.Tests
             Assert.Equal(2, pageData.SelectNodes("/WordSection/Columns/Column").Count);
             // SetColumns' break is continuous: the section Word shows, and the page data saved, are so.
             Assert.Equal("sectionBreakContinuous", pageData.DocumentElement.GetAttribute("breakType"));
+        }
+
+        [Fact]
+        public void SetColumns_from_this_point_forward_on_an_element_after_the_title_starts_a_section_there_in_Word()
+        {
+            WhenDialogShows(form =>
+            {
+                form.Controls.Find("Columns", true)[0].Text = "2";
+                form.Controls.Find("ApplyColsTo", true)[0].Text = "1";
+                form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            }, "WordDialog");
+            // The caret in the empty place before a paragraph that carries no break: Word's dialog puts its section
+            // break before the paragraph, where the XML marks it; the text before keeps one column.
+            string text = null;
+            int[] columns = null;
+            XmlElement p = Paragraph(Run("SetColumns2", before: doc =>
+            {
+                int at = doc.Content.Text.IndexOf("Between.", StringComparison.Ordinal) - 3;
+                doc.ActiveWindow.Selection.SetRange(at, at);
+                Listen(true);
+            }, after: doc =>
+            {
+                Listen(false);
+                text = doc.Sections.Item(2).Range.Text;
+                columns = doc.Sections.Cast<Word.Section>().Select(s => s.PageSetup.TextColumns.Count).ToArray();
+            }, edit: sample => sample.Replace("<p id=\"p1\">", "<p id=\"h42b\">Between.</p><p id=\"p1\">")), "h42b");
+            Assert.Empty(reported);
+            Assert.Equal("true", p.GetAttribute("sectionbreak"));
+            Assert.StartsWith(" Between.", text);
+            Assert.Equal(new[] { 1, 2 }, columns);
+            XmlDocument pageData = new XmlDocument();
+            pageData.LoadXml(p.ChildNodes.OfType<XmlCDataSection>().Single().Value);
+            Assert.Equal("sectionBreakContinuous", pageData.DocumentElement.GetAttribute("breakType"));
+            Assert.Equal(2, pageData.SelectNodes("/WordSection/Columns/Column").Count);
         }
 
         /// <summary>The errors the add-in reports while it listens (from before to after a Run: not those of opening the

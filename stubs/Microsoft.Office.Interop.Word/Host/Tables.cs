@@ -330,14 +330,15 @@ namespace Microsoft.Office.Interop.Word
     public partial class RangeClass
     {
         /// <summary>A section break ends the section at the range with a mark of its own; the text before it keeps the
-        /// section's page setup (a copy), starting as the break's type says.</summary>
+        /// section's page setup (a copy), the text after it starts as the break's type says.</summary>
         private void InsertSectionBreak(WdBreakType type)
         {
             var document = Story.Document;
             if (Story != document.Main) throw new global::System.Runtime.InteropServices.COMException("A section break goes in the main text only.", -2146822347);
             var at = Start;
-            var setup = document.SectionSpans().First(s => at < s.Item2 || s.Item2 == Story.Length).Item3.Copy();
-            setup.SectionStart = type == WdBreakType.wdSectionBreakContinuous ? WdSectionStart.wdSectionContinuous : WdSectionStart.wdSectionNewPage;
+            var after = document.SectionSpans().First(s => at < s.Item2 || s.Item2 == Story.Length).Item3;
+            var setup = after.Copy();
+            after.SectionStart = type == WdBreakType.wdSectionBreakContinuous ? WdSectionStart.wdSectionContinuous : WdSectionStart.wdSectionNewPage;
             Text = "\f";
             document.SectionBreaks.Add(new KeyValuePair<Pos, PageSetupClass>(Story.NewPos(at, true), setup));
         }
@@ -410,8 +411,9 @@ namespace Microsoft.Office.Interop.Word
 
     /// <summary>
     /// Split Cells (columns and rows to split into, merge the cells first: 2, 1, yes as in Word) and Columns (how many
-    /// columns, the selection's section's count to start with; what they apply to: 0 the whole document, 1 this point
-    /// forward, else the selection's sections), Table Sort (the order: 0 ascending, 1 descending) and Table AutoFormat
+    /// columns, the selection's section's count to start with; what they apply to: 0 this section, 1 this point forward,
+    /// 2 the selected sections, 3 the selected text, 4 the whole document: as Word, this point forward and the selected
+    /// text put a continuous section break where the columns begin), Table Sort (the order: 0 ascending, 1 descending) and Table AutoFormat
     /// (the table style's name, kept in Format as File Save As keeps the file format there). Their dialogs show a field for each setting, named after it (a number;
     /// 0 / 1 for a flag); Show on Columns then gives those sections the columns.
     /// </summary>
@@ -472,12 +474,28 @@ namespace Microsoft.Office.Interop.Word
             var result = ((Dialog)this).Display(ref TimeOut);
             if (result == -1 && type == WdWordDialog.wdDialogFormatColumns)
             {
-                var at = application.Selection.Range.Sections;
-                var all = ((_Document)application.ActiveDocument).Sections.Cast<Section>();
-                var to = ApplyColsTo == 0 ? all : ApplyColsTo == 1 ? all.Where(s => s.Index >= at.First.Index) : at.Cast<Section>();
+                // This point forward and selected text begin a section of their own at the selection (selected text ends
+                // one after it too), with a continuous section break where no section starts yet.
+                var selection = application.Selection;
+                var at = selection.Range.Sections.Cast<SectionClass>().ToList();
+                if (ApplyColsTo == 3) ContinuousBreakAt(selection.End);
+                var from = ApplyColsTo == 1 || ApplyColsTo == 3 ? ContinuousBreakAt(selection.Start) : 0;
+                var all = ((_Document)application.ActiveDocument).Sections.Cast<SectionClass>();
+                var to = ApplyColsTo == 4 ? all : ApplyColsTo == 1 ? all.Where(s => s.Start >= from) : ApplyColsTo == 3 ? all.Where(s => s.Start == from) : at;
                 foreach (var section in to.ToList()) section.PageSetup.TextColumns.SetCount(Convert.ToInt32(Columns, CultureInfo.InvariantCulture));
             }
             return result;
+        }
+
+        /// <summary>A continuous section break at a position of the main text, unless a section starts there; gives where
+        /// the section after it starts.</summary>
+        private int ContinuousBreakAt(int at)
+        {
+            var document = (DocumentClass)application.ActiveDocument;
+            if (document.SectionSpans().Any(s => s.Item1 == at)) return at;
+            object type = WdBreakType.wdSectionBreakContinuous;
+            new RangeClass(document.Main, at, at).InsertBreak(ref type);
+            return at + 1;
         }
     }
 
