@@ -120,6 +120,42 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void A_section_break_reopened_from_the_Word_copy_is_a_section_in_Word_with_its_columns()
+        {
+            // A section break on a paragraph after the title (the caret in the empty place before it), its section given
+            // two columns; saved, closed, and reopened from the Word copy.
+            Word.Document doc = Open("Middle", "<p id=\"h42b\">Middle text.</p>");
+            f.App.Selection.SetRange(f.App.Selection.Start - 3, f.App.Selection.Start - 3);
+            f.Host.AddIn.OnAction(f.Control("InsertSectionBreak"));
+            TableCommandTests.WhenDialogShows(form =>
+            {
+                form.Controls.Find("Columns", true)[0].Text = "2";
+                ((System.Windows.Forms.Button)form.Controls.Find("OK", true)[0]).PerformClick();
+            }, "WordDialog");
+            f.Host.AddIn.OnAction(f.Control("SetColumns2"));
+            f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+            object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing, path = file;
+            doc.Close(ref no, ref missing, ref missing);
+            f.App.Documents.Open(ref path);
+            doc = f.App.ActiveDocument;
+            var errors = (Fenneza.Xpress.Services.IErrorReportingService)Fenneza.Xpress.ActiveDocControl.Instance.ServiceProvider.GetService(typeof(Fenneza.Xpress.Services.IErrorReportingService));
+            var reported = new List<Exception>();
+            Fenneza.Xpress.Services.ErrorReportedHandler report = (sender, e) => reported.Add(e.Exception);
+            errors.ErrorReported += report;
+            // Word shows two sections: the second from the paragraph on, with its two columns.
+            Assert.Equal(2, doc.Sections.Count);
+            Assert.StartsWith(" Middle text.", doc.Sections.Item(2).Range.Text);
+            Assert.Equal(new[] { 1, 2 }, doc.Sections.Cast<Word.Section>().Select(s => s.PageSetup.TextColumns.Count));
+            XmlElement p = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.GetAttribute("id") == "h42b");
+            errors.ErrorReported -= report;
+            Assert.Empty(reported);
+            Assert.Equal("true", p.GetAttribute("sectionbreak"));
+            XmlDocument pageData = new XmlDocument();
+            pageData.LoadXml(p.ChildNodes.OfType<XmlCDataSection>().Single().Value);
+            Assert.Equal(2, pageData.SelectNodes("/WordSection/Columns/Column").Count);
+        }
+
+        [Fact]
         public void IncreaseIndent_puts_the_item_in_a_list_nested_in_the_previous_item()
         {
             Word.Document doc = Open("Two", "<ul id=\"l1\"><li id=\"a\">One</li><li id=\"b\">Two</li><li id=\"c\">Three</li></ul>");

@@ -679,7 +679,7 @@ namespace AddIn.Tests
 
         /// <summary>Acts on the next modal dialog the command shows (a WinForms timer ticks in its message loop); with a
         /// type or form name, on the next shown form of that type or name (a message box is a MessageBoxForm).</summary>
-        private static void WhenDialogShows(Action<Form> act, string type = null)
+        internal static void WhenDialogShows(Action<Form> act, string type = null)
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>

@@ -2,7 +2,8 @@
 // text and its character formatting (w:rPr), tables, content controls (w:sdt with w:id, w:alias, w:tag), bookmarks,
 // text boxes (a shape with its own text),
 // comments (commentRangeStart/End, commentReference, the w:comment of the comments part) and tracked insertions and
-// deletions (w:ins, w:del with w:delText). Used
+// deletions (w:ins, w:del with w:delText), sections (w:sectPr: in the paragraph a section break ends, the last one's
+// in w:body). Used
 // by Documents.Open / Document.SaveAs (.docx files), Range.InsertFile and Range.InsertXML (flat OPC fragments).
 using global::System;
 using global::System.Collections.Generic;
@@ -27,7 +28,10 @@ namespace Microsoft.Office.Interop.Word
                 if (e.Name == W + "p")
                 {
                     at = EmitRuns(story, at, e, document, shapeAnchor);
-                    story.Insert(at, "\r");
+                    // A paragraph holding a section's properties ends with that section's break.
+                    var sectPr = story == document.Main ? e.Element(W + "pPr")?.Element(W + "sectPr") : null;
+                    story.Insert(at, sectPr == null ? "\r" : "\f");
+                    if (sectPr != null) document.SectionBreaks.Add(new KeyValuePair<Pos, PageSetupClass>(story.NewPos(at, true), ReadSection(sectPr, new PageSetupClass())));
                     at++;
                 }
                 else if (e.Name == W + "tbl")
@@ -223,6 +227,8 @@ namespace Microsoft.Office.Interop.Word
             XNamespace rels = "http://schemas.openxmlformats.org/package/2006/relationships";
             var body = new XElement(W + "body");
             WriteRange(story, start, end, body, null, BookmarksIn(story, start, end));
+            // The last section's properties close the body of the main text.
+            if (story == story.Document.Main && end == story.Length) body.Add(SectionProperties(story.Document.PageSetupObject));
             var package = new XElement(pkg + "package", new XAttribute(XNamespace.Xmlns + "pkg", pkg.NamespaceName),
                 new XElement(pkg + "part", new XAttribute(pkg + "name", "/_rels/.rels"), new XAttribute(pkg + "contentType", "application/vnd.openxmlformats-package.relationships+xml"),
                     new XElement(pkg + "xmlData", new XElement(rels + "Relationships",
@@ -301,9 +307,12 @@ namespace Microsoft.Office.Interop.Word
                     continue;
                 }
                 var ch = story.Text[i];
-                if (ch == '\r' || ch == Story.CellMark)
+                var section = SectionAt(story, i);
+                if (ch == '\r' || ch == Story.CellMark || section != null)
                 {
                     if (paragraph == null) container.Add(paragraph = new XElement(W + "p"));
+                    // A section break ends its paragraph, which keeps the properties of the section it ends.
+                    if (section != null) paragraph.AddFirst(new XElement(W + "pPr", SectionProperties(section)));
                     BookmarkMarks(marks, i, paragraph);
                     paragraph = null;
                     i++;
@@ -312,7 +321,7 @@ namespace Microsoft.Office.Interop.Word
                 var sb = new StringBuilder();
                 if (paragraph == null) { paragraph = new XElement(W + "p"); container.Add(paragraph); }
                 RevisionClass inserted = null;
-                while (i < end && !"\r\a".Contains(story.Text[i]) && story.Text[i] != Story.ControlOpen && story.Text[i] != Story.ControlClose && !story.Tables.Any(t => t.Start == i && t != cellOf))
+                while (i < end && !"\r\a".Contains(story.Text[i]) && story.Text[i] != Story.ControlOpen && story.Text[i] != Story.ControlClose && !story.Tables.Any(t => t.Start == i && t != cellOf) && SectionAt(story, i) == null)
                 {
                     var insertedHere = story.Document.RevisionList.FirstOrDefault(r => r.Story == story && r.Start.Value <= i && i < r.End.Value);
                     var comment = story.Document.CommentList.FirstOrDefault(c => c.Mark.Story == story && c.Mark.Value == i);
@@ -475,6 +484,67 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
+        // The w:type of each WdSectionStart, by its value.
+        private static readonly string[] SectionStarts = { "continuous", "nextColumn", "nextPage", "evenPage", "oddPage" };
+
+        /// <summary>The section break at a position of the main text: the page setup of the section it ends, or null.</summary>
+        private static PageSetupClass SectionAt(Story story, int at)
+        {
+            return story.Text[at] != '\f' || story != story.Document.Main ? null : story.Document.SectionBreaks.FirstOrDefault(b => b.Key.Value == at).Value;
+        }
+
+        /// <summary>A section's w:sectPr as Word writes it: how it starts (unless on a new page), its page's size and
+        /// margins, its columns (their widths where not evenly spaced) and a different first page.</summary>
+        internal static XElement SectionProperties(PageSetupClass setup)
+        {
+            Func<string, float, XAttribute> twips = (name, points) => new XAttribute(W + name, (int)Math.Round(points * 20));
+            var columns = (TextColumnsClass)setup.TextColumns;
+            var cols = new XElement(W + "cols", twips("space", TextColumnsClass.Spacing), columns.Count > 1 ? new XAttribute(W + "num", columns.Count) : null,
+                columns.LineBetween != 0 ? new XAttribute(W + "sep", 1) : null);
+            if (columns.EvenlySpaced == 0)
+            {
+                cols.Add(new XAttribute(W + "equalWidth", 0));
+                for (var i = 1; i <= columns.Count; i++) cols.Add(new XElement(W + "col", twips("w", columns.WidthOf(i)), twips("space", i < columns.Count ? TextColumnsClass.Spacing : 0)));
+            }
+            return new XElement(W + "sectPr",
+                setup.SectionStart == WdSectionStart.wdSectionNewPage ? null : new XElement(W + "type", new XAttribute(W + "val", SectionStarts[(int)setup.SectionStart])),
+                new XElement(W + "pgSz", twips("w", setup.PageWidth), twips("h", setup.PageHeight), setup.Orientation == WdOrientation.wdOrientLandscape ? new XAttribute(W + "orient", "landscape") : null),
+                new XElement(W + "pgMar", twips("top", setup.TopMargin), twips("right", setup.RightMargin), twips("bottom", setup.BottomMargin), twips("left", setup.LeftMargin),
+                    new XAttribute(W + "header", 720), new XAttribute(W + "footer", 720), new XAttribute(W + "gutter", 0)),
+                cols, setup.DifferentFirstPageHeaderFooter != 0 ? new XElement(W + "titlePg") : null);
+        }
+
+        /// <summary>Gives a section's page setup what its w:sectPr holds (what it leaves out: Word's defaults).</summary>
+        internal static PageSetupClass ReadSection(XElement sectPr, PageSetupClass setup)
+        {
+            Func<XElement, string, float, float> points = (e, name, otherwise) => e?.Attribute(W + name) == null ? otherwise : (int)e.Attribute(W + name) / 20f;
+            var type = Array.IndexOf(SectionStarts, (string)sectPr.Element(W + "type")?.Attribute(W + "val"));
+            setup.SectionStart = type < 0 ? WdSectionStart.wdSectionNewPage : (WdSectionStart)type;
+            var size = sectPr.Element(W + "pgSz");
+            setup.PageWidth = points(size, "w", setup.PageWidth);
+            setup.PageHeight = points(size, "h", setup.PageHeight);
+            setup.Orientation = (string)size?.Attribute(W + "orient") == "landscape" ? WdOrientation.wdOrientLandscape : WdOrientation.wdOrientPortrait;
+            var margins = sectPr.Element(W + "pgMar");
+            setup.TopMargin = points(margins, "top", setup.TopMargin);
+            setup.RightMargin = points(margins, "right", setup.RightMargin);
+            setup.BottomMargin = points(margins, "bottom", setup.BottomMargin);
+            setup.LeftMargin = points(margins, "left", setup.LeftMargin);
+            var first = sectPr.Element(W + "titlePg");
+            setup.DifferentFirstPageHeaderFooter = first != null && !Off((string)first.Attribute(W + "val")) ? -1 : 0;
+            var cols = sectPr.Element(W + "cols");
+            var columns = (TextColumnsClass)setup.TextColumns;
+            columns.SetCount((int?)cols?.Attribute(W + "num") ?? 1);
+            columns.LineBetween = cols?.Attribute(W + "sep") != null && !Off((string)cols.Attribute(W + "sep")) ? -1 : 0;
+            columns.EvenlySpaced = Off((string)cols?.Attribute(W + "equalWidth")) ? 0 : -1;
+            // Each column but the last takes its width; the last one the rest, as Word gives it.
+            var widths = cols?.Elements(W + "col").ToList();
+            for (var i = 1; columns.EvenlySpaced == 0 && i < columns.Count && i <= widths.Count; i++) columns.SetWidth(i, points(widths[i - 1], "w", columns.WidthOf(i)));
+            return setup;
+        }
+
+        /// <summary>Whether an on/off value reads off.</summary>
+        private static bool Off(string value) { return value == "0" || value == "false" || value == "off"; }
+
         /// <summary>The character Word keeps for a w:br: a page break, a column break or a line break.</summary>
         private static string BreakChar(string type)
         {
@@ -563,6 +633,8 @@ namespace Microsoft.Office.Interop.Word
         internal static void LoadBody(DocumentClass document, XDocument xml)
         {
             var end = WordprocessingML.EmitBlocks(document.Main, 0, WordprocessingML.Body(xml), document, -1);
+            var last = WordprocessingML.Body(xml).Element(WordprocessingML.W + "sectPr");
+            if (last != null) WordprocessingML.ReadSection(last, document.PageSetupObject);
             // The story's own final paragraph mark ends the last paragraph read.
             if (end > 0 && end == document.Main.Length - 1 && document.Main.Text[end - 1] == '\r') document.Main.Remove(end - 1, 1);
         }
