@@ -481,6 +481,26 @@ namespace AddIn.Tests
             Assert.Equal("sectionBreakContinuous", pageData.DocumentElement.GetAttribute("breakType"));
         }
 
+        [Fact]
+        public void A_section_break_on_a_table_saved_and_reopened_saves_no_page_data_attribute()
+        {
+            // Saved, closed, reopened (from 034's Word copy) and saved again: the page data goes out as the table's CDATA only.
+            XmlNode table = Select(Run("InsertSectionBreak", -1, 39, after: doc =>
+            {
+                object file = Fenneza.Xpress.ActiveDocControl.Instance.CurrentXpressDoc.DocFilePath, no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                doc.Close(ref no, ref missing, ref missing);
+                f.App.Documents.Open(ref file);
+                Listen(true);
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                Listen(false);
+                f.App.ActiveDocument.Close(ref no, ref missing, ref missing);
+            }), "//s:table")[0];
+            Assert.Empty(reported);
+            Assert.Equal("true", table.Attributes["sectionbreak"].Value);
+            Assert.Single(table.ChildNodes.OfType<XmlCDataSection>());
+            Assert.Null(table.Attributes["WordSection", "urn:xpressauthor:xpressdocument"]);
+        }
+
         /// <summary>The errors the add-in reports while it listens (from before to after a Run: not those of opening the
         /// document).</summary>
         private readonly System.Collections.Generic.List<Exception> reported = new System.Collections.Generic.List<Exception>();

@@ -661,6 +661,7 @@ namespace Fenneza.Xpress.Util
                     ownerNode.Attributes.Remove(resolvedRef);
                 }
 
+                ((XmlElement)ownerNode).RemoveAttribute(Fenneza.Xpress.UI.Breaks.PageMetadataManager.WordSectionNodeName, FENNEZA_NS);
                 ((XmlElement)ownerNode).RemoveAttribute("xmlns:" + FENNEZA_NSP);
 
                 // Attributes to rename are gathered first because removing from the collection

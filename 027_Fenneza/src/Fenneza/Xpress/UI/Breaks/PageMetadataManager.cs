@@ -19,7 +19,8 @@ namespace Fenneza.Xpress.UI.Breaks
     /// Word break stands right before the element. The page data of a section break
     /// (orientation, header/footer layout and content, columns) is saved with the element as a CDATA section holding a
     /// WordSection element; when a document is loaded it is kept on the element in the XOM as the
-    /// WordSection attribute of the Xpress namespace until the break is built in Word.
+    /// WordSection attribute of the Xpress namespace, to build the break in Word from; as the
+    /// add-in's other attributes there, the saved XML does not carry it (WordUtils.RemoveFennezaAttributes).
     /// </summary>
     public class PageMetadataManager : XpressDocumentInstance
     {
