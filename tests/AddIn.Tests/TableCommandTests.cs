@@ -482,6 +482,33 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void SetColumns_for_the_whole_document_before_a_table_starting_a_section_gives_its_section_the_columns()
+        {
+            WhenDialogShows(form =>
+            {
+                form.Controls.Find("Columns", true)[0].Text = "2";
+                form.Controls.Find("ApplyColsTo", true)[0].Text = "4";
+                form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            }, "WordDialog");
+            // The table carries a section break, the caret stays before it; the walk back to the first element reports no error.
+            int shown = 0;
+            XmlNode table = Select(Run("SetColumns2", -1, 39, before: doc =>
+            {
+                f.Host.AddIn.OnAction(f.Control("InsertSectionBreak"));
+                Listen(true);
+            }, after: doc =>
+            {
+                Listen(false);
+                shown = doc.Tables[1].Range.Sections.First.PageSetup.TextColumns.Count;
+            }), "//s:table")[0];
+            Assert.Empty(reported);
+            Assert.Equal(2, shown);
+            XmlDocument pageData = new XmlDocument();
+            pageData.LoadXml(table.ChildNodes.OfType<XmlCDataSection>().Single().Value);
+            Assert.Equal(2, pageData.SelectNodes("/WordSection/Columns/Column").Count);
+        }
+
+        [Fact]
         public void A_section_break_on_a_table_saved_and_reopened_saves_no_page_data_attribute()
         {
             // Saved, closed, reopened (from 034's Word copy) and saved again: the page data goes out as the table's CDATA only.

@@ -197,7 +197,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                         }
 
                         BookmarkInfo prev = XpressDocument.Bookmarks.getPreviousBookmarkInfo(initialBkmkInfo, true);
-                        if (prev != null || prev.Bookmark != null)
+                        if (prev != null && prev.Bookmark != null)
                         {
                             //from the break tag to the start of this section                     
                             bkmkList.Add(initialBkmkInfo);
@@ -212,7 +212,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                             // Besides break elements, the walk also adds the bookmark whose
                             // predecessor has no Word bookmark.
                             BookmarkInfo ppbkmkInfo = XpressDocument.Bookmarks.getPreviousBookmarkInfo(prev, true);
-                            if ((ppbkmkInfo != null && XpressDocument.PageMetadataMgr.IsABreakElement(prev.KeyCode)) || ppbkmkInfo.Bookmark == null)
+                            if (ppbkmkInfo != null && (XpressDocument.PageMetadataMgr.IsABreakElement(prev.KeyCode) || ppbkmkInfo.Bookmark == null))
                             {
                                 //Separate Section for these pages/bkmk
                                 bkmkList.Add(prev);
