@@ -543,6 +543,53 @@ namespace AddIn.Tests
             Assert.Equal(2, pageData.SelectNodes("/WordSection/Columns/Column").Count);
         }
 
+        [Fact]
+        public void SetColumns_for_the_whole_document_before_a_table_starting_a_section_gives_its_section_the_columns()
+        {
+            WhenDialogShows(form =>
+            {
+                form.Controls.Find("Columns", true)[0].Text = "2";
+                form.Controls.Find("ApplyColsTo", true)[0].Text = "4";
+                form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            }, "WordDialog");
+            // The table carries a section break, the caret stays before it; the walk back to the first element reports no error.
+            int shown = 0;
+            XmlNode table = Select(Run("SetColumns2", -1, 39, before: doc =>
+            {
+                f.Host.AddIn.OnAction(f.Control("InsertSectionBreak"));
+                Listen(true);
+            }, after: doc =>
+            {
+                Listen(false);
+                shown = doc.Tables[1].Range.Sections.First.PageSetup.TextColumns.Count;
+            }), "//s:table")[0];
+            Assert.Empty(reported);
+            Assert.Equal(2, shown);
+            XmlDocument pageData = new XmlDocument();
+            pageData.LoadXml(table.ChildNodes.OfType<XmlCDataSection>().Single().Value);
+            Assert.Equal(2, pageData.SelectNodes("/WordSection/Columns/Column").Count);
+        }
+
+        [Fact]
+        public void A_section_break_on_a_table_saved_and_reopened_saves_no_page_data_attribute()
+        {
+            // Saved, closed, reopened (from 034's Word copy) and saved again: the page data goes out as the table's CDATA only.
+            XmlNode table = Select(Run("InsertSectionBreak", -1, 39, after: doc =>
+            {
+                object file = Fenneza.Xpress.ActiveDocControl.Instance.CurrentXpressDoc.DocFilePath, no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                doc.Close(ref no, ref missing, ref missing);
+                f.App.Documents.Open(ref file);
+                Listen(true);
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                Listen(false);
+                f.App.ActiveDocument.Close(ref no, ref missing, ref missing);
+            }), "//s:table")[0];
+            Assert.Empty(reported);
+            Assert.Equal("true", table.Attributes["sectionbreak"].Value);
+            Assert.Single(table.ChildNodes.OfType<XmlCDataSection>());
+            Assert.Null(table.Attributes["WordSection", "urn:xpressauthor:xpressdocument"]);
+        }
+
         /// <summary>The errors the add-in reports while it listens (from before to after a Run: not those of opening the
         /// document).</summary>
         private readonly System.Collections.Generic.List<Exception> reported = new System.Collections.Generic.List<Exception>();
