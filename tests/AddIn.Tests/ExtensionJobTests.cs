@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml;
 using System.Windows.Forms;
 using Fenneza.Xpress;
-using XA.Core.UI.Presentation.MarkupRendition.Interfaces;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
 
@@ -75,7 +74,8 @@ namespace AddIn.Tests
         {
             // The OpenDocx assistance's AfterSave (034, the sample DocConfig) has the core make the Word rendition, the
             // document's XML in its custom parts, into its folder (C:\BuddyFile\, off Windows under the working folder);
-            // its BeforeOpen names that copy, which the next open of the document takes.
+            // its BeforeOpen names that copy, which the next open of the document takes: the Word document it opens
+            // holds the parts.
             string path = Copy("</title>", "</title>");
             Word.Document doc = Open(path);
             try
@@ -86,7 +86,6 @@ namespace AddIn.Tests
                 doc.Close(ref no, ref missing, ref missing);
                 doc = Open(path);
 
-                Assert.Equal(RenditionType.Content, ActiveDocControl.Instance.CurrentXpressDoc.RenditionType);
                 Word.CustomXMLPartsClass parts = ((Word.DocumentClass)doc).CustomXMLParts.SelectByNamespace("urn:xpressauthor:BuddyFile");
                 Assert.Equal(1, parts.Count);
                 Assert.Contains("Sample document</title>", parts[1].XML);

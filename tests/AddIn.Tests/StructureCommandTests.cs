@@ -583,8 +583,9 @@ namespace AddIn.Tests
                 server.Documents["u3"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c3\">First old.</p>";
                 server.Documents["u4"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c4\">Second old.</p>";
                 Word.Document doc = null;
-                Answering(box => LogIn(box, "author", "pump-room"), () => doc = Open("The last", "<p id=\"r1\" conref=\"" + server.DownloadUrl("u3") +
-                    "\"/><p id=\"x\">Between.</p><p id=\"r2\" conref=\"" + server.DownloadUrl("u4") + "\"/>"));
+                // The user's paragraph before a reference, and two references next to each other.
+                Answering(box => LogIn(box, "author", "pump-room"), () => doc = Open("The last", "<p id=\"x\">Opening line.</p><p id=\"r1\" conref=\"" +
+                    server.DownloadUrl("u3") + "\"/><p id=\"r2\" conref=\"" + server.DownloadUrl("u4") + "\"/>"));
                 f.Host.AddIn.OnAction(f.Control("DocumentSave"));
                 object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing, path = file;
                 doc.Close(ref no, ref missing, ref missing);
@@ -593,8 +594,16 @@ namespace AddIn.Tests
                 doc = f.App.ActiveDocument;
                 server.Documents["u3"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c3\">First new.</p>";
                 server.Documents["u4"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c4\">Second new.</p>";
-                Answering(box => LogIn(box, "author", "pump-room"), () => f.Host.AddIn.OnAction(f.Control("RefreshReferences")));
-                Assert.Equal("title:Sample document p#r1:First new. p#x:Between. p#r2:Second new. p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+                // Refreshed twice, saved after each: no element before a reference loses a character.
+                for (int i = 0; i < 2; i++)
+                {
+                    Answering(box => LogIn(box, "author", "pump-room"), () => f.Host.AddIn.OnAction(f.Control("RefreshReferences")));
+                    f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                }
+                // Word keeps each empty slot's space between the elements.
+                Assert.Contains(" Opening line.\r  \r First new.\r  \r Second new.\r  \r", doc.Content.Text);
+                Assert.Equal("title:Sample document p#x:Opening line. p#r1:First new. p#r2:Second new. p#p1:b/term table#t1 p#p2:The last paragraph.",
+                    Outline(SaveAndClose(doc)));
             }
         }
 

@@ -743,6 +743,8 @@ namespace Fenneza.Xpress
             finally
             {
                 this.IsDocOpening = false;
+                // A Word copy's content serves only its open: what is rendered after it is rendered anew.
+                this.RenditionType = RenditionType.OOXML;
             }
         }
         
