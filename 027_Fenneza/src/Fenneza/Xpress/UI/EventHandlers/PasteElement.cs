@@ -144,7 +144,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                         else
                         {
 
-                            ElementPaste.PasteElementFromClipboard(elementDisplayName, oButton.Caption, true, false, this.XpressDocument, true, ClipboardOps.PasteType.kSingle);
+                            ElementPaste.PasteElementFromClipboard(elementDisplayName, oButton.Caption, true, goValue == InsertElement.GotoValues.Previous, this.XpressDocument, true, ClipboardOps.PasteType.kSingle);
                         }
 
                     }
