@@ -220,13 +220,15 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
-        /// <summary>Word's Next/Previous for characters (the default unit: the character after, before, the range) and
+        /// <summary>Word's Next/Previous for characters (the default unit: the character after, before, the range),
+        /// paragraphs (the Count-th whole paragraph after the one the range ends in, before the one it starts in) and
         /// tables (the range of the next, previous, table of the story); null at the story's edge.</summary>
         public Range Next(ref object Unit, ref object Count)
         {
             var unit = Convert.ToInt32(Missing(Unit) ?? (int)WdUnits.wdCharacter);
             var at = End + CountOrOne(Count) - 1;
             if (unit == (int)WdUnits.wdCharacter) return at >= Story.Length ? null : new RangeClass(Story, at, at + 1);
+            if (unit == (int)WdUnits.wdParagraph) return Paragraph(Math.Max(Start, End - 1), CountOrOne(Count));
             if (unit != (int)WdUnits.wdTable) throw new NotSupportedException();
             var t = Story.Tables.Where(x => x.Start >= End).OrderBy(x => x.Start).FirstOrDefault();
             return t == null ? null : new RangeClass(Story, t.Start, t.End);
@@ -237,9 +239,29 @@ namespace Microsoft.Office.Interop.Word
             var unit = Convert.ToInt32(Missing(Unit) ?? (int)WdUnits.wdCharacter);
             var at = Start - CountOrOne(Count);
             if (unit == (int)WdUnits.wdCharacter) return at < 0 ? null : new RangeClass(Story, at, at + 1);
+            if (unit == (int)WdUnits.wdParagraph) return Paragraph(Start, -CountOrOne(Count));
             if (unit != (int)WdUnits.wdTable) throw new NotSupportedException();
             var t = Story.Tables.Where(x => x.End <= Start).OrderBy(x => x.End).LastOrDefault();
             return t == null ? null : new RangeClass(Story, t.Start, t.End);
+        }
+
+        /// <summary>The paragraph so many after (before) the one holding a position, or null.</summary>
+        private Range Paragraph(int position, int by)
+        {
+            var spans = Story.ParagraphSpans(0, Story.Length);
+            var i = spans.FindIndex(p => p[1] > position) + by;
+            return i < 0 || i >= spans.Count ? null : new RangeClass(Story, spans[i][0], spans[i][1]);
+        }
+
+        /// <summary>Word's StartOf for paragraphs: the start goes to its paragraph's start, the end too (wdMove, the
+        /// default); returns the characters moved, negative going back.</summary>
+        public int StartOf(ref object Unit, ref object Extend)
+        {
+            if (Convert.ToInt32(Missing(Unit) ?? (int)WdUnits.wdWord) != (int)WdUnits.wdParagraph) throw new NotSupportedException();
+            int from = Start, to = Story.ParagraphSpans(Start, Start).Select(p => p[0]).DefaultIfEmpty(Start).First();
+            Start = to;
+            if (Convert.ToInt32(Missing(Extend) ?? 0) != (int)WdMovementType.wdExtend) End = to;
+            return to - from;
         }
 
         /// <summary>Word's GoTo for the next line (the stand-in wraps no text: each paragraph is one line): a range at the
