@@ -122,20 +122,21 @@ namespace Microsoft.Office.Interop.Word
         /// A caret key that reaches Word's window: Left and Right move one character (a selection collapses to its start or
         /// end instead), Up and Down a line (here a paragraph, keeping the caret's offset in it as Word keeps its column;
         /// from the first line Up goes to its start, from the last Down to its end), Home and End to the line's start and
-        /// end (before its mark). With Shift the selection's active end moves and the other stays.
+        /// end (before its mark). With Shift the selection's active end moves and the other stays. Returns whether it moved
+        /// a unit (not at the story's first or last character or line).
         /// </summary>
-        internal void MoveByKey(int key, bool shift)
+        internal bool MoveByKey(int key, bool shift)
         {
             int s = start.Value, e = end.Value, at = StartIsActive ? s : e, to;
             if (!shift && s != e && (key == 0x25 || key == 0x27))
             {
                 to = key == 0x25 ? s : e;
                 Select(story, to, to);
-                return;
+                return true;
             }
             var lines = story.ParagraphSpans(0, story.Length);
             int line = lines.FindIndex(p => p[0] <= at && at < p[1]);
-            if (line < 0 && key != 0x25 && key != 0x27) return;
+            if (line < 0 && key != 0x25 && key != 0x27) return false;
             switch (key)
             {
                 case 0x25: to = at - 1; break;
@@ -146,18 +147,80 @@ namespace Microsoft.Office.Interop.Word
                 case 0x28:
                     int next = line + (key == 0x26 ? -1 : 1);
                     to = next < 0 ? lines[line][0] : next == lines.Count ? lines[line][1] - 1 : Math.Min(lines[next][0] + at - lines[line][0], lines[next][1] - 1);
-                    break;
-                default: return;
+                    MoveActiveEnd(to, shift);
+                    return next >= 0 && next < lines.Count;
+                default: return false;
             }
+            return MoveActiveEnd(to, shift) != at;
+        }
+
+        /// <summary>The caret (with extend: the selection's active end, the other end staying) to a position before the
+        /// story's last mark; gives the position.</summary>
+        private int MoveActiveEnd(int to, bool extend)
+        {
+            int s = start.Value, e = end.Value;
             to = Math.Max(0, Math.Min(to, story.Length - 1));
-            if (!shift)
+            if (!extend)
             {
                 Select(story, to, to);
-                return;
+                return to;
             }
             int anchor = StartIsActive ? e : s;
             StartIsActive = to < anchor;
             Select(story, to, anchor);
+            return to;
+        }
+
+        /// <summary>Word's MoveLeft, MoveRight (characters), MoveUp, MoveDown (lines; paragraphs, to the start of the
+        /// next one or of this or the previous one): Count times the caret key (MoveByKey), wdExtend as with Shift held.
+        /// Returns the units moved.</summary>
+        public int MoveLeft(ref object Unit, ref object Count, ref object Extend) { return MoveByKeys(0x25, WdUnits.wdCharacter, Unit, Count, Extend); }
+        public int MoveRight(ref object Unit, ref object Count, ref object Extend) { return MoveByKeys(0x27, WdUnits.wdCharacter, Unit, Count, Extend); }
+        public int MoveUp(ref object Unit, ref object Count, ref object Extend) { return MoveByKeys(0x26, WdUnits.wdLine, Unit, Count, Extend); }
+        public int MoveDown(ref object Unit, ref object Count, ref object Extend) { return MoveByKeys(0x28, WdUnits.wdLine, Unit, Count, Extend); }
+
+        private int MoveByKeys(int key, WdUnits keyUnit, object unit, object count, object extend)
+        {
+            var u = (WdUnits)Convert.ToInt32(RangeClass.Missing(unit) ?? (int)keyUnit);
+            bool shift = Convert.ToInt32(RangeClass.Missing(extend) ?? 0) == (int)WdMovementType.wdExtend;
+            int n = RangeClass.CountOrOne(count), moved = 0;
+            if (u == WdUnits.wdParagraph && keyUnit == WdUnits.wdLine)
+            {
+                object paragraph = WdUnits.wdParagraph, by = key == 0x26 ? -n : n;
+                int at = StartIsActive ? start.Value : end.Value;
+                var r = new RangeClass(story, at, at);
+                moved = Math.Abs(r.Move(ref paragraph, ref by));
+                return MoveActiveEnd(r.Start, shift) == at ? 0 : moved;
+            }
+            if (u != keyUnit) throw new NotSupportedException();
+            for (; n > 0; n--) if (MoveByKey(key, shift)) moved++;
+            return moved;
+        }
+
+        /// <summary>Word's StartOf for lines (a paragraph each, as MoveByKey has them) and paragraphs (RangeClass.StartOf).</summary>
+        public int StartOf(ref object Unit, ref object Extend)
+        {
+            var r = (RangeClass)Range;
+            object unit = Convert.ToInt32(RangeClass.Missing(Unit) ?? (int)WdUnits.wdWord) == (int)WdUnits.wdLine ? WdUnits.wdParagraph : Unit;
+            int moved = r.StartOf(ref unit, ref Extend);
+            Select(story, r.Start, r.End);
+            return moved;
+        }
+
+        /// <summary>Word's HomeKey and EndKey: to the start or end (before its mark) of the line (as Home, End: MoveByKey)
+        /// or of the story; wdExtend as with Shift held. Returns the characters the selection moved.</summary>
+        public int HomeKey(ref object Unit, ref object Extend) { return KeyTo(0x24, Unit, Extend); }
+        public int EndKey(ref object Unit, ref object Extend) { return KeyTo(0x23, Unit, Extend); }
+
+        private int KeyTo(int key, object unit, object extend)
+        {
+            var u = (WdUnits)Convert.ToInt32(RangeClass.Missing(unit) ?? (int)WdUnits.wdLine);
+            bool shift = Convert.ToInt32(RangeClass.Missing(extend) ?? 0) == (int)WdMovementType.wdExtend;
+            int at = StartIsActive ? start.Value : end.Value;
+            if (u == WdUnits.wdStory) MoveActiveEnd(key == 0x24 ? 0 : story.Length - 1, shift);
+            else if (u == WdUnits.wdLine) MoveByKey(key, shift);
+            else throw new NotSupportedException();
+            return Math.Abs((StartIsActive ? start.Value : end.Value) - at);
         }
     }
 

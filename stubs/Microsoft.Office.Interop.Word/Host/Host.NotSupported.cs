@@ -499,7 +499,6 @@ namespace Microsoft.Office.Interop.Word
         int global::Microsoft.Office.Interop.Word.Selection.Creator { get { throw new global::System.NotSupportedException(); } }
         int global::Microsoft.Office.Interop.Word.Selection.Delete(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.DetectLanguage() { throw new global::System.NotSupportedException(); }
-        int global::Microsoft.Office.Interop.Word.Selection.EndKey(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.EndOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.EscapeKey() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.Expand(ref object Unit) { throw new global::System.NotSupportedException(); }
@@ -515,7 +514,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Selection.GoToNext(global::Microsoft.Office.Interop.Word.WdGoToItem What) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Range global::Microsoft.Office.Interop.Word.Selection.GoToPrevious(global::Microsoft.Office.Interop.Word.WdGoToItem What) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.HeaderFooter global::Microsoft.Office.Interop.Word.Selection.HeaderFooter { get { throw new global::System.NotSupportedException(); } }
-        int global::Microsoft.Office.Interop.Word.Selection.HomeKey(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Hyperlinks global::Microsoft.Office.Interop.Word.Selection.Hyperlinks { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word.Selection.IPAtEndOfLine { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word.Selection.InRange(global::Microsoft.Office.Interop.Word.Range Range) { throw new global::System.NotSupportedException(); }
@@ -545,17 +543,13 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.LtrPara() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.LtrRun() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.Move(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
-        int global::Microsoft.Office.Interop.Word.Selection.MoveDown(ref object Unit, ref object Count, ref object Extend) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.MoveEnd(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.MoveEndUntil(ref object Cset, ref object Count) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.MoveEndWhile(ref object Cset, ref object Count) { throw new global::System.NotSupportedException(); }
-        int global::Microsoft.Office.Interop.Word.Selection.MoveLeft(ref object Unit, ref object Count, ref object Extend) { throw new global::System.NotSupportedException(); }
-        int global::Microsoft.Office.Interop.Word.Selection.MoveRight(ref object Unit, ref object Count, ref object Extend) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.MoveStart(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.MoveStartUntil(ref object Cset, ref object Count) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.MoveStartWhile(ref object Cset, ref object Count) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.MoveUntil(ref object Cset, ref object Count) { throw new global::System.NotSupportedException(); }
-        int global::Microsoft.Office.Interop.Word.Selection.MoveUp(ref object Unit, ref object Count, ref object Extend) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.MoveWhile(ref object Cset, ref object Count) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Field global::Microsoft.Office.Interop.Word.Selection.NextField() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Revision global::Microsoft.Office.Interop.Word.Selection.NextRevision(ref object Wrap) { throw new global::System.NotSupportedException(); }
@@ -586,7 +580,6 @@ namespace Microsoft.Office.Interop.Word
         void global::Microsoft.Office.Interop.Word.Selection.SortAscending() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.SortDescending() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.SortOld(ref object ExcludeHeader, ref object FieldNumber, ref object SortFieldType, ref object SortOrder, ref object FieldNumber2, ref object SortFieldType2, ref object SortOrder2, ref object FieldNumber3, ref object SortFieldType3, ref object SortOrder3, ref object SortColumn, ref object Separator, ref object CaseSensitive, ref object LanguageID) { throw new global::System.NotSupportedException(); }
-        int global::Microsoft.Office.Interop.Word.Selection.StartOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Tables global::Microsoft.Office.Interop.Word.Selection.TopLevelTables { get { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Selection.TypeBackspace() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.WholeStory() { throw new global::System.NotSupportedException(); }
