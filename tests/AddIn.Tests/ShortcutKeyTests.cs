@@ -123,13 +123,70 @@ namespace AddIn.Tests
             Assert.Empty(reported);
         }
 
+        [Fact]
+        public void Up_past_the_last_element_start_and_Shift_Right_in_the_middle_one_where_empties_are_out_of_reach_report_no_error()
+        {
+            int start = -1, up = -1;
+            string extended = null;
+            var reported = new System.Collections.Generic.List<Exception>();
+            Edit(doc =>
+            {
+                Select(doc, "The last");
+                start = f.App.Selection.Start;
+                f.App.Selection.SetRange(start, start);
+                reported.AddRange(Reported(() => f.Host.PressKeys("Up")));
+                up = f.App.Selection.Start;
+                Select(doc, "paragraph with");
+                f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
+                reported.AddRange(Reported(() => f.Host.PressKeys("Shift+Right")));
+                extended = f.App.Selection.Text;
+            }, indented: true, change: SkipEmpties);
+            Assert.Empty(reported);
+            Assert.InRange(up, 0, start - 2);
+            Assert.Equal("p", extended);
+        }
+
+        [Fact]
+        public void Right_onto_the_empty_place_before_an_element_with_a_page_break_where_empties_are_out_of_reach_reports_no_error()
+        {
+            // The title's end, then the empty place before the paragraph with the break: WordUtils.TrimEmptyFromSelection
+            // takes the paragraph after the break (Range.Next(wdParagraph)).
+            var reported = new System.Collections.Generic.List<Exception>();
+            Edit(doc =>
+            {
+                Select(doc, "document");
+                f.App.Selection.SetRange(f.App.Selection.End, f.App.Selection.End);
+                reported = Reported(() => f.Host.PressKeys("Right"));
+            }, change: sample => SkipEmpties(sample).Replace("id=\"p1\"", "id=\"p1\" pagebreak=\"true\""));
+            Assert.Empty(reported);
+        }
+
+        /// <summary>The sample's type whose empty places the caret skips (DocConfig EmptiesInaccessible).</summary>
+        private static string SkipEmpties(string sample)
+        {
+            return sample.Replace("\"urn:xpressauthor:sample\"", "\"urn:xpressauthor:sample:skipempties\"");
+        }
+
+        /// <summary>The errors the add-in reports while the keys are pressed.</summary>
+        private static System.Collections.Generic.List<Exception> Reported(Action press)
+        {
+            var errors = (Fenneza.Xpress.Services.IErrorReportingService)Fenneza.Xpress.ActiveDocControl.Instance.ServiceProvider.GetService(typeof(Fenneza.Xpress.Services.IErrorReportingService));
+            var reported = new System.Collections.Generic.List<Exception>();
+            Fenneza.Xpress.Services.ErrorReportedHandler report = (sender, e) => reported.Add(e.Exception);
+            errors.ErrorReported += report;
+            try { press(); }
+            finally { errors.ErrorReported -= report; }
+            return reported;
+        }
+
         /// <summary>Opens a copy of the sample (indented: each element of its table on a line of its own), runs the
-        /// edit, saves (DocumentSave), closes; gives the XML saved.</summary>
-        private XmlDocument Edit(Action<Word.Document> edit, bool indented = false)
+        /// edit, saves (DocumentSave), closes; gives the XML saved. change: what is changed in the sample first.</summary>
+        private XmlDocument Edit(Action<Word.Document> edit, bool indented = false, Func<string, string> change = null)
         {
             f.OpenSampleBehindLicenceCheck();
             object path = Path.Combine(Path.GetTempPath(), "keys-" + Guid.NewGuid().ToString("N") + ".xml");
             string sample = File.ReadAllText(Path.Combine(AddInFixture.TestFolder, "Sample.xml"));
+            sample = change == null ? sample : change(sample);
             File.WriteAllText((string)path, indented ? sample.Replace("><", ">\n          <") : sample);
             f.App.Documents.Open(ref path);
             Word.Document doc = f.App.ActiveDocument;
