@@ -905,7 +905,7 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.OtherContentAction {
 
             if (left) {
                 //elements to the left
-                if (info == null || !info.DataItem.AllowPortionmark) {
+                if (info == null || info.DataItem == null || !info.DataItem.AllowPortionmark) {
                     return false;
                 }
 
