@@ -124,9 +124,9 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void Up_past_the_last_element_start_and_Shift_Right_in_the_middle_one_where_empties_are_out_of_reach_report_no_error()
+        public void Up_and_Left_past_an_element_start_and_Shift_Right_in_it_where_empties_are_out_of_reach_report_no_error()
         {
-            int start = -1, up = -1;
+            int start = -1, up = -1, middle = -1, left = -1;
             string extended = null;
             var reported = new System.Collections.Generic.List<Exception>();
             Edit(doc =>
@@ -136,13 +136,20 @@ namespace AddIn.Tests
                 f.App.Selection.SetRange(start, start);
                 reported.AddRange(Reported(() => f.Host.PressKeys("Up")));
                 up = f.App.Selection.Start;
+                Select(doc, "A paragraph");
+                middle = f.App.Selection.Start;
+                f.App.Selection.SetRange(middle, middle);
+                reported.AddRange(Reported(() => f.Host.PressKeys("Left")));
+                left = f.App.Selection.Start;
                 Select(doc, "paragraph with");
                 f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
                 reported.AddRange(Reported(() => f.Host.PressKeys("Shift+Right")));
                 extended = f.App.Selection.Text;
             }, indented: true, change: SkipEmpties);
             Assert.Empty(reported);
+            // Over the empty place before the element, to the end of the one above.
             Assert.InRange(up, 0, start - 2);
+            Assert.InRange(left, 0, middle - 2);
             Assert.Equal("p", extended);
         }
 
