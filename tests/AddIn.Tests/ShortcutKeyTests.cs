@@ -126,11 +126,12 @@ namespace AddIn.Tests
         [Fact]
         public void Up_and_Left_past_an_element_start_and_Shift_Right_in_it_where_empties_are_out_of_reach_report_no_error()
         {
-            int start = -1, up = -1, middle = -1, left = -1;
+            int opened = -1, start = -1, up = -1, middle = -1, left = -1, down = -1, home = -1, end = -1;
             string extended = null;
             var reported = new System.Collections.Generic.List<Exception>();
             Edit(doc =>
             {
+                opened = f.App.Selection.Start;
                 Select(doc, "The last");
                 start = f.App.Selection.Start;
                 f.App.Selection.SetRange(start, start);
@@ -145,12 +146,25 @@ namespace AddIn.Tests
                 f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
                 reported.AddRange(Reported(() => f.Host.PressKeys("Shift+Right")));
                 extended = f.App.Selection.Text;
+                Select(doc, "paragraph.", start);
+                f.App.Selection.SetRange(f.App.Selection.End, f.App.Selection.End);
+                reported.AddRange(Reported(() => f.Host.PressKeys("Down")));
+                down = f.App.Selection.Start;
+                reported.AddRange(Reported(() => f.Host.PressKeys("Control+Home")));
+                home = f.App.Selection.Start;
+                reported.AddRange(Reported(() => f.Host.PressKeys("Control+End")));
+                end = f.App.Selection.Start;
             }, indented: true, change: SkipEmpties);
             Assert.Empty(reported);
             // Over the empty place before the element, to the end of the one above.
             Assert.InRange(up, 0, start - 2);
             Assert.InRange(left, 0, middle - 2);
             Assert.Equal("p", extended);
+            // Down from the last element's end, over the empty place after it, back to where it was; Ctrl+Home and
+            // Ctrl+End to the first element's start (where the document opened) and the last one's end.
+            Assert.Equal(start + 19, down);
+            Assert.Equal(opened, home);
+            Assert.Equal(down, end);
         }
 
         [Fact]

@@ -6,7 +6,8 @@
 // - Word's windows in the Windows API stand-in (stubs/user32): the command bar docks of the frame (the "Task Pane"
 //   command bar with its work pane in the right dock), the active frame and the focus on the active document's pane,
 //   and the pane's window procedure, which types the characters that reach it (WM_CHAR) at the selection and moves the
-//   caret on the arrow keys, Home and End that reach it (WM_KEYDOWN), as Word does (SelectionClass.MoveByKey).
+//   caret on the arrow keys, Home and End that reach it (WM_KEYDOWN), as Word does (SelectionClass.MoveByKey); Ctrl+Home
+//   and Ctrl+End to the story's start and end (SelectionClass.KeyTo).
 // - The modifier keys: WinForms answers Control.ModifierKeys from the Windows key state; Mono's answers from X11 only,
 //   so the keys held down in the Windows API stand-in (pressed through keybd_event) are added to its answer.
 // - A form shown owned by Word's window (Form.Show with its handle): Windows takes any window as the owner, Mono's
@@ -107,6 +108,8 @@ namespace Microsoft.Office.Interop.Word
                 SelectionObject.TypeText(c.ToString());
             else if (message == WM_KEYDOWN && GetKeyState(0x11) >= 0 && GetKeyState(0x12) >= 0)
                 SelectionObject.MoveByKey(wParam.ToInt32(), GetKeyState(0x10) < 0);
+            else if (message == WM_KEYDOWN && GetKeyState(0x12) >= 0 && (c == (char)0x24 || c == (char)0x23))
+                SelectionObject.KeyTo(c, WdUnits.wdStory, GetKeyState(0x10) < 0 ? WdMovementType.wdExtend : WdMovementType.wdMove);
             return IntPtr.Zero;
         }
 
@@ -118,11 +121,14 @@ namespace Microsoft.Office.Interop.Word
 
     public partial class SelectionClass
     {
+        /// <summary>The column Up and Down keep, while the caret stays where the last of them put it.</summary>
+        private int column, columnAt = -1;
+
         /// <summary>
         /// A caret key that reaches Word's window: Left and Right move one character (a selection collapses to its start or
-        /// end instead), Up and Down a line (here a paragraph, keeping the caret's offset in it as Word keeps its column;
-        /// from the first line Up goes to its start, from the last Down to its end), Home and End to the line's start and
-        /// end (before its mark). With Shift the selection's active end moves and the other stays. Returns whether it moved
+        /// end instead), Up and Down a line (here a paragraph, keeping the caret's offset in it as Word keeps its column,
+        /// the one the first of them in a row started from; from the first line Up goes to its start, from the last Down to
+        /// its end), Home and End to the line's start and end (before its mark). With Shift the selection's active end moves and the other stays. Returns whether it moved
         /// a unit (not at the story's first or last character or line).
         /// </summary>
         internal bool MoveByKey(int key, bool shift)
@@ -145,9 +151,10 @@ namespace Microsoft.Office.Interop.Word
                 case 0x23: to = lines[line][1] - 1; break;
                 case 0x26:
                 case 0x28:
-                    int next = line + (key == 0x26 ? -1 : 1);
-                    to = next < 0 ? lines[line][0] : next == lines.Count ? lines[line][1] - 1 : Math.Min(lines[next][0] + at - lines[line][0], lines[next][1] - 1);
-                    MoveActiveEnd(to, shift);
+                    int next = line + (key == 0x26 ? -1 : 1), col = at == columnAt ? column : at - lines[line][0];
+                    to = next < 0 ? lines[line][0] : next == lines.Count ? lines[line][1] - 1 : Math.Min(lines[next][0] + col, lines[next][1] - 1);
+                    columnAt = MoveActiveEnd(to, shift);
+                    column = col;
                     return next >= 0 && next < lines.Count;
                 default: return false;
             }
@@ -212,7 +219,7 @@ namespace Microsoft.Office.Interop.Word
         public int HomeKey(ref object Unit, ref object Extend) { return KeyTo(0x24, Unit, Extend); }
         public int EndKey(ref object Unit, ref object Extend) { return KeyTo(0x23, Unit, Extend); }
 
-        private int KeyTo(int key, object unit, object extend)
+        internal int KeyTo(int key, object unit, object extend)
         {
             var u = (WdUnits)Convert.ToInt32(RangeClass.Missing(unit) ?? (int)WdUnits.wdLine);
             bool shift = Convert.ToInt32(RangeClass.Missing(extend) ?? 0) == (int)WdMovementType.wdExtend;
