@@ -85,6 +85,18 @@ namespace AddIn.Tests
             return sample;
         }
 
+        /// <summary>The errors the add-in reports while an action runs.</summary>
+        public static List<Exception> Reported(Action run)
+        {
+            var errors = (Fenneza.Xpress.Services.IErrorReportingService)ActiveDocControl.Instance.ServiceProvider.GetService(typeof(Fenneza.Xpress.Services.IErrorReportingService));
+            var reported = new List<Exception>();
+            Fenneza.Xpress.Services.ErrorReportedHandler report = (sender, e) => reported.Add(e.Exception);
+            errors.ErrorReported += report;
+            try { run(); }
+            finally { errors.ErrorReported -= report; }
+            return reported;
+        }
+
         public RibbonControl Control(string id)
         {
             return new RibbonControl(id, App.ActiveWindow, string.Empty);

@@ -493,29 +493,28 @@ namespace AddIn.Tests
         [Fact]
         public void Paste_into_a_note_and_Bold_in_a_last_list_item_keep_their_own_entity_reference()
         {
-            var errors = (Fenneza.Xpress.Services.IErrorReportingService)Fenneza.Xpress.ActiveDocControl.Instance.ServiceProvider.GetService(typeof(Fenneza.Xpress.Services.IErrorReportingService));
             var reported = new System.Collections.Generic.List<Exception>();
-            Fenneza.Xpress.Services.ErrorReportedHandler report = (sender, e) => reported.Add(e.Exception);
             Run(text => text.Replace("<doc ", "<!DOCTYPE doc [<!ENTITY mill \"Brenn Mills\">]>\n<doc ").Replace("<table", "<note id=\"n1\">Ask &mill; now.</note><table")
                 .Replace("</doc>", "<ul id=\"l1\"><li id=\"a\">One</li><li id=\"z\">Ask &mill; to go.</li></ul></doc>"), doc =>
             {
-                errors.ErrorReported += report;
                 try
                 {
-                    Select(doc, "last ");
-                    f.Host.AddIn.OnAction(f.Control("Copy"));
-                    Caret(doc, "now.", 0);
-                    StructureCommandTests.Answering(box => StructureCommandTests.Controls(box).OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick(),
-                        () => f.Host.AddIn.OnAction(f.Control("Paste")));
-                    Select(doc, "go.");
-                    f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start + 2);
-                    f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
-                    Assert.Contains("Ask Brenn Mills last now.", doc.Content.Text);
-                    Assert.Contains("Ask Brenn Mills to go.", doc.Content.Text);
+                    reported = AddInFixture.Reported(() =>
+                    {
+                        Select(doc, "last ");
+                        f.Host.AddIn.OnAction(f.Control("Copy"));
+                        Caret(doc, "now.", 0);
+                        StructureCommandTests.Answering(box => StructureCommandTests.Controls(box).OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick(),
+                            () => f.Host.AddIn.OnAction(f.Control("Paste")));
+                        Select(doc, "go.");
+                        f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start + 2);
+                        f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
+                        Assert.Contains("Ask Brenn Mills last now.", doc.Content.Text);
+                        Assert.Contains("Ask Brenn Mills to go.", doc.Content.Text);
+                    });
                 }
                 finally
                 {
-                    errors.ErrorReported -= report;
                     System.Windows.Forms.Clipboard.Clear();
                 }
             }, saved =>

@@ -101,24 +101,17 @@ namespace AddIn.Tests
         [Fact]
         public void Left_arrows_from_a_table_cell_line_report_no_error()
         {
-            var errors = (Fenneza.Xpress.Services.IErrorReportingService)Fenneza.Xpress.ActiveDocControl.Instance.ServiceProvider.GetService(typeof(Fenneza.Xpress.Services.IErrorReportingService));
             var reported = new System.Collections.Generic.List<Exception>();
-            Fenneza.Xpress.Services.ErrorReportedHandler report = (sender, e) => reported.Add(e.Exception);
             Edit(doc =>
             {
                 Select(doc, "Cell 2");
                 Select(doc, "Entry", f.App.Selection.End);
                 f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
-                errors.ErrorReported += report;
-                try
+                reported = AddInFixture.Reported(() =>
                 {
                     f.Host.PressKeys("Left");
                     f.Host.PressKeys("Left");
-                }
-                finally
-                {
-                    errors.ErrorReported -= report;
-                }
+                });
             }, indented: true);
             Assert.Empty(reported);
         }
@@ -135,24 +128,24 @@ namespace AddIn.Tests
                 Select(doc, "The last");
                 start = f.App.Selection.Start;
                 f.App.Selection.SetRange(start, start);
-                reported.AddRange(Reported(() => f.Host.PressKeys("Up")));
+                reported.AddRange(AddInFixture.Reported(() => f.Host.PressKeys("Up")));
                 up = f.App.Selection.Start;
                 Select(doc, "A paragraph");
                 middle = f.App.Selection.Start;
                 f.App.Selection.SetRange(middle, middle);
-                reported.AddRange(Reported(() => f.Host.PressKeys("Left")));
+                reported.AddRange(AddInFixture.Reported(() => f.Host.PressKeys("Left")));
                 left = f.App.Selection.Start;
                 Select(doc, "paragraph with");
                 f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
-                reported.AddRange(Reported(() => f.Host.PressKeys("Shift+Right")));
+                reported.AddRange(AddInFixture.Reported(() => f.Host.PressKeys("Shift+Right")));
                 extended = f.App.Selection.Text;
                 Select(doc, "paragraph.", start);
                 f.App.Selection.SetRange(f.App.Selection.End, f.App.Selection.End);
-                reported.AddRange(Reported(() => f.Host.PressKeys("Down")));
+                reported.AddRange(AddInFixture.Reported(() => f.Host.PressKeys("Down")));
                 down = f.App.Selection.Start;
-                reported.AddRange(Reported(() => f.Host.PressKeys("Control+Home")));
+                reported.AddRange(AddInFixture.Reported(() => f.Host.PressKeys("Control+Home")));
                 home = f.App.Selection.Start;
-                reported.AddRange(Reported(() => f.Host.PressKeys("Control+End")));
+                reported.AddRange(AddInFixture.Reported(() => f.Host.PressKeys("Control+End")));
                 end = f.App.Selection.Start;
             }, indented: true, change: SkipEmpties);
             Assert.Empty(reported);
@@ -177,7 +170,7 @@ namespace AddIn.Tests
             {
                 Select(doc, "document");
                 f.App.Selection.SetRange(f.App.Selection.End, f.App.Selection.End);
-                reported = Reported(() => f.Host.PressKeys("Right"));
+                reported = AddInFixture.Reported(() => f.Host.PressKeys("Right"));
             }, change: sample => SkipEmpties(sample).Replace("id=\"p1\"", "id=\"p1\" pagebreak=\"true\""));
             Assert.Empty(reported);
         }
@@ -186,18 +179,6 @@ namespace AddIn.Tests
         private static string SkipEmpties(string sample)
         {
             return sample.Replace("\"urn:xpressauthor:sample\"", "\"urn:xpressauthor:sample:skipempties\"");
-        }
-
-        /// <summary>The errors the add-in reports while the keys are pressed.</summary>
-        private static System.Collections.Generic.List<Exception> Reported(Action press)
-        {
-            var errors = (Fenneza.Xpress.Services.IErrorReportingService)Fenneza.Xpress.ActiveDocControl.Instance.ServiceProvider.GetService(typeof(Fenneza.Xpress.Services.IErrorReportingService));
-            var reported = new System.Collections.Generic.List<Exception>();
-            Fenneza.Xpress.Services.ErrorReportedHandler report = (sender, e) => reported.Add(e.Exception);
-            errors.ErrorReported += report;
-            try { press(); }
-            finally { errors.ErrorReported -= report; }
-            return reported;
         }
 
         /// <summary>Opens a copy of the sample (indented: each element of its table on a line of its own), runs the

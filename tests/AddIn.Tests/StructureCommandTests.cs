@@ -138,16 +138,15 @@ namespace AddIn.Tests
             doc.Close(ref no, ref missing, ref missing);
             f.App.Documents.Open(ref path);
             doc = f.App.ActiveDocument;
-            var errors = (Fenneza.Xpress.Services.IErrorReportingService)Fenneza.Xpress.ActiveDocControl.Instance.ServiceProvider.GetService(typeof(Fenneza.Xpress.Services.IErrorReportingService));
-            var reported = new List<Exception>();
-            Fenneza.Xpress.Services.ErrorReportedHandler report = (sender, e) => reported.Add(e.Exception);
-            errors.ErrorReported += report;
-            // Word shows two sections: the second from the paragraph on, with its two columns.
-            Assert.Equal(2, doc.Sections.Count);
-            Assert.StartsWith(" Middle text.", doc.Sections.Item(2).Range.Text);
-            Assert.Equal(new[] { 1, 2 }, doc.Sections.Cast<Word.Section>().Select(s => s.PageSetup.TextColumns.Count));
-            XmlElement p = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.GetAttribute("id") == "h42b");
-            errors.ErrorReported -= report;
+            XmlElement p = null;
+            List<Exception> reported = AddInFixture.Reported(() =>
+            {
+                // Word shows two sections: the second from the paragraph on, with its two columns.
+                Assert.Equal(2, doc.Sections.Count);
+                Assert.StartsWith(" Middle text.", doc.Sections.Item(2).Range.Text);
+                Assert.Equal(new[] { 1, 2 }, doc.Sections.Cast<Word.Section>().Select(s => s.PageSetup.TextColumns.Count));
+                p = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.GetAttribute("id") == "h42b");
+            });
             Assert.Empty(reported);
             Assert.Equal("true", p.GetAttribute("sectionbreak"));
             XmlDocument pageData = new XmlDocument();
@@ -394,23 +393,22 @@ namespace AddIn.Tests
         public void Right_click_Paste_at_the_start_of_a_middle_paragraph_puts_the_copy_of_the_last_before_it_in_Word_and_the_XML()
         {
             Word.Document doc = Open("The last", "<p id=\"b1\">Alpha one.</p><p id=\"b2\">Beta two.</p><p id=\"b3\">Gamma three.</p>");
-            var errors = (Fenneza.Xpress.Services.IErrorReportingService)Fenneza.Xpress.ActiveDocControl.Instance.ServiceProvider.GetService(typeof(Fenneza.Xpress.Services.IErrorReportingService));
             var reported = new List<Exception>();
-            Fenneza.Xpress.Services.ErrorReportedHandler report = (sender, e) => reported.Add(e.Exception);
-            errors.ErrorReported += report;
             try
             {
-                f.Host.RightClick("Component/Paragraph/Copy");
-                int at = Paragraph(doc, "Beta");
-                f.App.Selection.SetRange(at, at);
-                // At an element's start the menu's paste goes before the element (its goto Previous).
-                f.Host.RightClick("Paste/Paste Paragraph");
-                Assert.Contains("Alpha one.|The last paragraph.|Beta two.|Gamma three.", string.Join("|", doc.Paragraphs.Cast<Word.Paragraph>().Select(p => (p.Range.Text ?? string.Empty).Trim()).Where(t => t.Length > 0)));
-                Assert.Equal("title:Sample document p#b1:Alpha one. p#new:The last paragraph. p#b2:Beta two. p#b3:Gamma three. p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+                reported = AddInFixture.Reported(() =>
+                {
+                    f.Host.RightClick("Component/Paragraph/Copy");
+                    int at = Paragraph(doc, "Beta");
+                    f.App.Selection.SetRange(at, at);
+                    // At an element's start the menu's paste goes before the element (its goto Previous).
+                    f.Host.RightClick("Paste/Paste Paragraph");
+                    Assert.Contains("Alpha one.|The last paragraph.|Beta two.|Gamma three.", string.Join("|", doc.Paragraphs.Cast<Word.Paragraph>().Select(p => (p.Range.Text ?? string.Empty).Trim()).Where(t => t.Length > 0)));
+                    Assert.Equal("title:Sample document p#b1:Alpha one. p#new:The last paragraph. p#b2:Beta two. p#b3:Gamma three. p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+                });
             }
             finally
             {
-                errors.ErrorReported -= report;
                 System.Windows.Forms.Clipboard.Clear();
             }
             Assert.Empty(reported);
