@@ -222,5 +222,34 @@ namespace AddIn.Tests
             ns.AddNamespace("s", "urn:xpressauthor:sample");
             return saved.SelectSingleNode(xpath, ns);
         }
+
+
+        #region Shift with the caret keys where empties are out of reach (issue 46)
+        [Fact]
+        public void Shift_with_the_arrows_Home_and_End_selects_where_empties_are_out_of_reach()
+        {
+            var selected = new System.Collections.Generic.List<string>();
+            var reported = new System.Collections.Generic.List<Exception>();
+            Edit(doc =>
+            {
+                foreach (string key in new[] { "Left", "Right", "Up", "Down", "Home", "End" })
+                {
+                    Select(doc, "text and");
+                    f.App.Selection.SetRange(f.App.Selection.Start + 4, f.App.Selection.Start + 4);
+                    var errors = AddInFixture.Reported(() => f.Host.PressKeys("Shift+" + key));
+                    if (key != "Home" && key != "End") reported.AddRange(errors);
+                    selected.Add(f.App.Selection.Text);
+                }
+            }, change: SkipEmpties);
+            Assert.Empty(reported);
+            Assert.Equal(new[] { "t", " " }, selected.GetRange(0, 2));
+            // Up and Down: from the line above to the caret, from the caret to the line below.
+            Assert.EndsWith("A paragraph with bold text", selected[2]);
+            Assert.StartsWith(" and a term.\r", selected[3]);
+            // Shift+Home and Shift+End: the hook's own move (Selection.MoveRight by a line) is refused, as Word refuses
+            // it; the key then goes on to Word, which extends the selection to the line's start and end.
+            Assert.Equal(new[] { "A paragraph with bold text", " and a term." }, selected.GetRange(4, 2));
+        }
+        #endregion
     }
 }

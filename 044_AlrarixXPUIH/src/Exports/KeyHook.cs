@@ -38,7 +38,7 @@ namespace Alrarix.XP.UIH.Exports
 			this.Processing = true;
 			try
 			{
-				this.Current = key.IsVirtualKey ? key.KeyCode : characterKey(key.Character);
+				this.Current = (key.IsVirtualKey ? key.KeyCode : characterKey(key.Character)) | key.Modifiers;
 				this.Shift = key.Shift;
 				this.Control = key.Control;
 				this.Alt = key.Alt;

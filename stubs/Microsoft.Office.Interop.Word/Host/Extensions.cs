@@ -180,7 +180,7 @@ namespace Microsoft.Office.Interop.Word
 
         /// <summary>Word's MoveLeft, MoveRight (characters), MoveUp, MoveDown (lines; paragraphs, to the start of the
         /// next one or of this or the previous one): Count times the caret key (MoveByKey), wdExtend as with Shift held.
-        /// Returns the units moved.</summary>
+        /// Returns the units moved. A line is no unit of MoveLeft and MoveRight: Word refuses it (error 4120, Bad parameter).</summary>
         public int MoveLeft(ref object Unit, ref object Count, ref object Extend) { return MoveByKeys(0x25, WdUnits.wdCharacter, Unit, Count, Extend); }
         public int MoveRight(ref object Unit, ref object Count, ref object Extend) { return MoveByKeys(0x27, WdUnits.wdCharacter, Unit, Count, Extend); }
         public int MoveUp(ref object Unit, ref object Count, ref object Extend) { return MoveByKeys(0x26, WdUnits.wdLine, Unit, Count, Extend); }
@@ -199,6 +199,7 @@ namespace Microsoft.Office.Interop.Word
                 moved = Math.Abs(r.Move(ref paragraph, ref by));
                 return MoveActiveEnd(r.Start, shift) == at ? 0 : moved;
             }
+            if (u == WdUnits.wdLine && keyUnit == WdUnits.wdCharacter) throw new COMException("Bad parameter", unchecked((int)0x800A1018));
             if (u != keyUnit) throw new NotSupportedException();
             for (; n > 0; n--) if (MoveByKey(key, shift)) moved++;
             return moved;

@@ -290,7 +290,7 @@ namespace Fenneza.Xpress.UI {
         protected override bool handleFunctionKey() {
             // Alt+F4 is rejected only in the InDITAStudio mode; every other function key returns
             // true unhandled.
-            if (ActiveDocControl.Instance.InDITAStudio && (Current == Keys.F4 && Alt)) return false;
+            if (ActiveDocControl.Instance.InDITAStudio && ((Current & Keys.KeyCode) == Keys.F4 && Alt)) return false;
             else return true;
         }
 
@@ -306,10 +306,10 @@ namespace Fenneza.Xpress.UI {
             if (WordUtils.IsCountOfAllElementsGreaterThanOne(oWordApp.WrappedSelection)) {
                 handled = false;
             }
-            else if (Control && (int)Current >= (int)Keys.OemOpenBrackets && (int)Current <= (int)Keys.Oem8) {
+            else if (Control && (int)(Current & Keys.KeyCode) >= (int)Keys.OemOpenBrackets && (int)(Current & Keys.KeyCode) <= (int)Keys.Oem8) {
                 handled = false;
             }
-            else if (Control && Shift && (int)Current >= (int)Keys.Oemplus && (int)Current <= (int)Keys.OemPeriod) {
+            else if (Control && Shift && (int)(Current & Keys.KeyCode) >= (int)Keys.Oemplus && (int)(Current & Keys.KeyCode) <= (int)Keys.OemPeriod) {
                 handled = false;
             }
             else if (Control && !Shift) {

@@ -205,7 +205,7 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.AddContent.VisibleKey
             if (cks.Control)
             {
                 // Check for ctrl+shift combinations (Bug[10473])
-                if (cks.Shift && (int) cks.Current >= 106 && (int) cks.Current <= 111)
+                if (cks.Shift && (int) (cks.Current & System.Windows.Forms.Keys.KeyCode) >= 106 && (int) (cks.Current & System.Windows.Forms.Keys.KeyCode) <= 111)
                 {
                     return false;
                 }
