@@ -707,5 +707,32 @@ namespace AddIn.Tests
             login.Controls["password"].Text = password;
             ((System.Windows.Forms.Button)login.Controls["ok"]).PerformClick();
         }
+
+        #region issue 48 (h7)
+
+        [Fact]
+        public void FindNext_of_a_word_not_in_the_document_reports_no_error_and_keeps_the_caret()
+        {
+            Word.Document doc = Open("The last");
+            int caret = f.App.Selection.Start;
+            f.Host.AddIn.OnAction(f.Control("FindAndReplaceFind"));
+            var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
+            List<Exception> reported;
+            try
+            {
+                Controls(form).OfType<System.Windows.Forms.ComboBox>().First(c => c.Name == "findWhatComboBox").Text = "h7nowhere";
+                var next = Controls(form).OfType<System.Windows.Forms.Button>().First(b => b.Name == "findNextButton");
+                reported = AddInFixture.Reported(() => Answering(box => box.Close(), () => next.PerformClick()));
+            }
+            finally
+            {
+                form.Close();
+            }
+            Assert.Empty(reported);
+            Assert.Equal(caret, f.App.Selection.Start);
+            SaveAndClose(doc);
+        }
+
+        #endregion
     }
 }

@@ -105,6 +105,19 @@ namespace Microsoft.Office.Interop.Word
         public Application Application { get { return Story.Document.Application; } }
         public object Parent { get { return Story.Document; } }
         public WdStoryType StoryType { get { return Story.Type; } }
+        /// <summary>The next story of the same type, as Word gives it: after a text frame's, the next text box's (in
+        /// the order of their anchors; the stand-in links no text boxes, so each is a chain of its own); the main text,
+        /// notes and comments have none (Word's Nothing). The stand-in keeps no headers or footers.</summary>
+        public Range NextStoryRange
+        {
+            get
+            {
+                if (Story.Shape == null) return null;
+                var shapes = Story.Document.ShapeList.OrderBy(s => s.AnchorPos.Value).ToList();
+                var next = shapes.ElementAtOrDefault(shapes.IndexOf(Story.Shape) + 1);
+                return next == null ? null : new RangeClass(next.TextStory, 0, next.TextStory.Length);
+            }
+        }
         public int StoryLength { get { return Story.Length; } }
         public Range Duplicate { get { return new RangeClass(Story, Start, End); } }
         public Bookmarks Bookmarks { get { return new BookmarksClass(Story.Document, this); } }
