@@ -892,5 +892,30 @@ namespace AddIn.Tests
                 });
             }
         }
+
+        #region issue 48 (h7)
+
+        [Fact]
+        public void After_a_broken_file_fails_to_open_from_the_ribbon_the_next_file_Word_opens_is_the_add_ins()
+        {
+            string broken = Path.Combine(Path.GetTempPath(), "h7_broken.xml");
+            string next = Path.Combine(Path.GetTempPath(), "h7_next.xml");
+            OnCopy(copy =>
+            {
+                File.WriteAllText(broken, "<?xml version=\"1.0\"?><doc xmlns=\"urn:xpressauthor:sample\"><title>Broken</title><p>no end</doc>");
+                File.Copy(copy, next, true);
+                ChooseFile(broken, "Open");
+                AddInFixture.Reported(() => StructureCommandTests.Answering(box => { if (box.GetType().Name != "DialogForm") box.Close(); }, () => f.Host.AddIn.OnAction(f.Control("DocumentOpen"))));
+                Assert.False(ActiveDocControl.Instance.IsDocOpen(broken));
+
+                object path = next;
+                f.App.Documents.Open(ref path);
+
+                Assert.True(ActiveDocControl.Instance.IsDocOpen(next));
+                Assert.Equal("doc", Current.DataManager.DocumentRoot.LocalName);
+            }, broken, next);
+        }
+
+        #endregion
     }
 }

@@ -1077,11 +1077,13 @@ namespace Fenneza.Xpress
             }
             catch (BeforeOpenFailedException boe)
             {
+                setAppEvents(true);
                 return;
             }
             catch (Exception e)
             {
                 DocOpening = null;
+                setAppEvents(true);
 
                 ErrorReporter.Report(ErrorLevel.Critical, MethodBase.GetCurrentMethod(), e);
                 return;
