@@ -157,5 +157,24 @@ namespace AddIn.Tests
                 Close(map);
             }
         }
+
+        #region issue 48 (h7)
+
+        [Fact]
+        public void Moving_the_caret_to_the_last_topicref_of_a_map_reports_no_error()
+        {
+            Word.Document map = OpenMap();
+            try
+            {
+                int at = map.Content.Text.LastIndexOf("Topic Reference", System.StringComparison.Ordinal);
+                Assert.Empty(AddInFixture.Reported(() => f.App.Selection.SetRange(at + 3, at + 3)));
+            }
+            finally
+            {
+                Close(map);
+            }
+        }
+
+        #endregion
     }
 }
