@@ -525,6 +525,19 @@ namespace AddIn.Tests
             Assert.Empty(reported);
         }
 
+        #region issue 48 (h6)
+        [Fact]
+        public void Bold_elsewhere_in_a_paragraph_keeps_the_italic_right_after_an_entity_reference()
+        {
+            Run(text => text.Replace("<doc ", "<!DOCTYPE doc [<!ENTITY mill \"Brenn Mills\">]>\n<doc ")
+                .Replace("</doc>", "<p id=\"p48\">Ask &mill;<i>go</i> very soon.</p></doc>"), doc =>
+            {
+                Select(doc, "soon");
+                f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
+            }, saved => Assert.Equal("Ask &mill;<i>go</i> very <b>soon</b>.", Select1(saved, "//s:p[@id='p48']").InnerXml.Replace(" xmlns=\"urn:xpressauthor:sample\"", "")));
+        }
+        #endregion
+
         /// <summary>Opens a copy of the sample (its text changed by edit), runs the command, saves, checks the XML, closes.</summary>
         private void Run(Func<string, string> edit, Action<Word.Document> command, Action<XmlDocument> check)
         {

@@ -40,14 +40,21 @@ namespace Microsoft.Office.Interop.Word
             get { var text = Story.Visible(Start, End); return text.Length == 0 ? null : text; }
             set
             {
-                var at = Start;
-                // Text put in through a collapsed range at a bookmark's start goes before the bookmark, as in Word
-                // (InsertBefore on the bookmark's range is what takes it in).
-                var after = Start == End ? Story.Document.BookmarkRanges.Values.Where(b => b.Story == Story && b.Start == at && b.End > at).ToList() : new List<RangeClass>();
+                int at = Start, was = End;
+                // As in Word, a bookmark that begins at the replaced range's end stays after the new text (a collapsed
+                // range at a bookmark's start puts the text before it: InsertBefore on the bookmark's range takes it
+                // in), one that ends at its start stays before, and one that covers a replaced span holds the new text.
+                var marks = Story.Document.BookmarkRanges.Values.Where(b => b.Story == Story).ToList();
+                var after = marks.Where(b => b.Start == was && (b.End > was || at < was)).ToList();
+                var around = at < was ? marks.Where(b => b.Start <= at && b.End == was).ToList() : new List<RangeClass>();
+                var length = Story.Length;
                 Story.DeleteText(Start, End);
                 var text = (value ?? string.Empty).Replace("\r\n", "\r").Replace('\n', '\r');
                 Story.Insert(at, text);
-                foreach (var b in after) b.Start += text.Length;
+                // What the deletion keeps (markers, tracked deletions) stays after the new text.
+                var next = was + Story.Length - length;
+                foreach (var b in around) b.End = next;
+                foreach (var b in after) b.Start = next;
                 start.Value = at;
                 end.Value = at + text.Length;
             }
