@@ -536,6 +536,35 @@ namespace AddIn.Tests
                 f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
             }, saved => Assert.Equal("Ask &mill;<i>go</i> very <b>soon</b>.", Select1(saved, "//s:p[@id='p48']").InnerXml.Replace(" xmlns=\"urn:xpressauthor:sample\"", "")));
         }
+
+        [Fact]
+        public void Italic_toggled_on_bold_text_saves_a_file_that_opens_with_its_text()
+        {
+            string again = Path.Combine(Path.GetTempPath(), "h6-italic-" + Guid.NewGuid().ToString("N") + ".xml");
+            Run(text => text.Replace("</doc>", "<p id=\"p49\">Keep <b>calm</b> here.</p></doc>"), doc =>
+            {
+                Select(doc, "calm");
+                f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionItalic"), true);
+            }, saved =>
+            {
+                Assert.Equal("calm", Select1(saved, "//s:p[@id='p49']/s:b/s:i").InnerText);
+                saved.Save(again);
+            });
+            Word.Document opened = null;
+            try
+            {
+                var reported = AddInFixture.Reported(() => { object path = again; f.App.Documents.Open(ref path); opened = f.App.ActiveDocument; });
+                Assert.DoesNotContain(reported, e => e.Message.Contains("ElementIsNotAllowedHere"));
+                Assert.Contains("Keep calm here.", opened.Content.Text);
+            }
+            finally
+            {
+                object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                if (opened != null) opened.Close(ref no, ref missing, ref missing);
+                File.Delete(again);
+                AddInFixture.DeleteWordCopy(again);
+            }
+        }
         #endregion
 
         /// <summary>Opens a copy of the sample (its text changed by edit), runs the command, saves, checks the XML, closes.</summary>
