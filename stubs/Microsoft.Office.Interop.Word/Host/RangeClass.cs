@@ -254,11 +254,12 @@ namespace Microsoft.Office.Interop.Word
         }
 
         /// <summary>Word's StartOf for paragraphs: the start goes to its paragraph's start, the end too (wdMove, the
-        /// default); returns the characters moved, negative going back.</summary>
+        /// default); for characters the start stays (a range starts at one); returns the characters moved, negative going back.</summary>
         public int StartOf(ref object Unit, ref object Extend)
         {
-            if (Convert.ToInt32(Missing(Unit) ?? (int)WdUnits.wdWord) != (int)WdUnits.wdParagraph) throw new NotSupportedException();
-            int from = Start, to = Story.ParagraphSpans(Start, Start).Select(p => p[0]).DefaultIfEmpty(Start).First();
+            var unit = Convert.ToInt32(Missing(Unit) ?? (int)WdUnits.wdWord);
+            if (unit != (int)WdUnits.wdParagraph && unit != (int)WdUnits.wdCharacter) throw new NotSupportedException();
+            int from = Start, to = unit == (int)WdUnits.wdCharacter ? Start : Story.ParagraphSpans(Start, Start).Select(p => p[0]).DefaultIfEmpty(Start).First();
             Start = to;
             if (Convert.ToInt32(Missing(Extend) ?? 0) != (int)WdMovementType.wdExtend) End = to;
             return to - from;

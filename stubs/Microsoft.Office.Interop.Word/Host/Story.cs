@@ -214,15 +214,17 @@ namespace Microsoft.Office.Interop.Word
             return Tables.SelectMany(t => t.Rows).First(r => r.Cells.Contains(cell));
         }
 
-        /// <summary>Paragraph spans [start, end) that meet [start, end); each ends after its '\r' or cell mark. A row's end mark is
+        /// <summary>Paragraph spans [start, end) that meet [start, end); each ends after its '\r', cell mark or section break (a
+        /// section break's mark ends its paragraph, as in Word; a page or column break does not). A row's end mark is
         /// a paragraph only to a collapsed range on it (Word gives a collapsed range the paragraph it is in).</summary>
         internal List<int[]> ParagraphSpans(int start, int end)
         {
             var spans = new List<int[]>();
             var s = 0;
+            var sections = this == Document.Main ? Document.SectionBreaks.Select(b => b.Key.Value).ToList() : new List<int>();
             for (var i = 0; i < Text.Length; i++)
             {
-                if (Text[i] != '\r' && Text[i] != CellMark) continue;
+                if (Text[i] != '\r' && Text[i] != CellMark && (Text[i] != '\f' || !sections.Contains(i))) continue;
                 var isRowMark = Text[i] == CellMark && Tables.SelectMany(t => t.Rows).Any(r => r.Mark.Value == i);
                 if ((!isRowMark || start == end) && (start == end ? s <= start && start <= i : s < end && i + 1 > start))
                 {

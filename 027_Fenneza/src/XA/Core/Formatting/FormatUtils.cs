@@ -151,7 +151,9 @@ namespace XA.Core.Formatting {
                     currentPara = xDoc.openXmlSnapshot.FindParaInXmlDoc(eleBookmark.Name);
                     if (currentPara != null)
                     {
-                        Start = eleBookmark.Range.Start;
+                        // The paragraph's runs are counted from its start: a page or column break
+                        // before the element's bookmark is its first run.
+                        Start = eleBookmark.Range.Paragraphs.First.Range.Start;
                         // The element ends one character before the next empty bookmark, or at the
                         // end of the document content when there is none.
                         End = (nextEmptyBookmark == null ? xDoc.WordDocument.Content.End : nextEmptyBookmark.Range.Start - 1);
