@@ -222,5 +222,30 @@ namespace AddIn.Tests
             ns.AddNamespace("s", "urn:xpressauthor:sample");
             return saved.SelectSingleNode(xpath, ns);
         }
+
+        #region The caret on an element carrying a page break where empties are out of reach (issue 46)
+
+        [Fact]
+        public void Down_onto_and_Home_in_elements_with_a_page_break_where_empties_are_out_of_reach_keep_what_is_typed()
+        {
+            // WordUtils.TrimEmptyFromSelection and IsSelectionInEmpty: the break shares the element's paragraph.
+            var reported = new System.Collections.Generic.List<Exception>();
+            XmlDocument saved = Edit(doc =>
+            {
+                Select(doc, "document");
+                f.App.Selection.SetRange(f.App.Selection.End, f.App.Selection.End);
+                reported.AddRange(AddInFixture.Reported(() => f.Host.PressKeys("Down")));
+                reported.AddRange(AddInFixture.Reported(() => f.Host.PressKeys("Q")));
+                Select(doc, "paragraph.");
+                f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
+                reported.AddRange(AddInFixture.Reported(() => f.Host.PressKeys("Home")));
+                reported.AddRange(AddInFixture.Reported(() => f.Host.PressKeys("Y")));
+            }, change: sample => SkipEmpties(sample).Replace("id=\"p", "pagebreak=\"true\" id=\"p"));
+            Assert.Empty(reported);
+            Assert.Contains("q", Select1(saved, "//*[@id='p1']")?.InnerText);
+            Assert.Equal("yThe last paragraph.", Select1(saved, "//*[@id='p2']")?.InnerText);
+        }
+
+        #endregion
     }
 }

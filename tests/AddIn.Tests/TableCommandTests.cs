@@ -774,5 +774,18 @@ namespace AddIn.Tests
             for (int i = 0; i < nodes.Count; i++) texts[i] = nodes[i].InnerText;
             return texts;
         }
+
+        #region A break before bold text (issue 47)
+
+        [Fact]
+        public void A_column_break_put_before_a_paragraph_with_bold_text_leaves_the_bold_whole()
+        {
+            // The caret in the empty place before the first paragraph: the break's run is its paragraph's first.
+            XmlDocument saved = Run("InsertColumnBreak", -1, -4);
+            Assert.Equal("true", Select(saved, "//s:p[@id='p1']")[0].Attributes["columnbreak"].Value);
+            Assert.Equal(new[] { "bold" }, Texts(Select(saved, "//s:p[@id='p1']/*[local-name()!='term']")));
+        }
+
+        #endregion
     }
 }
