@@ -156,15 +156,17 @@ namespace WordAddInHost
         /// <summary>
         /// Presses keys as a user does at the keyboard (Keys names joined by '+', modifiers first: Control+B): each
         /// goes down in turn and comes up in the reverse order, through the Windows API stand-in, which hands the key
-        /// messages to the focus window (the active document's) through the message hooks.
+        /// messages to the focus window (the active document's) through the message hooks; Word raises its selection
+        /// change for each key once it has handled it (Word.ApplicationClass.HandleKey).
         /// </summary>
         public void PressKeys(string keys)
         {
             byte[] codes = keys.Split('+').Select(k => VirtualKey((Keys)Enum.Parse(typeof(Keys), k.Trim(), true))).ToArray();
+            var word = (Word.ApplicationClass)app;
             foreach (byte code in codes)
-                keybd_event(code, 0, 0, UIntPtr.Zero);
+                word.HandleKey(() => keybd_event(code, 0, 0, UIntPtr.Zero));
             foreach (byte code in codes.Reverse())
-                keybd_event(code, 0, 2 /* KEYEVENTF_KEYUP */, UIntPtr.Zero);
+                word.HandleKey(() => keybd_event(code, 0, 2 /* KEYEVENTF_KEYUP */, UIntPtr.Zero));
             Console.WriteLine("Pressed " + keys);
         }
 

@@ -222,5 +222,41 @@ namespace AddIn.Tests
             ns.AddNamespace("s", "urn:xpressauthor:sample");
             return saved.SelectSingleNode(xpath, ns);
         }
+
+        #region Caret moves where empties are out of reach (issue 46)
+
+        [Fact]
+        public void A_letter_typed_after_Right_from_an_element_end_before_a_note_where_empties_are_out_of_reach_is_saved_in_the_note()
+        {
+            var reported = new System.Collections.Generic.List<Exception>();
+            XmlDocument saved = Edit(doc =>
+            {
+                Select(doc, "term.");
+                f.App.Selection.SetRange(f.App.Selection.End, f.App.Selection.End);
+                reported = AddInFixture.Reported(() =>
+                {
+                    f.Host.PressKeys("Right");
+                    f.Host.PressKeys("X");
+                });
+            }, change: sample => SkipEmpties(sample).Replace("<table", "<note>Mind the gap.</note><table"));
+            Assert.Empty(reported);
+            Assert.Equal("xMind the gap.", saved.SelectSingleNode("//*[local-name()='note']")?.InnerText);
+        }
+
+        [Fact]
+        public void InsertParagraph_after_Up_from_a_note_where_empties_are_out_of_reach_puts_the_paragraph_after_the_one_above()
+        {
+            XmlDocument saved = Edit(doc =>
+            {
+                Select(doc, "Keep");
+                f.App.Selection.SetRange(f.App.Selection.End, f.App.Selection.End);
+                f.Host.PressKeys("Up");
+                f.Host.AddIn.OnAction(f.Control("InsertParagraph"));
+            }, indented: true, change: sample => SkipEmpties(sample).Replace("</doc>", "<note>Keep left.</note></doc>"));
+            Assert.Equal("p", saved.SelectSingleNode("//*[@id='p2']/following-sibling::*[1]")?.LocalName);
+            Assert.Equal("note", saved.SelectSingleNode("//*[@id='p2']/following-sibling::*[2]")?.LocalName);
+        }
+
+        #endregion
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for Word (in-memory host): the selection of a document window. Moving it raises the application's
 // WindowSelectionChange and the document's ContentControlOnExit/OnEnter when the innermost control around it
 // changes; a move that leaves it where it was, and moves made by a handler of these events, raise nothing more, so
-// handlers may move it themselves.
+// handlers may move it themselves. While Word handles a key (ApplicationClass.HandleKey), WindowSelectionChange waits
+// until the key's handling has returned, as Word raises it: once, for where the selection then is.
 using global::System;
 using global::System.Collections.Generic;
 using global::System.Linq;
@@ -51,6 +52,27 @@ namespace Microsoft.Office.Interop.Word
                     if (oldControl != null && oldControl.Story.Controls.Contains(oldControl)) window.DocumentObject.RaiseContentControlOnExit(oldControl);
                     if (newControl != null) window.DocumentObject.RaiseContentControlOnEnter(newControl);
                 }
+                if (!window.DocumentObject.ApplicationObject.MovedInKey(this, oldStory, oldStart, oldEnd))
+                    window.DocumentObject.ApplicationObject.RaiseWindowSelectionChange(this);
+            }
+            finally
+            {
+                raising = false;
+            }
+        }
+
+        /// <summary>Where the selection was when it first moved in the key being handled.</summary>
+        internal Tuple<Story, int, int> KeyFrom;
+
+        /// <summary>After a key's handling: WindowSelectionChange if the selection is no longer where it was.</summary>
+        internal void RaiseAfterKey()
+        {
+            var from = KeyFrom;
+            KeyFrom = null;
+            if (from.Item1 == story && from.Item2 == start.Value && from.Item3 == end.Value) return;
+            raising = true;
+            try
+            {
                 window.DocumentObject.ApplicationObject.RaiseWindowSelectionChange(this);
             }
             finally
@@ -145,6 +167,45 @@ namespace Microsoft.Office.Interop.Word
         public void ClearCharacterStyle() { }
 
         public void Select() { Select(story, start.Value, end.Value); }
+    }
+
+    public partial class ApplicationClass
+    {
+        private List<SelectionClass> movedInKey;
+
+        /// <summary>
+        /// A key that Word takes from its message queue (press: its messages through the add-in's hooks and Word's
+        /// window). Word raises WindowSelectionChange for it after the key's handling has returned, not inside the
+        /// object-model calls that move the selection meanwhile (the add-in's hook moves it with its own selection
+        /// handling turned off, and leaves the rest to this change); once, where the selection then is.
+        /// </summary>
+        public void HandleKey(Action press)
+        {
+            if (movedInKey != null) { press(); return; }
+            movedInKey = new List<SelectionClass>();
+            try
+            {
+                press();
+            }
+            finally
+            {
+                var moved = movedInKey;
+                movedInKey = null;
+                foreach (var selection in moved.Where(m => DocumentList.Contains(m.Document as DocumentClass))) selection.RaiseAfterKey();
+            }
+        }
+
+        /// <summary>Whether a key is being handled: the selection's move is kept for after it.</summary>
+        internal bool MovedInKey(SelectionClass selection, Story story, int start, int end)
+        {
+            if (movedInKey == null) return false;
+            if (selection.KeyFrom == null)
+            {
+                selection.KeyFrom = Tuple.Create(story, start, end);
+                movedInKey.Add(selection);
+            }
+            return true;
+        }
     }
 
     public partial class WindowClass : Window
