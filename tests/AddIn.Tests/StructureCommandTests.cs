@@ -707,5 +707,44 @@ namespace AddIn.Tests
             login.Controls["password"].Text = password;
             ((System.Windows.Forms.Button)login.Controls["ok"]).PerformClick();
         }
+
+        #region Issue 47: the Columns command a second time in a session (h5)
+
+        [Fact]
+        public void SetColumns_a_second_time_from_a_later_element_on_keeps_the_columns_the_first_gave_before_it()
+        {
+            Word.Document doc = Open("Sample document", "<p id=\"h5a\">Two columns.</p><p id=\"h5b\">Three columns.</p>");
+            XmlElement[] saved = null;
+            int[] columns = null;
+            List<Exception> reported = AddInFixture.Reported(() =>
+            {
+                // From this point forward, in the empty place before each paragraph: two columns, then three.
+                foreach (string at in new[] { "Two", "Three" })
+                {
+                    f.App.Selection.SetRange(Paragraph(doc, at) - 3, Paragraph(doc, at) - 3);
+                    TableCommandTests.WhenDialogShows(form =>
+                    {
+                        form.Controls.Find("Columns", true)[0].Text = at == "Two" ? "2" : "3";
+                        form.Controls.Find("ApplyColsTo", true)[0].Text = "1";
+                        ((System.Windows.Forms.Button)form.Controls.Find("OK", true)[0]).PerformClick();
+                    }, "WordDialog");
+                    // A user's second click comes later than the 5 ms in which the add-in takes one for a repeat of the last.
+                    System.Threading.Thread.Sleep(20);
+                    f.Host.AddIn.OnAction(f.Control("SetColumns2"));
+                }
+                columns = doc.Sections.Cast<Word.Section>().Select(s => s.PageSetup.TextColumns.Count).ToArray();
+                saved = SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Where(e => e.GetAttribute("id").StartsWith("h5", StringComparison.Ordinal)).ToArray();
+            });
+            Assert.Empty(reported);
+            Assert.Equal(new[] { 1, 2, 3 }, columns);
+            Assert.Equal(new[] { 2, 3 }, saved.Select(p =>
+            {
+                XmlDocument pageData = new XmlDocument();
+                pageData.LoadXml(p.ChildNodes.OfType<XmlCDataSection>().Single().Value);
+                return pageData.SelectNodes("/WordSection/Columns/Column").Count;
+            }));
+        }
+
+        #endregion
     }
 }

@@ -904,6 +904,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
         protected virtual void CollectOriginalColumns(XpressDocument xDoc)
         {
             originalColumns = new Dictionary<int, SectionColumnInfo>();
+            elementToSectionMap = new Dictionary<int, int>();
             try
             {
                 int currentBreakKeyCode = -1;
@@ -919,8 +920,6 @@ namespace Fenneza.Xpress.UI.EventHandlers
                             originalColumns.Add(bkInfo.KeyCode, new SectionColumnInfo(bkInfo.Bookmark.Range.Sections.First));
                             currentBreakKeyCode = bkInfo.KeyCode;
                         }
-                        // elementToSectionMap is not cleared here, so calling this twice adds a
-                        // key that already exists, and that throws.
                         elementToSectionMap.Add(bkInfo.KeyCode, currentBreakKeyCode);
                     }
                 }
