@@ -55,8 +55,6 @@ namespace FennezaCmsServer
 			}
 			this.BaseUrl = "http://127.0.0.1:" + port + "/cms/";
 			this.listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-			this.listener.AuthenticationSchemeSelectorDelegate = r =>
-				r.Url.AbsolutePath.EndsWith("/login") ? AuthenticationSchemes.Basic : AuthenticationSchemes.Anonymous;
 		}
 
 		public string BaseUrl { get; private set; }
@@ -129,8 +127,12 @@ namespace FennezaCmsServer
 
 			if (path.EndsWith("/login"))
 			{
-				HttpListenerBasicIdentity identity = context.User != null ? context.User.Identity as HttpListenerBasicIdentity : null;
-				if (identity == null || identity.Name != this.user || identity.Password != this.password)
+				// Basic authentication read here, the challenge answered below: Mono's HttpListener, answering the challenge
+				// itself, loses the GetContext waiting when two requests without credentials come at once, and serves none after.
+				string authorization = request.Headers["Authorization"] ?? string.Empty;
+				string[] given = authorization.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase)
+					? Encoding.Default.GetString(Convert.FromBase64String(authorization.Substring(6).Trim())).Split(new[] { ':' }, 2) : new string[0];
+				if (given.Length < 2 || given[0] != this.user || given[1] != this.password)
 				{
 					context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"cms\"");
 					Answer(context.Response, 401, "text/plain", "Unauthorized");

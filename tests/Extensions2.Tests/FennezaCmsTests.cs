@@ -170,5 +170,40 @@ namespace Extensions2.Tests
 				Assert.StartsWith("ERROR not logged in", e.Message);
 			}
 		}
+
+		#region Issue 48: downloads that stop
+
+		[Fact]
+		public void References_of_three_documents_downloaded_at_once_all_arrive()
+		{
+			using (CmsServer server = new CmsServer("editor", "pump-room"))
+			{
+				server.Documents["topic-48"] = Topic;
+				server.Start();
+				string[] tokens = { "loginUrl=" + server.LoginUrl };
+				string type;
+				// The first download asks for the user (kept for the process); then three documents fetch their
+				// references at the same time, each download logging in first.
+				AnswerDialogs("editor", "pump-room", () => new FennezaCMS().download(server.DownloadUrl("topic-48"), tokens, out type));
+				int arrived = 0;
+				System.Threading.ThreadStart document = () =>
+				{
+					try
+					{
+						for (int i = 0; i < 20; i++)
+							if (Read(new FennezaCMS().download(server.DownloadUrl("topic-48"), tokens, out type)) == Topic)
+								System.Threading.Interlocked.Increment(ref arrived);
+					}
+					catch (Exception) { }
+				};
+				var threads = Enumerable.Range(0, 3).Select(n => new System.Threading.Thread(document) { IsBackground = true }).ToArray();
+				Array.ForEach(threads, t => t.Start());
+				Array.ForEach(threads, t => t.Join(TimeSpan.FromSeconds(10)));
+
+				Assert.Equal(60, arrived);
+			}
+		}
+
+		#endregion
 	}
 }
