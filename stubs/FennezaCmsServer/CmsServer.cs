@@ -127,8 +127,9 @@ namespace FennezaCmsServer
 
 			if (path.EndsWith("/login"))
 			{
-				// Basic authentication read here, the challenge answered below: Mono's HttpListener, answering the challenge
-				// itself, loses the GetContext waiting when two requests without credentials come at once, and serves none after.
+				// Basic authentication read here, the challenge answered below: Mono's HttpListener, answering the challenge itself,
+				// loses the waiting GetContext when another request (the retry with credentials, a second client's) comes while it
+				// hands that wait on, and serves none after.
 				string authorization = request.Headers["Authorization"] ?? string.Empty;
 				string[] given = authorization.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase)
 					? Encoding.Default.GetString(Convert.FromBase64String(authorization.Substring(6).Trim())).Split(new[] { ':' }, 2) : new string[0];
