@@ -222,5 +222,28 @@ namespace AddIn.Tests
             ns.AddNamespace("s", "urn:xpressauthor:sample");
             return saved.SelectSingleNode(xpath, ns);
         }
+
+        #region Issue 46: arrow keys at tables (h1)
+
+        [Fact]
+        public void Right_from_the_end_of_a_cells_text_where_empties_are_out_of_reach_goes_into_the_next_cell()
+        {
+            // The last row's second entry emptied; NavigationKeysHandler walks over the next cell's own line.
+            int at = -1, start = -1, end = -1;
+            var reported = new System.Collections.Generic.List<Exception>();
+            Edit(doc =>
+            {
+                Select(doc, "Cell 3");
+                f.App.Selection.SetRange(f.App.Selection.End, f.App.Selection.End);
+                reported = AddInFixture.Reported(() => f.Host.PressKeys("Right"));
+                at = f.App.Selection.Start;
+                start = doc.Tables[1].Cell(2, 2).Range.Start;
+                end = doc.Tables[1].Cell(2, 2).Range.End;
+            }, change: sample => SkipEmpties(sample).Replace("<p>Cell 4</p>", "<p/>"));
+            Assert.Empty(reported);
+            Assert.InRange(at, start, end - 1);
+        }
+
+        #endregion
     }
 }

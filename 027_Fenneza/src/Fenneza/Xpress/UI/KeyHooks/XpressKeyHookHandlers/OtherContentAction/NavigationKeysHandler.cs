@@ -574,6 +574,9 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.OtherContentAction {
 
                     if (r.Start <= current.Bookmark.End) {
                         r.Start = r.End = current.Bookmark.End + (current.IsEmpty ? 0 : factor);
+                    } else if (next != null) {
+                        // past the cell's bookmark, on its own line (the cell's caption): on to the element after it
+                        r.Start = r.End = next.Bookmark.Start;
                     }
                 } else {
                     //if it is empty and inside a table we need to keep bumping
