@@ -774,5 +774,23 @@ namespace AddIn.Tests
             for (int i = 0; i < nodes.Count; i++) texts[i] = nodes[i].InnerText;
             return texts;
         }
+
+        #region Issue 46: the current element on a cell's own line where empties are out of reach (h1)
+
+        [Fact]
+        public void TableHeading_is_enabled_with_the_caret_on_a_cells_own_line_where_empties_are_out_of_reach()
+        {
+            // From the first paragraph, a click on the first row's second entry's own line: the trim there takes the caret
+            // onto the entry's empty slot.
+            Run("TableRefresh", -1, 2, before: doc =>
+            {
+                int at = doc.Tables[1].Cell(1, 2).Range.Start + 2;
+                doc.ActiveWindow.Selection.SetRange(at, at);
+                Assert.True(f.Host.AddIn.GetEnabled(f.Control("TableHeading")), "TableHeading is disabled");
+            },
+                edit: sample => sample.Replace("\"urn:xpressauthor:sample\"", "\"urn:xpressauthor:sample:skipempties\""));
+        }
+
+        #endregion
     }
 }

@@ -590,6 +590,11 @@ namespace Fenneza.Xpress.Events
                         int iKeyCode = oBookmarkInfo.KeyCode;
                         ElementDef def = iKeyCode > 0 ? dataManager.getElementDef( iKeyCode ) : null;
 
+                        // Where empties are out of reach, the trim above has already put a caret placed on a cell's line on the
+                        // cell's empty slot (key 0), before the handlers took the key: the cell stays the current element there.
+                        BookmarkInfo slotOf = XpressDocument.DocConfig.SkipEmpties && oBookmarkInfo.IsEmpty ? bookmarks.getPreviousBookmarkInfo( oBookmarkInfo, false ) : null;
+                        if ( slotOf != null && dataManager.getElementDef( slotOf.KeyCode ) is TableCellElementDef ) XpressDocument.CurrentKeyCode = slotOf.KeyCode;
+
                         // If we're our own empty element i.e. in a table cell, but there is another bookmark after us then check to see if it is empty, if so move our selection
                         if ( def is TableCellElementDef && oSelection.Range.Start == oSelection.Range.End )
                         {
