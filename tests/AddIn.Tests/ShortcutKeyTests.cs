@@ -244,6 +244,24 @@ namespace AddIn.Tests
             Assert.InRange(at, start, end - 1);
         }
 
+        [Fact]
+        public void Up_from_below_the_table_goes_into_the_last_rows_cell_under_the_caret()
+        {
+            // Over the empty place after the table, into the first column's cell (in story order the last cell comes first).
+            int at = -1, start = -1, end = -1;
+            Edit(doc =>
+            {
+                Select(doc, "The last");
+                f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
+                f.Host.PressKeys("Up");
+                f.Host.PressKeys("Up");
+                at = f.App.Selection.Start;
+                start = doc.Tables[1].Cell(2, 1).Range.Start;
+                end = doc.Tables[1].Cell(2, 1).Range.End;
+            });
+            Assert.InRange(at, start, end - 1);
+        }
+
         #endregion
     }
 }
