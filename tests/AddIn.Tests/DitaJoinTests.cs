@@ -158,7 +158,7 @@ namespace AddIn.Tests
             }
         }
 
-        #region issue 48 (h7)
+        #region issue 48
 
         [Fact]
         public void Moving_the_caret_to_the_last_topicref_of_a_map_reports_no_error()

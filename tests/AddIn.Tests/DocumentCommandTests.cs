@@ -893,7 +893,7 @@ namespace AddIn.Tests
             }
         }
 
-        #region issue 48 (h7)
+        #region issue 48
 
         [Fact]
         public void After_a_broken_file_fails_to_open_from_the_ribbon_the_next_file_Word_opens_is_the_add_ins()

@@ -525,7 +525,7 @@ namespace AddIn.Tests
             Assert.Empty(reported);
         }
 
-        #region issue 48 (h6)
+        #region issue 48
         [Fact]
         public void Bold_elsewhere_in_a_paragraph_keeps_the_italic_right_after_an_entity_reference()
         {

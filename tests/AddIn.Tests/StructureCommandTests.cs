@@ -708,7 +708,7 @@ namespace AddIn.Tests
             ((System.Windows.Forms.Button)login.Controls["ok"]).PerformClick();
         }
 
-        #region issue 48 (h7)
+        #region issue 48
 
         [Fact]
         public void FindNext_of_a_word_not_in_the_document_reports_no_error_and_keeps_the_caret()
@@ -735,7 +735,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region Issue 47: the Columns command a second time in a session (h5)
+        #region Issue 47: the Columns command a second time in a session
 
         [Fact]
         public void SetColumns_a_second_time_from_a_later_element_on_keeps_the_columns_the_first_gave_before_it()
