@@ -773,5 +773,38 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region Issue 47: the Columns command a second time in a session, skip-empties type (h11)
+
+        [Fact]
+        public void SetColumns_a_second_time_after_Down_in_the_skip_empties_type_starts_a_section_after_each_element()
+        {
+            Word.Document doc = Open("Sample document", "<p id=\"h11a\">Left.</p><p id=\"h11b\">Middle.</p><p id=\"h11c\">Right.</p>", "urn:xpressauthor:sample:skipempties");
+            string[] breaks = null;
+            int[] columns = null;
+            List<Exception> reported = AddInFixture.Reported(() =>
+            {
+                // Down onto a paragraph, this point forward: two columns after it; Down onto the next: three after that.
+                foreach (string count in new[] { "2", "3" })
+                {
+                    f.Host.PressKeys("Down");
+                    TableCommandTests.WhenDialogShows(form =>
+                    {
+                        form.Controls.Find("Columns", true)[0].Text = count;
+                        form.Controls.Find("ApplyColsTo", true)[0].Text = "1";
+                        ((System.Windows.Forms.Button)form.Controls.Find("OK", true)[0]).PerformClick();
+                    }, "WordDialog");
+                    System.Threading.Thread.Sleep(20);
+                    f.Host.AddIn.OnAction(f.Control("SetColumns2"));
+                }
+                columns = doc.Sections.Cast<Word.Section>().Select(s => s.PageSetup.TextColumns.Count).ToArray();
+                breaks = SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Where(e => e.HasAttribute("sectionbreak")).Select(e => e.GetAttribute("id")).ToArray();
+            });
+            Assert.Empty(reported);
+            Assert.Equal(new[] { 1, 2, 3 }, columns);
+            Assert.Equal(new[] { "h11b", "h11c" }, breaks);
+        }
+
+        #endregion
     }
 }
