@@ -85,6 +85,16 @@ namespace AddIn.Tests
             return sample;
         }
 
+        /// <summary>Waits for the auto-save that a save's DocumentBeforeSave (the add-in's Word copy) starts on a thread
+        /// of its own: it reads the document, so it ends before the test closes it.</summary>
+        public static void WaitForAutoSave(Word.Document doc)
+        {
+            XpressDocument xDoc = ActiveDocControl.Instance.WordApplication.DocumentCollection.GetXpressDocument(doc.FullName);
+            AutoSaveDocument auto = xDoc == null ? null : ActiveDocControl.Instance.AutoSave[xDoc];
+            var thread = auto == null ? null : (System.Threading.Thread)typeof(AutoSaveDocument).GetField("saveThread", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(auto);
+            if (thread != null) thread.Join(30000);
+        }
+
         /// <summary>The errors the add-in reports while an action runs.</summary>
         public static List<Exception> Reported(Action run)
         {

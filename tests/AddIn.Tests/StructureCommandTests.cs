@@ -73,6 +73,7 @@ namespace AddIn.Tests
             }
             finally
             {
+                AddInFixture.WaitForAutoSave(doc);
                 object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
                 doc.Close(ref no, ref missing, ref missing);
                 Directory.Delete(Path.GetDirectoryName(file), true);
