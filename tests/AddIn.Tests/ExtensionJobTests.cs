@@ -314,6 +314,43 @@ namespace AddIn.Tests
             }
         }
 
+        #region Issue 47: a summary's portion mark reopened from the Word copy (h10)
+
+        [Fact]
+        public void A_marked_summary_reopened_from_the_Word_copy_is_saved_again_without_leading_spaces()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "h10_summary-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.Move(Copy("</title>", "</title><summary classification=\"U\">In brief.</summary>"), path);
+            Word.Document doc = Open(path);
+            string[] texts = new string[2];
+            var reported = AddInFixture.Reported(() =>
+            {
+                try
+                {
+                    f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                    object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                    doc.Close(ref no, ref missing, ref missing);
+                    // The next open of the name takes the Word copy the save kept; saved twice from there.
+                    doc = Open(path);
+                    for (int i = 0; i < 2; i++)
+                    {
+                        System.Threading.Thread.Sleep(20);
+                        f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                        texts[i] = Saved(path).SelectSingleNode("//*[local-name()='summary']").InnerText;
+                    }
+                }
+                finally
+                {
+                    Close(doc, path);
+                }
+            });
+            // The core takes the copy's portion mark as the summary's: it reads its variable and the save skips it.
+            Assert.DoesNotContain(reported, e => e is System.Runtime.InteropServices.COMException);
+            Assert.Equal(new[] { "In brief.", "In brief." }, texts);
+        }
+
+        #endregion
+
         private string Copy(string find, string replacement)
         {
             f.OpenSampleBehindLicenceCheck();

@@ -3,7 +3,7 @@
 // text boxes (a shape with its own text),
 // comments (commentRangeStart/End, commentReference, the w:comment of the comments part) and tracked insertions and
 // deletions (w:ins, w:del with w:delText), sections (w:sectPr: in the paragraph a section break ends, the last one's
-// in w:body). Used
+// in w:body), the document's variables (w:docVars of the settings part, where Word keeps Document.Variables). Used
 // by Documents.Open / Document.SaveAs (.docx files), Range.InsertFile and Range.InsertXML (flat OPC fragments).
 using global::System;
 using global::System.Collections.Generic;
@@ -582,6 +582,7 @@ namespace Microsoft.Office.Interop.Word
                     {
                         LoadBody(document, PackageXml(zip));
                         ReadCustomXml(document, zip);
+                        ReadVariables(document, zip);
                         return;
                     }
                 }
@@ -659,6 +660,7 @@ namespace Microsoft.Office.Interop.Word
             {
                 props.Append("<Override PartName=\"/customXml/itemProps" + n + ".xml\" ContentType=\"application/vnd.openxmlformats-officedocument.customXmlProperties+xml\"/>");
             }
+            props.Append("<Override PartName=\"/word/settings.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.wordprocessingml.settings+xml\"/>");
             using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
             {
                 Put(zip, "[Content_Types].xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/>" + props + "</Types>");
@@ -681,6 +683,11 @@ namespace Microsoft.Office.Interop.Word
                     Put(zip, "customXml/_rels/item" + n + ".xml.rels", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + CustomXmlPropsRelationship + "\" Target=\"itemProps" + n + ".xml\"/></Relationships>");
                     rels.Add(new XElement(Relationships + "Relationship", new XAttribute("Id", "rIdXml" + n), new XAttribute("Type", CustomXmlRelationship), new XAttribute("Target", "../customXml/item" + n + ".xml")));
                 }
+                // The document's settings part, holding its variables (Document.Variables) as Word keeps them.
+                Put(zip, "word/settings.xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + new XElement(W + "settings", new XAttribute(XNamespace.Xmlns + "w", W.NamespaceName),
+                    document.VariableValues.Count == 0 ? null : new XElement(W + "docVars", document.VariableValues.Select(v =>
+                        new XElement(W + "docVar", new XAttribute(W + "name", v.Key), new XAttribute(W + "val", v.Value))))).ToString(SaveOptions.DisableFormatting));
+                rels.Add(new XElement(Relationships + "Relationship", new XAttribute("Id", "rIdSettings"), new XAttribute("Type", SettingsRelationship), new XAttribute("Target", "settings.xml")));
                 if (rels.HasElements) Put(zip, "word/_rels/document.xml.rels", "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + rels.ToString(SaveOptions.DisableFormatting));
             }
         }
@@ -690,6 +697,19 @@ namespace Microsoft.Office.Interop.Word
         private const string CustomXmlRelationship = "http://schemas.openxmlformats.org/officeDocument/2006/relationships/customXml";
         private const string CustomXmlPropsRelationship = "http://schemas.openxmlformats.org/officeDocument/2006/relationships/customXmlProps";
         private static readonly XNamespace DS = "http://schemas.openxmlformats.org/officeDocument/2006/customXml";
+
+        private const string SettingsRelationship = "http://schemas.openxmlformats.org/officeDocument/2006/relationships/settings";
+        private static readonly XNamespace W = WordprocessingML.W;
+
+        /// <summary>The document's variables from its settings part (w:docVars).</summary>
+        private static void ReadVariables(DocumentClass document, ZipArchive zip)
+        {
+            var settings = zip.GetEntry("word/settings.xml");
+            if (settings == null) return;
+            using (var s = settings.Open())
+                foreach (var v in XDocument.Load(s).Descendants(W + "docVar"))
+                    document.VariableValues[(string)v.Attribute(W + "name")] = (string)v.Attribute(W + "val") ?? string.Empty;
+        }
 
         private static void ReadCustomXml(DocumentClass document, ZipArchive zip)
         {

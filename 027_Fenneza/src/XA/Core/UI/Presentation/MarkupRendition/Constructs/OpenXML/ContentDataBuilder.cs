@@ -146,6 +146,16 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
                     StyleName = idi != null ? idi.Style : null
                 });
 
+				// The element's portion marks are in the content already: recorded by their names as the markup
+				// builder records the ones it writes, so that their fields are taken as this element's.
+				if (idi.AllowPortionmark)
+				{
+					PortionmarkDetails elementPortionmark = new PortionmarkDetails() { ElementKeyCode = keyCode };
+					if (!string.IsNullOrEmpty(insertedData.PreStyleName)) Fenneza.Xpress.IAManager.SetDefaultPreTextValues(keyCode, elementPortionmark);
+					if (!string.IsNullOrEmpty(insertedData.PostStyleName)) Fenneza.Xpress.IAManager.SetDefaultPostTextValues(keyCode, elementPortionmark);
+					insertedData.InsertedPortionmarks.Add(elementPortionmark);
+				}
+
 				// Built between the two bookmarks so the body falls inside the bookmarked span.
 				buildElement(builderFactory, insertedData);
 
