@@ -327,10 +327,11 @@ namespace AddIn.Tests
             {
                 try
                 {
+                    f.Host.AddIn.OnAction(f.Control("AssignPortionmarks"));
                     f.Host.AddIn.OnAction(f.Control("DocumentSave"));
                     object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
                     doc.Close(ref no, ref missing, ref missing);
-                    // The next open of the name takes the Word copy the save kept; saved twice from there.
+                    // The next open of the name takes the Word copy the save kept (its mark "(U) "); saved twice from there.
                     doc = Open(path);
                     for (int i = 0; i < 2; i++)
                     {
@@ -344,7 +345,7 @@ namespace AddIn.Tests
                     Close(doc, path);
                 }
             });
-            // The core takes the copy's portion mark as the summary's: it reads its variable and the save skips it.
+            // The core takes the copy's portion mark and its variable as the summary's: the save skips the mark.
             Assert.DoesNotContain(reported, e => e is System.Runtime.InteropServices.COMException);
             Assert.Equal(new[] { "In brief.", "In brief." }, texts);
         }

@@ -215,7 +215,8 @@ namespace Fenneza.Xpress.Util
 
         public bool Contains(string name)
         {
-            return docVariables != null && docVariables.Contains(name);
+            // A document opened from its Word copy brings the variables the add-in set before it was saved.
+            return docVariables != null && (docVariables.Contains(name) || IsWordDocVariableAlreadyPresent(name));
         }
 
         /// <summary>
