@@ -322,17 +322,19 @@ namespace AddIn.Tests
             string path = Path.Combine(Path.GetTempPath(), "h10_summary-" + Guid.NewGuid().ToString("N") + ".xml");
             File.Move(Copy("</title>", "</title><summary classification=\"U\">In brief.</summary>"), path);
             Word.Document doc = Open(path);
-            string[] texts = new string[2];
+            string[] texts = new string[2], starts = new string[2];
             var reported = AddInFixture.Reported(() =>
             {
                 try
                 {
                     f.Host.AddIn.OnAction(f.Control("AssignPortionmarks"));
+                    starts[0] = doc.Content.Text.Substring(0, 20);
                     f.Host.AddIn.OnAction(f.Control("DocumentSave"));
                     object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
                     doc.Close(ref no, ref missing, ref missing);
                     // The next open of the name takes the Word copy the save kept (its mark "(U) "); saved twice from there.
                     doc = Open(path);
+                    starts[1] = doc.Content.Text.Substring(0, 20);
                     for (int i = 0; i < 2; i++)
                     {
                         System.Threading.Thread.Sleep(20);
@@ -348,6 +350,8 @@ namespace AddIn.Tests
             // The core takes the copy's portion mark and its variable as the summary's: the save skips the mark.
             Assert.DoesNotContain(reported, e => e is System.Runtime.InteropServices.COMException);
             Assert.Equal(new[] { "In brief.", "In brief." }, texts);
+            // The copy's first empty is written once, in its own place (two spaces before the title).
+            Assert.Equal(starts[0], starts[1]);
         }
 
         #endregion

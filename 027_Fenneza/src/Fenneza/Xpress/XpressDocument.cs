@@ -730,6 +730,14 @@ namespace Fenneza.Xpress
                 // The identity under which autosave keeps and later recovers this document.
                 this.DocVariables[XA.Core.Const.ENTITY_NAME_AUTO_SAVE_GUID] = Guid.NewGuid().ToString();
                 Word.Template oTemplate = this.setTemplate();
+                if (fromRendition && wDoc.Bookmarks.Exists("Xpress_Internal_Empty0"))
+                {
+                    // The Word copy holds the first empty (its two spaces) that the line below writes again in its place.
+                    object firstEmpty = "Xpress_Internal_Empty0";
+                    Word.Range copied = wDoc.Bookmarks.Item(ref firstEmpty).Range;
+                    copied.End += 1;
+                    copied.Text = string.Empty;
+                }
                 this.Bookmarks.AddFirstEmpty(wordAppObj.WrappedSelection.Range);
                 this.loadContentIntoDM(oTemplate, null);
                 if (!fromRendition)
