@@ -314,7 +314,7 @@ namespace AddIn.Tests
             }
         }
 
-        #region Issue 47: a summary's portion mark reopened from the Word copy (h10)
+        #region Issue 47: a summary's portion mark reopened from the Word copy
 
         [Fact]
         public void A_marked_summary_reopened_from_the_Word_copy_is_saved_again_without_leading_spaces()

@@ -775,7 +775,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region Issue 47: the Columns command a second time in a session, skip-empties type (h11)
+        #region Issue 47: the Columns command a second time in a session, skip-empties type
 
         [Fact]
         public void SetColumns_a_second_time_after_Down_in_the_skip_empties_type_starts_a_section_after_each_element()

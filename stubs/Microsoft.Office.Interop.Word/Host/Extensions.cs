@@ -151,7 +151,7 @@ namespace Microsoft.Office.Interop.Word
                 case 0x23: to = lines[line][1] - 1; break;
                 case 0x26:
                 case 0x28:
-                    int next = LineAbove(lines, line, key == 0x26), col = at == columnAt ? column : at - lines[line][0];
+                    int next = LineByKey(lines, line, key == 0x26), col = at == columnAt ? column : at - lines[line][0];
                     to = next < 0 ? lines[line][0] : next == lines.Count ? lines[line][1] - 1 : Math.Min(lines[next][0] + col, lines[next][1] - 1);
                     columnAt = MoveActiveEnd(to, shift);
                     column = col;
@@ -167,20 +167,21 @@ namespace Microsoft.Office.Interop.Word
         /// the table; into a table from the line below (above) it, the last (first) row's cell under the caret: the stand-in
         /// lays out no widths, so the caret's column there is the table's first. Elsewhere the line before (after) it.
         /// </summary>
-        private int LineAbove(List<int[]> lines, int line, bool up)
+        private int LineByKey(List<int[]> lines, int line, bool up)
         {
             int next = line + (up ? -1 : 1);
             Func<int, int> lineAt = position => lines.FindIndex(p => p[0] <= position && position < p[1]);
-            var cell = story.CellsIn(lines[line][0], lines[line][0]).FirstOrDefault();
-            if (cell != null && next >= 0 && next < lines.Count && story.CellsIn(lines[next][0], lines[next][0]).FirstOrDefault() == cell) return next;
-            var entered = cell == null && next >= 0 && next < lines.Count ? story.CellsIn(lines[next][0], lines[next][0]).FirstOrDefault() : null;
+            Func<int, CellModel> cellOf = l => l >= 0 && l < lines.Count ? story.CellsIn(lines[l][0], lines[l][0]).FirstOrDefault() : null;
+            var cell = cellOf(line);
+            if (cell != null && cellOf(next) == cell) return next;
+            var entered = cell == null ? cellOf(next) : null;
             if (cell == null && entered == null) return next;
             var table = story.TableOf(cell ?? entered);
-            int row = cell == null ? (up ? table.Rows.Count : -1) : table.Rows.IndexOf(story.RowOf(cell)), column = cell == null ? 0 : story.RowOf(cell).Cells.IndexOf(cell);
+            int row = cell == null ? (up ? table.Rows.Count : -1) : table.Rows.IndexOf(story.RowOf(cell)), cellIndex = cell == null ? 0 : story.RowOf(cell).Cells.IndexOf(cell);
             row += up ? -1 : 1;
             if (row < 0) return lineAt(table.Start - 1);
             if (row >= table.Rows.Count) return table.End < story.Length ? lineAt(table.End) : lines.Count;
-            var to = table.Rows[row].Cells[Math.Min(column, table.Rows[row].Cells.Count - 1)];
+            var to = table.Rows[row].Cells[Math.Min(cellIndex, table.Rows[row].Cells.Count - 1)];
             return lineAt(up ? to.Mark.Value : to.Start.Value);
         }
 
