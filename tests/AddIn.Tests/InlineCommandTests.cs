@@ -538,16 +538,22 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void Italic_toggled_on_bold_text_saves_a_file_that_opens_with_its_text()
+        public void Emphasis_toggled_inside_bold_italic_or_term_saves_a_file_that_opens_with_its_text()
         {
-            string again = Path.Combine(Path.GetTempPath(), "h6-italic-" + Guid.NewGuid().ToString("N") + ".xml");
-            Run(text => text.Replace("</doc>", "<p id=\"p49\">Keep <b>calm</b> here.</p></doc>"), doc =>
+            string again = Path.Combine(Path.GetTempPath(), "italic-" + Guid.NewGuid().ToString("N") + ".xml");
+            Run(text => text.Replace("</doc>", "<p id=\"p49\">Keep <b>calm</b>, eat <i>beans</i> near <term>roses</term>.</p></doc>"), doc =>
             {
                 Select(doc, "calm");
                 f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionItalic"), true);
+                Select(doc, "beans");
+                f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
+                Select(doc, "roses");
+                f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
             }, saved =>
             {
                 Assert.Equal("calm", Select1(saved, "//s:p[@id='p49']/s:b/s:i").InnerText);
+                Assert.Equal("beans", Select1(saved, "//s:p[@id='p49']/s:i/s:b").InnerText);
+                Assert.Equal("roses", Select1(saved, "//s:p[@id='p49']/s:term/s:b").InnerText);
                 saved.Save(again);
             });
             Word.Document opened = null;
@@ -555,7 +561,7 @@ namespace AddIn.Tests
             {
                 var reported = AddInFixture.Reported(() => { object path = again; f.App.Documents.Open(ref path); opened = f.App.ActiveDocument; });
                 Assert.DoesNotContain(reported, e => e.Message.Contains("ElementIsNotAllowedHere"));
-                Assert.Contains("Keep calm here.", opened.Content.Text);
+                Assert.Contains("Keep calm, eat beans near roses.", opened.Content.Text);
             }
             finally
             {
