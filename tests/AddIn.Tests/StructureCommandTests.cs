@@ -807,5 +807,42 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region Issue 51: the Columns command on this section, another section after it
+
+        [Fact]
+        public void SetColumns_on_this_section_before_another_gives_it_the_columns_of_its_dialog()
+        {
+            // A document opened with a continuous two-column section from h51b on and a three-column one from h51d on.
+            Func<string, int, string> section = (id, count) => "<p id=\"" + id + "\" sectionbreak=\"true\"><![CDATA[<WordSection orientationType=\"portrait\" breakType=\"sectionBreakContinuous\"><Columns lineBetween=\"false\">"
+                + string.Concat(Enumerable.Range(1, count).Select(i => "<Column width=\"100\" spacing=\"" + (i < count ? 36 : 0) + "\" />")) + "</Columns><Headers /><Footers /></WordSection>]]>" + id + ".</p>";
+            Word.Document doc = Open("h51b", "<p id=\"h51a\">h51a.</p>" + section("h51b", 2) + "<p id=\"h51c\">h51c.</p>" + section("h51d", 3));
+            int[] columns = null;
+            XmlElement[] saved = null;
+            List<Exception> reported = AddInFixture.Reported(() =>
+            {
+                // In the empty place before h51b, four columns for this section.
+                f.App.Selection.SetRange(f.App.Selection.Start - 3, f.App.Selection.Start - 3);
+                TableCommandTests.WhenDialogShows(form =>
+                {
+                    form.Controls.Find("Columns", true)[0].Text = "4";
+                    form.Controls.Find("ApplyColsTo", true)[0].Text = "0";
+                    ((System.Windows.Forms.Button)form.Controls.Find("OK", true)[0]).PerformClick();
+                }, "WordDialog");
+                f.Host.AddIn.OnAction(f.Control("SetColumns2"));
+                columns = doc.Sections.Cast<Word.Section>().Select(s => s.PageSetup.TextColumns.Count).ToArray();
+                saved = SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Where(e => e.HasAttribute("sectionbreak")).ToArray();
+            });
+            Assert.Empty(reported);
+            Assert.Equal(new[] { 1, 4, 3 }, columns);
+            Assert.Equal(new[] { "h51b:4", "h51d:3" }, saved.Select(p =>
+            {
+                XmlDocument pageData = new XmlDocument();
+                pageData.LoadXml(p.ChildNodes.OfType<XmlCDataSection>().Single().Value);
+                return p.GetAttribute("id") + ":" + pageData.SelectNodes("/WordSection/Columns/Column").Count;
+            }));
+        }
+
+        #endregion
     }
 }

@@ -209,7 +209,7 @@ namespace Microsoft.Office.Interop.Word
         public void Delete() { document.BookmarkRanges.Remove(Name); }
     }
 
-    // One section: the page setup of every range is the document's; Word's defaults (Letter, 1-inch margins).
+    // A section's page setup (a range's is its section's; the document keeps its last section's); Word's defaults (Letter, 1-inch margins).
     public partial class PageSetupClass : PageSetup
     {
         public float TopMargin { get; set; } = 72;

@@ -156,7 +156,7 @@ namespace Microsoft.Office.Interop.Word
         public Hyperlinks Hyperlinks { get { return new HyperlinksClass(); } }
         public Fields Fields { get { return new FieldsClass(Story, this); } }
         public Sections Sections { get { return new SectionsClass(Story.Document, Start, End); } }
-        PageSetup Range.PageSetup { get { return Story.Document.PageSetupObject; } set { throw new NotSupportedException(); } }
+        PageSetup Range.PageSetup { get { return Sections.First.PageSetup; } set { throw new NotSupportedException(); } }
 
         public void SetRange(int Start, int End)
         {
