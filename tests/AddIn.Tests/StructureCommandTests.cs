@@ -807,5 +807,40 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region Find Next goes on from the found word
+
+        [Fact]
+        public void FindNext_goes_on_to_the_next_occurrence_and_to_another_word_from_a_selected_one()
+        {
+            Word.Document doc = Open("Sample document", "<p id=\"tides\">Tide in, tide out, tide again.</p>");
+            f.Host.AddIn.OnAction(f.Control("FindAndReplaceFind"));
+            var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
+            var boxes = new List<string>();
+            var found = new List<string>();
+            var starts = new List<int>();
+            try
+            {
+                foreach (string what in new[] { "tide", "tide", "again" })
+                {
+                    Controls(form).OfType<System.Windows.Forms.ComboBox>().First(c => c.Name == "findWhatComboBox").Text = what;
+                    var next = Controls(form).OfType<System.Windows.Forms.Button>().First(b => b.Name == "findNextButton");
+                    Assert.Empty(AddInFixture.Reported(() => Answering(box => { boxes.Add(box.Text); box.Close(); }, () => next.PerformClick())));
+                    found.Add(f.App.Selection.Text);
+                    starts.Add(f.App.Selection.Start);
+                }
+            }
+            finally
+            {
+                form.Close();
+            }
+            // No message box (SearchComplete): the second press selects the second "tide", the third finds "again".
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "Tide", "tide", "again" }, found);
+            Assert.Equal(new[] { 9, 24 }, new[] { starts[1] - starts[0], starts[2] - starts[0] });
+            SaveAndClose(doc);
+        }
+
+        #endregion
     }
 }

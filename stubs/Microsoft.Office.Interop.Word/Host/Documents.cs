@@ -225,8 +225,10 @@ namespace Microsoft.Office.Interop.Word
 
     /// <summary>
     /// Find on a range or the selection: the text as shown, matching case and whole words as asked, within a range
-    /// that is not collapsed, else from it forward (or back) to the story's end, wrapping when asked. A hit redefines
-    /// the range (the selection's selects it); Replace puts ReplaceWith in place of the hit, or of every hit on.
+    /// that is not collapsed, else from it forward (or back) to the story's end, wrapping when asked. A range that holds
+    /// the find text (the previous hit) is searched from past it, and with wdFindContinue one that is not collapsed goes
+    /// on past its end and wraps too. A hit redefines the range (the selection's selects it); Replace puts ReplaceWith
+    /// in place of the hit, or of every hit on.
     /// Plain text only: wildcard, sounds-like and word-form matching are not supported.
     /// </summary>
     public class FindClass : Find
@@ -262,12 +264,17 @@ namespace Microsoft.Office.Interop.Word
                 return forward ? hits.DefaultIfEmpty(-1).First() : hits.DefaultIfEmpty(-1).Last();
             };
             int start = index(range.Start), end = index(range.End);
+            var wrap = Convert.ToInt32(RangeClass.Missing(Wrap) ?? 0) == (int)WdFindWrap.wdFindContinue;
+            var replace = Convert.ToInt32(RangeClass.Missing(Replace) ?? 0);
+            // A range that is the find text (the previous hit; Replace replaces it) is searched from past it, and with
+            // wdFindContinue any other range from its start (its end, going back) on, past its end and round.
+            var held = replace == (int)WdReplace.wdReplaceNone && end - start == what.Length && search(start, end) == start;
+            if (held || (wrap && start != end)) { if (held == forward) start = end; else end = start; }
             var hit = start != end ? search(start, end) : forward ? search(start, text.Length) : search(0, start);
-            if (hit < 0 && start == end && Convert.ToInt32(RangeClass.Missing(Wrap) ?? 0) == (int)WdFindWrap.wdFindContinue)
+            if (hit < 0 && start == end && wrap)
                 hit = forward ? search(0, start) : search(start, text.Length);
             if (hit < 0) return false;
             range.SetRange(at[hit], at[hit + what.Length - 1] + 1);
-            var replace = Convert.ToInt32(RangeClass.Missing(Replace) ?? 0);
             if (replace != (int)WdReplace.wdReplaceNone)
             {
                 range.Text = Convert.ToString(RangeClass.Missing(ReplaceWith) ?? string.Empty);
