@@ -258,7 +258,7 @@ namespace AddIn.Tests
         [Fact]
         public void Down_onto_and_Home_in_elements_with_a_page_break_where_empties_are_out_of_reach_keep_what_is_typed()
         {
-            // WordUtils.TrimEmptyFromSelection and IsSelectionInEmpty: the break shares the element's paragraph.
+            // WordUtils.TrimEmptyFromSelection and IsSelectionInEmpty: the break is a paragraph of its own before the element's.
             var reported = new System.Collections.Generic.List<Exception>();
             XmlDocument saved = Edit(doc =>
             {
@@ -354,5 +354,66 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region A word and the caret in an element given a page break by InsertPageBreak (issue 51)
+
+        /// <summary>The sample with a paragraph after its last.</summary>
+        private static string WithTurnOver(string sample)
+        {
+            return sample.Replace("</doc>", "<p id=\"p3\">Turn over the page.</p></doc>");
+        }
+
+        [Fact]
+        public void A_word_selected_by_Shift_Right_or_a_drag_after_InsertPageBreak_where_empties_are_out_of_reach_takes_Bold_and_Italic()
+        {
+            // WordUtils.TrimEmptyFromSelection looks the selection's end up from its last paragraph: the element's own, after
+            // the break's paragraph.
+            var reported = new System.Collections.Generic.List<Exception>();
+            XmlDocument saved = Edit(doc =>
+            {
+                Select(doc, "The last");
+                f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
+                reported = AddInFixture.Reported(() =>
+                {
+                    f.Host.AddIn.OnAction(f.Control("InsertPageBreak"));
+                    Select(doc, "over");
+                    f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
+                    foreach (string key in new[] { "Shift+Right", "Shift+Right", "Shift+Right", "Shift+Right", "Control+B" })
+                        f.Host.PressKeys(key);
+                    Select(doc, "page");
+                    f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionItalic"), true);
+                });
+            }, change: sample => WithTurnOver(SkipEmpties(sample)));
+            Assert.Empty(reported);
+            Assert.Equal("true", saved.SelectSingleNode("//*[@id='p3']/@pagebreak")?.Value);
+            Assert.Equal("over", saved.SelectSingleNode("//*[@id='p3']/*[local-name()='b']")?.InnerText);
+            Assert.Equal("page", saved.SelectSingleNode("//*[@id='p3']/*[local-name()='i']")?.InnerText);
+        }
+
+        [Fact]
+        public void A_letter_typed_after_Home_and_Right_in_an_element_given_a_page_break_by_InsertPageBreak_is_saved_after_its_first()
+        {
+            var reported = new System.Collections.Generic.List<Exception>();
+            XmlDocument saved = Edit(doc =>
+            {
+                // The empty place before the paragraph.
+                Select(doc, "Turn");
+                f.App.Selection.SetRange(f.App.Selection.Start - 3, f.App.Selection.Start - 3);
+                reported = AddInFixture.Reported(() =>
+                {
+                    f.Host.AddIn.OnAction(f.Control("InsertPageBreak"));
+                    Select(doc, "over");
+                    f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
+                    foreach (string key in new[] { "Home", "Right", "X" })
+                        f.Host.PressKeys(key);
+                });
+            }, change: WithTurnOver);
+            Assert.Empty(reported);
+            Assert.Equal("true", Select1(saved, "//s:p[@id='p3']/@pagebreak")?.Value);
+            Assert.Equal("Txurn over the page.", Select1(saved, "//s:p[@id='p3']")?.InnerText);
+        }
+
+        #endregion
+
     }
 }

@@ -354,7 +354,8 @@ namespace AddIn.Tests
             string text = null;
             XmlDocument saved = Run("DocumentSave", -1, 5, after: doc => text = doc.Content.Text,
                 edit: sample => sample.Replace("\"urn:xpressauthor:sample\"", "\"" + type + "\"").Replace("id=\"p2\"", "id=\"p2\" " + attribute + "=\"true\""));
-            Assert.Equal("\f The last paragraph.", text.Substring(text.IndexOf("The last", StringComparison.Ordinal) - 2, 21));
+            // A page break is a paragraph of its own (the break and its mark); a section break's mark ends its paragraph.
+            Assert.Contains((attribute == "pagebreak" ? "\f\r" : "\f") + " The last paragraph.", text);
             Assert.Equal("true", Paragraph(saved, "p2").GetAttribute(attribute));
         }
 

@@ -128,7 +128,8 @@ namespace Microsoft.Office.Interop.Word
         /// A caret key that reaches Word's window: Left and Right move one character (a selection collapses to its start or
         /// end instead), Up and Down a line (here a paragraph, keeping the caret's offset in it as Word keeps its column,
         /// the one the first of them in a row started from; from the first line Up goes to its start, from the last Down to
-        /// its end), Home and End to the line's start and end (before its mark). With Shift the selection's active end moves and the other stays. Returns whether it moved
+        /// its end), Home and End to the line's start (after a page break in the paragraph before the caret, which ends a line
+        /// as in Word) and end (before its mark). With Shift the selection's active end moves and the other stays. Returns whether it moved
         /// a unit (not at the story's first or last character or line).
         /// </summary>
         internal bool MoveByKey(int key, bool shift)
@@ -147,7 +148,7 @@ namespace Microsoft.Office.Interop.Word
             {
                 case 0x25: to = at - 1; break;
                 case 0x27: to = at + 1; break;
-                case 0x24: to = lines[line][0]; break;
+                case 0x24: to = lines[line][0] + story.Text.ToString(lines[line][0], at - lines[line][0]).LastIndexOf('\f') + 1; break;
                 case 0x23: to = lines[line][1] - 1; break;
                 case 0x26:
                 case 0x28:

@@ -314,13 +314,15 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>The range as a flat OPC package (one document part with its paragraphs, tables and content controls).</summary>
         public string WordOpenXML { get { return WordprocessingML.FlatPackage(Story, Start, End); } }
 
-        /// <summary>A page, column, line or section break replaces the range (the default is a page break); the range then holds it.</summary>
+        /// <summary>A page, column, line or section break replaces the range (the default is a page break); the range then holds it.
+        /// A page break comes with a paragraph mark after it, as Word 2013 and later insert one: at a paragraph's start it is a
+        /// paragraph of its own, before the paragraph's text.</summary>
         public void InsertBreak(ref object Type)
         {
             var type = (WdBreakType)Convert.ToInt32(Missing(Type) ?? (int)WdBreakType.wdPageBreak);
             switch (type)
             {
-                case WdBreakType.wdPageBreak: Text = "\f"; break;
+                case WdBreakType.wdPageBreak: Text = "\f\r"; break;
                 case WdBreakType.wdColumnBreak: Text = "\u000e"; break;
                 case WdBreakType.wdLineBreak: Text = "\v"; break;
                 case WdBreakType.wdSectionBreakNextPage:

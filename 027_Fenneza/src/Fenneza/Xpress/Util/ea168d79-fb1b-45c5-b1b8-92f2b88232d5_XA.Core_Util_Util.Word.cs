@@ -755,10 +755,9 @@ namespace Fenneza.Xpress.Util
             {
                 range = range.Paragraphs.Last.Range;
             }
-            // A leading \x000e character, or a page break (\x000c) sharing the paragraph with the
-            // text after it, is skipped so that the bookmark lookup resolves the element that
-            // follows it (a section break's mark ends a paragraph of its own).
-            if (range.Text.IndexOf("\x000e", StringComparison.Ordinal) == 0 || (range.Text.IndexOf("\x000c", StringComparison.Ordinal) == 0 && range.Text.Length > 1))
+            // A leading \x000e character is skipped so that the bookmark lookup resolves the
+            // element that follows it.
+            if (range.Text.IndexOf("\x000e", StringComparison.Ordinal) == 0)
             {
                 range.Start += 1;
             }
@@ -1057,7 +1056,7 @@ namespace Fenneza.Xpress.Util
                     {
                         if (bkInfoStartRange.Text == "\x000c")
                         { // position at start of first code after page break
-                            Object unit = WdUnits.wdCharacter;
+                            Object unit = WdUnits.wdParagraph;
                             Object movementCount = 1;
                             Object direction = WdMovementType.wdMove;
                             bkInfoStartRange = bkInfoStartRange.Next(ref unit, ref movementCount);

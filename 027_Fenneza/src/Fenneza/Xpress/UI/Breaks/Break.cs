@@ -96,8 +96,14 @@ namespace Fenneza.Xpress.UI.Breaks
                 return false;
             }
             Word.Range previous = GetXpressDocument().WordDocument.Range(start - 1, start);
-            string text = previous.Text;
             string expected = breakType == Word.WdBreakType.wdColumnBreak ? ColumnBreakChar : PageOrSectionBreakChar;
+            // A page break Word inserts is a paragraph of its own before the element's: the break goes with its mark.
+            if (breakType == Word.WdBreakType.wdPageBreak && start > 1 && previous.Text == "\r")
+            {
+                previous = GetXpressDocument().WordDocument.Range(start - 2, start);
+                expected += "\r";
+            }
+            string text = previous.Text;
             if (text != expected)
             {
                 return false;

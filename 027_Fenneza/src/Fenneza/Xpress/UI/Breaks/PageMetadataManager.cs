@@ -326,9 +326,11 @@ namespace Fenneza.Xpress.UI.Breaks
                     OrientationUtils.GetXAOrientationType(ps.Orientation));
             }
 
-            UndoRemoveBreak undo = new UndoRemoveBreak(xDoc, breakBookmark, type, columns, previousPageSetup);
             Break brk = createBreak(keyCode, type, columns);
             brk.RemoveBreak(node, breakBookmark);
+            // The undo entry keeps the element's paragraph as the removal leaves it: a page break's own paragraph, or a
+            // section break's, is gone from before it.
+            UndoRemoveBreak undo = new UndoRemoveBreak(xDoc, breakBookmark, type, columns, previousPageSetup);
             setBreakAttribute(node, type, false);
             node.RemoveAttribute(WordSectionNodeName, WordUtils.FENNEZA_NS);
             sectionMap.Clear();
