@@ -805,5 +805,35 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region TableHeading leaves the caret in the moved rows (issue 52)
+
+        [Fact]
+        public void TableHeading_on_and_off_leaves_the_caret_in_the_moved_row_where_empties_are_out_of_reach()
+        {
+            // The caret in the text of the first row's second entry: after the head is added, and again after it is taken
+            // off, the table commands are enabled and a letter typed lands in the row's first entry.
+            var errors = new System.Collections.Generic.List<Exception>();
+            XmlDocument saved = null;
+            // A message box the add-in shows is closed (without the mend, one asks at the save).
+            StructureCommandTests.Answering(box => box.Close(), () => saved = Run("TableRefresh", before: doc =>
+            {
+                int at = doc.Content.Text.IndexOf("Cell 2", StringComparison.Ordinal) + 2;
+                doc.ActiveWindow.Selection.SetRange(at, at);
+                foreach (bool on in new[] { true, false })
+                    errors.AddRange(AddInFixture.Reported(() =>
+                    {
+                        f.Host.AddIn.OnToggleAction(f.Control("TableHeading"), on);
+                        Assert.True(f.Host.AddIn.GetEnabled(f.Control("DeleteTableRow")), "DeleteTableRow is disabled");
+                        f.Host.PressKeys(on ? "X" : "Y");
+                    }));
+            }, edit: sample => sample.Replace("\"urn:xpressauthor:sample\"", "\"urn:xpressauthor:sample:skipempties\"")));
+            Assert.Empty(errors);
+            // The document's namespace is its type's.
+            Assert.Equal(new[] { "colspec", "colspec", "tbody" }, saved.GetElementsByTagName("tgroup")[0].ChildNodes.Cast<XmlNode>().Select(n => n.LocalName));
+            Assert.Equal(new[] { "y", "x", "Cell 1" }, Texts(saved.GetElementsByTagName("entry")[0].ChildNodes));
+        }
+
+        #endregion
     }
 }

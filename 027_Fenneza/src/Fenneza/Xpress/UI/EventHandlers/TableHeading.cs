@@ -161,6 +161,12 @@ namespace Fenneza.Xpress.UI.EventHandlers
         }
         range.TableLock.Unlock();
         xDoc.TableMgr.SelectionChanged(new Events.SelectionData(xDoc, GData.appObj.WrappedSelection, xDoc.Bookmarks.getBookmarkInfo(GData.appObj.WrappedSelection.Range)));
+        // The refresh leaves the caret before the table: the moved rows are selected again, as ChangeTableRow does, and
+        // the caret goes to their first entry.
+        int at = xDoc.Bookmarks.getBookmarkForKeyCode(range.Table.Rows[startRow].Cells[0].KeyCode).Range.End + 1;
+        GData.appObj.WrappedSelection.SetRange(at, at);
+        GData.appObj.WrappedSelection.SelectRow();
+        GData.appObj.WrappedSelection.SetRange(at, at);
       }
     }
 
