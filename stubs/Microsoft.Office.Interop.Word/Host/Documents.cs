@@ -269,7 +269,8 @@ namespace Microsoft.Office.Interop.Word
             // A range that is the find text (the previous hit; Replace replaces it) is searched from past it, and with
             // wdFindContinue any other range from its start (its end, going back) on, past its end and round.
             var held = replace == (int)WdReplace.wdReplaceNone && end - start == what.Length && search(start, end) == start;
-            if (held || (wrap && start != end)) { if (held == forward) start = end; else end = start; }
+            if (held) { if (forward) start = end; else end = start; }
+            else if (wrap && start != end) { if (forward) end = start; else start = end; }
             var hit = start != end ? search(start, end) : forward ? search(start, text.Length) : search(0, start);
             if (hit < 0 && start == end && wrap)
                 hit = forward ? search(0, start) : search(start, text.Length);
