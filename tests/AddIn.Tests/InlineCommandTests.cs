@@ -548,6 +548,8 @@ namespace AddIn.Tests
                 Select(doc, "beans");
                 f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
                 Select(doc, "roses");
+                // The handler takes no second click within 5 ms of the last (XpressEventHandler), as a user's would not be.
+                System.Threading.Thread.Sleep(20);
                 f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
             }, saved =>
             {
