@@ -547,6 +547,8 @@ namespace AddIn.Tests
                 f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionItalic"), true);
                 Select(doc, "beans");
                 f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
+                // A user's second click comes later than 5 ms after the first (the add-in drops a click within 5 ms of the last).
+                System.Threading.Thread.Sleep(20);
                 Select(doc, "roses");
                 f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
             }, saved =>
@@ -562,6 +564,40 @@ namespace AddIn.Tests
                 var reported = AddInFixture.Reported(() => { object path = again; f.App.Documents.Open(ref path); opened = f.App.ActiveDocument; });
                 Assert.DoesNotContain(reported, e => e.Message.Contains("ElementIsNotAllowedHere"));
                 Assert.Contains("Keep calm, eat beans near roses.", opened.Content.Text);
+            }
+            finally
+            {
+                object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                if (opened != null) opened.Close(ref no, ref missing, ref missing);
+                File.Delete(again);
+                AddInFixture.DeleteWordCopy(again);
+            }
+        }
+        #endregion
+
+        #region issue 55: emphasis inside a link
+        [Fact]
+        public void Bold_and_italic_on_part_of_a_link_in_the_last_cell_save_a_file_that_opens_with_the_link_text()
+        {
+            string again = Path.Combine(Path.GetTempPath(), "h26_link-" + Guid.NewGuid().ToString("N") + ".xml");
+            Run(text => text.Replace("<p>Cell 4</p>", "<p>Cell <xref href=\"http://localhost/frost.html\">frost and notes</xref></p>"), doc =>
+            {
+                Select(doc, "frost");
+                f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
+                Select(doc, "notes");
+                f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionItalic"), true);
+            }, saved =>
+            {
+                Assert.Equal("frost", Select1(saved, "//s:entry/s:p/s:xref/s:b").InnerText);
+                Assert.Equal("notes", Select1(saved, "//s:entry/s:p/s:xref/s:i").InnerText);
+                saved.Save(again);
+            });
+            Word.Document opened = null;
+            try
+            {
+                var reported = AddInFixture.Reported(() => { object path = again; f.App.Documents.Open(ref path); opened = f.App.ActiveDocument; });
+                Assert.DoesNotContain(reported, e => e.Message.Contains("ElementIsNotAllowedHere"));
+                Assert.Contains("Cell frost and notes", opened.Content.Text);
             }
             finally
             {
