@@ -547,8 +547,6 @@ namespace AddIn.Tests
                 f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionItalic"), true);
                 Select(doc, "beans");
                 f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
-                // A user's second click comes later than 5 ms after the first (the add-in drops a click within 5 ms of the last).
-                System.Threading.Thread.Sleep(20);
                 Select(doc, "roses");
                 // The handler takes no second click within 5 ms of the last (XpressEventHandler), as a user's would not be.
                 System.Threading.Thread.Sleep(20);
