@@ -836,5 +836,26 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region issue 55: column insert after a row change
+
+        [Fact]
+        public void InsertTableColumnRight_after_the_last_row_is_moved_to_a_foot_adds_a_last_column()
+        {
+            // The last row to a foot, then a click in the text of its last entry: the new column is the table's last.
+            XmlDocument saved = Run("InsertTableColumnRight", 2, 2, doc =>
+            {
+                Listen(true);
+                doc.Tables[1].Rows[2].Select();
+                f.Host.AddIn.OnAction(f.Control("ChangeTableRowFoot"));
+                int at = doc.Content.Text.IndexOf("Cell 4", StringComparison.Ordinal) + 2;
+                doc.ActiveWindow.Selection.SetRange(at, at);
+            }, doc => Listen(false));
+            Assert.Empty(reported);
+            Assert.Equal(new[] { "Cell 1", "Cell 2", "" }, Texts(Select(saved, "//s:tbody/s:row/s:entry")));
+            Assert.Equal(new[] { "Cell 3", "Cell 4", "" }, Texts(Select(saved, "//s:tfoot/s:row/s:entry")));
+        }
+
+        #endregion
     }
 }

@@ -850,6 +850,7 @@ namespace Fenneza.Xpress.TableSubsystem
                     return true;
                 }
                 WordSelection = sel;
+                WordRange = sel.Range.Duplicate;
                 SelectionMarkup = selectionMarkup;
                 var r = region;
                 var wdCell = wdCells[1];
