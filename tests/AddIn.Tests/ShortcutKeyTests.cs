@@ -415,5 +415,29 @@ namespace AddIn.Tests
 
         #endregion
 
+        #region issue 55: Right before a page break
+
+        [Fact]
+        public void A_letter_typed_after_Right_from_the_empty_place_before_a_middle_element_with_a_page_break_is_saved_in_it()
+        {
+            // Indented document, the break in the file. NavigationKeysHandler's lookup one character right, in the break's own
+            // paragraph, gave the empty place itself, and Right stayed there.
+            var reported = new System.Collections.Generic.List<Exception>();
+            XmlDocument saved = Edit(doc =>
+            {
+                Select(doc, "The last");
+                f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start);
+                reported = AddInFixture.Reported(() =>
+                {
+                    foreach (string key in new[] { "Left", "Right", "Right", "X" })
+                        f.Host.PressKeys(key);
+                });
+            }, indented: true, change: sample => WithTurnOver(sample).Replace("id=\"p2\"", "id=\"p2\" pagebreak=\"true\""));
+            Assert.Empty(reported);
+            Assert.Equal("xThe last paragraph.", Select1(saved, "//s:p[@id='p2']")?.InnerText);
+        }
+
+        #endregion
+
     }
 }

@@ -506,6 +506,15 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.OtherContentAction {
             if (r.Characters.Count > 0 && r.Characters.First.Text == "\r\u0007")
                 r.Start = r.End = r.End + factor;
 
+            // A page break (a paragraph of its own) or a section break's mark stands before its element, where
+            // the lookup gives the empty place before it: the caret goes before the paragraph's mark, so Word's
+            // move enters the element.
+            if (!left && r.Characters.Count > 0 && r.Characters.First.Text == "\f") {
+                r.Start = r.End = r.Paragraphs.First.Range.End - 1;
+                r.Select();
+                return;
+            }
+
             BookmarkInfo current = null;
             BookmarkInfo previous = null;
             BookmarkInfo next = null;
