@@ -836,5 +836,50 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region issue 55: TableHeading one row / lower row
+
+        [Fact]
+        public void TableHeading_moves_no_row_from_below_the_next_nor_the_bodys_only_row_and_the_saved_file_opens()
+        {
+            // Under a head of one row, a body of two: on from the last row (not next to the head), from the row above it,
+            // then from the last again (now the body's only row); a letter typed after each lands in the row of the caret.
+            const string row2 = "<row><entry><p>Cell 3</p></entry><entry><p>Cell 4</p></entry></row>";
+            var errors = new System.Collections.Generic.List<Exception>();
+            XmlDocument saved = null;
+            // A message box the add-in shows is closed.
+            StructureCommandTests.Answering(box => box.Close(), () => saved = Run("TableRefresh", before: doc => errors.AddRange(AddInFixture.Reported(() =>
+            {
+                foreach (int row in new[] { 3, 2, 3 })
+                {
+                    Word.Range cell = doc.Tables[1].Cell(row, 1).Range;
+                    int caret = cell.Start + cell.Text.IndexOf("ll ", StringComparison.Ordinal);
+                    doc.ActiveWindow.Selection.SetRange(caret, caret);
+                    f.Host.AddIn.OnToggleAction(f.Control("TableHeading"), true);
+                    f.Host.PressKeys(row == 3 ? "X" : "Y");
+                }
+            })), edit: sample => sample.Replace("<tbody>", "<thead>").Replace(row2, "</thead><tbody>" + row2 + row2.Replace("3", "5").Replace("4", "6"))));
+            Assert.Equal(new[] { "Cell 1Cell 2", "yCell 3Cell 4" }, Texts(Select(saved, "//s:thead/s:row")));
+            Assert.Equal(new[] { "Cexxll 5Cell 6" }, Texts(Select(saved, "//s:tbody/s:row")));
+            Assert.Empty(errors);
+            // The saved file opens again.
+            string copy = Path.Combine(Path.GetTempPath(), "h24_TableHeading.xml");
+            saved.Save(copy);
+            object path = copy;
+            errors.AddRange(AddInFixture.Reported(() => StructureCommandTests.Answering(box => box.Close(), () => f.App.Documents.Open(ref path))));
+            try
+            {
+                Assert.True(Fenneza.Xpress.ActiveDocControl.Instance.IsDocOpen(copy), string.Join("; ", errors.Select(e => e.Message)));
+            }
+            finally
+            {
+                foreach (Word.Document d in f.App.Documents)
+                    if (d.FullName == copy) { object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing; d.Close(ref no, ref missing, ref missing); break; }
+                File.Delete(copy);
+                AddInFixture.DeleteWordCopy(copy);
+            }
+        }
+
+        #endregion
     }
 }

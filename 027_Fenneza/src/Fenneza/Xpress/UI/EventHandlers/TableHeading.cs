@@ -118,6 +118,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
     {
       XpressDocument xDoc = this.XpressDocument;
       WordSelection selection = GData.appObj.WrappedSelection;
+      int start = selection.Start, end = selection.End;
       selection.SelectRow();
       xDoc.TableMgr.SelectionChanged(new Events.SelectionData(xDoc, selection, xDoc.Bookmarks.getBookmarkInfo(selection.Range)));
       TableRange range = xDoc.TableMgr.Range;
@@ -132,7 +133,9 @@ namespace Fenneza.Xpress.UI.EventHandlers
         headingSeen |= heading;
         if(section != null && (state ? heading : headingSeen && !heading)) { target = def; break; }
       }
-      if(target == null) return;
+      // As ChangeTableRow's, only to a section the rows may change to (none that would empty theirs, none past their
+      // neighbour); else the selection is given back.
+      if(target == null || !range.Table.Sections.GetChangeableSectionsElementDef(range.Rows).Contains(target)) { selection.SetRange(start, end); return; }
 
       int startRow = range.Start.Row - 1;
       var refresh = new XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.OOXMLTableRefresh(xDoc, range.Data, false);
