@@ -538,10 +538,12 @@ namespace AddIn.Tests
         }
 
         [Fact]
-        public void Emphasis_toggled_inside_bold_italic_or_term_saves_a_file_that_opens_with_its_text()
+        public void Emphasis_toggled_inside_bold_italic_term_or_a_link_saves_a_file_that_opens_with_its_text()
         {
+            // The link is in the table's last cell.
             string again = Path.Combine(Path.GetTempPath(), "italic-" + Guid.NewGuid().ToString("N") + ".xml");
-            Run(text => text.Replace("</doc>", "<p id=\"p49\">Keep <b>calm</b>, eat <i>beans</i> near <term>roses</term>.</p></doc>"), doc =>
+            Run(text => text.Replace("</doc>", "<p id=\"p49\">Keep <b>calm</b>, eat <i>beans</i> near <term>roses</term>.</p></doc>")
+                .Replace("<p>Cell 4</p>", "<p>Cell <xref href=\"http://localhost/frost.html\">frost and notes</xref></p>"), doc =>
             {
                 Select(doc, "calm");
                 f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionItalic"), true);
@@ -551,43 +553,16 @@ namespace AddIn.Tests
                 // The handler takes no second click within 5 ms of the last (XpressEventHandler), as a user's would not be.
                 System.Threading.Thread.Sleep(20);
                 f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
-            }, saved =>
-            {
-                Assert.Equal("calm", Select1(saved, "//s:p[@id='p49']/s:b/s:i").InnerText);
-                Assert.Equal("beans", Select1(saved, "//s:p[@id='p49']/s:i/s:b").InnerText);
-                Assert.Equal("roses", Select1(saved, "//s:p[@id='p49']/s:term/s:b").InnerText);
-                saved.Save(again);
-            });
-            Word.Document opened = null;
-            try
-            {
-                var reported = AddInFixture.Reported(() => { object path = again; f.App.Documents.Open(ref path); opened = f.App.ActiveDocument; });
-                Assert.DoesNotContain(reported, e => e.Message.Contains("ElementIsNotAllowedHere"));
-                Assert.Contains("Keep calm, eat beans near roses.", opened.Content.Text);
-            }
-            finally
-            {
-                object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
-                if (opened != null) opened.Close(ref no, ref missing, ref missing);
-                File.Delete(again);
-                AddInFixture.DeleteWordCopy(again);
-            }
-        }
-        #endregion
-
-        #region issue 55: emphasis inside a link
-        [Fact]
-        public void Bold_and_italic_on_part_of_a_link_in_the_last_cell_save_a_file_that_opens_with_the_link_text()
-        {
-            string again = Path.Combine(Path.GetTempPath(), "h26_link-" + Guid.NewGuid().ToString("N") + ".xml");
-            Run(text => text.Replace("<p>Cell 4</p>", "<p>Cell <xref href=\"http://localhost/frost.html\">frost and notes</xref></p>"), doc =>
-            {
                 Select(doc, "frost");
+                System.Threading.Thread.Sleep(20);
                 f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
                 Select(doc, "notes");
                 f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionItalic"), true);
             }, saved =>
             {
+                Assert.Equal("calm", Select1(saved, "//s:p[@id='p49']/s:b/s:i").InnerText);
+                Assert.Equal("beans", Select1(saved, "//s:p[@id='p49']/s:i/s:b").InnerText);
+                Assert.Equal("roses", Select1(saved, "//s:p[@id='p49']/s:term/s:b").InnerText);
                 Assert.Equal("frost", Select1(saved, "//s:entry/s:p/s:xref/s:b").InnerText);
                 Assert.Equal("notes", Select1(saved, "//s:entry/s:p/s:xref/s:i").InnerText);
                 saved.Save(again);
@@ -597,6 +572,7 @@ namespace AddIn.Tests
             {
                 var reported = AddInFixture.Reported(() => { object path = again; f.App.Documents.Open(ref path); opened = f.App.ActiveDocument; });
                 Assert.DoesNotContain(reported, e => e.Message.Contains("ElementIsNotAllowedHere"));
+                Assert.Contains("Keep calm, eat beans near roses.", opened.Content.Text);
                 Assert.Contains("Cell frost and notes", opened.Content.Text);
             }
             finally
