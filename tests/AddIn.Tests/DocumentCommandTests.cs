@@ -917,5 +917,51 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region issue 58: Replace of a word at a link's edge
+
+        [Fact]
+        public void FindAndReplace_of_a_word_at_a_links_start_and_at_another_links_end_keeps_the_new_word_in_each_link()
+        {
+            string mine = Path.Combine(Path.GetTempPath(), "x-" + Guid.NewGuid().ToString("N") + ".xml");
+            string sentence = "Sow the seedlings trays and pots of seedlings today.";
+            OnCopy(copy =>
+            {
+                File.WriteAllText(mine, File.ReadAllText(copy).Replace("</doc>", "<p id=\"p9\">Sow the <xref href=\"http://localhost/a.html\">seed trays</xref> and <xref href=\"http://localhost/b.html\">pots of seed</xref> today.</p></doc>"));
+                object path = mine;
+                f.App.Documents.Open(ref path);
+                var reported = AddInFixture.Reported(() =>
+                {
+                    f.Host.AddIn.OnAction(f.Control("FindAndReplaceReplace"));
+                    var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
+                    try
+                    {
+                        All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "findWhatComboBox").Text = "seed";
+                        All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "replaceWithComboBox").Text = "seedlings";
+                        WhenShown("MessageBoxForm", box => box.Close());
+                        Button(form, "replaceAllButton").PerformClick();
+                    }
+                    finally
+                    {
+                        form.Close();
+                    }
+                    f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                });
+
+                Assert.Empty(reported);
+                var links = Load(mine).GetElementsByTagName("xref", "urn:xpressauthor:sample");
+                Assert.Equal(new[] { "seedlings trays", "pots of seedlings" }, new[] { links[0].InnerText, links[1].InnerText });
+                Assert.Equal(sentence, links[0].ParentNode.InnerText);
+
+                // The saved file opens again.
+                object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                f.App.ActiveDocument.Close(ref no, ref missing, ref missing);
+                AddInFixture.DeleteWordCopy(mine);
+                f.App.Documents.Open(ref path);
+                Assert.Contains(sentence, f.App.ActiveDocument.Content.Text);
+            }, mine);
+        }
+
+        #endregion
     }
 }

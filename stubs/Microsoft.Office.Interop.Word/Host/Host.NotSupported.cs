@@ -437,7 +437,6 @@ namespace Microsoft.Office.Interop.Word
         bool global::Microsoft.Office.Interop.Word.Options.ShowDiacritics { get { return Get<bool>("ShowDiacritics"); } set { Set("ShowDiacritics", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.ShowReadabilityStatistics { get { return Get<bool>("ShowReadabilityStatistics"); } set { Set("ShowReadabilityStatistics", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.ShowSelectionFloaties { get { return Get<bool>("ShowSelectionFloaties"); } set { Set("ShowSelectionFloaties", value); } }
-        bool global::Microsoft.Office.Interop.Word.Options.SmartCutPaste { get { return Get<bool>("SmartCutPaste"); } set { Set("SmartCutPaste", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.SnapToGrid { get { return Get<bool>("SnapToGrid"); } set { Set("SnapToGrid", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.SnapToShapes { get { return Get<bool>("SnapToShapes"); } set { Set("SnapToShapes", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.StrictFinalYaa { get { return Get<bool>("StrictFinalYaa"); } set { Set("StrictFinalYaa", value); } }
@@ -496,7 +495,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.AutoTextEntry global::Microsoft.Office.Interop.Word.Selection.CreateAutoTextEntry(string Name, string StyleName) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.CreateTextbox() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.Creator { get { throw new global::System.NotSupportedException(); } }
-        int global::Microsoft.Office.Interop.Word.Selection.Delete(ref object Unit, ref object Count) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.DetectLanguage() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Selection.EndOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word.Selection.EscapeKey() { throw new global::System.NotSupportedException(); }

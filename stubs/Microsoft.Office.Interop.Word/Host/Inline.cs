@@ -445,6 +445,9 @@ namespace Microsoft.Office.Interop.Word
     {
         public bool INSKeyForOvertype { get { return Get<bool>("INSKeyForOvertype"); } set { Set("INSKeyForOvertype", value); } }
 
+        /// <summary>On unless set off, as in Word: a deleted word takes one of the two spaces around it with it.</summary>
+        public bool SmartCutPaste { get { return !values.ContainsKey("SmartCutPaste") || Get<bool>("SmartCutPaste"); } set { Set("SmartCutPaste", value); } }
+
         public WdDeletedTextMark DeletedTextMark
         {
             get { return values.ContainsKey("DeletedTextMark") ? Get<WdDeletedTextMark>("DeletedTextMark") : WdDeletedTextMark.wdDeletedTextMarkStrikeThrough; }

@@ -138,6 +138,20 @@ namespace Microsoft.Office.Interop.Word
 
         public void TypeParagraph() { TypeText("\r"); }
 
+        /// <summary>Deletes the selection as its range does (Count characters from a collapsed one, as Word does); the
+        /// selection is left collapsed where the deleted text was. With smart cut and paste on (Word's default), a
+        /// selection with a space on each side takes the space after it too. Returns the number of characters removed.</summary>
+        public int Delete(ref object Unit, ref object Count)
+        {
+            var range = (RangeClass)Range;
+            int s = range.Start, e = range.End;
+            if (s < e && s > 0 && e < story.Length && story.Text[s - 1] == ' ' && story.Text[e] == ' ' && story.Text[s] != ' ' && story.Text[e - 1] != ' '
+                && window.DocumentObject.ApplicationObject.Options.SmartCutPaste) range.End = e + 1;
+            var removed = range.Delete(ref Unit, ref Count);
+            Select(story, range.Start, range.Start);
+            return removed;
+        }
+
         public void Collapse(ref object Direction)
         {
             var d = RangeClass.Missing(Direction);

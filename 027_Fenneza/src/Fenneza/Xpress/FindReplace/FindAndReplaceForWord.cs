@@ -1514,7 +1514,8 @@ namespace Fenneza.Xpress.FindReplace
                 BlockSelectionUpdates = false;
             }
 
-            // Recreate emphases
+            // Recreate emphases over the new text, which the pasted selection put in at the range's start
+            newRange.End = newRange.Start + replacePhrase.Length;
             SpellCheck.XpressSpellCheckDlg.RecreateEmphasis(xDoc, newRange, rangeKeyCode, replacePhrase, emphTypesToReposition, recreationEmphasisOrder);
 
             xDoc.CurrentKeyCode = savedKeyCode;

@@ -751,6 +751,11 @@ namespace Fenneza.Xpress.SpellCheck
 						{
 							b.End = range.End;
 						}
+						// One that began where the replaced text began, and now begins after it, is given back its start.
+						else if (b != null && attributeTable[ei].Start == range.Start && b.Start > range.Start)
+						{
+							b.Start = range.Start;
+						}
 					}
 				}
 

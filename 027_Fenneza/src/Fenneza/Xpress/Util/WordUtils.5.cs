@@ -832,6 +832,8 @@ namespace Fenneza.Xpress.Util
 
                 // When the key hook inserts the text itself, only the undo reporting is done here.
                 // A non-empty selection is reported as a Replace and a caret position as a Paste.
+                // A replace's undo report carries the replaced text's XML and where it was deleted.
+                string replacedXml = selectionStart != selectionEnd ? xDoc.EM.GetEmphasisTextRun(wdSelection.Range, xDoc.CurrentKeyCode).getXMLString() : null;
                 pasteHandled = xDoc.HookActions.KeyHook.InsertText(sClipboardData, GetTrackRevisions(wdDoc));
                 if (pasteHandled)
                 {
@@ -839,7 +841,7 @@ namespace Fenneza.Xpress.Util
                     wdSelection.Collapse(ref dir);
 
                     if (selectionStart != selectionEnd)
-                        xDoc.Undo.Report(UndoEngine.KeyReport.Replace, selectionStart, tr);
+                        xDoc.Undo.Report(UndoEngine.KeyReport.Replace, selectionStart, tr, TriState.NoValue, replacedXml, selectionStart);
                     else
                         xDoc.Undo.Report(UndoEngine.KeyReport.Paste, selectionStart, tr);
 

@@ -613,6 +613,9 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.AddContent
                         else sel.Text = text;
 
                         sel.Collapse(ref WordUtils.CollapseEnd);
+                        // Text put in at a collapsed selection already stands before a bookmark that begins there;
+                        // only typed text (TypeText, below) joins it and must be pushed out.
+                        bookmarksToBePushed.Clear();
 
                         // Reapplies the saved run format over everything from the old insertion
                         // point to the collapsed caret.
