@@ -174,25 +174,6 @@ namespace Microsoft.Office.Interop.Word
         public IEnumerator GetEnumerator() { return CultureInfo.GetCultures(CultureTypes.SpecificCultures).Select(c => new LanguageClass(c)).GetEnumerator(); }
     }
 
-    public class SpellingSuggestionsClass : SpellingSuggestions
-    {
-        public int Count { get { return 0; } }
-        public IEnumerator GetEnumerator() { return Enumerable.Empty<SpellingSuggestion>().GetEnumerator(); }
-    }
-
-    public class ProofreadingErrorsClass : ProofreadingErrors
-    {
-        private readonly ApplicationClass application;
-        internal ProofreadingErrorsClass(ApplicationClass application) { this.application = application; }
-        public int Creator { get { return application.Creator; } }
-        public Application Application { get { return application; } }
-        public object Parent { get { return application; } }
-        public int Count { get { return 0; } }
-        public WdProofreadingErrorType Type { get { return WdProofreadingErrorType.wdSpellingError; } }
-        public Range Item(int Index) { throw new global::System.Runtime.InteropServices.COMException("The requested member of the collection does not exist.", -2146822347); }
-        public IEnumerator GetEnumerator() { return Enumerable.Empty<Range>().GetEnumerator(); }
-    }
-
     public partial class DocumentClass
     {
         /// <summary>The language the text is marked with: the user's until a range sets another.</summary>
@@ -215,12 +196,6 @@ namespace Microsoft.Office.Interop.Word
     {
         public Find Find { get { return new FindClass(this, false); } }
         public WdLanguageID LanguageID { get { return Story.Document.Language; } set { Story.Document.Language = value; } }
-        public bool SpellingChecked { get; set; }
-        public ProofreadingErrors SpellingErrors { get { return new ProofreadingErrorsClass(Story.Document.ApplicationObject); } }
-        public SpellingSuggestions GetSpellingSuggestions(ref object CustomDictionary, ref object IgnoreUppercase, ref object MainDictionary, ref object SuggestionMode, ref object CustomDictionary2, ref object CustomDictionary3, ref object CustomDictionary4, ref object CustomDictionary5, ref object CustomDictionary6, ref object CustomDictionary7, ref object CustomDictionary8, ref object CustomDictionary9, ref object CustomDictionary10)
-        {
-            return new SpellingSuggestionsClass();
-        }
     }
 
     /// <summary>

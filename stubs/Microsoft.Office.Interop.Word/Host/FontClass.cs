@@ -1,5 +1,5 @@
 // Stand-in for Word (in-memory host): a font object on its own, as `new Word.Font()` makes one (the interface's
-// CoClass): it keeps the character formatting set on it; Reset clears it.
+// CoClass): it keeps the character formatting set on it; Reset clears it. Its font is Word's default, Calibri 11.
 namespace Microsoft.Office.Interop.Word
 {
     public partial class FontClass : Font
@@ -14,16 +14,16 @@ namespace Microsoft.Office.Interop.Word
         public int Superscript { get; set; }
         public WdUnderline Underline { get; set; }
         public WdColor Color { get; set; } = WdColor.wdColorAutomatic;
-        public string Name { get; set; } = string.Empty;
-        public float Size { get; set; }
+        public string Name { get; set; } = "Calibri";
+        public float Size { get; set; } = 11f;
 
         public void Reset()
         {
             Bold = BoldBi = Italic = ItalicBi = Hidden = StrikeThrough = Subscript = Superscript = 0;
             Underline = default(WdUnderline);
             Color = WdColor.wdColorAutomatic;
-            Name = string.Empty;
-            Size = 0;
+            Name = "Calibri";
+            Size = 11f;
         }
     }
 }

@@ -14,7 +14,6 @@ namespace Microsoft.Office.Interop.Word
         string global::Microsoft.Office.Interop.Word._Application.ActivePrinter { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word._Application.NextLetter() { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Core.MsoFeatureInstall global::Microsoft.Office.Interop.Word._Application.FeatureInstall { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.AutoCorrect global::Microsoft.Office.Interop.Word._Application.AutoCorrect { get { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word._Application.GetAddress(ref object Name, ref object AddressProperties, ref object UseAutoText, ref object DisplaySelectDialog, ref object SelectDialog, ref object CheckNamesDialog, ref object RecentAddressesChoice, ref object UpdateRecentAddresses) { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word._Application.Help(ref object HelpType) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.SpellingSuggestions global::Microsoft.Office.Interop.Word._Application.GetSpellingSuggestions(string Word, ref object CustomDictionary, ref object IgnoreUppercase, ref object MainDictionary, ref object SuggestionMode, ref object CustomDictionary2, ref object CustomDictionary3, ref object CustomDictionary4, ref object CustomDictionary5, ref object CustomDictionary6, ref object CustomDictionary7, ref object CustomDictionary8, ref object CustomDictionary9, ref object CustomDictionary10) { throw new global::System.NotSupportedException(); }
@@ -99,7 +98,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.WdMailSystem global::Microsoft.Office.Interop.Word._Application.MailSystem { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Application.MathCoprocessorAvailable { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.ListGalleries global::Microsoft.Office.Interop.Word._Application.ListGalleries { get { throw new global::System.NotSupportedException(); } }
-        global::Microsoft.Office.Interop.Word.Dictionaries global::Microsoft.Office.Interop.Word._Application.CustomDictionaries { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Application.CapsLock { get { throw new global::System.NotSupportedException(); } }
         string global::Microsoft.Office.Interop.Word._Application.ProductCode() { throw new global::System.NotSupportedException(); }
         void global::Microsoft.Office.Interop.Word._Application.Resize(int Width, int Height) { throw new global::System.NotSupportedException(); }
@@ -107,6 +105,27 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Browser global::Microsoft.Office.Interop.Word._Application.Browser { get { throw new global::System.NotSupportedException(); } }
         bool global::Microsoft.Office.Interop.Word._Application.CheckGrammar(string String) { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word._Application.Keyboard(int LangId) { throw new global::System.NotSupportedException(); }
+    }
+
+    public partial class AutoCorrectClass
+    {
+        bool global::Microsoft.Office.Interop.Word.AutoCorrect.CorrectCapsLock { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
+        bool global::Microsoft.Office.Interop.Word.AutoCorrect.CorrectDays { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
+        bool global::Microsoft.Office.Interop.Word.AutoCorrect.CorrectHangulAndAlphabet { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
+        bool global::Microsoft.Office.Interop.Word.AutoCorrect.CorrectInitialCaps { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
+        bool global::Microsoft.Office.Interop.Word.AutoCorrect.CorrectKeyboardSetting { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
+        bool global::Microsoft.Office.Interop.Word.AutoCorrect.CorrectSentenceCaps { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
+        bool global::Microsoft.Office.Interop.Word.AutoCorrect.CorrectTableCells { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
+        bool global::Microsoft.Office.Interop.Word.AutoCorrect.FirstLetterAutoAdd { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
+        bool global::Microsoft.Office.Interop.Word.AutoCorrect.HangulAndAlphabetAutoAdd { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
+        bool global::Microsoft.Office.Interop.Word.AutoCorrect.OtherCorrectionsAutoAdd { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
+        bool global::Microsoft.Office.Interop.Word.AutoCorrect.ReplaceText { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
+        bool global::Microsoft.Office.Interop.Word.AutoCorrect.ReplaceTextFromSpellingChecker { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
+        bool global::Microsoft.Office.Interop.Word.AutoCorrect.TwoInitialCapsAutoAdd { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
+        global::Microsoft.Office.Interop.Word.FirstLetterExceptions global::Microsoft.Office.Interop.Word.AutoCorrect.FirstLetterExceptions { get { throw new global::System.NotSupportedException(); } }
+        global::Microsoft.Office.Interop.Word.HangulAndAlphabetExceptions global::Microsoft.Office.Interop.Word.AutoCorrect.HangulAndAlphabetExceptions { get { throw new global::System.NotSupportedException(); } }
+        global::Microsoft.Office.Interop.Word.OtherCorrectionsExceptions global::Microsoft.Office.Interop.Word.AutoCorrect.OtherCorrectionsExceptions { get { throw new global::System.NotSupportedException(); } }
+        global::Microsoft.Office.Interop.Word.TwoInitialCapsExceptions global::Microsoft.Office.Interop.Word.AutoCorrect.TwoInitialCapsExceptions { get { throw new global::System.NotSupportedException(); } }
     }
 
     public partial class CellClass
@@ -476,7 +495,6 @@ namespace Microsoft.Office.Interop.Word
         string global::Microsoft.Office.Interop.Word.Range.get_XML(bool DataOnly) { throw new global::System.NotSupportedException(); }
         global::Microsoft.Office.Interop.Word.Sentences global::Microsoft.Office.Interop.Word.Range.Sentences { get { throw new global::System.NotSupportedException(); } }
         global::Microsoft.Office.Interop.Word.WdCharacterCase global::Microsoft.Office.Interop.Word.Range.Case { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
-        int global::Microsoft.Office.Interop.Word.Range.NoProofing { get { throw new global::System.NotSupportedException(); } set { throw new global::System.NotSupportedException(); } }
         void global::Microsoft.Office.Interop.Word.Range.CheckSynonyms() { throw new global::System.NotSupportedException(); }
         int global::Microsoft.Office.Interop.Word.Range.EndOf(ref object Unit, ref object Extend) { throw new global::System.NotSupportedException(); }
     }

@@ -26,7 +26,7 @@ namespace Microsoft.Office.Interop.Word
         internal static readonly Dictionary<string, object> FormatDefaults = new Dictionary<string, object>
         {
             { "b", 0 }, { "i", 0 }, { "u", (int)WdUnderline.wdUnderlineNone }, { "strike", 0 }, { "subscript", 0 }, { "superscript", 0 },
-            { "color", (int)WdColor.wdColorAutomatic }, { "highlight", (int)WdColorIndex.wdNoHighlight }, { "name", string.Empty }, { "size", 0f }, { "vanish", 0 },
+            { "color", (int)WdColor.wdColorAutomatic }, { "highlight", (int)WdColorIndex.wdNoHighlight }, { "name", "Calibri" }, { "size", 11f }, { "vanish", 0 },
         };
 
         internal object FormatAt(Story story, int at, string key)

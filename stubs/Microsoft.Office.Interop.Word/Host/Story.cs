@@ -42,7 +42,7 @@ namespace Microsoft.Office.Interop.Word
         internal int End { get { return Rows[Rows.Count - 1].Mark.Value + 1; } }
     }
 
-    internal sealed class Story
+    internal sealed partial class Story
     {
         internal const char CellMark = '\a';
         internal const char ControlOpen = '\uFDD0';

@@ -441,12 +441,12 @@ namespace Microsoft.Office.Interop.Word
             Func<string, object> get = key => story.Document.FormatAt(story, at, key);
             var rPr = new XElement(W + "rPr");
             var name = (string)get("name");
-            if (name != string.Empty) rPr.Add(new XElement(W + "rFonts", new XAttribute(W + "ascii", name), new XAttribute(W + "hAnsi", name)));
+            if (name != (string)DocumentClass.FormatDefaults["name"]) rPr.Add(new XElement(W + "rFonts", new XAttribute(W + "ascii", name), new XAttribute(W + "hAnsi", name)));
             foreach (var key in new[] { "b", "i", "strike", "vanish" }) if ((int)get(key) != 0) rPr.Add(new XElement(W + key));
             var color = (int)get("color");
             if (color != (int)WdColor.wdColorAutomatic) rPr.Add(new XElement(W + "color", new XAttribute(W + "val", string.Format("{0:X2}{1:X2}{2:X2}", color & 0xFF, (color >> 8) & 0xFF, (color >> 16) & 0xFF))));
             var size = (float)get("size");
-            if (size > 0) rPr.Add(new XElement(W + "sz", new XAttribute(W + "val", (int)(size * 2))));
+            if (size != (float)DocumentClass.FormatDefaults["size"]) rPr.Add(new XElement(W + "sz", new XAttribute(W + "val", (int)(size * 2))));
             var highlight = Highlights.FirstOrDefault(h => h.Value == (int)get("highlight")).Key;
             if (highlight != null) rPr.Add(new XElement(W + "highlight", new XAttribute(W + "val", highlight)));
             var underline = (WdUnderline)(int)get("u");

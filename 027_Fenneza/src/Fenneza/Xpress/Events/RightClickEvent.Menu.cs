@@ -162,7 +162,9 @@ namespace Fenneza.Xpress.Events
 
         /// <summary>
         /// The suggestions for the misspelled first word of the selection (a click puts the
-        /// suggestion in its place), then the spelling dialog.
+        /// suggestion in its place), ignoring it once or everywhere, adding it to the dictionary,
+        /// AutoCorrect (one button a suggestion, whose caption becomes the entry), then the
+        /// spelling dialog.
         /// </summary>
         private void addSpellingButtons(WordSelection sel, CommandBarControls controls, bool saved)
         {
@@ -173,9 +175,21 @@ namespace Fenneza.Xpress.Events
             }
 
             Word.Range misspelled = word.SpellingErrors.Item(1);
-            foreach (Word.SpellingSuggestion suggestion in misspelled.GetSpellingSuggestions())
+            Word.SpellingSuggestions suggestions = misspelled.GetSpellingSuggestions();
+            foreach (Word.SpellingSuggestion suggestion in suggestions)
             {
                 addButton(controls, MsoControlType.msoControlButton, string.Empty, suggestion.Name, 0, ReplaceTextHandler, false, true, saved);
+            }
+            addButton(controls, MsoControlType.msoControlButton, string.Empty, ResX.GetContextMenuResourceString("IgnoreOnce"), 0, IgnoreOnce, true, true, saved);
+            addButton(controls, MsoControlType.msoControlButton, string.Empty, ResX.GetContextMenuResourceString("IgnoreAll"), 0, IgnoreAll, false, true, saved);
+            addButton(controls, MsoControlType.msoControlButton, string.Empty, ResX.GetContextMenuResourceString("AddToDictionary"), 0, AddToDictionary, false, true, saved);
+            if (suggestions.Count > 0)
+            {
+                CommandBarPopup autoCorrect = (CommandBarPopup)addButton(controls, MsoControlType.msoControlPopup, string.Empty, ResX.GetContextMenuResourceString("AutoCorrect"), 0, null, false, true, saved);
+                foreach (Word.SpellingSuggestion suggestion in suggestions)
+                {
+                    addButton(autoCorrect.Controls, MsoControlType.msoControlButton, string.Empty, suggestion.Name, 0, AutoCorrect, false, true, saved);
+                }
             }
             addButton(controls, MsoControlType.msoControlButton, string.Empty, ResX.GetContextMenuResourceString("SpellChecker"), 0, LaunchSpellChecker, true, true, saved);
         }
