@@ -585,6 +585,40 @@ namespace AddIn.Tests
         }
         #endregion
 
+        #region issue 62: spelling on the right-click menu
+        [Fact]
+        public void A_suggestion_on_the_right_click_menu_replaces_the_misspelled_word()
+        {
+            Run(text => text.Replace("</doc>", "<p id=\"p62\">Sow them becuase it rains.</p></doc>"), doc =>
+            {
+                Caret(doc, "becuase", 3);
+                f.Host.RightClick("because");
+            }, saved => Assert.Equal("Sow them because it rains.", Select1(saved, "//s:p[@id='p62']").InnerText));
+        }
+
+        [Fact]
+        public void Ignore_Once_Ignore_All_Add_to_Dictionary_and_AutoCorrect_on_the_right_click_menu()
+        {
+            Run(text => text.Replace("</doc>", "<p id=\"p62\">Keep thier boats recieve definately seperate oars; thier recieve definately.</p></doc>"), doc =>
+            {
+                foreach (var item in new[] { "thier|Ignore Once", "recieve|Ignore All", "definately|Add to Dictionary", "seperate|AutoCorrect/separate" })
+                {
+                    Caret(doc, item.Split('|')[0], 2);
+                    f.Host.RightClick(item.Split('|')[1]);
+                }
+                // Ignore Once leaves the word's other place flagged; the others are no longer misspelled anywhere.
+                Caret(doc, "thier boats", 2);
+                Assert.DoesNotContain("Ignore Once", f.Host.RightClick(null));
+                Caret(doc, "thier recieve definately.", 2);
+                Assert.Contains("Ignore Once", f.Host.RightClick(null));
+                Caret(doc, "recieve definately.", 2);
+                Assert.DoesNotContain("Ignore Once", f.Host.RightClick(null));
+                Caret(doc, "definately.", 2);
+                Assert.DoesNotContain("Ignore Once", f.Host.RightClick(null));
+            }, saved => Assert.Equal("Keep thier boats recieve definately separate oars; thier recieve definately.", Select1(saved, "//s:p[@id='p62']").InnerText));
+        }
+        #endregion
+
         /// <summary>Opens a copy of the sample (its text changed by edit), runs the command, saves, checks the XML, closes.</summary>
         private void Run(Func<string, string> edit, Action<Word.Document> command, Action<XmlDocument> check)
         {
