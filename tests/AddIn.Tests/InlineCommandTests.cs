@@ -585,6 +585,28 @@ namespace AddIn.Tests
         }
         #endregion
 
+        #region issue 61: the right-click menu's Accept Revision with changes made out of document order
+        [Fact]
+        public void Accept_Revision_on_the_right_click_menu_accepts_the_change_at_the_caret_made_before_one_ahead_of_it()
+        {
+            Run(null, doc =>
+            {
+                f.Host.AddIn.OnToggleAction(f.Control("ToggleTrackChange"), true);
+                Caret(doc, "paragraph.", 0);
+                foreach (string key in new[] { "N", "E", "W", "Space" }) f.Host.PressKeys(key);
+                Select(doc, "last");
+                f.Host.PressKeys("Delete");
+                Caret(doc, "new", 1);
+                f.Host.RightClick("Accept Revision");
+                f.Host.AddIn.OnToggleAction(f.Control("ToggleTrackChange"), false);
+            }, saved =>
+            {
+                Assert.Null(Select1(saved, "//*[local-name()='insText']"));
+                Assert.Equal("last", Select1(saved, "//s:p[@id='p2']/*[local-name()='delText']")?.NextSibling?.Value);
+            });
+        }
+        #endregion
+
         /// <summary>Opens a copy of the sample (its text changed by edit), runs the command, saves, checks the XML, closes.</summary>
         private void Run(Func<string, string> edit, Action<Word.Document> command, Action<XmlDocument> check)
         {

@@ -373,7 +373,8 @@ namespace Microsoft.Office.Interop.Word
 
         public string Author { get; internal set; }
         public DateTime Date { get; internal set; }
-        public int Index { get { return document.RevisionList.IndexOf(this) + 1; } }
+        /// <summary>The revision's place among its story's revisions, in document order (as Revisions gives them).</summary>
+        public int Index { get { return new RevisionsClass(document, document.RevisionList.Where(r => r.Story == Story)).Cast<RevisionClass>().ToList().IndexOf(this) + 1; } }
         public Range Range { get { return new RangeClass(Story, Start.Value, End.Value); } }
         public WdRevisionType Type { get; private set; }
 
