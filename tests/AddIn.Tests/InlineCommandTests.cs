@@ -605,6 +605,22 @@ namespace AddIn.Tests
                 Assert.Equal("last", Select1(saved, "//s:p[@id='p2']/*[local-name()='delText']")?.NextSibling?.Value);
             });
         }
+
+        [Fact]
+        public void Undo_after_Accept_Revision_on_the_right_click_menu_keeps_the_text_typed_before_it()
+        {
+            Run(null, doc =>
+            {
+                f.Host.AddIn.OnToggleAction(f.Control("ToggleTrackChange"), true);
+                Caret(doc, "paragraph.", 0);
+                foreach (string key in new[] { "N", "E", "W", "Space" }) f.Host.PressKeys(key);
+                Caret(doc, "new", 1);
+                f.Host.RightClick("Accept Revision");
+                System.Threading.Thread.Sleep(20);
+                f.Host.AddIn.OnAction(f.Control("Undo"));
+                f.Host.AddIn.OnToggleAction(f.Control("ToggleTrackChange"), false);
+            }, saved => Assert.Equal("new ", Select1(saved, "//s:p[@id='p2']/*[local-name()='insText']")?.NextSibling?.Value));
+        }
         #endregion
 
         /// <summary>Opens a copy of the sample (its text changed by edit), runs the command, saves, checks the XML, closes.</summary>

@@ -186,6 +186,7 @@ namespace Fenneza.Xpress.TrackChanges
             XpressDocument xDoc = GetXpressDocument();
             // Undo depth at entry; any extra entries added below, including those from element
             // revisions, are grouped at the end.
+            xDoc.Undo.RegisterCharSinks();
             int undoCount = xDoc.Undo.Count;
             int revStart = revision.Range.Start;
 
@@ -429,6 +430,7 @@ namespace Fenneza.Xpress.TrackChanges
             if (revision.Range.End >= revision.Range.Paragraphs.First.Range.End)
                 eleRevision = ElementRevision.GetElementRevision(xDoc, paraKeycode);
 
+            xDoc.Undo.RegisterCharSinks();
             int undoCount = xDoc.Undo.Count;
             if (eleRevision == null)
             {
