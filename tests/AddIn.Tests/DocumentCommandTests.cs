@@ -963,5 +963,55 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region issue 62: spelling dialog
+
+        [Fact]
+        public void SpellChecker_changes_a_word_in_bold_and_ignores_one_in_a_footnote()
+        {
+            string mine = Path.Combine(Path.GetTempPath(), "x-" + Guid.NewGuid().ToString("N") + ".xml");
+            OnCopy(copy =>
+            {
+                File.WriteAllText(mine, File.ReadAllText(copy).Replace("</doc>", "<p id=\"p9\">The <b>freind</b> waters the plants<fn>Not untill noon.</fn> daily.</p></doc>"));
+                object path = mine;
+                f.App.Documents.Open(ref path);
+                bool complete = false;
+                var reported = AddInFixture.Reported(() =>
+                {
+                    // From the document's start, the footnote's words are checked after the main text's.
+                    WhenShown("XpressSpellCheckDlg", form =>
+                    {
+                        Button(form, "ChangeBtn").PerformClick();
+                        Button(form, "IgnoreBtn").PerformClick();
+                    });
+                    WhenShown("MessageBoxForm", box => { complete = true; box.Close(); });
+                    f.Host.AddIn.OnAction(f.Control("SpellChecker"));
+                    for (int i = 0; i < 100 && !complete; i++)
+                    {
+                        System.Windows.Forms.Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                    f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                });
+
+                Assert.Empty(reported);
+                Assert.True(complete);
+                XmlElement p9 = null;
+                foreach (XmlElement p in Load(mine).GetElementsByTagName("p", "urn:xpressauthor:sample"))
+                    if (p.GetAttribute("id") == "p9") p9 = p;
+                Assert.Equal("friend", p9["b"].InnerText);
+                Assert.Equal("Not untill noon.", p9["fn"].InnerText);
+                Assert.Equal("The friend waters the plantsNot untill noon. daily.", p9.InnerText);
+
+                // The saved file opens again.
+                object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                f.App.ActiveDocument.Close(ref no, ref missing, ref missing);
+                AddInFixture.DeleteWordCopy(mine);
+                f.App.Documents.Open(ref path);
+                Assert.Contains("The friend waters the plants", f.App.ActiveDocument.Content.Text);
+            }, mine);
+        }
+
+        #endregion
     }
 }

@@ -159,14 +159,12 @@ namespace Fenneza.Xpress.SpellCheck
             }
 
             int track = 0;
-            int processed = 0;
+            int processed = this.primary.Count + (this.secondary == null ? 0 : this.secondary.Count);
             while (this.tertiary != null && track < this.tertiary.Length && this.tertiary[track] != null)
             {
-                // Subtracts secondary.Count directly, so a null secondary with tertiary sets
-                // throws here.
-                if ((Index - this.primary.Count - this.secondary.Count - processed) <= this.tertiary[track].Count)
+                if ((Index - processed) <= this.tertiary[track].Count)
                 {
-                    return this.tertiary[track].Item(Index - this.primary.Count - this.secondary.Count - processed);
+                    return this.tertiary[track].Item(Index - processed);
                 }
                 processed += this.tertiary[track++].Count;
             }
