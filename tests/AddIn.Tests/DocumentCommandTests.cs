@@ -967,12 +967,12 @@ namespace AddIn.Tests
         #region issue 62: spelling dialog
 
         [Fact]
-        public void SpellChecker_changes_a_word_in_bold_and_ignores_one_in_a_footnote()
+        public void SpellChecker_changes_a_word_in_bold_and_ignores_one_and_changes_another_in_a_footnote()
         {
             string mine = Path.Combine(Path.GetTempPath(), "x-" + Guid.NewGuid().ToString("N") + ".xml");
             OnCopy(copy =>
             {
-                File.WriteAllText(mine, File.ReadAllText(copy).Replace("</doc>", "<p id=\"p9\">The <b>freind</b> waters the plants<fn>Not untill noon.</fn> daily.</p></doc>"));
+                File.WriteAllText(mine, File.ReadAllText(copy).Replace("</doc>", "<p id=\"p9\">The <b>freind</b> waters the plants<fn>Not untill noon, beleive me.</fn> daily.</p></doc>"));
                 object path = mine;
                 f.App.Documents.Open(ref path);
                 bool complete = false;
@@ -983,6 +983,7 @@ namespace AddIn.Tests
                     {
                         Button(form, "ChangeBtn").PerformClick();
                         Button(form, "IgnoreBtn").PerformClick();
+                        Button(form, "ChangeBtn").PerformClick();
                     });
                     WhenShown("MessageBoxForm", box => { complete = true; box.Close(); });
                     f.Host.AddIn.OnAction(f.Control("SpellChecker"));
@@ -1000,8 +1001,8 @@ namespace AddIn.Tests
                 foreach (XmlElement p in Load(mine).GetElementsByTagName("p", "urn:xpressauthor:sample"))
                     if (p.GetAttribute("id") == "p9") p9 = p;
                 Assert.Equal("friend", p9["b"].InnerText);
-                Assert.Equal("Not untill noon.", p9["fn"].InnerText);
-                Assert.Equal("The friend waters the plantsNot untill noon. daily.", p9.InnerText);
+                Assert.Equal("Not untill noon, believe me.", p9["fn"].InnerText);
+                Assert.Equal("The friend waters the plantsNot untill noon, believe me. daily.", p9.InnerText);
 
                 // The saved file opens again.
                 object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;

@@ -69,7 +69,8 @@ namespace Microsoft.Office.Interop.Word
 
         private IEnumerable<NoteClass> NotesIn(List<NoteClass> notes)
         {
-            return notes.Where(n => n.Mark.Story == Story && n.Mark.Value >= Start && n.Mark.Value < Math.Max(End, Start + 1));
+            return notes.Where(n => n.Mark.Story == Story && n.Mark.Value >= Start && n.Mark.Value < Math.Max(End, Start + 1)
+                || ((RangeClass)n.Range).Story == Story && n.Range.Start <= Start && End <= n.Range.End + 1);
         }
     }
 
