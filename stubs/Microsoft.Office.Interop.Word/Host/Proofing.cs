@@ -218,7 +218,6 @@ namespace Microsoft.Office.Interop.Word
         {
             AutoCorrectEntryClass entry;
             if (Index is string && List.TryGetValue((string)Index, out entry)) return entry;
-            if (Index is int && (int)Index >= 1 && (int)Index <= List.Count) return List.Values.ElementAt((int)Index - 1);
             throw new global::System.Runtime.InteropServices.COMException("The requested member of the collection does not exist.", -2146822347);
         }
 
