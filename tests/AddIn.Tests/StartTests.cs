@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Xml;
 using Xunit;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace AddIn.Tests
 {
@@ -80,5 +81,40 @@ namespace AddIn.Tests
             Assert.Equal(f.Host.Controls.Keys.OrderBy(k => k), f.StartState.Keys.OrderBy(k => k));
             Assert.All(f.StartState.Values.Where(s => s.ContainsKey("getEnabled")), s => Assert.False((bool)s["getEnabled"]));
         }
+
+        #region issue 65: spelling with the assemblies in bin/
+        /// <summary>
+        /// The calls the right-click menu's spelling part makes, in a domain that takes its assemblies from bin/, where
+        /// WordAddInHost loads the add-in (the tests take their own copies): every project building into bin/ must put
+        /// the versions there that the spelling check needs.
+        /// </summary>
+        [Fact]
+        public void The_spelling_check_runs_with_the_assemblies_the_build_puts_in_bin()
+        {
+            string root = AddInFixture.TestFolder;
+            while (!File.Exists(Path.Combine(root, "XA.sln")))
+                root = Path.GetDirectoryName(root);
+            AppDomain domain = AppDomain.CreateDomain("bin", null, new AppDomainSetup { ApplicationBase = Path.Combine(root, "bin") });
+            try
+            {
+                var probe = (SpellingInBin)domain.CreateInstanceFromAndUnwrap(typeof(SpellingInBin).Assembly.Location, typeof(SpellingInBin).FullName);
+                Assert.Contains("apple", probe.Suggestions("Prune the aple trees."));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        public sealed class SpellingInBin : MarshalByRefObject
+        {
+            public string[] Suggestions(string text)
+            {
+                Word.Document doc = new Word.Application().Documents.Add();
+                doc.Content.Text = text;
+                return doc.Content.SpellingErrors.Item(1).GetSpellingSuggestions().Cast<Word.SpellingSuggestion>().Select(s => s.Name).ToArray();
+            }
+        }
+        #endregion
     }
 }
