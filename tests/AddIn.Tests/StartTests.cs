@@ -23,9 +23,7 @@ namespace AddIn.Tests
         [Fact]
         public void Start_program_stops_at_the_licence_check_and_ends_cleanly()
         {
-            string root = AddInFixture.TestFolder;
-            while (!File.Exists(Path.Combine(root, "XA.sln")))
-                root = Path.GetDirectoryName(root);
+            string root = RepositoryRoot();
             Assert.False(File.Exists(Path.Combine(root, "bin", "XpressLicense.xml")));
 
             var psi = new ProcessStartInfo("mono", "bin/WordAddInHost.exe tests/AddIn.Tests/Sample.xml ToggleTrackChange Copy")
@@ -91,10 +89,7 @@ namespace AddIn.Tests
         [Fact]
         public void The_spelling_check_runs_with_the_assemblies_the_build_puts_in_bin()
         {
-            string root = AddInFixture.TestFolder;
-            while (!File.Exists(Path.Combine(root, "XA.sln")))
-                root = Path.GetDirectoryName(root);
-            AppDomain domain = AppDomain.CreateDomain("bin", null, new AppDomainSetup { ApplicationBase = Path.Combine(root, "bin") });
+            AppDomain domain = AppDomain.CreateDomain("bin", null, new AppDomainSetup { ApplicationBase = Path.Combine(RepositoryRoot(), "bin") });
             try
             {
                 var probe = (SpellingInBin)domain.CreateInstanceFromAndUnwrap(typeof(SpellingInBin).Assembly.Location, typeof(SpellingInBin).FullName);
@@ -116,5 +111,14 @@ namespace AddIn.Tests
             }
         }
         #endregion
+
+        /// <summary>The repository's folder (the one holding XA.sln), above the test's own bin/.</summary>
+        private static string RepositoryRoot()
+        {
+            string root = AddInFixture.TestFolder;
+            while (!File.Exists(Path.Combine(root, "XA.sln")))
+                root = Path.GetDirectoryName(root);
+            return root;
+        }
     }
 }
