@@ -71,14 +71,18 @@ namespace Fenneza.XpressPPT
         if(cred!=null)
           req.Credentials = cred;
         
-        WebResponse resp = req.GetResponse();
-        Stream myStream = resp.GetResponseStream();
-        System.Text.Encoding enc = System.Text.Encoding.GetEncoding(Const.ENCODING_UTF8);
-        StreamReader prReader = new StreamReader( myStream, enc );
-        while (prReader.Peek() > -1)
+        using (WebResponse resp = req.GetResponse())
+        using (Stream myStream = resp.GetResponseStream())
         {
-          string nextLine = prReader.ReadLine();
-          htmlData.Append(nextLine);
+          System.Text.Encoding enc = System.Text.Encoding.GetEncoding(Const.ENCODING_UTF8);
+          using (StreamReader prReader = new StreamReader( myStream, enc ))
+          {
+            while (prReader.Peek() > -1)
+            {
+              string nextLine = prReader.ReadLine();
+              htmlData.Append(nextLine);
+            }
+          }
         }
 
         return this.parseHtmlContents(htmlData.ToString());
