@@ -60,7 +60,7 @@ namespace Fenneza.XpressPPT
 
 		~ImageShape()
 		{
-      if(this.filename != null)
+      if(this.filename != null && this.filename == this.localURL)
         File.Delete(this.filename);
 		}
 
