@@ -47,6 +47,14 @@ namespace Microsoft.Office.Interop.PowerPoint
         /// No window is made: 0.
         /// </summary>
         public int HWND { get { return 0; } }
+
+        /// <summary>
+        /// PowerPoint closes: the presentations still open go with it.
+        /// </summary>
+        public void Quit()
+        {
+            this.presentations.CloseAll();
+        }
     }
 
     public class Presentations
@@ -68,6 +76,11 @@ namespace Microsoft.Office.Interop.PowerPoint
         internal void Remove(Presentation presentation)
         {
             this.open.Remove(presentation);
+        }
+
+        internal void CloseAll()
+        {
+            this.open.Clear();
         }
     }
 

@@ -27,12 +27,13 @@ namespace Fenneza.XpressPPT
 
     public byte[] CreatePresentation(string xml)
     {
+      PowerPoint.ApplicationClass appObj = null;
       try
       {
         XmlDocument doc = new XmlDocument();
         doc.XmlResolver = null;
         doc.LoadXml(xml);
-        PowerPoint.ApplicationClass appObj = new PowerPoint.ApplicationClass();
+        appObj = new PowerPoint.ApplicationClass();
 
         //Setting the App property so we can use it later.
         Util.AppObj = appObj;
@@ -73,11 +74,10 @@ namespace Fenneza.XpressPPT
       }
       finally
       {
-        //Get all process powerpnt.exe to kill them.
-        Process [] ppts = Process.GetProcessesByName(Const.PROCESS_POWERPNT);
-        foreach(Process p in ppts)
+        //Close the PowerPoint application created by this call.
+        if (appObj != null)
         {
-          p.Kill();
+          appObj.Quit();
         }
       }
     }
