@@ -38,6 +38,7 @@ namespace Fenneza.XpressPPT
 		public void Render(PowerPoint.Slide slide)
 		{
 			PowerPoint.Shape s = slide.Shapes.Placeholders[index];
+			bool empty = false;
 			
 			foreach(Object o in items)
 			{
@@ -47,13 +48,15 @@ namespace Fenneza.XpressPPT
 					if(r.Text.Length > 0)
 						((ITextRenderer)o).Render(s.TextFrame.TextRange);	
 					else
-						s.Delete();
+						empty = true;
 				}
 				if(o is ImageShape)
 				{
 					((ImageShape)o).Render(slide, index);
 				}
 			}
+			if(empty && s.TextFrame.TextRange.Text.Length == 0)
+				s.Delete();
 		}
 	}
 }
