@@ -362,7 +362,12 @@ namespace TransformEngine
         {
             string transformedOutput = null;
 
-            using (Packaging.WordprocessingDocument wordDoc = Packaging.WordprocessingDocument.Open(inputFile, true))
+            byte[] docBytes = File.ReadAllBytes(inputFile);
+            MemoryStream docStream = new MemoryStream();
+            docStream.Write(docBytes, 0, docBytes.Length);
+            docStream.Position = 0;
+
+            using (Packaging.WordprocessingDocument wordDoc = Packaging.WordprocessingDocument.Open(docStream, true))
             {
                 SequentialTransformPipeline<ITransformFilter<Packaging.WordprocessingDocument>, Packaging.WordprocessingDocument> docTransforms = new SequentialTransformPipeline<ITransformFilter<Packaging.WordprocessingDocument>, Packaging.WordprocessingDocument>();
 
