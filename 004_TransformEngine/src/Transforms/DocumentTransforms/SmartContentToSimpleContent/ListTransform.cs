@@ -110,15 +110,20 @@ namespace TransformEngine.Transforms.DocumentTransforms.SmartContentToSimpleCont
             XElement numPr = input.Element(Q.pPr).Element(Q.numPr);
             int iLvl = (int)numPr.Element(Q.ilvl).Attribute(Q.Attr.val);
             string numFmt = (string)numPr.Element(Q.numFmt).Attribute(Q.Attr.val);
+            int numId = (int)numPr.Element(Q.numId).Attribute(Q.Attr.val);
 
-            // Skipped levels get empty wrapper lists, e.g. a first item at level 2 from -1 is
-            // wrapped in two extra lists.
+            // Skipped levels get wrapper lists, e.g. a first item at level 2 from -1 is
+            // wrapped in two extra lists; each wrapper also takes later items at its own level.
             if (iLvl - prevILvl > 1)
             {
                 XElement nested = new XElement(numFmt == bullet ? S.ul : S.ol, TransformNestedList(input, prevILvl + 1));
+                int wrapLvl = prevILvl + 1;
+                nested.Add(input.ElementsAfterSelf(Q.p)
+                            .TakeWhile(x => !IsOutlineLevel(x) && CompareLevel(x, numId, wrapLvl) >= 0)
+                            .Where(x => CompareLevel(x, numId, wrapLvl) == 0)
+                            .Select(x => TransformListItem(x, numId, wrapLvl)));
                 return nested;
             }
-            int numId = (int)numPr.Element(Q.numId).Attribute(Q.Attr.val);
 
             XElement li = new XElement(numFmt == bullet ? S.ul : S.ol,
                                         TransformListItem(input, numId, iLvl));
