@@ -158,9 +158,8 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
                             if (isExternal)
                             {
                                 ExternalRelationship externalRelationship = document.MainDocumentPart.GetExternalRelationship(embeddedId);
-                                // Linked images keep only the path part of the external URI, so
-                                // scheme, host and query are lost.
-                                return externalRelationship.Uri.AbsolutePath;
+                                // Linked images keep the external URI as written in the relationship.
+                                return externalRelationship.Uri.OriginalString;
                             }
                             else
                             {
