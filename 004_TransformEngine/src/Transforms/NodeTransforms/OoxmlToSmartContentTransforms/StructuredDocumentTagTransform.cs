@@ -29,6 +29,12 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
             return (input != null && input.Name == W.sdt);
         }
 
+        private static XAttribute NameAttribute(XElement sdtPr)
+        {
+            var alias = sdtPr.Element(W.alias)?.Attribute(W.val);
+            return alias == null ? null : new XAttribute(Q.Attr.name, alias.Value);
+        }
+
         public object Transform(XElement input, Func<XElement, object> filterResult)
         {
             if (CanExecute(input))
@@ -123,7 +129,7 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
                         if (input.Ancestors(W.p).Any())
                         {
                             var result = new XElement(Q.tag,
-                                new XAttribute(Q.Attr.name, (string)sdtPr.Element(W.alias).Attribute(W.val)),
+                                NameAttribute(sdtPr),
                                 meta,
                                 results);
 
@@ -131,12 +137,12 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
                         }
                         // A block control holding a single paragraph whose first child is a text
                         // run is folded into that paragraph. The paragraph and run attributes are
-                        // copied into the attribute namespace, and the tag wraps the run's nodes,
-                        // so the formatting is kept.
+                        // copied into the attribute namespace, and the tag wraps the run's nodes
+                        // (none for a placeholder prompt), so the formatting is kept.
                         if (sdtContent.Elements().Count() == 1)
                         {
-                            var o = (XElement)filterResult(sdtContent.Elements().First());
-                            if (o.Name == Q.p)
+                            var o = filterResult(sdtContent.Elements().First()) as XElement;
+                            if (o != null && o.Name == Q.p)
                             {
                                 var pr = o.Elements().FirstOrDefault();
                                 if (pr != null && pr.Name == Q.t)
@@ -147,9 +153,9 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
                                             new XElement(Q.t,
                                                 pr.Attributes().Where(x => !x.IsNamespaceDeclaration).Select(a => new XAttribute(Q.Attr.attrNs + a.Name.LocalName, a.Value)),
                                                 new XElement(Q.tag,
-                                                    new XAttribute(Q.Attr.name, (string)sdtPr.Element(W.alias).Attribute(W.val)),
+                                                    NameAttribute(sdtPr),
                                                     meta,
-                                                    pr.Nodes()))
+                                                    sdtPr.Element(W.showingPlcHdr) == null ? pr.Nodes() : null))
                                             );
                                     return result;
                                 }
