@@ -192,10 +192,10 @@ namespace TransformEngine.Transforms.NodeTransforms.SmartContentToSimpleContentT
             XElement colSpan = elem.Elements(Q.colSpan).FirstOrDefault();
             if (colSpan != null)
             {
-                // The start column is the count of preceding cells, so earlier spanned or skipped
-                // cells are not added in; e.g. a span of 3 on the third cell gives namest "col2"
-                // and nameend "col4".
-                var startColnum = elem.Parent.ElementsBeforeSelf(Q.tc).Count();
+                // The start column adds up the grid columns of the preceding cells, each counting
+                // its own span; e.g. a span of 3 on the third cell, after two unspanned cells,
+                // gives namest "col2" and nameend "col4".
+                var startColnum = elem.Parent.ElementsBeforeSelf(Q.tc).Sum(t => (int?)t.Elements(Q.tcPr).Elements(Q.colSpan).Attributes(Q.Attr.val).FirstOrDefault() ?? 1);
                 // A missing val counts as 1, which makes namest and nameend the same column.
                 var count = (int?)colSpan.Attributes(Q.Attr.val).FirstOrDefault() ?? 1;
                 result.Add(new XAttribute(S.Attr.namest, colname + startColnum));
