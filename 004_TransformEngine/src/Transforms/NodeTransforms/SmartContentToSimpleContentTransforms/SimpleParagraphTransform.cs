@@ -89,7 +89,7 @@ namespace TransformEngine.Transforms.NodeTransforms.SmartContentToSimpleContentT
 
         public object Transform(XElement inputNode, Func<XElement, object> filterResult)
         {
-            var nodeName = (inputNode.Name == Q.p) ? S.p : S.li;
+            var nodeName = (inputNode.Name.LocalName == Q.p.LocalName) ? S.p : S.li;
             var pElem = inputNode;
             // Expects a t child. Q.t wins over an un-namespaced t, and only the first match is
             // used.
