@@ -41,7 +41,10 @@ namespace TransformEngine.Validation
 
         public static string GetSchemaNamespace(string _XmlDocumentFile)
         {
-            return GetSchemaNamespace(File.OpenRead(_XmlDocumentFile));
+            using (Stream xmlStream = File.OpenRead(_XmlDocumentFile))
+            {
+                return GetSchemaNamespace(xmlStream);
+            }
         }
 
         public static string GetSchemaNamespace(Stream _XmlDocumentStream)
@@ -79,9 +82,11 @@ namespace TransformEngine.Validation
             {
                 return false;
             }
-            Stream schemaStream = File.OpenRead(_SchemaFile);
-            Stream xmlStream = File.OpenRead(_XmlDocumentFile);
-            return Validate(schemaStream, xmlStream);
+            using (Stream schemaStream = File.OpenRead(_SchemaFile))
+            using (Stream xmlStream = File.OpenRead(_XmlDocumentFile))
+            {
+                return Validate(schemaStream, xmlStream);
+            }
         }
 
         /// <summary>
@@ -96,8 +101,10 @@ namespace TransformEngine.Validation
             {
                 return false;
             }
-            Stream xmlStream = File.OpenRead(_XmlDocumentFile);
-            return Validate(_SchemaStream, xmlStream);
+            using (Stream xmlStream = File.OpenRead(_XmlDocumentFile))
+            {
+                return Validate(_SchemaStream, xmlStream);
+            }
         }
 
         /// <summary>
@@ -112,8 +119,10 @@ namespace TransformEngine.Validation
             {
                 return false;
             }
-            Stream schemaStream = File.OpenRead(_SchemaFile);
-            return Validate(schemaStream, _XmlDocumentStream);
+            using (Stream schemaStream = File.OpenRead(_SchemaFile))
+            {
+                return Validate(schemaStream, _XmlDocumentStream);
+            }
         }
 
         /// <summary>
