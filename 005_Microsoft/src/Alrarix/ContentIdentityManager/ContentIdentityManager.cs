@@ -1332,7 +1332,11 @@ namespace Alrarix.ContentIdentityManager
         {
             foreach (Shape shp in wordDocument.Shapes)
             {
-                // Every shape's text frame is read, without checking that it has text.
+                // Shapes whose frame has no text are skipped before the text range is read.
+                if ((shp.TextFrame == null) || (shp.TextFrame.HasText == 0) || (shp.TextFrame.TextRange == null))
+                {
+                    continue;
+                }
                 foreach (ContentControl cc in shp.TextFrame.TextRange.ContentControls)
                 {
                     if (cc.ID == ccId)
