@@ -189,24 +189,24 @@ namespace XA.EI.NavTreeTaskPane.Handlers
             Hashtable nodepropertiesinMap = new Hashtable();
             topicref = null;
             Utils.ConfigService.getNodeProperties(xnode, nodeproperties);
-            // Hashtable values are object, so == here compares references, not string contents.
-            if (nodeproperties.ContainsKey("Reference") && nodeproperties["Reference"] == "true"  )
+            // Hashtable values are object, so string contents are compared with Equals.
+            if (nodeproperties.ContainsKey("Reference") && "true".Equals(nodeproperties["Reference"])  )
             {
                 Utils.ConfigService.getNodeProperties(xnode.ParentNode, nodepropertiesinMap);
-                if (nodepropertiesinMap["visible"] == "false" )
+                if ("false".Equals(nodepropertiesinMap["visible"]) )
                 {
                     topicref = xnode.ParentNode;
                     return true;
                 }
             }
-            else if (nodeproperties["visible"] == "true"  )
+            else if ("true".Equals(nodeproperties["visible"])  )
             {
                 Utils.ConfigService.getNodeProperties(xnode.ParentNode, nodepropertiesinMap);
                 if (xnode.ParentNode == xomroot)
                 {
                     return false;
                 }
-                if (nodepropertiesinMap["visible"] == "false" )
+                if ("false".Equals(nodepropertiesinMap["visible"]) )
                 {
                     topicref = xnode.ParentNode;
                     return true;
