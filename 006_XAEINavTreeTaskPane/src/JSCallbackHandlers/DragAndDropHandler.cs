@@ -79,7 +79,8 @@ namespace XA.EI.NavTreeTaskPane.JSCallbackHandlers
                     if (RessolvedEdefandCaption.Item2 != null && retVal.Contains(RessolvedEdefandCaption.Item2))
                     {
                         RessolvedVisibleNode = lastVisibleChild;
-                        return "true";
+                        if (!(CheckIfgivenNodeisChildOfGivenNode(RessolvedVisibleNode, dragNode)))
+                            return "true";
                     }
                 }
                 if (position == "after")
@@ -154,6 +155,7 @@ namespace XA.EI.NavTreeTaskPane.JSCallbackHandlers
             ToBeInsertedEDefName = null;
             isRollBackRequired = false;
             bool flag = false;
+            bool undoRecording = false;
             String retVal = "false";
             try
             {
@@ -169,6 +171,7 @@ namespace XA.EI.NavTreeTaskPane.JSCallbackHandlers
                     // The delete, the insert and any rollback all fall between beginUndoRecording
                     // and endUndoRecording.
                     ConfigService.beginUndoRecording();
+                    undoRecording = true;
                     #endregion
 
                     #region Pre_Evaluation
@@ -223,6 +226,7 @@ namespace XA.EI.NavTreeTaskPane.JSCallbackHandlers
                 }
 
                 ConfigService.endUndoRecording();
+                undoRecording = false;
                 // Utils.InsertedNodes holds the node from the last ComponentInserted call. Its
                 // subtree is paired by position with the deleted one, so tree ids keep pointing at
                 // the moved elements.
@@ -240,6 +244,8 @@ namespace XA.EI.NavTreeTaskPane.JSCallbackHandlers
 
                 // Handler flags, validation and screen updating are restored on every path,
                 // including exceptions.
+                if (undoRecording)
+                    ConfigService.endUndoRecording();
                 Utils.NodeOperationHandlers = true;
                 validationFlag = false;
                 XA.EI.NavTreeTaskPane.Utilities.Utils.GetCurrentApplication().ScreenUpdating = true;
