@@ -264,8 +264,8 @@ namespace XA.EI.NavTreeTaskPane.Utilities
 
         public static XmlNode getFirstMandatoryandVisibleChild(XmlNodeList nodelist)
         {
-            // Only the first child is examined. Whether it matches or not, the method returns from
-            // inside the loop, so the search goes depth-first down the first child at each level.
+            // Children are examined in order, searching depth-first into each child's subtree
+            // before moving on to the next sibling.
             foreach (XmlNode xnode in nodelist)
             {
                 Hashtable inodeprop = new Hashtable();
@@ -282,7 +282,11 @@ namespace XA.EI.NavTreeTaskPane.Utilities
                 }
                 else
                 {
-                    return getFirstMandatoryandVisibleChild(xnode.ChildNodes);
+                    XmlNode found = getFirstMandatoryandVisibleChild(xnode.ChildNodes);
+                    if (found != null)
+                    {
+                        return found;
+                    }
                 }
             }
             return null;
