@@ -90,8 +90,8 @@ namespace Fenneza.DitaStudio.Dita.Map
       public override void AdjustPrefix ()
         {
           
-          // Plain attributes are adjusted with false, while the "class" attribute and all elements
-          // use true. Keep these flags as they are when adding a member.
+          // Attributes, including "class", are adjusted with false, while all elements use true.
+          // Keep these flags as they are when adding a member.
           for (XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "lockmeta" ); DOMNode != null;
             DOMNode = GetDomNextChild( NodeType.Attribute, "", "lockmeta", DOMNode ))
             InternalAdjustPrefix(DOMNode, false);
@@ -108,7 +108,7 @@ namespace Fenneza.DitaStudio.Dita.Map
           // keyword.
           for (XmlNode DOMNode = GetDomFirstChild( NodeType.Attribute, "", "class" ); DOMNode != null;
             DOMNode = GetDomNextChild( NodeType.Attribute, "", "class", DOMNode ))
-            InternalAdjustPrefix(DOMNode, true);
+            InternalAdjustPrefix(DOMNode, false);
           
           // Each element is adjusted first and then descended into, so the whole subtree is
           // handled in one call.
