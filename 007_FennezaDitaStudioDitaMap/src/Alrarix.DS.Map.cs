@@ -152,9 +152,9 @@ namespace Fenneza.DitaStudio.Dita.Map
 			// an empty value.
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			// Reads the node's Value directly rather than going through GetDomNodeValue, as
+			// Reads the value through GetDomNodeValue, as
 			// GetxtrcAt does.
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 
 		public Altova.Types.SchemaString Getxtrc()
@@ -255,7 +255,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 
 		public Altova.Types.SchemaString Getxtrf()
@@ -353,7 +353,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 
 		public Altova.Types.SchemaString Getclass2()
