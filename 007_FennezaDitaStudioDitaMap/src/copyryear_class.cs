@@ -965,11 +965,10 @@ namespace Fenneza.DitaStudio.Dita.Map
 				InternalAdjustPrefix(DOMNode, false);
 			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(NodeType.Attribute, "", "xtrf")	; DOMNode != null; DOMNode = GetDomNextChild(NodeType.Attribute, "", "xtrf", DOMNode))
 				InternalAdjustPrefix(DOMNode, false);
-			// Only the class attribute passes true to InternalAdjustPrefix; the ten other
-			// attribute loops pass false. Keep that distinction if the list changes, because it is
-			// the only difference between the loops.
+			// The class attribute is unqualified like the ten other attributes, so its loop also
+			// passes false to InternalAdjustPrefix.
 			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(NodeType.Attribute, "", "class")	; DOMNode != null; DOMNode = GetDomNextChild(NodeType.Attribute, "", "class", DOMNode))
-				InternalAdjustPrefix(DOMNode, true);
+				InternalAdjustPrefix(DOMNode, false);
 		}
 
 		#region XSI type methods
