@@ -1147,11 +1147,11 @@ namespace Fenneza.DitaStudio.Dita.Map
 				InternalAdjustPrefix(DOMxtrf, false);
 			}
 
-			// The class attribute is the only one passed true here; the other five all pass false.
+			// The class attribute is unqualified and passes false here, like the other five.
 			// Keep this flag matched to the attribute if the loops are reordered or copied.
 			for (System.Xml.XmlNode DOMclass2 = GetDomFirstChild(NodeType.Attribute, "", "class"); DOMclass2 != null; DOMclass2 = GetDomNextChild(NodeType.Attribute, "", "class", DOMclass2))
 			{
-				InternalAdjustPrefix(DOMclass2, true);
+				InternalAdjustPrefix(DOMclass2, false);
 			}
 
 		}
