@@ -783,8 +783,8 @@ namespace Fenneza.DitaStudio.Dita.Map
 	
 		/// <summary>
 		/// This walks each known attribute and child element and re-prefixes it in turn. The
-		/// attributes pass false and the "class" attribute and both child elements pass true, so
-		/// the flag is set per item and not per kind.
+		/// attributes, including "class", pass false and both child elements pass true, so
+		/// the flag is set per kind.
 		/// </summary>
 		public override void AdjustPrefix()
 		{
@@ -844,11 +844,11 @@ namespace Fenneza.DitaStudio.Dita.Map
 				InternalAdjustPrefix(curNode, false);
 				curNode = GetDomNextChild(NodeType.Attribute, "", "xtrf", curNode);
 			}
-			// Among the attributes only "class" is adjusted with the flag set to true. The class2
+			// The "class" attribute is adjusted with the flag set to false like the others. The class2
 			// accessors below also read and write this "class" attribute.
 			for (curNode = GetDomFirstChild(NodeType.Attribute, "", "class"); curNode != null;)
 			{
-				InternalAdjustPrefix(curNode, true);
+				InternalAdjustPrefix(curNode, false);
 				curNode = GetDomNextChild(NodeType.Attribute, "", "class", curNode);
 			}
 			// The indexterm child is re-prefixed first and then wrapped, so that its own
