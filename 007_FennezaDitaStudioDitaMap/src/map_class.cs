@@ -649,10 +649,10 @@ namespace Fenneza.DitaStudio.Dita.Map {
 
 		/// <summary>
 		/// Child element order that the base class reads through GetSequence, listed as topicmeta,
-		/// navref, anchor, topicref, then reltable. The list object is created once per instance
+		/// navref, anchor, topicref, topichead, topicgroup, then reltable. The list object is created once per instance
 		/// and returned as is, so any change to it changes the order for this node.
 		/// </summary>
-		private System.Collections.Generic.List<string> sequenceInformation = new System.Collections.Generic.List<string>(new[]{"topicmeta", "navref", "anchor", "topicref", "reltable"});
+		private System.Collections.Generic.List<string> sequenceInformation = new System.Collections.Generic.List<string>(new[]{"topicmeta", "navref", "anchor", "topicref", "topichead", "topicgroup", "reltable"});
 
 		/// <summary>
 		/// All four constructors end by wiring the collection fields to this instance. Without that
@@ -1606,7 +1606,7 @@ namespace Fenneza.DitaStudio.Dita.Map {
 		public int topicheadCount { get { return(DomChildCount(NodeType.Element, "", "topichead")); } }
 		public bool Hastopichead() { return(HasDomChild(NodeType.Element, "", "topichead")); }
 		/// <summary>
-		/// Detached topichead element. topichead does not appear in sequenceInformation.
+		/// Detached topichead element. topichead follows topicref in sequenceInformation.
 		/// </summary>
 		public topichead_class Newtopichead() { return new topichead_class((System.Xml.XmlNode) domNode.OwnerDocument.CreateElement("topichead", "")); }
 		public topichead_class GettopicheadAt(int index) { return new topichead_class(GetDomChildAt(NodeType.Element, "", "topichead", index)); }
@@ -1633,7 +1633,7 @@ namespace Fenneza.DitaStudio.Dita.Map {
 		public int topicgroupCount { get { return(DomChildCount(NodeType.Element, "", "topicgroup")); } }
 		public bool Hastopicgroup() { return(HasDomChild(NodeType.Element, "", "topicgroup")); }
 		/// <summary>
-		/// Detached topicgroup element. topicgroup does not appear in sequenceInformation either.
+		/// Detached topicgroup element. topicgroup follows topichead in sequenceInformation.
 		/// </summary>
 		public topicgroup_class Newtopicgroup() { return new topicgroup_class((System.Xml.XmlNode) domNode.OwnerDocument.CreateElement("topicgroup", "")); }
 		public topicgroup_class GettopicgroupAt(int index) { return new topicgroup_class(GetDomChildAt(NodeType.Element, "", "topicgroup", index)); }
