@@ -1062,12 +1062,11 @@ namespace Fenneza.DitaStudio.Dita.Map
 				aChild = GetDomNextChild( Altova.Xml.Node.NodeType.Element_Node, "", "xtrf", aChild ) )
 				Altova.Xml.Node.InternalAdjustPrefix(aChild, false);
 			
-			// The class2 members are bound to the child element named "class", not "class2". This
-			// is the only child whose prefix adjustment is called with true; every other child
-			// passes false.
+			// The class2 members are bound to the child element named "class", not "class2". Like
+			// every other child, its prefix adjustment is called with false.
 			for ( aChild = GetDomFirstChild( Altova.Xml.Node.NodeType.Element_Node, "", "class" ); aChild != null; 
 				aChild = GetDomNextChild( Altova.Xml.Node.NodeType.Element_Node, "", "class", aChild ) )
-				Altova.Xml.Node.InternalAdjustPrefix(aChild, true);
+				Altova.Xml.Node.InternalAdjustPrefix(aChild, false);
 			
 
 		}
@@ -1203,9 +1202,8 @@ namespace Fenneza.DitaStudio.Dita.Map
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			// Unlike GetnameAt, this reads curNode.Value directly instead of going through
-			// GetDomNodeValue.
-			return new Altova.Types.SchemaString(curNode.Value);
+			// Like GetnameAt, this reads the value through GetDomNodeValue.
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
