@@ -94,11 +94,11 @@ namespace Fenneza.DitaStudio.Dita.Map
 			{
 				InternalAdjustPrefix(DOMNode, false);
 			}
-			// This is the only attribute passed true. The other twelve pass false, and a new
-			// attribute should follow them unless it needs the same handling as this one.
+			// Like the other twelve, this attribute is passed false, and a new attribute should
+			// follow them.
 			for (XmlNode DOMNode = GetDomFirstChild(NodeType.Attribute, "", "class"); DOMNode != null; DOMNode = GetDomNextChild(NodeType.Attribute, "", "class", DOMNode))
 			{
-				InternalAdjustPrefix(DOMNode, true);
+				InternalAdjustPrefix(DOMNode, false);
 			}
 		}
 
