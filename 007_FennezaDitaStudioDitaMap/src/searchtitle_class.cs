@@ -299,7 +299,7 @@ public  class searchtitle_class : Altova.Xml.Node
 		curNode = GetDomFirstChild(NodeType.Attribute, "", "class");
 		while (curNode != null)
 		{
-			InternalAdjustPrefix(curNode, true);
+			InternalAdjustPrefix(curNode, false);
 			curNode = GetDomNextChild(NodeType.Attribute, "", "class", curNode);
 		}
 		curNode = GetDomFirstChild(NodeType.Element, "", "keyword");
