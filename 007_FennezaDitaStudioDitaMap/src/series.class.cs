@@ -94,7 +94,7 @@ public series_class( Altova.Xml.Document doc, string namespaceURI, string prefix
 			curNode = GetDomFirstChild( Altova.Xml.Node.NodeType.Attribute_Node, "", "class" );
 			while ( curNode != null )
 			{
-				InternalAdjustPrefix( curNode, true );
+				InternalAdjustPrefix( curNode, false );
 				curNode = GetDomNextChild( Altova.Xml.Node.NodeType.Attribute_Node, "", "class", curNode );
 			}
 			curNode = GetDomFirstChild( Altova.Xml.Node.NodeType.Element_Node, "", "keyword" );
