@@ -270,13 +270,13 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 
 		/// <summary>
 		/// A null cursor raises "Out of range", so the end of a cursor walk must be tested before
-		/// this call. Unlike GetcolnumAt, this reads curNode.Value directly.
+		/// this call. Like GetcolnumAt, this reads the text through GetDomNodeValue.
 		/// </summary>
 		public Altova.Types.SchemaString GetcolnumValueAtCursor(XmlNode curNode)
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 			
 		}
 
@@ -433,7 +433,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 			
 		}
 
@@ -572,7 +572,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new align_att_class(curNode.Value);
+			return new align_att_class(Altova.Xml.Node.GetDomNodeValue(curNode));
 			
 		}
 
@@ -707,7 +707,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 			
 		}
 
@@ -835,7 +835,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 			
 		}
 
@@ -963,7 +963,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 			
 		}
 
@@ -1093,7 +1093,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 			
 		}
 
@@ -1221,7 +1221,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 			
 		}
 
@@ -1350,7 +1350,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 			
 		}
 
@@ -1478,7 +1478,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 			
 		}
 
@@ -1607,7 +1607,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 			
 		}
 
