@@ -65,10 +65,9 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// NullReferenceException. A loop over the cursor should test it for null before
 			// calling this.
 			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
-			// Reads curNode.Value directly, whereas GetconrefAt goes through
-			// Altova.Xml.Node.GetDomNodeValue, so reading by cursor and reading by index take
-			// different routes to the same node.
-			return new Altova.Types.SchemaString(curNode.Value);
+			// Reads through Altova.Xml.Node.GetDomNodeValue, as GetconrefAt does, so reading by
+			// cursor and reading by index take the same route to the same node.
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		/// <summary>
 		/// Returns the first <c>conref</c> child (or null if non exists)
@@ -210,8 +209,8 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// null before reading.
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			// Reads curNode.Value directly, not through GetDomNodeValue as GetplatformAt does.
-			return new Altova.Types.SchemaString((curNode.Value));
+			// Reads through GetDomNodeValue, as GetplatformAt does.
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		/// <summary>
 		/// Returns the first platform (or null if non exists)
@@ -329,8 +328,8 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// A null cursor becomes Altova.Xml.XmlException("Out of range").
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			// Reads curNode.Value directly rather than through GetDomNodeValue.
-			return new Altova.Types.SchemaString((curNode.Value));
+			// Reads through GetDomNodeValue.
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		/// <summary>
 		/// Returns the first product (or null if non exists)
@@ -444,8 +443,8 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// A null cursor becomes Altova.Xml.XmlException("Out of range").
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			// Reads curNode.Value directly rather than through GetDomNodeValue.
-			return new Altova.Types.SchemaString((curNode.Value));
+			// Reads through GetDomNodeValue.
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		/// <summary>
 		/// Returns the first audience (or null if non exists)
@@ -558,8 +557,8 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// A null cursor becomes Altova.Xml.XmlException("Out of range").
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			// Reads curNode.Value directly rather than through GetDomNodeValue.
-			return new Altova.Types.SchemaString((curNode.Value));
+			// Reads through GetDomNodeValue.
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		/// <summary>
 		/// Returns the first otherprops (or null if non exists)
@@ -671,8 +670,8 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// A null cursor becomes Altova.Xml.XmlException("Out of range").
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			// Reads curNode.Value directly rather than through GetDomNodeValue.
-			return new Altova.Types.SchemaString((curNode.Value));
+			// Reads through GetDomNodeValue.
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		/// <summary>
 		/// Returns the first rev (or null if non exists)
@@ -785,8 +784,8 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// A null cursor becomes Altova.Xml.XmlException("Out of range").
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			// Reads curNode.Value directly and passes it to the importance_atts_class constructor.
-			return new importance_atts_class((curNode.Value));
+			// Reads through GetDomNodeValue and passes it to the importance_atts_class constructor.
+			return new importance_atts_class(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		/// <summary>
 		/// Returns the first importance (or null if non exists)
@@ -900,8 +899,8 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// A null cursor becomes Altova.Xml.XmlException("Out of range").
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			// Reads curNode.Value directly and passes it to the status_atts_class constructor.
-			return new status_atts_class((curNode.Value));
+			// Reads through GetDomNodeValue and passes it to the status_atts_class constructor.
+			return new status_atts_class(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		/// <summary>
 		/// Returns the first status (or null if non exists)
@@ -1014,8 +1013,8 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// A null cursor becomes Altova.Xml.XmlException("Out of range").
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			// Reads curNode.Value directly and passes it to the yesno_att_class constructor.
-			return new yesno_att_class((curNode.Value));
+			// Reads through GetDomNodeValue and passes it to the yesno_att_class constructor.
+			return new yesno_att_class(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		/// <summary>
 		/// Returns the first translate (or null if non exists)
@@ -1131,8 +1130,8 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// A null cursor becomes Altova.Xml.XmlException("Out of range").
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			// Reads curNode.Value directly and passes it to the langType constructor.
-			return new Fenneza.DitaStudio.Dita.Ditabase.xml.langType((curNode.Value));
+			// Reads through GetDomNodeValue and passes it to the langType constructor.
+			return new Fenneza.DitaStudio.Dita.Ditabase.xml.langType(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		/// <summary>
 		/// Returns the first lang (or null if non exists)
@@ -1246,8 +1245,8 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// A null cursor becomes Altova.Xml.XmlException("Out of range").
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			// Reads curNode.Value directly rather than through GetDomNodeValue.
-			return new Altova.Types.SchemaString((curNode.Value));
+			// Reads through GetDomNodeValue.
+			return new Altova.Types.SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		/// <summary>
 		/// Returns the first xtrc (or null if non exists)
