@@ -117,8 +117,8 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// A null cursor is rejected with "Out of range", so a caller walking with the cursor
 			// functions must stop before reading once the cursor is null.
 			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
-			// This reads curNode.Value directly, not through GetDomNodeValue as GetscaleAt does.
-			return new scale_atts_class(curNode.Value);
+			// This reads the value through GetDomNodeValue, as GetscaleAt does.
+			return new scale_atts_class(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		#endregion
 
@@ -259,7 +259,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		public frame_att_class GetframeValueAtCursor(XmlNode curNode)
 		{
 			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
-			return new frame_att_class(curNode.Value);
+			return new frame_att_class(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		#endregion
 
@@ -393,7 +393,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		public expanse_att_class GetexpanseValueAtCursor(XmlNode curNode)
 		{
 			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
-			return new expanse_att_class(curNode.Value);
+			return new expanse_att_class(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		#endregion
 
@@ -531,7 +531,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{
 			// A null cursor throws "Out of range".
 			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
-			return new SchemaString(curNode.Value);
+			return new SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		#endregion
 
@@ -661,7 +661,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		public SchemaString GetconrefValueAtCursor(XmlNode curNode)
 		{
 			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
-			return new SchemaString(curNode.Value);
+			return new SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		#endregion
 
@@ -790,7 +790,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		public SchemaString GetplatformValueAtCursor(XmlNode curNode)
 		{
 			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
-			return new SchemaString(curNode.Value);
+			return new SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		#endregion
 
@@ -919,7 +919,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		public SchemaString GetproductValueAtCursor(XmlNode curNode)
 		{
 			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
-			return new SchemaString(curNode.Value);
+			return new SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		#endregion
 
@@ -1048,7 +1048,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		public SchemaString GetaudienceValueAtCursor(XmlNode curNode)
 		{
 			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
-			return new SchemaString(curNode.Value);
+			return new SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		#endregion
 
@@ -1177,7 +1177,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		public SchemaString GetotherpropsValueAtCursor(XmlNode curNode)
 		{
 			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
-			return new SchemaString(curNode.Value);
+			return new SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		#endregion
 
@@ -1306,7 +1306,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		public SchemaString GetrevValueAtCursor(XmlNode curNode)
 		{
 			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
-			return new SchemaString(curNode.Value);
+			return new SchemaString(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		#endregion
 
@@ -1436,7 +1436,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		public importance_atts_class GetimportanceValueAtCursor(XmlNode curNode)
 		{
 			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
-			return new importance_atts_class(curNode.Value);
+			return new importance_atts_class(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		#endregion
 
@@ -1553,7 +1553,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{
 			// A null cursor throws "Out of range".
 			if (curNode == null) throw new Altova.Xml.XmlException("Out of range");
-			return new status_atts_class(curNode.Value);
+			return new status_atts_class(Altova.Xml.Node.GetDomNodeValue(curNode));
 		}
 		#endregion
 
