@@ -221,9 +221,8 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{ 
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			// This reads curNode.Value, not GetDomNodeValue as GetxtrcAt does. For an element node
-			// System.Xml returns null here, so the two read paths differ.
-			return new SchemaString( curNode.Value );
+			// This reads through GetDomNodeValue, as GetxtrcAt does, so the two read paths agree.
+			return new SchemaString( Altova.Xml.Node.GetDomNodeValue(curNode) );
 		}
 		/// <summary>
 		/// Getxtrc, the xtrc property and GetxtrcAt(0) all return the first occurrence. The max
@@ -363,14 +362,14 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		}
  
 		/// <summary>
-		/// The cursor must be non-null. The value comes from curNode.Value, as in
+		/// The cursor must be non-null. The value comes from GetDomNodeValue, as in
 		/// GetxtrcValueAtCursor.
 		/// </summary>
 		public SchemaString GetxtrfValueAtCursor( System.Xml.XmlNode curNode )
 		{ 
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new SchemaString( curNode.Value );
+			return new SchemaString( Altova.Xml.Node.GetDomNodeValue(curNode) );
 		}
 		public SchemaString Getxtrf()
 		{
@@ -485,13 +484,13 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		}
  
 		/// <summary>
-		/// The cursor must be non-null. The value comes from curNode.Value.
+		/// The cursor must be non-null. The value comes from GetDomNodeValue.
 		/// </summary>
 		public SchemaString Getclass2ValueAtCursor( System.Xml.XmlNode curNode )
 		{ 
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new SchemaString( curNode.Value );
+			return new SchemaString( Altova.Xml.Node.GetDomNodeValue(curNode) );
 		}
 		public SchemaString Getclass2()
 		{
