@@ -1050,8 +1050,8 @@ namespace Fenneza.DitaStudio.Dita.Ditabase {
 		// entry accessor methods
 		public static int GetentryMinCount() { return 1; }
 		public static int entryMinCount { get { return 1; } }
-		public static int GetentryMaxCount() { return 1; }
-		public static int entryMaxCount { get { return 1; } }
+		public static int GetentryMaxCount() { return Int32.MaxValue; }
+		public static int entryMaxCount { get { return Int32.MaxValue; } }
 		/// <summary>
 		/// Counts child elements named entry in no namespace. Unlike attributes, several cells can
 		/// be present, so indexes above 0 are meaningful.
