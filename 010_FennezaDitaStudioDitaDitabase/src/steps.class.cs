@@ -2863,7 +2863,7 @@ public class steps_class : Altova.Xml.Node
     // methods for step
     public static int GetstepMinCount()
     {
-        // A minimum of 1 means a valid steps element needs exactly one step child. Nothing here
+        // A minimum of 1 means a valid steps element needs at least one step child. Nothing here
         // enforces that; these values only report the schema limits.
         return 1;
     }
@@ -2877,24 +2877,24 @@ public class steps_class : Altova.Xml.Node
     }
 
     /// <summary>
-    /// The maximum is also 1. Addstep does not check it, so calling it twice leaves two step
-    /// children, and stepCount then reports 2.
+    /// The maximum is unbounded, reported as Int32.MaxValue. Addstep does not check any limit, so
+    /// calling it twice leaves two step children, and stepCount then reports 2.
     /// </summary>
     public static int GetstepMaxCount()
     {
-        return 1;
+        return Int32.MaxValue;
     }
 
     public static int stepMaxCount
     {
         get
         {
-            return 1;
+            return Int32.MaxValue;
         }
     }
 
     /// <summary>
-    /// This counts the actual step children in the DOM, so it can fall outside the 1..1 range the
+    /// This counts the actual step children in the DOM, so it can fall below the minimum the
     /// static limits report.
     /// </summary>
     public int GetstepCount()
@@ -2951,7 +2951,7 @@ public class steps_class : Altova.Xml.Node
 
     public step_class Getstep()
     {
-        // This is index 0, the only step a schema-valid document has.
+        // This is index 0, the first step a schema-valid document has.
         return GetstepAt(0);
     }
 
