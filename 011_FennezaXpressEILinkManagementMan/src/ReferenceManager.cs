@@ -218,6 +218,9 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager
 		{
 			config = null;
 			node = null;
+			ops.SelectionChanged -= new SelectionEvent(SelectionChanged);
+			ops.ComponentInserted -= new ComponentEvent(ComponentInserted);
+			ops.ComponentDeleted -= new ComponentEvent(ComponentDeleted);
 			ops = null;
 			references.Clear();
 			references = null;
