@@ -501,6 +501,7 @@ namespace Fenneza.UI.Controls.TreeView
 
         protected override void OnAfterCollapse(System.Windows.Forms.TreeViewEventArgs e)
         {
+            base.OnAfterCollapse(e);
         }
 
         protected override void OnMouseClick(MouseEventArgs e)
@@ -1345,6 +1346,8 @@ namespace Fenneza.UI.Controls.TreeView
                 this.lblText.Visible = false;
                 this.lblText.Hide();
             }
+
+            base.OnPaint(e);
 
             drawPrompt(e.Graphics);
         }
