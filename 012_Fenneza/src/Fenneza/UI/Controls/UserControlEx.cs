@@ -23,7 +23,7 @@ namespace Fenneza.UI.Controls
 			base.OnPaint(e);
 		}
 
-		protected virtual void OnResize(EventArgs e)
+		protected override void OnResize(EventArgs e)
 		{
 			base.OnResize(e);
 			// Rebuild the off-screen buffer only when the control's size no longer matches it, so
