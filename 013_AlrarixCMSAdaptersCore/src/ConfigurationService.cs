@@ -360,7 +360,7 @@ namespace Alrarix.CMSAdapters.Core
             }
 
             //Search only if class/filter is non null
-            if (!string.IsNullOrEmpty(Class) || !string.IsNullOrEmpty(filter))
+            if ((!string.IsNullOrEmpty(Class) || !string.IsNullOrEmpty(filter)) && ContentTypeMappings != null)
             {
                 // if filter is specified , compare the filter value with user configuration
                 foreach (var contentType in ContentTypeMappings)
