@@ -598,8 +598,8 @@ namespace Alrarix.CMSAdapters.Core.UI.Browser
                             this.Model.UpdateDescription(viewItem);
                             // The 25 leaves room for the vertical scroll bar, since horizontal
                             // scrolling is disabled on the snippet view; a view narrower than 25
-                            // would give a negative width.
-                            resultViewItem.Width = this.mSnippetView.ActualWidth - 25;
+                            // gives a width of zero.
+                            resultViewItem.Width = Math.Max(0, this.mSnippetView.ActualWidth - 25);
                         }
                     }
                 }
