@@ -38,7 +38,8 @@ public class AnimationHelper
     /// </summary>
     ~AnimationHelper()
     {
-        this.mStoryBoard.Remove();
+        var storyBoard = this.mStoryBoard;
+        storyBoard.Dispatcher.BeginInvoke(new Action(() => storyBoard.Remove()));
     }
 
     /// <summary>
