@@ -49,6 +49,11 @@ public class EnumDescriptionConverter : IValueConverter
     {
         // The bound value must be an Enum, or the cast throws.
         var enumValue = (Enum)value;
+        if (enumValue == null)
+        {
+            return null;
+        }
+
         return this.GetEnumDescription(enumValue);
     }
 
