@@ -2152,10 +2152,9 @@ namespace Alrarix.CMSAdapters.Core
                 }
                 else if (piNode.Value.Contains(productLineAttribute)) // if PI has the productLine attribute then replace its value.
                 {
-                    // The replacement pattern only covers letters, while GetProductLine also reads
-                    // digits, '_' and '-'; a value with such characters is not matched here, so
-                    // the item is left unchanged.
-                    piNode.Value = Regex.Replace(piNode.Value, productLineAttribute + "\"[a-zA-Z]*\"", attributeExpression);
+                    // The replacement pattern covers letters, digits, '_' and '-', the same
+                    // characters GetProductLine reads.
+                    piNode.Value = Regex.Replace(piNode.Value, productLineAttribute + "\"[a-zA-Z0-9_-]*\"", attributeExpression);
                 }
                 else
                 {
