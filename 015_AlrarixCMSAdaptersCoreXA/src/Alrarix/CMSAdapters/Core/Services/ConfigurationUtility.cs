@@ -78,6 +78,7 @@ namespace Alrarix.CMSAdapters.Core.Services
                     }
                     // The new configuration is built in a "_Backup" sibling folder, and "_Backup2"
                     // holds the previous backup while the swap is in progress.
+                    localConfigurationPath = localConfigurationPath.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
                     string text = Directory.GetParent(localConfigurationPath).FullName;
                     if (string.IsNullOrEmpty(text))
                     {
