@@ -100,6 +100,7 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables.Core
                 string displayPath = null;
                 var urnPrefix = SpecializationService.GetInstance().ContentManager.ReferenceManager.URNPrefix;
                 if (!string.IsNullOrEmpty(urnPrefix)
+                    && !string.IsNullOrEmpty(path)
                     && path.StartsWith(urnPrefix, StringComparison.CurrentCultureIgnoreCase))
                 {
                     if (SpecializationService.GetInstance().ContentManager.ValidateSession(false))
