@@ -17,9 +17,8 @@ using Fenneza.Xpress.Extensible;
 namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables.InterOp {
     /// <summary>
     /// Implements IItemVisitor so that Format can dispatch on the concrete item type. The outcome
-    /// of each Visit is left in OutputStream and OutputMime. The metadata dictionary lives as long
-    /// as the instance, so formatting a second metadata item with the same formatter adds the same
-    /// XSLT parameter keys again.
+    /// of each Visit is left in OutputStream and OutputMime. The metadata dictionary and the
+    /// metadata flag are reset at the start of each Format call.
     /// </summary>
     public class InterOpFormatter : IFormatter, IItemVisitor {
         public string OutputMime { get; protected set; }
@@ -39,6 +38,8 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables.InterOp {
             var start = Environment.TickCount;
             OutputMime = outputMime;
             FormatType = format;
+            mInitMetadata = false;
+            metadata.Clear();
 
             item.Accept(this);
             System.Diagnostics.Trace.WriteLine("Time taken to format item " + item.Name + " to output format " + outputMime + ": " + (Environment.TickCount - start) + "(ms)");
