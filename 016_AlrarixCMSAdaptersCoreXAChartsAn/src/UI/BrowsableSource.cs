@@ -54,10 +54,10 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables.UI
             DependencyProperty.Register("WorkSheets", typeof(ObservableCollection<ReadableItem>), typeof(BrowsableSource));
 
         /// <summary>
-        /// This is static, so a source change in any BrowsableSource cancels an initialization
-        /// still pending in another instance.
+        /// Each instance keeps its own, so a source change cancels only an initialization still
+        /// pending in the same instance.
         /// </summary>
-        private static CancellationTokenSource mContextInitializationCancellationTokenSource;
+        private CancellationTokenSource mContextInitializationCancellationTokenSource;
         private CancellationTokenSource mBuildItemsCancellationTokenSource;
         private string mText;
 
@@ -271,16 +271,16 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables.UI
                 // Cancelling does not interrupt a running Initialize. The token is checked only
                 // after Initialize returns, so a superseded run ends with
                 // OperationCanceledException and leaves the view alone.
-                if (mContextInitializationCancellationTokenSource != null)
+                if (sourceView.mContextInitializationCancellationTokenSource != null)
                 {
-                    mContextInitializationCancellationTokenSource.Cancel();
-                    mContextInitializationCancellationTokenSource = null;
+                    sourceView.mContextInitializationCancellationTokenSource.Cancel();
+                    sourceView.mContextInitializationCancellationTokenSource = null;
                 }
 
                 try
                 {
-                    mContextInitializationCancellationTokenSource = new CancellationTokenSource();
-                    CancellationToken cancellationToken = mContextInitializationCancellationTokenSource.Token;
+                    sourceView.mContextInitializationCancellationTokenSource = new CancellationTokenSource();
+                    CancellationToken cancellationToken = sourceView.mContextInitializationCancellationTokenSource.Token;
 
                     // IsBusy is cleared by the worksheet load that the new location triggers, or
                     // below when the source has no location.
