@@ -52,7 +52,8 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap
                 foreach (XmlNode topicRef in family.ChildNodes)
                 {
                     // only update proper topicref in current group
-                    if (topicRef.Attributes[DitaMapSettings.Instance.IDStr].Value == e.Node.Attributes[DitaMapSettings.Instance.IDStr].Value)
+                    if (topicRef.Attributes != null && topicRef.Attributes[DitaMapSettings.Instance.IDStr] != null && e.Node.Attributes[DitaMapSettings.Instance.IDStr] != null &&
+                        topicRef.Attributes[DitaMapSettings.Instance.IDStr].Value == e.Node.Attributes[DitaMapSettings.Instance.IDStr].Value)
                     {
                         // Only the href is copied; other attributes of the grouped copy stay as
                         // they were.
@@ -76,7 +77,9 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap
                 foreach (XmlNode topicRef in family.ChildNodes)
                 {
                     // only update proper topicref in current group
-                    if (topicRef.Attributes[DitaMapSettings.Instance.IDStr].Value == e.Node.Attributes[DitaMapSettings.Instance.IDStr].Value)
+                    if (topicRef.Attributes != null && topicRef.Attributes[DitaMapSettings.Instance.IDStr] != null && e.Node.Attributes[DitaMapSettings.Instance.IDStr] != null &&
+                        topicRef.Attributes[DitaMapSettings.Instance.NavigationTitle] != null && e.Node.Attributes[DitaMapSettings.Instance.NavigationTitle] != null &&
+                        topicRef.Attributes[DitaMapSettings.Instance.IDStr].Value == e.Node.Attributes[DitaMapSettings.Instance.IDStr].Value)
                     {
                         topicRef.Attributes[DitaMapSettings.Instance.NavigationTitle].Value = e.Node.Attributes[DitaMapSettings.Instance.NavigationTitle].Value;
                     }
@@ -105,7 +108,7 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap
                 bool isFamilyOrBrowseSequence = ((deleteNode.ParentNode.LocalName == DitaMapSettings.Instance.RelatedTopics && deleteNode.ParentNode.Attributes[DitaMapSettings.Instance.CollectionType] != null && deleteNode.ParentNode.Attributes[DitaMapSettings.Instance.CollectionType].Value == DitaMapSettings.Instance.Family) ||
                             (deleteNode.ParentNode.LocalName == DitaMapSettings.Instance.BrowseSequence && deleteNode.ParentNode.Attributes[DitaMapSettings.Instance.CollectionType] != null && deleteNode.ParentNode.Attributes[DitaMapSettings.Instance.CollectionType].Value == DitaMapSettings.Instance.Sequence));
 
-                if (exportedNode.LocalName == DitaMapSettings.Instance.TopicRef && !isFamilyOrBrowseSequence)
+                if (exportedNode.LocalName == DitaMapSettings.Instance.TopicRef && !isFamilyOrBrowseSequence && exportedNode.Attributes[DitaMapSettings.Instance.IDStr] != null)
                 {
                     string idAttr = DitaMapSettings.Instance.IDStr;
                     // Finds any element whose id attribute, matched by local name, equals the
