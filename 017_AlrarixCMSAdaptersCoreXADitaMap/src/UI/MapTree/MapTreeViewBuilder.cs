@@ -144,10 +144,13 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap.UI.MapTree
             // children when expanded.
             if (Recursive)
             {
+                MapTreeViewItem previousParent = ParentItem;
+                ParentItem = nodeItem;
                 foreach (Component child in map.Children)
                 {
                     child.Accept(this);
                 }            
+                ParentItem = previousParent;
             }
         }
 
@@ -187,10 +190,13 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap.UI.MapTree
 
             if (Recursive)
             {
+                MapTreeViewItem previousParent = ParentItem;
+                ParentItem = nodeItem;
                 foreach (Component child in topicRef.Children)
                 {
                     child.Accept(this);
                 }
+                ParentItem = previousParent;
             }
         }
 
