@@ -104,13 +104,13 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap.UI
             {
                 MapTreeView mapTreeView = source as MapTreeView;
 
+                // The href table is rebuilt before the mapper is created, because the mapper
+                // reads nodeHrefs to match tree items to nodes in the new document.
+                mapTreeView.PopulateNodeHRefs(newActiveNode.SelectAllRefNodes());
+
                 // Update the tree view with the new active node
                 if (mapTreeView.MapRootItem != null)
                 {
-                    // The href table is rebuilt before the mapper is created, because the mapper
-                    // reads nodeHrefs to match tree items to nodes in the new document.
-                    mapTreeView.PopulateNodeHRefs(newActiveNode.SelectAllRefNodes());
-
                     // Passing true here walks the whole tree from the root, while row loading
                     // passes false and maps only the loaded item.
                     MapTreeDocumentMapper documentMapper =
@@ -165,6 +165,10 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap.UI
                 // The old rows are cleared before the new root is added, so a second map replaces
                 // the first instead of appearing beside it.
                 mapTreeView.mDataGrid.ViewModel.CleanUp();
+                if (mapTreeView.ActiveRootNode != null)
+                {
+                    mapTreeView.PopulateNodeHRefs(mapTreeView.ActiveRootNode.SelectAllRefNodes());
+                }
                 mapTreeView.mDataGrid.ViewModel.RootItem.Add(mapTreeView.MapRootItem);
             }
         }
