@@ -43,17 +43,16 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap.UI
             if (n.LocalName == DitaMapSettings.Instance.TopicRef && n.Attributes[DitaMapSettings.Instance.Format] != null && n.Attributes[DitaMapSettings.Instance.Format].Value == DitaMapSettings.Instance.TopicRefFormat)
             {
                 tf = true;
-                // This assumes the id attribute is present; it is read without a null check both
-                // here and in the listed items.
-                idStr = n.Attributes[DitaMapSettings.Instance.IDStr].Value;
+                // A topicref or listed item without an id matches no other by id.
+                idStr = n.Attributes[DitaMapSettings.Instance.IDStr] != null ? n.Attributes[DitaMapSettings.Instance.IDStr].Value : null;
 
                 foreach (System.Windows.Forms.ListViewItem item in topicGroupItems.Items)
                 {
                     currentNode = ((NodeData)item.Tag).Node;
-                    selectedNode = currentNode.Attributes[DitaMapSettings.Instance.IDStr].Value;
+                    selectedNode = currentNode.Attributes[DitaMapSettings.Instance.IDStr] != null ? currentNode.Attributes[DitaMapSettings.Instance.IDStr].Value : null;
                     // A topic already in the group has its add button disabled, and the status
                     // label explains why.
-                    if (selectedNode == idStr)
+                    if (idStr != null && selectedNode == idStr)
                     {
                         tstr = string.Format(Resources.DITAMAP_1004, Resources.DITAMAP_1003);
                         tf = false;
