@@ -187,7 +187,7 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap.UI
                 {
                     can = false;
                 }
-                else if (node.Attributes[DitaMapSettings.Instance.IDStr].Value == topicGroupNode.Attributes[DitaMapSettings.Instance.IDStr].Value)
+                else if ((node == topicGroupNode) || ((node.Attributes[DitaMapSettings.Instance.IDStr] != null) && (topicGroupNode.Attributes[DitaMapSettings.Instance.IDStr] != null) && (node.Attributes[DitaMapSettings.Instance.IDStr].Value == topicGroupNode.Attributes[DitaMapSettings.Instance.IDStr].Value)))
                 {
                     can = false;
                 }
@@ -246,7 +246,7 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap.UI
                 // skipped along with its subtree.
                 for (XmlNode n = child.NextSibling; n != null; n = n.NextSibling)
                 {
-                    if (CanInsertNode(n))
+                    if ((n.NodeType == XmlNodeType.Element) && CanInsertNode(n))
                     {
                         TreeNode current = CreateTreeNode(n);
                         parent.Nodes.Add(current);
@@ -316,10 +316,13 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap.UI
                 // The new elements belong to the map's document and have no namespace; nothing
                 // here attaches them to the group.
                 XmlNode n = rootNode.OwnerDocument.CreateNode(XmlNodeType.Element, DitaMapSettings.Instance.TopicRef, string.Empty);
-                // The format, id and href attributes must all be present on every entry's source
-                // node, or reading their values throws.
+                // The format and href attributes must both be present on every entry's source
+                // node, or reading their values throws. The id is copied only when present.
                 CreateAttribute(DitaMapSettings.Instance.Format, node.Attributes[DitaMapSettings.Instance.Format].Value, ref n);
-                CreateAttribute(DitaMapSettings.Instance.IDStr, node.Attributes[DitaMapSettings.Instance.IDStr].Value, ref n);
+                if (node.Attributes[DitaMapSettings.Instance.IDStr] != null)
+                {
+                    CreateAttribute(DitaMapSettings.Instance.IDStr, node.Attributes[DitaMapSettings.Instance.IDStr].Value, ref n);
+                }
                 CreateAttribute(DitaMapSettings.Instance.HRef, node.Attributes[DitaMapSettings.Instance.HRef].Value, ref n);
                 if (node.Attributes[DitaMapSettings.Instance.NavigationTitle] != null)
                 {
