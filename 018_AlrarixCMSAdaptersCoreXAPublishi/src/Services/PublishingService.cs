@@ -217,7 +217,7 @@ namespace Alrarix.CMSAdapters.Core.XA.Publishing.QPP.Services
                                                                                             filePath, publishingSettings.SessionCookieContainer))
                 {
                     // The response is copied into outputFilePath, which is created if missing.
-                    using (FileStream targetStream = new FileStream(outputFilePath, FileMode.OpenOrCreate))
+                    using (FileStream targetStream = new FileStream(outputFilePath, FileMode.Create))
                     {
                         responseStream.CopyTo(targetStream);
                     }
