@@ -23,8 +23,8 @@ namespace Alrarix.CMSAdapters.Core.XA.Publishing.QPP.UI
         public ElementPreview View { get; private set; }
 
         /// <summary>
-        /// Releases the view and the host and nulls both, so a second call or a Dispose after
-        /// CleanUp would dereference a null mElementHost.
+        /// Releases the view and the host and nulls both; a second call or a Dispose after
+        /// CleanUp does nothing further.
         /// </summary>
         public void CleanUp()
         {
@@ -33,9 +33,12 @@ namespace Alrarix.CMSAdapters.Core.XA.Publishing.QPP.UI
                 View.CleanUp();
                 View = null;
             }
-            mElementHost.Child = null;
-            mElementHost.Dispose();
-            mElementHost = null;
+            if (mElementHost != null)
+            {
+                mElementHost.Child = null;
+                mElementHost.Dispose();
+                mElementHost = null;
+            }
         }
 
         protected override void Dispose(bool disposing)
