@@ -366,6 +366,10 @@ namespace Alrarix.CMSAdapters.Core.XA.Publishing.QPP.UI
 
                     // Extract zipped channelOutput to "PublishingOutputExtract" folder.
                     string filepath = Path.GetDirectoryName(documentSource) + "/PublishingOutputExtract";
+                    if (Directory.Exists(filepath))
+                    {
+                        Directory.Delete(filepath, true);
+                    }
                     Directory.CreateDirectory(filepath);
                     // ExtractToDirectory throws if a file it writes already exists. Such an error
                     // arrives in RunCompleted as e.Error and appears as the failure page.
