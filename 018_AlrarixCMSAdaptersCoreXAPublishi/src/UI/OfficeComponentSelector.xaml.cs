@@ -242,6 +242,10 @@ namespace Alrarix.CMSAdapters.Core.XA.Publishing.QPP.UI
                     Model.HasImage = true;
                     Model.IsBusy = false;
                 }
+                else if (Model.SelectedItem != null && Model.SelectedItem.ItemIndex == selectedItem.ItemIndex)
+                {
+                    Model.IsBusy = false;
+                }
             }
             catch (OperationCanceledException)
             {
