@@ -137,7 +137,7 @@ namespace Alrarix.CMSAdapters.Core.XA.Publishing.QPP
 			{
 				return string.Format("&qppsessionid={0}", publishingSettings.SessionId);
 			}
-			return string.Format("&loginname={0}&loginpassword={1}", publishingSettings.UserName, publishingSettings.Password);
+			return string.Format("&loginname={0}&loginpassword={1}", Uri.EscapeDataString(publishingSettings.UserName ?? string.Empty), Uri.EscapeDataString(publishingSettings.Password ?? string.Empty));
 		}
 
 		/// <summary>
