@@ -1587,6 +1587,7 @@ namespace Alrarix.CMSAdapters.FileNet
                                     }
                                     else
                                     {
+                                        folderPath = null;
                                         continue;
                                     }
                                 }
