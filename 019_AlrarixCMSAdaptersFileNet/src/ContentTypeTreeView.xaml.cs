@@ -55,7 +55,7 @@ namespace Alrarix.CMSAdapters.FileNet
         /// <param name="e">You know this by now.</param>
         private void Control_PreviewKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Key == Key.Space)
+            if (e.Key == Key.Space && this.model.SelectedItem != null)
             {
                 // Space toggles the checkbox of the model's selected item. This needs a model with
                 // a non-null SelectedItem. The key is not marked handled, so the tree still
