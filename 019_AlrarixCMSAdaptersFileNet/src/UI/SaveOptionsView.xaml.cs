@@ -172,7 +172,7 @@ namespace Alrarix.CMSAdapters.FileNet.UI
 
                     // A title already in the attributes wins; otherwise the document's DitaTitle
                     // property is used, falling back to documenttitle.
-                    if (!mFilenetSaveOptions.Attributes.ContainsKey("DitaTitle"))
+                    if (mFilenetSaveOptions.Attributes == null || !mFilenetSaveOptions.Attributes.ContainsKey("DitaTitle"))
                     {
                         string titlePropName = document.Properties.IsPropertyPresent("DitaTitle") ? "DitaTitle" : "documenttitle";
                         mTitleTextBox.Text = null != document.Properties[titlePropName] ? document.Properties[titlePropName].ToString() : string.Empty;
