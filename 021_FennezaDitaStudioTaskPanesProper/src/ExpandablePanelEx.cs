@@ -295,7 +295,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow
                         WidgetControl widget = ctrl as WidgetControl;
                         widget.SetData(wrapper);
                     }
-                    else
+                    else if (ctrl.Tag is Property)
                     {
                         Property prop = ctrl.Tag as Property;
                         // The property is looked up again by name because the wrapper may now hold
