@@ -28,6 +28,12 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow
             // Panels are removed before the first refresh, so the first display already uses the
             // reduced list.
             this.current_wrapper = WrapperFactory.Create(ipd);
+            this.internalXmlChanged = new XmlChangesEventHandler(this.wrapper_XmlChanges);
+            if (this.current_wrapper != null)
+            {
+                this.current_wrapper.WrappedNode.XmlChanged += this.internalXmlChanged;
+            }
+
             this.RemovePanels(panels_to_remove);
             this.RefreshCurrentDocument();
         }
@@ -94,6 +100,11 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow
 
                 // If the current wrapper accepts the new document, it is kept and only the data is
                 // refreshed. Otherwise the old wrapper is detached before a new one is built.
+                if (this.current_wrapper != null)
+                {
+                    this.current_wrapper.WrappedNode.XmlChanged -= this.internalXmlChanged;
+                }
+
                 if (this.current_wrapper == null || !this.current_wrapper.ReplaceDocument(doc))
                 {
                     this.init();
