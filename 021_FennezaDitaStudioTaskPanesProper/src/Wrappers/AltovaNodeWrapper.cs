@@ -362,7 +362,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
             if (match.Success)
             {
               index = int.Parse(match.Value);
-              clean = position_regex.Replace(path, "");
+              clean = position_regex.Replace(path, "").Replace("[]", "");
             }
             // For an attribute step the owning element is returned, not the attribute; a name
             // before "@" in the same step is resolved as one more child first.
@@ -389,9 +389,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
               else
               {
                 parent = child;
-                // Only the first element step uses the parsed index; later steps pass the raw step
-                // text with index 0, so a bracketed index there is not stripped.
-                child = get_elem(parent, path, 0, force);
+                child = get_elem(parent, clean, index, force);
                 if (child == null)
                 {
                   break;
@@ -483,7 +481,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
           if (match.Success)
           {
             index = int.Parse(match.Value);
-            clean = position_regex.Replace(path, "");
+            clean = position_regex.Replace(path, "").Replace("[]", "");
           }
           if (path.Contains("@"))
           {
@@ -537,7 +535,8 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
             {
               if (parent != null) parents.Add(parent);
               parent = child;
-              child = get_elem(parent, path, 0, force);
+              child = get_elem(parent, clean, index, force);
+              if (child == null) break;
             }
           }
         }
@@ -632,7 +631,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
     #region XML helper methods
     /// <summary>
     /// Builds a path from parent (default: document element) down to child; positions are added
-    /// only when the zero-based sibling count exceeds 1.
+    /// only when the zero-based sibling count exceeds 0.
     /// </summary>
     protected string get_xpath(XmlNode child, XmlNode parent)
     {
@@ -645,7 +644,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         {
           local = "/" + child.LocalName;
           int index = get_index(child);
-          xpath.Insert(0, local + ((index > 1) ? "[" + index + "]" : string.Empty));
+          xpath.Insert(0, local + ((index > 0) ? "[" + index + "]" : string.Empty));
           child = child.ParentNode;
         }
         return xpath.ToString();
