@@ -14,8 +14,8 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
 	public class Author : Properties
 	{
 		/// <summary>
-		/// Never assigned in this class, so it stays false and Type always writes the ditabase
-		/// value unless a base class sets it.
+		/// Set in init from the map flag the base is given, so Type writes the map or the
+		/// ditabase value accordingly.
 		/// </summary>
 		private bool ismap;
 
@@ -43,6 +43,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
 		protected override void init(Altova.Xml.Node parent)
 		{
 			base.init(parent);
+			ismap = isMap;
 
 			AuthorType defaultType = AuthorType.Undefined;
             // An empty xpath binds Name to the author element's own text rather than to an
