@@ -668,7 +668,8 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
                 node = oldnode;
             }
             // Reaches here when a construct of a different kind is offered; in that case the node
-            // swapped by the base is not restored.
+            // swapped by the base is restored.
+            node = oldnode;
             return false;
         }
         #endregion Document
