@@ -41,6 +41,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         protected override void init(Altova.Xml.Node parent)
         {
             base.init(parent);
+            ismap = isMap;
             // The year is read from the year attribute of the copyryear child element.
             addProperty(new Property(Resources.YearPropertyName, node.Node, "copyryear@year", string.Empty,ismap));
             // The holder is the text of the copyrholder child element.
