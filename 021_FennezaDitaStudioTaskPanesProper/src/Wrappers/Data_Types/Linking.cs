@@ -132,8 +132,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers.Data_Types
         /// <returns>True if the maps value matches the parameter.</returns>
         public override bool Equals(object obj)
         {
-            // When the argument is a string, it is matched against the friendly text, not against
-            // the stored value.
+            // When the argument is a string, it is matched against the stored value.
             if (obj is string)
             {
                 var s2 = obj as string;
@@ -141,9 +140,8 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers.Data_Types
                 // such as 'source only' succeed.
                 s2 = s2.Replace(" ", "").ToLower();
                 // Spaces are stripped from the argument only. A legacy "source only" becomes
-                // "sourceonly", and that matches only if the friendly text lowercases to
-                // "sourceonly".
-                return friendly.ToLower() == s2;
+                // "sourceonly", which matches the stored value "sourceonly".
+                return sValue.ToLower() == s2;
             }
             // Arguments that are not strings use the base comparison.
             return base.Equals(obj);
