@@ -40,7 +40,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
 
                 var first = node.Node.DomNode;
                 var doc = first.OwnerDocument;
-                first.RemoveAll();
+                while (first.HasChildNodes) first.RemoveChild(first.FirstChild);
                 var items = v.Split(delim);
                 // Always true, since first was just read from the same node, so the first item is
                 // written as plain text.
