@@ -51,7 +51,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
                 var items = value.Split(delim);
                 foreach (var item in items)
                 {
-                    if (first != node.Node.DomNode)
+                    if (first.HasChildNodes)
                     {
                         var node = doc.CreateElement("indexterm");
                         first.AppendChild(node);
