@@ -138,6 +138,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
     /// </summary>
     public virtual void ChangeDocument(Wrapper doc, string xpath)
     {
+      this.doc = doc;
       node = doc.GetNode(xpath);
       properties.Clear();
       init(null);
