@@ -57,6 +57,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
             // The base initialisation must run first so that node refers to the vrm element before
             // the attributes are bound.
             base.init(parent);
+            this.ismap = this.isMap;
 
             // The resource names double as the property keys that the accessors below use to look
             // up their values.
