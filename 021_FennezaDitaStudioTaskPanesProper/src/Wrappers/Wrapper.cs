@@ -216,11 +216,11 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
 		{
 			get
 			{
-                return get(Utility.Resources.ProductInfo);
+                return get(Utility.Resources.Name);
 			}
 			set
 			{
-                set(Utility.Resources.ProductInfo, value);
+                set(Utility.Resources.Name, value);
 			}
 		}
 
@@ -616,8 +616,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
 			this.Properties.Add(new Property(Utility.Resources.Product, node, ProductXpath, string.Empty, isMap));
 			this.Properties.Add(new Property(Utility.Resources.Audience, node, AudienceAttXpath, string.Empty, isMap));
 			this.Properties.Add(new Property(Utility.Resources.Other, node, OtherXpath, string.Empty, isMap));
-			// Registered under the Name key, while ProductInfoName reads the ProductInfo key, so
-			// the two do not refer to the same entry.
+			// Registered under the Name key, which ProductInfoName reads and writes.
 			this.Properties.Add(new Property(Utility.Resources.Name, node, ProductInfoNameXpath, string.Empty, isMap));
 			this.Properties.Add(new Property(Utility.Resources.Brand, node, ProductInfoBrandXpath, string.Empty, isMap));
 			this.Properties.Add(new Property(Utility.Resources.Series, node, ProductInfoSeriesXpath, string.Empty, isMap));
