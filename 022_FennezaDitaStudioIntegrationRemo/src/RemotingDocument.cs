@@ -532,7 +532,16 @@ namespace Fenneza.DitaStudio.Integration.Remoting
         /// Deserialization Contstructor
         /// </summary>
         protected RemotingException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
-            : base(info, context) { }
+            : base(info, context)
+        {
+            stackTrace = info.GetString("RemotingException.stackTrace");
+        }
+
+        public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("RemotingException.stackTrace", stackTrace);
+        }
 
     }
 }
