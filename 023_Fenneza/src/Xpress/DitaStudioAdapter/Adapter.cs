@@ -164,7 +164,7 @@ namespace Fenneza.Xpress.DitaStudioAdapter
 
         /// <summary>
         /// Picks the last AssignTextNode among the delegates, then connects; any failure, including
-        /// a null array, is swallowed, so a failed connect is silent.
+        /// a null array, is reported, and the other extensions still connect.
         /// </summary>
         public void Connect(Delegate[] delegates)
         {
@@ -184,6 +184,7 @@ namespace Fenneza.Xpress.DitaStudioAdapter
             catch (Exception e)
             {
                 string emessage = e.Message;
+                Fenneza.Xpress.Util.ErrorReporter.Report(System.Reflection.MethodBase.GetCurrentMethod(), e);
             }
         }
 
