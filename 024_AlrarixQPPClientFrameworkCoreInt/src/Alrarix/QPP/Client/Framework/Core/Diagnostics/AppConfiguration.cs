@@ -67,7 +67,8 @@ namespace Alrarix.QPP.Client.Framework.Core.Diagnostics
                 mIsAsync = Convert.ToBoolean(ConfigurationManager.AppSettings["SOLBETECLogIsAsync"]);
                 // Mode and share are read as the enum's integer values, not names. A value above
                 // 32767 overflows Int16 and falls into the catch.
-                mMode = (FileMode)Convert.ToInt16(ConfigurationManager.AppSettings["SOLBETECLogFileMode"]);
+                string modeSetting = ConfigurationManager.AppSettings["SOLBETECLogFileMode"];
+                mMode = string.IsNullOrEmpty(modeSetting) ? FileMode.Append : (FileMode)Convert.ToInt16(modeSetting);
                 mShare = (FileShare)Convert.ToInt16(ConfigurationManager.AppSettings["SOLBETECLogFileShare"]);
             }
             catch
@@ -130,7 +131,10 @@ namespace Alrarix.QPP.Client.Framework.Core.Diagnostics
         /// </summary>
         ~AppConfiguration()
         {
-            FileStreamManagerHandle.Dispose();
+            if (FileStreamManagerHandle != null)
+            {
+                FileStreamManagerHandle.Dispose();
+            }
         }
 
         public int BufferSize
