@@ -109,7 +109,7 @@ namespace Alrarix.QPP.Client.Framework.UI
                     {
                         IntPtr activechild = Win32API.getActiveWindow();
                         StringBuilder lpClass = new StringBuilder(100);
-                        Win32API.getClassName(hwnd, lpClass, lpClass.Capacity);
+                        Win32API.getClassName(activechild, lpClass, lpClass.Capacity);
                         string useFulSubstring = lpClass.ToString();
 
                         // "#32770" is the standard Win32 dialog class; seeing it means a modal
@@ -232,6 +232,7 @@ namespace Alrarix.QPP.Client.Framework.UI
                             Win32API.sendWindowsMessage(hwnd, WM_NCACTIVATE, 0, 0);
                             // 4 is MA_NOACTIVATEANDEAT: the click neither activates the palette
                             // nor reaches it while a dialog is modal.
+                            handled = true;
                             return new IntPtr(4);
                         }
 
@@ -248,6 +249,7 @@ namespace Alrarix.QPP.Client.Framework.UI
                                         mTempNCPaint = true;
                                         mWindow.IsEnabled = false;
                                         Win32API.sendWindowsMessage(hwnd, WM_NCACTIVATE, 0, 0);
+                                        handled = true;
                                         return new IntPtr(4);
                                     }
                                 }
