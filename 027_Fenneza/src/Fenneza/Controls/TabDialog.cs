@@ -138,9 +138,10 @@ namespace Fenneza.Controls
         protected override void OnActivated(EventArgs ea) 
         {
             // Calls OnResize, not OnActivated, so layout is refreshed each time the form is
-            // activated; properties must already hold at least one entry or indexing 0 throws.
+            // activated; the first property gets focus when there is one.
             base.OnResize(ea);
-            properties[0].Control.Focus ();
+            if (properties.Count > 0)
+                properties[0].Control.Focus ();
         }
 
         private void OnSplitterMoved (object obj, SplitterEventArgs ea) {
@@ -346,7 +347,7 @@ namespace Fenneza.Controls
                       }
                       dtPicker.Enabled = !property.IsReadOnly;
 
-                      if (property.Format == null)
+                      if (String.IsNullOrEmpty(property.Format))
                       {
                           dtPicker.Format = DateTimePickerFormat.Short;
                       }
