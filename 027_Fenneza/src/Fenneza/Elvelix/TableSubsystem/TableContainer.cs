@@ -199,10 +199,11 @@ namespace Fenneza.Xpress.TableSubsystem
                     }
                     else if (rows == 1)
                     {
-                        // Row 1 is not copied into the new array. Instead this inserts a null
-                        // header at position 1 once per column, so Rows grows by Columns.Count + 1
-                        // here, together with the insert below.
-                        Rows.Insert(1, null);
+                        // Row 1 moves down one row like the rows below it, leaving row 1 empty.
+                        nextHead = _table[rows, cols];
+                        nextHead.Position.Row = rows + 1;
+                        nextHead.Position.Column = cols;
+                        _t[rows + 1, cols] = nextHead;
                     }
                     else
                     {
@@ -314,16 +315,17 @@ namespace Fenneza.Xpress.TableSubsystem
             {
                 for (int cols = 0; cols <= Columns.Count ; cols++)
                 {
-                    if (rows == 0)
+                    if (cols == 0)
                     {
                         _t[rows, cols] = _table[rows, cols];
                     }
                     else if (rows == 1)
                     {
-                        // Inserts a null header at position 1 once per column whenever row 1 is
-                        // reached. As in insertFirstRow, the column header list grows by more than
-                        // one here.
-                        Columns.Insert(1, null);
+                        // Row 1 shifts one column to the right like the other rows.
+                        nextHead = _table[rows, cols];
+                        nextHead.Position.Row = rows;
+                        nextHead.Position.Column = cols + 1;
+                        _t[rows, cols + 1] = nextHead;
                     }
                     else
                     {
@@ -841,12 +843,12 @@ namespace Fenneza.Xpress.TableSubsystem
             if (!(nodeB is XmlAttribute))
             {
                 // Records where nodeA sat so nodeB can be put back in that place. If nodeB is
-                // nodeA's immediate previous sibling, the anchor moves one step further back,
-                // because nodeB itself is about to move.
+                // nodeA's immediate previous sibling, the anchor becomes nodeA, because nodeA
+                // takes nodeB's place.
                 XmlNode siblingB = nodeA.PreviousSibling;
                 if (siblingB == nodeB)
                 {
-                    siblingB = siblingB.PreviousSibling;
+                    siblingB = nodeA;
                 }
 
                 XmlNode parentA = nodeA.ParentNode;
