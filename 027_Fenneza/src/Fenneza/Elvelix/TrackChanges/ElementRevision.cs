@@ -671,7 +671,7 @@ namespace Fenneza.Xpress.TrackChanges
                 for (int i = num - 1; i >= 0; i--)
                 {
                     var rev = revisions[i];
-                    if (Type == RevisionType.Delete)
+                    if (Type == RevisionType.Delete && rev.Type == Word.WdRevisionType.wdRevisionDelete)
                         rev.Reject();
                     else
                         rev.Accept();
