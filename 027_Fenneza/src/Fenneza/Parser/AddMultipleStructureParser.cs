@@ -139,7 +139,7 @@ namespace Fenneza.Parser {
                     childList.Add(element);
             }
             foreach(InsertElement element in childList)
-                filteredList.Remove(element);
+                filteredList.RemoveAt(filteredList.FindIndex(delegate(InsertElement e) { return object.ReferenceEquals(e, element); }));
             return filteredList;
         }
 
