@@ -734,10 +734,11 @@ namespace Fenneza.Xpress
             }
             finally
             {
-                // The release also runs when no XML was loaded, and it reads CurrentXpressDoc, so
-                // it expects a current document to exist.
-                XmlDocumentFactory.Instance.ReleaseDocument(xmlDoc, instance.CurrentXpressDoc.FD, 
-                    Fenneza.Xpress.Interfaces.XmlResolvers.XmlAuthorOperationType.Transform);
+                // The release also runs when no XML was loaded. It reads CurrentXpressDoc, so it
+                // runs only when a current document exists.
+                if (instance.CurrentXpressDoc != null)
+                    XmlDocumentFactory.Instance.ReleaseDocument(xmlDoc, instance.CurrentXpressDoc.FD, 
+                        Fenneza.Xpress.Interfaces.XmlResolvers.XmlAuthorOperationType.Transform);
             }
         }
 
@@ -805,8 +806,8 @@ namespace Fenneza.Xpress
 
                 //Select the requested node in the opened document
                 xDoc = CurrentXpressDoc;
-                // Throws if there is no current document, because this part is outside any try.
-                XmlDocument ownerDoc = xDoc.DataManager.DocumentRoot.OwnerDocument;
+                // With no current document there is nothing to select.
+                XmlDocument ownerDoc = xDoc != null ? xDoc.DataManager.DocumentRoot.OwnerDocument : null;
                 if (ownerDoc != null)
                 {
                     XmlNode node = ownerDoc.SelectSingleNode(nodeSelectionXpath);
@@ -1456,8 +1457,8 @@ namespace Fenneza.Xpress
                     if (sr.BaseStream.Length > INITIAL_READ_BLOCK)
                     {
                         char[] cInitial = new char[INITIAL_READ_BLOCK];
-                        sr.ReadBlock(cInitial, 0, INITIAL_READ_BLOCK);
-                        sInitial = new string(cInitial);
+                        int charsRead = sr.ReadBlock(cInitial, 0, INITIAL_READ_BLOCK);
+                        sInitial = new string(cInitial, 0, charsRead);
                     }
 
                     if (sInitial != null)
