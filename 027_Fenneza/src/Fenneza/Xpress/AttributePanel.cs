@@ -151,9 +151,8 @@ using Fenneza.Xpress.GlobalData;
 
                         if (item.AttributeDef.ControlType == "VARIABLEREFERENCE") //name of control passed from xpindex.DTD
                         {
-                            // Only the last VARIABLEREFERENCE attribute is kept here, so with
-                            // several such attributes the key picker always writes into the last
-                            // one's control.
+                            // Each key button sets its own control as the key picker target when
+                            // clicked, so the chosen key goes into the field whose button was used.
                             referenceKeyControl = c;
                             Button button = new Button();
                             c.Parent.Controls.Add(button);
@@ -165,7 +164,7 @@ using Fenneza.Xpress.GlobalData;
                             button.Text = Resources.KeyStr + "...";
                             button.Anchor = AnchorStyles.Top | AnchorStyles.Right;
                             button.TabStop = false;
-                            button.MouseClick += new MouseEventHandler(ReferenceKeyBtnClick);
+                            button.MouseClick += delegate(object s, MouseEventArgs e) { referenceKeyControl = c; ReferenceKeyBtnClick(s, e); };
                             button.BringToFront();
                             button.Tag = c.Tag;                            
                             button.Enabled = !objProperty.IsReadOnly;
