@@ -139,13 +139,19 @@ namespace Fenneza.Xpress.AutoSave
         [NonSerialized]
         StatusHandler updateStatusBarHandler;
         [NonSerialized]
-        private readonly object _padlock = new object();
+        private object _padlock = new object();
 
         /// <summary>
         /// Parameterless constructor
         /// </summary>
         public AutoSaveDocument()
         {
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _padlock = new object();
         }
 
         /// <summary>
@@ -338,9 +344,9 @@ namespace Fenneza.Xpress.AutoSave
                     {
                         restorePathOrigional = originalPath;
                     }
-                    // OpenOrCreate means a missing file is created empty, so deserializing it
-                    // throws instead of returning null. The result is cached after the first read.
-                    using (FileStream fs = new FileStream(restorePathOrigional, FileMode.OpenOrCreate, FileAccess.Read))
+                    // A missing file makes the open throw; no empty file is created. The result
+                    // is cached after the first read.
+                    using (FileStream fs = new FileStream(restorePathOrigional, FileMode.Open, FileAccess.Read))
                     {
                         System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter =
                             new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
