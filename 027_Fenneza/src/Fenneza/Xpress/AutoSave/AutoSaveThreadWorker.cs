@@ -68,9 +68,9 @@ namespace Fenneza.Xpress.AutoSave
                             // CTL00001396
                             data.SerializableMetadataMappers = xDoc.MetadataMappers.CreateSerializableMapperCollection();
 
-                            // OpenOrCreate does not truncate, so a shorter payload leaves old
-                            // trailing bytes from an earlier, longer save in the file.
-                            using (FileStream st = new FileStream(tempFile, FileMode.OpenOrCreate, FileAccess.Write))
+                            // Create truncates an existing file, so no trailing bytes from an
+                            // earlier, longer save remain in the file.
+                            using (FileStream st = new FileStream(tempFile, FileMode.Create, FileAccess.Write))
                             {
                                 try
                                 {
