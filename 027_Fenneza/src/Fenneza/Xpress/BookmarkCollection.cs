@@ -281,6 +281,11 @@ namespace Fenneza.Xpress
                             // while fetching the prev bookmark it should return null if there is not bookmark list.
                             if (prevBookmarkInfo != null) prevBookmarkInfo.Next = bookmarkInfoList[i];
                             if (i < bookmarkInfoList.Count - 1) bookmarkInfoList[i].Next = bookmarkInfoList[i + 1];
+                            else
+                            {
+                                bookmarkInfoList[i].Next = nextBookmarkInfo;
+                                if (nextBookmarkInfo != null) nextBookmarkInfo.Prev = bookmarkInfoList[i];
+                            }
                         }
                         else
                         {
@@ -393,7 +398,7 @@ namespace Fenneza.Xpress
                                         //By using the range of the bookmark, we can see which prevKeyCode
                                         //we should use. This only needs to be done when anyAdd is true because
                                         //it means that there are already bookmarks in the list.
-                                        prevActualKeyCode = (bkBasedOnBkDetails.Start > bkBasedOnRange.Start) ?
+                                        prevActualKeyCode = (bkBasedOnRange == null || (bkBasedOnBkDetails != null && bkBasedOnBkDetails.Start > bkBasedOnRange.Start)) ?
                                                              bInfoWrapper.PrevKeyCode : prevKeyCode;
                                     }
                                     else
