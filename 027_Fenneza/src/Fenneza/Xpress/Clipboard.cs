@@ -72,13 +72,16 @@ namespace Fenneza.Xpress
         }
 
         /// <summary>
-        /// Closing only hides the form, because the singleton window must stay alive to remain in
+        /// A user close only hides the form, because the singleton window must stay alive to remain in
         /// the clipboard chain.
         /// </summary>
         private void Clipboard_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
-            Visible = false;
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Visible = false;
+            }
         }
 
         /// <summary>
