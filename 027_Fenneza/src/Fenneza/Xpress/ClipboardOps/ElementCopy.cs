@@ -169,7 +169,7 @@ namespace Fenneza.Xpress.ClipboardOps
                 {
                     if (!cutOperation)
                     {
-                        normalizedXml = XmlUtils.TransformFragment(xDoc.DocumentConfig.ElementCopyTransform, newXml, xDoc.FD);
+                        normalizedXml = XmlUtils.TransformFragment(xDoc.DocumentConfig.ElementCopyTransform, normalizedXml, xDoc.FD);
                     }
                 }
                 else if (xDoc.DocumentConfig.ElementCopyChainingTransforms.Count > 0)
