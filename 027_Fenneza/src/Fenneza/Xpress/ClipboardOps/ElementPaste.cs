@@ -184,7 +184,15 @@ namespace Fenneza.Xpress.ClipboardOps
                 PasteInProgress = true;
                 // The subclass inserts the node into the XML model first. From here on, parent is
                 // the node that was added, and it is what gets loaded and rendered.
-                parent = AddXomNode(displayName, parent, sibling, element, trackChangesEnabled);
+                try
+                {
+                    parent = AddXomNode(displayName, parent, sibling, element, trackChangesEnabled);
+                }
+                catch
+                {
+                    WordUtils.ResumeTrackRevisions(trackChangesEnabled, wordDocument);
+                    throw;
+                }
                 FragmentRendererDecorator fragRenderer = null;
                 try
                 {
