@@ -614,6 +614,10 @@ namespace Fenneza.Xpress.ClipboardOps
                         }
 
                         XmlNode xomNode = getMultipartXOM(computedCaptionParameter, childToBePasted, computedCaption, createUndo, invokeInsertComponentUIEvent, restoreClipboardContents, computedParentNode, previousComputedSibling, out lastActualCaptionName);
+                        if (xomNode == null)
+                        {
+                            break;
+                        }
                         // The next part is placed after the last visible node of this one; for an
                         // invisible root element this descends to its last child that has a
                         // visible descendant.
@@ -680,9 +684,9 @@ namespace Fenneza.Xpress.ClipboardOps
 
         private XmlNode GetNextVisibleNode(XmlNode xomNode, ElementDef edef)
         {
-            // Returns the node itself when its definition is visible; otherwise the last child
+            // Returns the node itself when its definition is visible or unknown; otherwise the last child
             // element with a visible descendant, or null if none.
-            if (edef.IsVisible)
+            if (edef == null || edef.IsVisible)
             {
                 return xomNode;
             }
