@@ -306,6 +306,7 @@ namespace Fenneza.Xpress.ClipboardOps
             }
             catch
             {
+                throw;
             }
             return parent;
         }
