@@ -96,7 +96,10 @@ namespace Fenneza.Xpress.ClipboardOps
                             xDoc.WordDocument.TrackRevisions = false;
                         }
 
-                        PasteContent(xDoc, etr, null, r, true, currentParaKeyCode);
+                        if (!PasteContent(xDoc, etr, null, r, true, currentParaKeyCode))
+                        {
+                            return false;
+                        }
 
                         // Only groups when more than one entry was added; for example, a cut plus
                         // a paste gives 2, so UndoMultiple(2) wraps them together.
@@ -232,9 +235,12 @@ namespace Fenneza.Xpress.ClipboardOps
                     CFRestorer.RestoreCFRuns();
 
                     // Now that data elements are inserted into DataManager, insert associated object data into xml
-                    foreach (var inlineObject in iObjs.InlineObjects)
+                    if (iObjs != null)
                     {
-                        recursiveInsertNotify(xDoc, inlineObject, true);
+                        foreach (var inlineObject in iObjs.InlineObjects)
+                        {
+                            recursiveInsertNotify(xDoc, inlineObject, true);
+                        }
                     }
                 }
 
@@ -268,8 +274,9 @@ namespace Fenneza.Xpress.ClipboardOps
 
                 return true;
             }
-            catch
+            catch (Exception ex)
             {
+                ErrorReporter.Report(ErrorLevel.Critical, MethodInfo.GetCurrentMethod(), ex, string.Empty);
                 return false;
             }
             finally
@@ -350,17 +357,20 @@ namespace Fenneza.Xpress.ClipboardOps
 
                 // By now all nested emphases have been processed (some done in render cycle above)
                 // Check to see if there was another cached content within this content
-                InlineObjectsCollection iocOuter = etr.InsertedContent.InsertedInlineObjects[etr.InsertedContent.InsertedInlineObjects.Count - 1];
+                InlineObjectsCollection iocOuter = etr.InsertedContent.InsertedInlineObjects != null && etr.InsertedContent.InsertedInlineObjects.Count > 0 ? etr.InsertedContent.InsertedInlineObjects[etr.InsertedContent.InsertedInlineObjects.Count - 1] : null;
 
-                foreach (EmphasisDetails ed in iocOuter.InlineObjects.OfType<EmphasisDetails>().Where(x => xDoc.EM.EmphInfoBookmarkMap.ContainsKey(x.BookmarkName)))
+                if (iocOuter != null)
                 {
-                    listInserted.Add(xDoc.EM.EmphInfoBookmarkMap[ed.BookmarkName]);
-                }
+                    foreach (EmphasisDetails ed in iocOuter.InlineObjects.OfType<EmphasisDetails>().Where(x => xDoc.EM.EmphInfoBookmarkMap.ContainsKey(x.BookmarkName)))
+                    {
+                        listInserted.Add(xDoc.EM.EmphInfoBookmarkMap[ed.BookmarkName]);
+                    }
 
-                // Now that data elements are inserted into DataManager, insert associated object data into xml
-                foreach (InlineObjectDetails inlineObject in iocOuter.InlineObjects)
-                {
-                    recursiveInsertNotify(xDoc, inlineObject, false);
+                    // Now that data elements are inserted into DataManager, insert associated object data into xml
+                    foreach (InlineObjectDetails inlineObject in iocOuter.InlineObjects)
+                    {
+                        recursiveInsertNotify(xDoc, inlineObject, false);
+                    }
                 }
 
                 // For xml-elements that are start with a rendered inline Picture, the bookmarkname starts at end
