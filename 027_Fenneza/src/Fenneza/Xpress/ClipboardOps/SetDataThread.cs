@@ -1,5 +1,6 @@
 namespace Fenneza.Xpress.ClipboardOps
 {
+    using System;
     using System.Threading;
     using System.Windows.Forms;
 
@@ -13,6 +14,7 @@ namespace Fenneza.Xpress.ClipboardOps
         private Thread thread;
         private int retry;
         private int retryDelay;
+        private Exception error;
 
         public SetDataThread()
         {
@@ -36,11 +38,22 @@ namespace Fenneza.Xpress.ClipboardOps
             this.dataObject = dataObject;
             thread.Start();
             thread.Join();
+            if (error != null)
+            {
+                throw error;
+            }
         }
 
         public void ThreadMain()
         {
-            Clipboard.SetDataObject(dataObject, true, retry, retryDelay);
+            try
+            {
+                Clipboard.SetDataObject(dataObject, true, retry, retryDelay);
+            }
+            catch (Exception ex)
+            {
+                error = ex;
+            }
         }
     }
 }
