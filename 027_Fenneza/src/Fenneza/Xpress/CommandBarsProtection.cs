@@ -63,8 +63,9 @@ namespace Fenneza.Xpress
             get
             {
                 // Returns a default value with zero protection and not visible when the name is
-                // unknown, because the null from Hashtable unboxes to the struct's default.
-                return (BarProtection)UserProtectionList[CmdBarName];
+                // unknown, because the Hashtable then yields null.
+                object entry = UserProtectionList[CmdBarName];
+                return entry == null ? new BarProtection() : (BarProtection)entry;
             }
         }
     }
