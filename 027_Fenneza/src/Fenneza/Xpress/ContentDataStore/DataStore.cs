@@ -1258,7 +1258,7 @@ namespace Fenneza.Xpress.ContentDataStore
                 mc.WidthDpi = imageMetric.WidthDpi;
 
                 co = mc;
-				fragment = createMediaDefElement(containerNode, containerDef, worksurface);
+				fragment = createMediaDefElement(containerNode, parentDef, worksurface);
 				if (fragment != null)
 				{
 				    WordUtils.SetHrefAttribute(fragment, parentDef.Attributes, localUrl);
