@@ -115,9 +115,9 @@ namespace Fenneza.Xpress.ContentObjects
         [SecurityPermission(SecurityAction.LinkDemand, Flags= SecurityPermissionFlag.SerializationFormatter)]
         public void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            // An empty string is written when no definition is set, so deserialization never reads
-            // a null defName. Keys must match the constructor above.
-            info.AddValue("defName", (this.Definition != null) ? this.Definition.Name : string.Empty);
+            // The stored defName is written when no definition is set, and an empty string when neither
+            // exists, so deserialization never reads a null defName. Keys must match the constructor above.
+            info.AddValue("defName", (this.Definition != null) ? this.Definition.Name : (this.defName ?? string.Empty));
             info.AddValue("IsInline", this.IsInline);
             info.AddValue("AddType", this.AddType);
             info.AddValue("ID", this.ID);
