@@ -434,7 +434,11 @@ namespace Fenneza.Xpress.ContentObjects.Media
                     int appendIndex = finalMediaName.LastIndexOf(".", StringComparison.Ordinal);
                     if (appendIndex > -1)
                     {
-                        finalMediaNameModified = finalMediaName.Substring(0, appendIndex) + DELIMITER + (count++).ToString(CultureInfo.InvariantCulture) + detailFrom.Extension;
+                        do
+                        {
+                            finalMediaNameModified = finalMediaName.Substring(0, appendIndex) + DELIMITER + (count++).ToString(CultureInfo.InvariantCulture) + detailFrom.Extension;
+                        }
+                        while (File.Exists(detailFrom.DirectoryName + "\\" + finalMediaNameModified));
                         nameChanged = true;
                     }
                 }
