@@ -144,8 +144,7 @@ namespace Fenneza.Xpress.ContentObjects.Media
 
         /// <summary>
         /// Reads back what serialize wrote. Size and index are read as strings and parsed
-        /// invariantly even though they were written as ints. localURL is written but never read
-        /// here, so a deserialized object keeps the default path.
+        /// invariantly even though they were written as ints. localURL is restored as written.
         /// </summary>
         protected MediaContent(SerializationInfo info, StreamingContext context)
             : base(info, context)
@@ -157,6 +156,7 @@ namespace Fenneza.Xpress.ContentObjects.Media
             this.url = info.GetString("url");
             this.isFileLocal = info.GetBoolean("isFileLocal");
             localURLDir = info.GetString("localURLDir");
+            this.localURL = info.GetString("localURL");
             this.imageWidth = int.Parse(info.GetString("imageWidth"), NumberStyles.Any, CultureInfo.InvariantCulture);
             this.imageHeight = int.Parse(info.GetString("imageHeight"), NumberStyles.Any, CultureInfo.InvariantCulture);
             this.imageWidthDpi = int.Parse(info.GetString("imageWidthDpi"), NumberStyles.Any, CultureInfo.InvariantCulture);
@@ -854,23 +854,26 @@ namespace Fenneza.Xpress.ContentObjects.Media
                         // WARNING: the fix is very powerful and might produce side-effects - possibly try/catch will be needed
                         // see method comments for the detail description.
                         WordUtils.AcceptMiscRevisions(xDoc, range);
-                        range.Start = iShape.Range.End;
+                        if (iShape != null)
+                        {
+                            range.Start = iShape.Range.End;
 
-                        bool isTC = false;
-                        if (xDoc.IsDocOpening == false)
-                        {
-                            isTC = WordUtils.SuspendTrackRevisions( xDoc.WordDocument );
-                        }
-
-                        try
-                        {
-                            range.Delete(ref missing, ref missing);
-                        }
-                        finally
-                        {
+                            bool isTC = false;
                             if (xDoc.IsDocOpening == false)
                             {
-                                WordUtils.ResumeTrackRevisions( isTC, xDoc.WordDocument );
+                                isTC = WordUtils.SuspendTrackRevisions( xDoc.WordDocument );
+                            }
+
+                            try
+                            {
+                                range.Delete(ref missing, ref missing);
+                            }
+                            finally
+                            {
+                                if (xDoc.IsDocOpening == false)
+                                {
+                                    WordUtils.ResumeTrackRevisions( isTC, xDoc.WordDocument );
+                                }
                             }
                         }
                         if (iShape != null)
