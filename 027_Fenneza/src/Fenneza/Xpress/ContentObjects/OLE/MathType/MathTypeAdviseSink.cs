@@ -124,7 +124,14 @@ namespace Fenneza.Xpress.ContentObjects.OLE.MathType
                 {
                     this.advise.GetData(ref _format, out medium);
                 }
-                return this.getData(medium);
+                byte[] underlyingData = this.getData(medium);
+                // A null pUnkForRelease means the receiver owns the memory and must free it;
+                // otherwise the provider frees it.
+                if (medium.pUnkForRelease == null)
+                {
+                    Marshal.FreeHGlobal(medium.unionmember);
+                }
+                return underlyingData;
             }
             return null;
         }
@@ -141,12 +148,6 @@ namespace Fenneza.Xpress.ContentObjects.OLE.MathType
                 underlyingData = new byte[NativeMethods.GlobalSize(hglobal).ToInt32()];
                 Marshal.Copy(source, underlyingData, 0, underlyingData.Length);
                 NativeMethods.GlobalUnlock(hglobal);
-                // A null pUnkForRelease means the receiver owns the memory and must free it;
-                // otherwise the provider frees it.
-                if (medium.pUnkForRelease == null)
-                {
-                    Marshal.FreeHGlobal(medium.unionmember);
-                }
             }
             return underlyingData;
         }
