@@ -340,7 +340,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE
                     s.Type == WdInlineShapeType.wdInlineShapeLinkedOLEObject ||
                     ContentPlaceholders.Contains(s.AlternativeText))
                 {
-                    oles.Add(s.AlternativeText, s);
+                    oles[s.AlternativeText] = s;
                 }
             }
             if (oles.Count == 0) return;
@@ -806,7 +806,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE
                         OLEContent ole = GetOLEObject(elementKeyCode, shape.AlternativeText);
                         // Content is exported into the node and initialized from the first child's
                         // text only when there is no local file and the node has no children yet.
-                        if (ole.LocalFile == null && node.FirstChild == null)
+                        if (ole.LocalFile == null && node != null && node.FirstChild == null)
                         {
                             ole.ExportContent(ole.Definition, elementKeyCode, node);
                             ole.initialize(node.FirstChild.InnerText, true);
