@@ -45,7 +45,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE
             string elementDefName = String.Empty;
             // ElementDefName is the name of the nearest ElementDef ancestor, and stays empty when
             // there is none.
-            System.Xml.XmlNode elementDefNodeParent = node.SelectSingleNode("./ancestor::*[local-name()='ElementDef']");
+            System.Xml.XmlNode elementDefNodeParent = node.SelectSingleNode("./ancestor::*[local-name()='ElementDef'][1]");
             if (elementDefNodeParent != null)
             {
                 elementDefName = elementDefNodeParent.Attributes["name"].Value;
