@@ -606,7 +606,7 @@ namespace Fenneza.Xpress.ContentObjects
               // Inside the deleted span, only the text between tags is removed, and tags are kept.
               // For example, "ab<b>cd</b>ef" becomes "<b></b>". Any emphasis wrapper survives with
               // empty content.
-              while (delCharEmphIndices.Start > index)
+              while (delCharEmphIndices.Start >= index)
               {
                 delText = delText.Remove(index, delCharEmphIndices.Start - index);
 
@@ -745,14 +745,13 @@ namespace Fenneza.Xpress.ContentObjects
         if (this.NumFragments > 0)
         {
           EmphasisMapper plainMapper1 = etr.getEmphasisMapper(0);
-          // Assumes this run's last fragment is emphasis. A shape in last place gives null, and
-          // Key is then read on null.
+          // A shape in last place gives null, and then no join is made.
           EmphasisMapper plainMapper2 = this.getEmphasisMapper(this.NumFragments - 1);
 
           int textLength = this.GetText().Length;
-          int lastIndex = plainMapper2.End;
+          int lastIndex = this.inlineObjectsTable.GetValue(this.NumFragments - 1).End;
 
-          if (plainMapper1 != null)
+          if (plainMapper1 != null && plainMapper2 != null)
           {
             int len = plainMapper1.GetLength();
 
@@ -1117,7 +1116,7 @@ namespace Fenneza.Xpress.ContentObjects
     private List<string> GetAllowedInlineList(int elementKeyCode, InlineDataItem idi)
     {
       // The list from idi is extended in place, so the caller's item grows. With a null idi,
-      // allowedList stays null and the Contains calls below throw if the element defines anything.
+      // allowedList stays null until the element defines something to add.
       List<string> allowedList = null;
 
       if (idi != null)
@@ -1152,6 +1151,7 @@ namespace Fenneza.Xpress.ContentObjects
         foreach (SchemaDefObject media in inlineMedia)
         {
           string key = media.Name;
+          allowedList = allowedList ?? new List<string>();
           if (!allowedList.Contains(key))
           {
             allowedList.Add(key);
@@ -1161,6 +1161,7 @@ namespace Fenneza.Xpress.ContentObjects
         foreach (SchemaDefObject ole in inlineOLE)
         {
           string key = ole.Name;
+          allowedList = allowedList ?? new List<string>();
           if (!allowedList.Contains(key))
           {
             allowedList.Add(key);
@@ -1172,6 +1173,7 @@ namespace Fenneza.Xpress.ContentObjects
           foreach (SchemaDefObject emph in inlineEmph)
           {
             string key = emph.Name;
+            allowedList = allowedList ?? new List<string>();
             if (!allowedList.Contains(key))
             {
               allowedList.Add(key);
@@ -1379,9 +1381,9 @@ namespace Fenneza.Xpress.ContentObjects
               Content = mapper.Content
             });
           InlineObjectDetails content = new InlineObjectDetails(mapper.Content, rootMapper.Attributes, mapper.Definition, rootMapper);
-          // Adjustments accumulate. Later fragments are shifted by the running total after each
-          // shape, not by this shape's delta alone.
-          inlineObjectAdjustment += this.getInlineElementAdjustment(range, content, tmp);
+          // Later fragments are shifted by this shape's delta alone, because earlier deltas were
+          // already applied to them.
+          inlineObjectAdjustment = this.getInlineElementAdjustment(range, content, tmp);
 
           if (inlineObjectAdjustment > 0)
           {
@@ -2629,7 +2631,7 @@ namespace Fenneza.Xpress.ContentObjects
         {
           // Delete revisions inside a comment range are rejected before the comment is rendered.
           // Afterwards they are re-rendered at their offsets.
-          for (int j = 1; j <= revisionCount; j++)
+          for (int j = revisionCount; j >= 1; j--)
           {
             Word.Revision curRevision = range.Revisions.Item(j);
 
