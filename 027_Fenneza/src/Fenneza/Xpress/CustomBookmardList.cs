@@ -19,11 +19,17 @@ namespace Fenneza.Xpress
         public new int IndexOf(BookmarkInfo bkInfo)
         {
             int  index = 0;
-            // The search is by start position, so the list must stay sorted and two bookmarks with
-            // the same start cannot be told apart.
+            // The search is by start position, so the list must stay sorted; when two bookmarks share
+            // the same start, the exact entry is looked up in the list.
             int start = bkInfo.Bookmark.Range.Start;
 
             index = bookmarkCollection.binSearch(start,0,this.Count-1);
+            if (index < 0 || index >= this.Count || !ReferenceEquals(this[index], bkInfo))
+            {
+                int exact = base.IndexOf(bkInfo);
+                if (exact >= 0)
+                    index = exact;
+            }
             return index;
         }
 
