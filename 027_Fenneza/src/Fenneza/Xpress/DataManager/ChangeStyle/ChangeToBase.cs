@@ -91,9 +91,9 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle
                 bool isWholeSelection = false;
                 foreach (XmlNode child in li.ChildNodes)
                 {
-                    // Only children of list type are counted; every one of them must be selected.
+                    // Only children of list item type are counted; every one of them must be selected.
                     // With none present, null is returned.
-                    if (listTypeNodes.Contains(child.LocalName))
+                    if (listItemTypeNodes.Contains(child.LocalName))
                     {
                         if (!topLevelNodes.Contains(child))
                         {
