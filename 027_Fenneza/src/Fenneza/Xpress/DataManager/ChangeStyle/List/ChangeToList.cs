@@ -300,7 +300,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.List
 					{
 						List<ReplaceEmphasisItem> replaceEmphasisItems = ceh.CopyEmphasis(item, convElement, cah, true);
 
-						creationMap.Add(new ReplaceMap(m.ReplaceNode, appended, m.ReplaceNodeDefinition, m.ReplaceNodeAttrs, replaceEmphasisItems));
+						creationMap.Add(new ReplaceMap(m.XomNode, appended, m.ReplaceNodeDefinition, m.ReplaceNodeAttrs, replaceEmphasisItems));
 					}
 				}
 				// The entry for the top node itself comes after its children's entries, so
