@@ -27,7 +27,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.List
 				XmlNode prevVisible = (firstItem != null) ? dm.GetPreviousVisibleNode(firstItem) : null;
 				XmlNode nextVisible = (lastItem != null) ? getNextVisibleNode(lastItem, xDoc) : null;
 				// Only lists in the same namespace as the target are merge candidates.
-				if (prevVisible != null && prevVisible.NamespaceURI == targetDef.Namespace)
+				if (prevVisible != null && targetDef != null && prevVisible.NamespaceURI == targetDef.Namespace)
 				{
 					//get the previous list and allow merging (if one was found).  otherwise
 					//just get the first list
@@ -41,7 +41,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.List
 						return new MergeWithNextList(prevList, dm);
 				}
 				//if the next visible node is a list then merge with it.
-				if (nextVisible != null && nextVisible.LocalName == targetDef.ElementName && nextVisible.NamespaceURI == targetDef.Namespace)
+				if (nextVisible != null && targetDef != null && nextVisible.LocalName == targetDef.ElementName && nextVisible.NamespaceURI == targetDef.Namespace)
 				{
 					return new MergeWithNextList(nextVisible, dm);
 				}
