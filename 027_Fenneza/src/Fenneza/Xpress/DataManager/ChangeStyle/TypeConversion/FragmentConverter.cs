@@ -70,7 +70,10 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.TypeConversion
 
           //This means that we didn't get a parent group element, so there is no longer a case to convert the children...
           if (grp == null)
+          {
+            canConvert = false;
             break;
+          }
 
           if (n is XmlElement)
           {
