@@ -160,7 +160,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.Undo
                 if (this.currentXomContainer != null && this.currentXomContainer.NodeInXom != null)
                 {
                     XmlNode currentXomParentNode = dm.DocumentRoot.SelectSingleNode(this.currentXomContainer.ParentXPath);
-                    if (formerXomContainer != null && formerXomContainer.NodeInXom == null)
+                    if (formerXomContainer == null || formerXomContainer.NodeInXom == null)
                     {
                         // When the NodeInXom was removed the cloned parent node with no node is stored, we need to get the current one.
                         XmlNode currentContainerNode = this.currentXomContainer.NodeFromXPath;
@@ -225,7 +225,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.Undo
                             detachedXomNodes.Add(xDoc.GetNodeFromXpath(currentXomTopLevelNodes[i].NodeInXomXPath));
 
                             // Top level nodes may have child-nodes that are not to be removed.  We are keeping track of removed nodes in the listbox items.
-                            foreach (XmlNode childNode in currentXomTopLevelNodes[i].NodeInXom.ChildNodes)
+                            foreach (XmlNode childNode in copyChildNodes(currentXomTopLevelNodes[i].NodeInXom))
                             {
                                 formerXomTopLevelNodes[i].NodeInXom.AppendChild(childNode);
                             }
@@ -356,7 +356,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.Undo
                         for (int i = 0; i < currentXomTopLevelNodes.Count; i++)
                         {
                             // Top level nodes may have child-nodes that are not to be removed.  We are keeping track of removed nodes in the listbox items.
-                            foreach (XmlNode childNode in currentXomTopLevelNodes[i].NodeInXom.ChildNodes)
+                            foreach (XmlNode childNode in copyChildNodes(currentXomTopLevelNodes[i].NodeInXom))
                             {
                                 formerXomTopLevelNodes[i].NodeInXom.AppendChild(childNode);
                             }
@@ -444,7 +444,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.Undo
                 // Top level nodes may have child-nodes that are not to be removed.  We are keeping track of removed nodes in the listbox items.
                 if (this.currentXomTopLevelNodes[i].NodeInXom != null)
                 {
-                    foreach (XmlNode childNode in currentXomTopLevelNodes[i].NodeInXom.ChildNodes)
+                    foreach (XmlNode childNode in copyChildNodes(currentXomTopLevelNodes[i].NodeInXom))
                     {
                         item.NodeInXom.AppendChild(childNode);
                     }
@@ -462,6 +462,16 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.Undo
                     tmp = insertItem(item.NodeInXom, tmp.ParentNode, tmp);
                 }
             }
+        }
+
+        private static List<XmlNode> copyChildNodes(XmlNode node)
+        {
+            List<XmlNode> children = new List<XmlNode>();
+            foreach (XmlNode child in node.ChildNodes)
+            {
+                children.Add(child);
+            }
+            return children;
         }
 
         /// <summary>
