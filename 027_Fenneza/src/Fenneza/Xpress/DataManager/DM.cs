@@ -2585,6 +2585,8 @@ namespace Fenneza.Xpress.DataManager
                     displayName = logicEngine.GetElementDisplayName(displayName);
                 }
                 if (parentNode == null) return false;
+                newNodeName = null;
+                newNodeElementDef = null;
                 getElementName(parentNode, displayName);
                 if (newNodeName == null)
                 {
@@ -3332,6 +3334,8 @@ namespace Fenneza.Xpress.DataManager
                 if (newNodeName == null) return;
 
                 if (replaceMethod == false && parent == null) return;
+
+                if (!newNodeElementDef.IsPara && !(newNodeElementDef.IsContainer && newNodeElementDef.RequiredChildren.Count == 0)) return;
 
                 // The element is taken out of numbering before the swap, while its old style is
                 // still known.
@@ -4438,15 +4442,26 @@ namespace Fenneza.Xpress.DataManager
                 Word.Range currentRange = GData.appObj.WrappedSelection.Range;
 
 
-                xpressDocument.InsertDelegate.BeginInsertTransaction();
+                try
+                {
+                    xpressDocument.InsertDelegate.BeginInsertTransaction();
+                    try
+                    {
+                        string nameToUse = captionName != null ? captionName : displayNameList[0];
+                        PasteElement(currentRange, (XmlElement)retNode, nameToUse, true, true, false, type);
+                    }
+                    finally
+                    {
+                        xpressDocument.InsertDelegate.EndInsertTransaction(currentRange);
+                    }
+                    currentRange.Select();
 
-                string nameToUse = captionName != null ? captionName : displayNameList[0];
-                PasteElement(currentRange, (XmlElement)retNode, nameToUse, true, true, false, type);
-                xpressDocument.InsertDelegate.EndInsertTransaction(currentRange);
-                currentRange.Select();
-
-                WordUtils.MoveSelectionToPrevNonEmpty(xpressDocument, false);
-                xpressDocument.SelectionChangedEvent.Process = true;
+                    WordUtils.MoveSelectionToPrevNonEmpty(xpressDocument, false);
+                }
+                finally
+                {
+                    xpressDocument.SelectionChangedEvent.Process = true;
+                }
                 xpressDocument.SelectionChangedEvent.SelectionChanged();
                 retVal = true;
             }
