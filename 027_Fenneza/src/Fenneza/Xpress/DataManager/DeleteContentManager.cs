@@ -2125,7 +2125,7 @@ namespace Fenneza.Xpress.DataManager
             if (elementDef.MinOccurs == 1 && elementDef.MaxOccurs == 1)
             {
                 if (check)
-                    return getDeleteRoot(node.ParentNode, parentElemDef, considerTheseNodesAsDeleted, specialDeleteRoots);
+                    return node;
             }
 
             // only delete when the node has no sibling of same kind of OR this node is not within a choice
