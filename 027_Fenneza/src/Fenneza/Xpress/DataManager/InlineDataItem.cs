@@ -395,7 +395,8 @@ namespace Fenneza.Xpress.DataManager
                         xDoc.DataManager.CurrentSectionOrientationDuringLoad = orientation;
                     }
                 }
-                Orientation = xDoc.DataManager.CurrentSectionOrientationDuringLoad;
+                Orientation = (!xDoc.DataManager.LoadInProgress && orientation != OrientationType.illegal)
+                    ? orientation : xDoc.DataManager.CurrentSectionOrientationDuringLoad;
 
                 isPara = edf.IsPara;
 
@@ -546,7 +547,7 @@ namespace Fenneza.Xpress.DataManager
             {
                 foreach (AttrItem item in attrCollection)
                 {
-                    if (item.AttributeDef.DataType.Equals("directionAttribute"))
+                    if (item.AttributeDef != null && item.AttributeDef.DataType.Equals("directionAttribute"))
                     {
                         directionAttr = item.AttrNode.Value;
                         break;
