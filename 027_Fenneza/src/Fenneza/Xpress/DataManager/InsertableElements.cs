@@ -135,7 +135,9 @@ namespace Fenneza.Xpress.DataManager
                 var ieMenuPrefix = ieToRemove.InsertableMenuItem.ParentDisplayNameFormat;
 
                 // Remove the current IE from the Dictionary of element's grouped by menu display/labels
-                _contextDisplayMap.Remove(labelToRemove);
+                InsertableElement mappedIE;
+                if (_contextDisplayMap.TryGetValue(labelToRemove, out mappedIE) && mappedIE == ieToRemove)
+                    _contextDisplayMap.Remove(labelToRemove);
 
                 // NOTE: Demarcators are only applied to element labels when they exist more than once in the
                 // same menu. If originalDisplayName == labelToRemove, there were never any such demarcators.
@@ -562,6 +564,7 @@ namespace Fenneza.Xpress.DataManager
         private static bool deleteInnerMenuItem(InsertableItem item, InsertableItem objToRemove)
         {
             InsertableItem toRemove = null;
+            InsertableItem owner = item;
 
             foreach (InsertableItem subitem in item.RequiredList)
             {
@@ -578,6 +581,7 @@ namespace Fenneza.Xpress.DataManager
                         if (subsubitem.Equals(objToRemove))
                         {
                             toRemove = subsubitem;
+                            owner = subitem;
                             found = true;
                             break;
                         }
@@ -592,8 +596,8 @@ namespace Fenneza.Xpress.DataManager
             if (toRemove != null)
             {
                 int count = toRemove.SubMenuCount;
-                item.RequiredList.Remove(toRemove);
-                item.SubMenuCount -= count;
+                owner.RequiredList.Remove(toRemove);
+                owner.SubMenuCount -= count;
                 return true;
             }
             return false;
