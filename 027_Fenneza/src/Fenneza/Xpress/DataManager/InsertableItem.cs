@@ -230,7 +230,7 @@ namespace Fenneza.Xpress.DataManager
                 }
                 else
                 {
-                    if (counter == (elemDef.RequiredChildren.Count - 1))
+                    if (counter == (eDef.RequiredChildren.Count - 1))
                         requiredChildren.Append(']');
 
                     counter++;
@@ -292,7 +292,10 @@ namespace Fenneza.Xpress.DataManager
                 int tempend = originalString.IndexOf(last, tempstart);
 
                 if (tempend == -1)
+                {
+                    start = tempstart;
                     break;
+                }
 
                 start = tempend + 1;
             }
