@@ -73,6 +73,7 @@ namespace Fenneza.Xpress.DataManager.ReplaceContent
         public bool ReplaceNode(List<XA.Core.DataManager.XOMStructureModifications.IndentNodeMapper> mapper, XA.Core.DataManager.XOMStructureModifications.NodePosition orphanNodeBeingRemoved)
         {
             bool result = false;
+            bool failed = false;
             
             //if selection is not in main text story range go back to main text
             XA.Core.GlobalData.WordSelection selection = GlobalData.GData.appObj.WrappedSelection;
@@ -117,6 +118,7 @@ namespace Fenneza.Xpress.DataManager.ReplaceContent
                     if (replaceElementDef == null) return result;
                     replaceElementName = replaceElementName != null ? replaceElementName : replaceElementDef.DisplayName;
 
+                    result = false;
                     if (replaceElementDef != null && this.replaceNodeValid(ref transformedBefor, replaceElementDef))
                     {
                         this.getVisibleNodes(node.XomNode, xomNodeDef, true, this.xomMap);
@@ -125,9 +127,9 @@ namespace Fenneza.Xpress.DataManager.ReplaceContent
                         result = csr.Replace(node.XomNode, node.OriginalExportNode, transformedBefor, replaceElementDef, true);
                     }
                     m.Clear();
-                    // Each processed node counts as success even when validation failed and
-                    // nothing was replaced.
-                    result = true;
+                    // A node that fails validation or replacement makes the batch report failure.
+                    failed = failed || !result;
+                    result = !failed;
                 }
             }
             catch (Exception ex)
@@ -287,8 +289,7 @@ namespace Fenneza.Xpress.DataManager.ReplaceContent
         }
 
         /// <summary>
-        /// Compares the two visible maps position by position; the first visible paragraph pair
-        /// that matches ends the check as a match, so later entries are not compared.
+        /// Compares the two visible maps position by position; every entry must match.
         /// </summary>
         private bool visibleContentMatch()
         {
@@ -303,7 +304,7 @@ namespace Fenneza.Xpress.DataManager.ReplaceContent
                 if (replaceElementDef != null && xomElementDef != null && xomNode != null && replaceNode != null)
                 {
                     if (xomElementDef.IsVisiblePara != replaceElementDef.IsVisiblePara) return false;
-                    if (xomElementDef.IsVisiblePara) return true;
+                    if (xomElementDef.IsVisiblePara) continue;
                 }
                 else return false;
             }
