@@ -119,6 +119,7 @@ namespace Fenneza.Xpress.Delegates
 
                     if (trackRevisions)
                     {
+                        if (di == null) return deleteRangeCache;
                         // fix for SOLBETEC1 301039: Once media is deleted, it can not be inserted again
                         if (di.IsMedia || di.IsLocalMedia || di.IsOle)
                         {
@@ -199,7 +200,7 @@ namespace Fenneza.Xpress.Delegates
                         return deleteRangeCache;
                     }
 
-                    if (di.IsTableCell) return deleteRangeCache;
+                    if (di != null && di.IsTableCell) return deleteRangeCache;
 
                     // only delete this range if we do not need to delete multiple
                     if (deleteRange)
