@@ -265,14 +265,19 @@ namespace Fenneza.Xpress.Delegates
 
             object oMissing = Missing.Value;
             object format = ad.Classic ? Word.WdSaveFormat.wdFormatDocument : Word.WdSaveFormat.wdFormatXMLDocument;
-            GData.appObj.ActiveDocument.SaveAs(ref save, ref format, ref oMissing,
-                ref oMissing, ref add, ref oMissing, ref oMissing,
-                ref oMissing, ref oMissing, ref oMissing, ref oMissing);
-
-            if (GetXpressDocument().IsDocOpening == false)
+            try
             {
-                ad.setAppEvents(true);
-                ad.setDocEvents(true);
+                GData.appObj.ActiveDocument.SaveAs(ref save, ref format, ref oMissing,
+                    ref oMissing, ref add, ref oMissing, ref oMissing,
+                    ref oMissing, ref oMissing, ref oMissing, ref oMissing);
+            }
+            finally
+            {
+                if (GetXpressDocument().IsDocOpening == false)
+                {
+                    ad.setAppEvents(true);
+                    ad.setDocEvents(true);
+                }
             }
         }
         #endregion Public Methods
