@@ -305,7 +305,7 @@ namespace Fenneza.Xpress.EI
         {
             get
             {
-                return xDoc.WordDocument.Saved == false ? Interfaces.SavedState.Unsaved : Interfaces.SavedState.Saved;
+                return GetXpressDocument().WordDocument.Saved == false ? Interfaces.SavedState.Unsaved : Interfaces.SavedState.Saved;
             }
         }
 
@@ -313,7 +313,7 @@ namespace Fenneza.Xpress.EI
         {
             get
             {
-                return xDoc.Undo.Undoing || xDoc.Undo.Redoing;
+                return GetXpressDocument().Undo.Undoing || GetXpressDocument().Undo.Redoing;
             }
         }
 
