@@ -830,13 +830,18 @@ namespace Fenneza.Xpress.EI
             // The handler collects every embedded Word object under each node that InsertNode
             // reports while inserting. It has to be attached before the call, because the list is
             // filled during it.
-            ExtensibilityInterface.GetInstance().InsertComponentExecuting += delegate(System.Xml.XmlNode insertedNode)
+            EmbeddedWordNodeCollector collector = new EmbeddedWordNodeCollector(this, newlyCreatedWordDocuments, xDoc);
+            ExtensibilityInterface.GetInstance().InsertComponentExecuting += collector.OnInsertComponentExecuting;
+            try
             {
-                CollectEmbeddedWordNodes(newlyCreatedWordDocuments, insertedNode, xDoc);
-            };
-            // The insert is run with preserveID false and showErrorMsg true, so the caller cannot
-            // choose these for this path.
-            InsertNode(visibleXomNode, fragmentNode, elementDisplayName, false, true);
+                // The insert is run with preserveID false and showErrorMsg true, so the caller cannot
+                // choose these for this path.
+                InsertNode(visibleXomNode, fragmentNode, elementDisplayName, false, true);
+            }
+            finally
+            {
+                ExtensibilityInterface.GetInstance().InsertComponentExecuting -= collector.OnInsertComponentExecuting;
+            }
 
             return newlyCreatedWordDocuments.ToArray();
         }
@@ -858,6 +863,28 @@ namespace Fenneza.Xpress.EI
             foreach (XmlElement childElement in node.ChildNodes.OfType<XmlElement>())
             {
                 CollectEmbeddedWordNodes(newlyCreatedWordDocuments, childElement, xDoc);
+            }
+        }
+
+        /// <summary>
+        /// Holds the state for one InsertWordDocumentNode call so its handler can be detached.
+        /// </summary>
+        private sealed class EmbeddedWordNodeCollector
+        {
+            private readonly ExtensibilityDelegates owner;
+            private readonly List<Interfaces.IEmbeddedDocumentObject> documents;
+            private readonly XpressDocument xDoc;
+
+            public EmbeddedWordNodeCollector(ExtensibilityDelegates owner, List<Interfaces.IEmbeddedDocumentObject> documents, XpressDocument xDoc)
+            {
+                this.owner = owner;
+                this.documents = documents;
+                this.xDoc = xDoc;
+            }
+
+            public void OnInsertComponentExecuting(System.Xml.XmlNode insertedNode)
+            {
+                owner.CollectEmbeddedWordNodes(documents, insertedNode, xDoc);
             }
         }
         #endregion InsertWordDocument
