@@ -85,9 +85,9 @@ namespace Fenneza.Xpress.Emphasis
                     emphasisManager.EmphInfoElementKeyCodeMap[eInfo] = elementKeyCode;
                 }
 
-                // This indexer has no fallback: when no key code was mapped, either now or
-                // earlier, the lookup throws before the event is raised.
-                emphasisManager.FireEmphasisChangedEvent(new EmphasisEventArgs(eInfo, emphasisManager.EmphInfoElementKeyCodeMap[eInfo], EmphasisEventArgs.Action.Added));
+                // When no key code was mapped, either now or earlier, -1 is reported.
+                Int32 mappedKeyCode = (emphasisManager.EmphInfoElementKeyCodeMap != null && emphasisManager.EmphInfoElementKeyCodeMap.ContainsKey(eInfo)) ? emphasisManager.EmphInfoElementKeyCodeMap[eInfo] : -1;
+                emphasisManager.FireEmphasisChangedEvent(new EmphasisEventArgs(eInfo, mappedKeyCode, EmphasisEventArgs.Action.Added));
 
             }
         }
