@@ -261,7 +261,8 @@ namespace Fenneza.Xpress.Emphasis
             this.EmphasisSubStyle = eInfo.SubStyleValue;
             this.EmphStyle = eInfo.EmphStyle;
             this.Attributes = GetXpressDocument().DataManager.GetAttrCollection(eInfo.Node);
-            this.DropWrapperEmphasis = eInfo.EmphasisDef.DropWrapperEmphasis;
+            this.DropWrapperEmphasis = (eInfo.EmphasisDef != null) ? eInfo.EmphasisDef.DropWrapperEmphasis :
+                                    GetXpressDocument().DataManager.SLMInstance.GetEmphasisDef(this.Name).DropWrapperEmphasis;
 
             this.Key = eInfo.BookmarkName;
 
@@ -505,7 +506,7 @@ namespace Fenneza.Xpress.Emphasis
         }
 
         /// <summary>
-        /// Removes from the revision list only. Returning immediately after Remove avoids modifying
+        /// Removes from both child lists. Returning immediately after Remove avoids modifying
         /// the collection during enumeration. The search continues into descendants until a match
         /// is found.
         /// </summary>
@@ -517,6 +518,7 @@ namespace Fenneza.Xpress.Emphasis
                 if (child == childObj)
                 {
                     inlineDescendantsWithRevisions.Remove(child);
+                    inlineDescendants.Remove(child);
                     return true;
                 }
                 found = child.DeleteDescendant(childObj) || found;
@@ -548,12 +550,11 @@ namespace Fenneza.Xpress.Emphasis
             }
             else
             {
-                foreach (EmphasisMapper k in this.inlineDescendants)
+                foreach (EmphasisMapper k in this.inlineDescendants.OfType<EmphasisMapper>())
                 {
                     temp = k.GetMapper(key);
                     if (temp != null)
                     {
-                        temp = k;
                         break;
                     }
                 }
