@@ -57,7 +57,7 @@ namespace Fenneza.Xpress.Emphasis
                 {
                     if (this.Mapper.Level < em.Mapper.Level)
                         return -1;
-                    else
+                    else if (this.Mapper.Level > em.Mapper.Level)
                         return 1;
                 }
                 // At the same end offset, the higher level closes first, so the inner element
@@ -66,7 +66,7 @@ namespace Fenneza.Xpress.Emphasis
                 {
                     if (this.Mapper.Level < em.Mapper.Level)
                         return 1;
-                    else
+                    else if (this.Mapper.Level > em.Mapper.Level)
                         return -1;
                 }
 
