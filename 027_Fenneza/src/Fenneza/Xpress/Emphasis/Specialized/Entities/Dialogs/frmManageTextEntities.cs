@@ -79,10 +79,11 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Entities.Dialogs
 				return;
 			}
 
-			// With nothing selected, New stays as it was last set while the item actions are
-			// disabled.
+			// With nothing selected, New follows the manager's add permission while the item
+			// actions are disabled.
 			if (lvwEntities.SelectedItems.Count == 0)
 			{
+				itemNew.Enabled = xDoc.TextEntityMgr.AllowAdd;
 				itemDelete.Enabled = false;
 				itemAttributes.Enabled = false;
 				itemEdit.Enabled = false;
@@ -209,7 +210,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Entities.Dialogs
 			// The new text is written into the row before commit, because commit reads name and
 			// content from the row's text.
 			e.Item.SubItems[e.SubItem].Text = e.DisplayText;
-			commit(lvwEntities.SelectedItems[0]);
+			commit(e.Item);
 		}
 
 		private void lvwEntities_BeforeLabelEdit(object sender, LabelEditEventArgs e)
