@@ -56,9 +56,9 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Entities
 
 		public void UpdateEntity( string newEntityValue, EmphasisManager emInstance )
 		{
-			// Nothing changes unless at least one reference exists, so an entity with no
-			// references keeps its old value.
-			if( references.Count > 0 && String.Compare( entityValue, newEntityValue, StringComparison.Ordinal ) != 0 )
+			// Nothing changes unless the new value differs from the old one; an entity with no
+			// references still stores the new value.
+			if( String.Compare( entityValue, newEntityValue, StringComparison.Ordinal ) != 0 )
 			{
 				// The stored value is set before the references are rewritten, so every rewrite
 				// sees the new value.
