@@ -296,6 +296,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Link
                     {
                         // Bookmarks exactly covering the selection are lost when selection.Text is
                         // replaced, so their names are saved and re-added over the new text range.
+                        string ownBookmarkName = bk.Name;
                         ArrayList bookmarkList = new ArrayList();
                         foreach (Word.Bookmark book in selection.Bookmarks)
                         {
@@ -309,7 +310,11 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Link
                         object range = wDoc.Range(ref start, ref end);
                         foreach (string book in bookmarkList)
                         {
-                            bk = wDoc.Bookmarks.Add(book, ref range);
+                            Word.Bookmark addedBookmark = wDoc.Bookmarks.Add(book, ref range);
+                            if (book == ownBookmarkName)
+                            {
+                                bk = addedBookmark;
+                            }
                         }
                         GlobalData.GData.appObj.ScreenRefresh();
                     }
