@@ -798,10 +798,14 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
                XmlAttribute xmlAttribute = this.noteEmphNode.Attributes[this.emphDef.CaptionAttribute.AttrName, this.emphDef.CaptionAttribute.Namespace];
               if (xmlAttribute == null)
                  xmlAttribute = this.noteEmphNode.Attributes[this.emphDef.CaptionAttribute.AttrName];
-              // The attribute created here is not assigned to xmlAttribute, so the value is
-              // written only when the attribute already existed.
+              // A missing attribute is created and attached to the node before the value is
+              // written.
               if (xmlAttribute == null)
-                  WordUtils.createCustomerSchemaAttribute(this.emphDef.CaptionAttribute.NamespacePrefix, this.emphDef.CaptionAttribute.AttrName, this.noteEmphNode.OwnerDocument, this.emphDef.CaptionAttribute.Namespace, null); 
+              {
+                  xmlAttribute = WordUtils.createCustomerSchemaAttribute(this.emphDef.CaptionAttribute.NamespacePrefix, this.emphDef.CaptionAttribute.AttrName, this.noteEmphNode.OwnerDocument, this.emphDef.CaptionAttribute.Namespace, null); 
+                  if (xmlAttribute != null)
+                     this.noteEmphNode.Attributes.Append(xmlAttribute);
+              }
               if (xmlAttribute != null)
               {
                  xmlAttribute.Value = newValue;
@@ -927,7 +931,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
         /// <summary>
         /// This copies the range through a temporary RTF document to normalize its formatting, then
         /// trims trailing paragraph marks. For example, "abc\r\r" ends as "abc". Text made only of
-        /// '\r' would run the index below zero.
+        /// '\r' ends empty.
         /// </summary>
         private Word.Range getIntermediateRtfFormattedRange(Word.Range originalRange, Word.Document rtfDocument)
         {
@@ -939,7 +943,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
                rtfDocument.Content.FormattedText = originalRange.FormattedText;
                Word.Range interRange = rtfDocument.Content.FormattedText;
 
-               while (interRange.Text[interRange.Text.Length - 1] == '\r')
+               while (!string.IsNullOrEmpty(interRange.Text) && interRange.Text[interRange.Text.Length - 1] == '\r')
                {
                   interRange.End--;
                }
