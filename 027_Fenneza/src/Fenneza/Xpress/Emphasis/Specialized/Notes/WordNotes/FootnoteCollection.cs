@@ -241,10 +241,10 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
             // try to create the new footnote
             try
             {
-                fn = this.GetFootnoteByReference(GData.appObj.WrappedSelection.Range);
-                if (fn != null)
+                Footnote existing = this.GetFootnoteByReference(GData.appObj.WrappedSelection.Range);
+                if (existing != null)
                 {
-                    return fn;
+                    return existing;
                 }
 
                 XpressDocument xDoc = this.GetXpressDocument();
