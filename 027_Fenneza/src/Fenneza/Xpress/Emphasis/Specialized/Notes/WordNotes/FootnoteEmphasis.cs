@@ -187,9 +187,9 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
                     else
                         result = base.RemoveWithoutWarnings();
 
-                    // The Word note is deleted only after the base removal, whichever result that
-                    // removal returned.
-                    foundFootnote.Delete();
+                    // The Word note is deleted only after the base removal succeeds.
+                    if (result)
+                        foundFootnote.Delete();
                 }
             }
             catch (Exception XpressEx)
