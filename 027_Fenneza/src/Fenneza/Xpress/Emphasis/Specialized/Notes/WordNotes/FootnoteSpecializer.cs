@@ -26,7 +26,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
 
         /// <summary>
         /// This returns an empty string when the range has no footnotes or the check throws, and
-        /// null when the range has any footnotes.
+        /// the first footnote's text when the range has any footnotes.
         /// </summary>
         public virtual string GetTextWithoutShapes(Word.Range range)
         {
@@ -35,7 +35,11 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
                 if (range.Footnotes.Count == 0)
                     return string.Empty;
 
-                return null;
+                string Text = range.Footnotes.Item(1).Range.Text;
+                if (Text == null)
+                    return " ";
+
+                return WordUtils.ChangeControlCharacters(Text, true);
             }
             catch (Exception)
             {
