@@ -694,7 +694,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes
                     firstEndnoteDefFormat = (firstEndnoteItem != null) ? firstEndnoteItem.NumberingFormat : null;
                     firstEndnoteStartAtStr = (firstEndnoteItem != null) ? firstEndnoteItem.StartAtString : null;
 
-                    var nextItem = getNextSeqEndnoteItem(_endnoteItemsDictionary.IndexOf(firstEndnoteItem.EmphasisBookmarkName) + 1);
+                    var nextItem = (firstEndnoteItem != null) ? getNextSeqEndnoteItem(_endnoteItemsDictionary.IndexOf(firstEndnoteItem.EmphasisBookmarkName) + 1) : null;
                     secondEndnoteFieldCodeText = (nextItem != null) ? nextItem.FieldCodeText : null;
                     secondEndnoteDefFormat = (nextItem != null) ? nextItem.NumberingFormat : null;
                     secondEndnoteStartAtStr = (nextItem != null) ? nextItem.StartAtString : null;
