@@ -264,8 +264,9 @@
             {
               // Restore the undo state and the selection
               xDoc.Undo.AllowAdd = oldValueForAllowAdd;
-              // While the document is opening or the paragraph key code is not positive, revision
-              // tracking is not restored and stays off.
+              xDoc.WordDocument.TrackRevisions = oldSelectionTrackRev;
+              // While the document is opening or the paragraph key code is not positive, the
+              // selection is not restored.
               if (!xDoc.IsDocOpening && ParaKeyCode > 0)
               {
                 int restoreSelStart = -1;
@@ -294,8 +295,6 @@
                   // the insert.
                   xDoc.CurrentKeyCode = xDoc.Bookmarks.getParaKeyCode(curSelection.Start); //by calling this (which will eventually read the current selection pos) we set CurrentKeyCode properly for CanMarkElementAsNotClosed
                 }
-
-                xDoc.WordDocument.TrackRevisions = oldSelectionTrackRev;
               }
             }
           }
@@ -712,12 +711,15 @@
             }
             if (attr == null)
             {
-              // The created attribute is not attached or assigned to attr, so in that case the
-              // caption is not set.
-              WordUtils.createCustomerSchemaAttribute
+              // The created attribute is assigned to attr and attached to the emphasis node.
+              attr = WordUtils.createCustomerSchemaAttribute
                 (emphDef.CaptionAttribute.NamespacePrefix, emphDef.CaptionAttribute.AttrName,
                  emphasisNode.OwnerDocument,
                  emphDef.CaptionAttribute.Namespace, null);
+              if (attr != null)
+              {
+                emphasisNode.Attributes.SetNamedItem(attr);
+              }
             }
             if (attr != null)
             {
