@@ -672,7 +672,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes
             bool added = false;
 
             if ((endnoteTypeEmphasisDef == null) || (endnoteTypeEmphasisDef.SpecializedType != EmphasisFactory.SpecializedType.XpressNotes) ||
-                this.emphasisEndnoteItemDictionary.ContainsKey(emphasisNode))
+                ((emphasisNode != null) && this.emphasisEndnoteItemDictionary.ContainsKey(emphasisNode)))
             {
                 return false;
             }
@@ -1028,9 +1028,8 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes
         {
             XpressDocument xDoc = GetXpressDocument();
 
-            // The guard flag is set only after these checks. Because it is reset at the end
-            // without a finally, an exception here would leave the flag set and block all later
-            // events.
+            // The guard flag is set only after these checks. It is reset in a finally block, so an
+            // exception cannot leave the flag set.
             if (this.withinEmphasisChangeEvent || (e == null) || (e.EmphInfo == null)
                 || !GData.appObj.get_IsObjectValid(e.EmphInfo.Emph_BK) 
                 || (e.ElementKeyCode <= 0) || xDoc.IsDocOpening)
@@ -1040,6 +1039,8 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes
 
             this.withinEmphasisChangeEvent = true;
 
+            try
+            {
             if (e.EmphasisAction == EmphasisEventArgs.Action.Added)
             {
                 // A new emphasis with no parent, inside an endnote item's key code, is nested into
@@ -1091,7 +1092,11 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes
                 }
             }
 
-            this.withinEmphasisChangeEvent = false;
+            }
+            finally
+            {
+                this.withinEmphasisChangeEvent = false;
+            }
         }
 
         /// <summary>
