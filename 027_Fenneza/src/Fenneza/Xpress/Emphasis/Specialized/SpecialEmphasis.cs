@@ -38,11 +38,11 @@ namespace Fenneza.Xpress.Emphasis.Specialized {
         }
 
         /// <summary>
-        /// The restoreCF argument is ignored; the base call always receives true.
+        /// The restoreCF argument is passed on to the base call.
         /// </summary>
         public override bool RemoveWithoutWarnings(bool restoreCF = true) {
             return specializer != null && specializer.RemoveWithoutWarnings() ||
-                base.RemoveWithoutWarnings(true);
+                base.RemoveWithoutWarnings(restoreCF);
         }
 
         public virtual void SetSpecializer(IEmphasisSpecializer specializer) {
