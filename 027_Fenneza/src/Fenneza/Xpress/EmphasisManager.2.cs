@@ -1210,7 +1210,7 @@ namespace Fenneza.Xpress
 
                             // Record the emphDetails for the case where we have children 
                             // inlines which require recursion
-                            emphDetailsList.Add(emphDetails);
+                            if (eInfo != null) emphDetailsList.Add(emphDetails);
                         }
                     }
                     catch (Exception e)
@@ -2870,7 +2870,7 @@ namespace Fenneza.Xpress
                             XmlElement newCharNode = XA.Core.Formatting.FormatUtils.
                                 BuildCharacterFormattingNode(xDoc, elementDef, fontAttr, parentEmphasis);
 
-                            if (newCharNode != null)
+                            if (newCharNode != null && !inlineMap.ContainsKey(startIndex))
                             {
                                 inlineMap.Add(startIndex, newCharNode);
                                 specialBookmarkList.Add(startIndex);
