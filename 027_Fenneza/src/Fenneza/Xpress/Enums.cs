@@ -676,7 +676,7 @@ namespace Fenneza.Xpress
                     [In] Xpress.ContentObjects.OLE.MathType.OLEAPI.IOleClientSite pActiveSite,
                     int lindex,
                     IntPtr hwndParent,
-                    [In] System.Drawing.Rectangle lprcPosRect);
+                    [In] ref System.Drawing.Rectangle lprcPosRect);
 
                 [PreserveSig]
                 int EnumVerbs(out Xpress.ContentObjects.OLE.MathType.OLEAPI.IEnumOLEVERB e);
