@@ -300,6 +300,7 @@ namespace Fenneza.Xpress.Events
 	    private void ReplaceText(Word.Range word, string text, bool registerUndo, out UndoSpellChange textChange)
 	    {
 	        textChange = null;
+	        Word.Bookmark bkMark = null;
 	        try
 	        {
 	            WordSelection oSel = GData.appObj.WrappedSelection;
@@ -314,7 +315,7 @@ namespace Fenneza.Xpress.Events
 	            }
                 textChange = new UndoSpellChange(word.StoryType);
                 textChange.Text = word.Text;
-	             Word.Bookmark bkMark = null;
+	             bkMark = null;
 	            // Only the first bookmark whose name contains "Emphasis" is widened by one
 	            // character while the text is replaced. It is shrunk back afterwards, so the
 	            // bookmark still covers the new text.
@@ -322,10 +323,10 @@ namespace Fenneza.Xpress.Events
 	            {
 	                if (obj.Name.IndexOf("Emphasis", StringComparison.Ordinal) > -1)
 	                {
+	                    // This widening must be undone below, also in the catch block if a later
+	                    // step throws.
+	                    obj.End = obj.End + 1;
 	                    bkMark = obj;
-	                    // This widening must be undone below. If SetText throws, the catch block
-	                    // skips the shrink and the bookmark stays one character longer.
-	                    bkMark.End = bkMark.End + 1;
 	                    break;
 	                }
 	            }
@@ -341,12 +342,25 @@ namespace Fenneza.Xpress.Events
 	            if (bkMark != null)
 	            {
 	                bkMark.End = bkMark.End - 1;
+	                bkMark = null;
 	            }
 	            oSel.Start = oSel.End;
 	        }
 	        catch (Exception ex)
 	        {
 	            ErrorReporter.Report(MethodBase.GetCurrentMethod(), ex);
+	            textChange = null;
+	            if (bkMark != null)
+	            {
+	                try
+	                {
+	                    bkMark.End = bkMark.End - 1;
+	                }
+	                catch (Exception restoreEx)
+	                {
+	                    ErrorReporter.Report(MethodBase.GetCurrentMethod(), restoreEx);
+	                }
+	            }
 	        }
 	    }
 
@@ -476,6 +490,8 @@ namespace Fenneza.Xpress.Events
 
                 UndoSpellChange textChange;
                 ReplaceText(missSpelledWord, replaceBy, false, out textChange);
+                if (textChange == null)
+                    return;
                 GData.appObj.AutoCorrect.Entries.Add(original, replaceBy);
                 UndoAutoCorrect undoAutoCorrect = new UndoAutoCorrect(textChange);
                 xDoc.Undo.Add(undoAutoCorrect);
