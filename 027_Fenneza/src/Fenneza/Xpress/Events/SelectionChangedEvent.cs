@@ -698,9 +698,9 @@ namespace Fenneza.Xpress.Events
                                 // used only when Address is empty.
                                 string txt = ( hyperlink.Address != string.Empty ) ? hyperlink.Address : hyperlink.TextToDisplay;
                                 hyperlink.Range.Text = string.Empty;
-                                // A bookmark is added only when the selection has none; its name
-                                // is then the empty string.
-                                if ( oSelection.Bookmarks.Count == 0 )
+                                // A bookmark is added only when the selection has none and a
+                                // non-empty name is available.
+                                if ( oSelection.Bookmarks.Count == 0 && !string.IsNullOrEmpty( strBookmarkName ) )
                                 {
                                     object odef = Type.Missing;
                                     oSelection.Bookmarks.Add( strBookmarkName, ref odef );
