@@ -79,11 +79,16 @@ namespace Fenneza.Xpress.Events
                         GData.appObj.ScreenUpdating = false;
                     }
 
-                    HasRevisions = (sel.Range.Revisions.Count>0);
-
-                    if (screenUpdating)
+                    try
                     {
-                        GData.appObj.ScreenUpdating = true;
+                        HasRevisions = (sel.Range.Revisions.Count>0);
+                    }
+                    finally
+                    {
+                        if (screenUpdating)
+                        {
+                            GData.appObj.ScreenUpdating = true;
+                        }
                     }
                 }
                 else
