@@ -460,7 +460,8 @@ namespace Fenneza.Xpress.FindReplace
                 }
 
                 //check to see if current selection is a match, if so, perform replacement
-                if (currentRangeMatchesFindPhrase(oldRange, currentSo, false))
+                Word.Range matchRange = oldRange.Duplicate;
+                if (currentRangeMatchesFindPhrase(matchRange, currentSo, true) && matchRange.End == oldRange.End)
                 {
                     string selectedMsg = string.Empty;
                     SelectedType searchResType = validToBeReplaced(oldRange, ref selectedMsg) ? SelectedType.ValidToReplace : SelectedType.InvalidToReplace;
@@ -604,6 +605,7 @@ namespace Fenneza.Xpress.FindReplace
                     }
 
                     bool fullPass = false;
+                    bool undoAllAdded = false;
 
                     while (true)
                     {
@@ -686,8 +688,9 @@ namespace Fenneza.Xpress.FindReplace
 
                         //eAllCommentsAndFootnotesInAllStoryRanges
                         int previousCount = xDoc.Undo.Count;
-                        if (currentSo.SearchScope == SearchRange.All)
+                        if (initialSearchRange == SearchRange.All)
                         {
+                            currentSo.SearchScope = SearchRange.All;
                             foreach (Word.Range currentStoryRange in xDoc.WordDocument.StoryRanges)
                             {
                                 if (WordUtils.WordStoryType(currentStoryRange, null) != Word.WdStoryType.wdMainTextStory)
@@ -708,7 +711,11 @@ namespace Fenneza.Xpress.FindReplace
 
                         if (undoAll != null && undoAll.Count > 0)
                         {
-                            xDoc.Undo.Add(undoAll);
+                            if (!undoAllAdded)
+                            {
+                                xDoc.Undo.Add(undoAll);
+                                undoAllAdded = true;
+                            }
                             // After grouping, the count shown is the number of undo entries in the
                             // group.
                             replaceCount = undoAll.Count;
@@ -943,13 +950,13 @@ namespace Fenneza.Xpress.FindReplace
         }
 
         /// <summary>
-        /// A range is usable only if it is not null and its Start and End are ordered for the
-        /// direction. Up expects Start &gt;= End.
+        /// A range is usable only if it is not null and its Start is not after its End, in every
+        /// direction.
         /// </summary>
         protected bool rangeSanityCheck(Word.Range rangeToCheck, SearchRange searchRange)
         {
             if (rangeToCheck != null)
-                return (searchRange != SearchRange.Up) ? (rangeToCheck.Start <= rangeToCheck.End) : (rangeToCheck.Start >= rangeToCheck.End);
+                return (rangeToCheck.Start <= rangeToCheck.End);
             return false;
         }
 
@@ -1267,7 +1274,7 @@ namespace Fenneza.Xpress.FindReplace
                         // Word's replace is switched off; the replacement happens below, after the
                         // undo report.
                         Replace = Word.WdReplace.wdReplaceNone;
-                        if (currentRangeMatchesFindPhrase(range, so, false))
+                        if (currentRangeMatchesFindPhrase(range, so, replaceType != Word.WdReplace.wdReplaceNone))
                         {
                             // In find mode, the current match is skipped by collapsing past it. In
                             // replace mode, the current match itself is the one to replace.
@@ -1344,7 +1351,7 @@ namespace Fenneza.Xpress.FindReplace
                 else if (rangeStoryType == Word.WdStoryType.wdCommentsStory)
                 {
                     Replace = Word.WdReplace.wdReplaceNone;
-                    if (currentRangeMatchesFindPhrase(range, so, false))
+                    if (currentRangeMatchesFindPhrase(range, so, replaceType != Word.WdReplace.wdReplaceNone))
                     {
                         if (replaceType == Word.WdReplace.wdReplaceNone)
                         {
