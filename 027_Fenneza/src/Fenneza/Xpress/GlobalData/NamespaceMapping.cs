@@ -230,6 +230,11 @@ namespace Fenneza.Xpress.GlobalData
           }
           if (!slmInstances.ContainsKey(key))
           {
+              string mappedRoot;
+              if (rootElementSerializeNameMap.TryGetValue(key, out mappedRoot) && slmInstances.ContainsKey(mappedRoot))
+              {
+                  return slmInstances[mappedRoot];
+              }
               return slmInstances[Root];
           }
           return slmInstances[key];
