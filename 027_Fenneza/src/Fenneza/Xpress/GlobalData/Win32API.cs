@@ -83,8 +83,14 @@ namespace Fenneza.Xpress.GlobalData {
         /// <summary>
         /// Obtains the process ID from the specified window.
         /// </summary>
-        [DllImport("user32.dll")]
-        public static extern Int64 GetWindowThreadProcessId(IntPtr hwnd, ref Int64 processId);
+        public static Int64 GetWindowThreadProcessId(IntPtr hwnd, ref Int64 processId) {
+            uint pid;
+            uint threadId = NativeGetWindowThreadProcessId(hwnd, out pid);
+            processId = pid;
+            return threadId;
+        }
+        [DllImport("user32.dll", EntryPoint = "GetWindowThreadProcessId")]
+        private static extern uint NativeGetWindowThreadProcessId(IntPtr hwnd, out uint processId);
         [DllImport("user32.dll")]
         public static extern bool DestroyWindow(IntPtr hwnd);
         // Retrieves the windows class name of the "real" class of a window - such as for a RichEdit control.
