@@ -107,7 +107,11 @@ namespace Fenneza.Xpress.GlobalData
                 }
             }
             catch (Exception)
-            { }
+            {
+                Locked = false;
+                activeDocument = null;
+                activeWindow = null;
+            }
             return LockOperationResult.Failure;
         }
         /// <summary>
