@@ -1130,7 +1130,7 @@ namespace Fenneza.Xpress.GlobalData
         {
             try
             {
-                System.Type from = typeof(Microsoft.Office.Interop.Word.Options);
+                System.Type from = this.options.GetType();
                 // The invariant culture is passed so the call binds the same way whatever the
                 // user's locale is.
                 from.InvokeMember(name, System.Reflection.BindingFlags.SetProperty | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, this.options, new object[] { value }, CultureInfo.InvariantCulture);
@@ -1151,7 +1151,7 @@ namespace Fenneza.Xpress.GlobalData
         {
             try
             {
-                System.Type from = typeof(Microsoft.Office.Interop.Word.Options);
+                System.Type from = this.options.GetType();
                 return from.InvokeMember(name, System.Reflection.BindingFlags.GetProperty | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, this.options, null, CultureInfo.InvariantCulture);
             }
             catch
