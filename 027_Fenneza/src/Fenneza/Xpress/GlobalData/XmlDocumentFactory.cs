@@ -362,10 +362,12 @@ namespace Fenneza.Xpress.GlobalData
                 {
                     int docTypeEnd = -1;
                     int lenToBeAdded = 1;
-                    // If an ENTITY declaration appears anywhere after the DOCTYPE, the doctype is
-                    // taken to end at "]>" (two characters). Otherwise it ends at the first ">"
-                    // (one character).
-                    if (xml.IndexOf("<!ENTITY", docTypeStart + "<!DOCTYPE".Length, StringComparison.Ordinal) > -1)
+                    // If the DOCTYPE opens an internal subset ("[" before the first ">"), the
+                    // doctype is taken to end at "]>" (two characters). Otherwise it ends at the
+                    // first ">" (one character).
+                    int firstClose = xml.IndexOf(">", docTypeStart + "<!DOCTYPE".Length, StringComparison.Ordinal);
+                    int subsetStart = xml.IndexOf("[", docTypeStart + "<!DOCTYPE".Length, StringComparison.Ordinal);
+                    if (subsetStart > -1 && (firstClose == -1 || subsetStart < firstClose))
                     {
                         docTypeEnd = xml.IndexOf("]>", docTypeStart + "<!DOCTYPE".Length, StringComparison.Ordinal);
                         lenToBeAdded = 2;
