@@ -627,9 +627,9 @@ namespace Fenneza.Xpress
             {
                 if (f.Type == Word.WdFieldType.wdFieldDocVariable)
                 {
-                    // Fields are keyed by raw code text. Two DOCVARIABLE fields with identical
-                    // code text in one inserted range would make Add throw.
-                    dictx.Add(f.Code.Text, f);
+                    // Fields are keyed by raw code text. When two DOCVARIABLE fields share the
+                    // same code text in one inserted range, the later one is kept.
+                    dictx[f.Code.Text] = f;
                 }
             }
             // Content without DOCVARIABLE fields carries no markers, so nothing needs mapping.
