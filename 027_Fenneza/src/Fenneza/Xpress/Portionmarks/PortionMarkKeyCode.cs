@@ -371,7 +371,7 @@ namespace Fenneza.Xpress.Portionmarks
                                 iaManager.UpdateOnNextShow.ClearUninitialized();
                             }
                         }
-                        else
+                        else if (fld != null)
                         {
                             fld.Code.Font.Hidden = 1;
                         }
