@@ -47,12 +47,13 @@ namespace Fenneza.Xpress.Remoting
 
         public void OpenDocumentWebDav(string tempFile, string url)
         {
-            // The file opens through the generic message first, so the location is set on whatever
-            // document is current once the handler returns.
+            // The file opens through the generic message first, so the location is set on the
+            // document that became current while the handler ran.
+            XpressDocument previous = XpressDocument.Current;
             MessageReceived(this, ExternalMessageType.Generic, string.Empty, tempFile);
 
             XpressDocument doc = XpressDocument.Current;
-            if (doc != null)
+            if (doc != null && doc != previous)
             {
                 doc.WebDavLocation = url;
             }
