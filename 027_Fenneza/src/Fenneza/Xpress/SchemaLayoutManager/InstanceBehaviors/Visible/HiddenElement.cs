@@ -340,7 +340,10 @@ namespace Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible
             base.Replace(newNode, newColl);
             // The data item's attributes are kept the same as the replaced collection, so ShowItem
             // inserts the current attributes.
-            dataItem.Attributes = newColl;
+            if (dataItem != null)
+            {
+                dataItem.Attributes = newColl;
+            }
         }
         #endregion Replace
 
