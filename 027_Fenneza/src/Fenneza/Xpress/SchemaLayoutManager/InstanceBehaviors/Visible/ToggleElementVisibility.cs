@@ -450,9 +450,10 @@ namespace Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible
                         
                         // Check to see if there is a valid parent node object.
                         XmlNode parentNode = siblingNode.ParentNode;
-                        // Only one level is climbed here; if the parent has no next sibling,
-                        // currentNode becomes null and the search ends without checking higher
-                        // ancestors.
+                        // Climbs until an ancestor with a next sibling is found; if none has one,
+                        // currentNode stays null and the search ends.
+                        while (parentNode != null && parentNode.NextSibling == null)
+                            parentNode = parentNode.ParentNode;
                         if (parentNode != null)
                         {
                             // Set currentNode to the next sibling of the parent.
@@ -827,9 +828,9 @@ namespace Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible
                                     // Continue drilling node if we have a valid element node for the object definitions.
                                     if (isManagedElement(elt))
                                     {
-                                        // getLastHiddenDescendant returns stopNode when nothing
-                                        // hidden is found, so any stopNode result also ends this
-                                        // search.
+                                        // getLastHiddenDescendant returns null when neither a
+                                        // hidden node nor stopNode is found, so the search goes
+                                        // on to earlier children.
                                         foundComplicatedCase = getLastHiddenDescendant(elt, stopNode);
 
                                         if (foundComplicatedCase != null)
@@ -904,9 +905,8 @@ namespace Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible
                             // Get a possible last hidden descendant of the parent (XmlElement XML node that is located within the parent).
                             XmlNode foundComplicatedCase = getLastHiddenDescendant(elt, stopNode);
 
-                            // Because the fallback below returns stopNode, a non-null result is
-                            // stopNode unless stopNode is null, and the loop stops at the last
-                            // child that is searched.
+                            // A non-null result is a hidden node or stopNode, which ends the
+                            // search.
                             if (foundComplicatedCase != null)
                             {
                                 // Return this XmlElement XmlNode object.
@@ -918,7 +918,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible
             }
 
             // The default return (for this case).
-            return stopNode;
+            return null;
         }
 
         /// <summary>
