@@ -74,5 +74,21 @@ namespace PowerpointEngine.Tests
             Assert.Equal("Unable to generate PowerPoint presentation.", e.Message);
             Assert.NotNull(e.InnerException);
         }
+
+        #region issue 68: an empty bullet keeps the shape
+        [Fact]
+        public void CreatePresentation_EmptyBulletKeepsTheOtherBullets()
+        {
+            string xml = Xppt("<xppt:Slide index='1' type='Bulleted List'><xppt:Shape index='1'><xppt:TextRun>Agenda</xppt:TextRun></xppt:Shape>" +
+                              "<xppt:Shape index='2'><xppt:BulletItem><xppt:TextRun>One</xppt:TextRun></xppt:BulletItem>" +
+                              "<xppt:BulletItem><xppt:TextRun></xppt:TextRun></xppt:BulletItem>" +
+                              "<xppt:BulletItem><xppt:TextRun>Two</xppt:TextRun></xppt:BulletItem></xppt:Shape></xppt:Slide>");
+
+            XmlDocument saved = new XmlDocument();
+            saved.LoadXml(Encoding.UTF8.GetString(new Presentation(folder).CreatePresentation(xml)));
+
+            Assert.Equal("One\nTwo", saved.SelectNodes("/Presentation/Slide/Shape")[1].InnerText);
+        }
+        #endregion
     }
 }
