@@ -138,5 +138,26 @@ namespace TransformEngine.Tests
             Assert.False(validator.Validate((Stream)null, doc("<topic xmlns='" + ns + ":other'/>")));
             Assert.Equal("Schema stream cannot be null.", validator.ValidationErrors.Single().ErrorMessage);
         }
+
+        #region issue 68: content kept through lists and content controls
+        [Fact]
+        public void ListStartingBelowTheTopLevelKeepsTheShallowerItem()
+        {
+            string sc20 = Sc20(P("deeper", Num(1, 1)) + P("top", Num(1, 0))).ToString();
+            IExportTransform simple = ExportFactory.CreateSmartContentToSimpleContentTransform(SchemaValidationType.NoValidation,
+                new Handlers { ImageHandler = new FileIOHandler(SampleDocx.NewFolder()) }, null);
+
+            Assert.Contains("top", XElement.Parse(simple.Transform(sc20, new Log())).Value);
+        }
+
+        [Fact]
+        public void MetaControlWithoutTitleKeepsItsText()
+        {
+            XElement sc = Sc20("<w:sdt><w:sdtPr><w:tag w:val='m1'/></w:sdtPr><w:sdtContent>" + P("kept") + "</w:sdtContent></w:sdt>",
+                new ContentInformation(null, new List<string> { "m1" }));
+
+            Assert.Equal("kept", sc.Descendants(Q.tag).Single().Value);
+        }
+        #endregion
     }
 }
