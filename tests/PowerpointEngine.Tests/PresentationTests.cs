@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Xml;
 using Fenneza.XpressPPT;
@@ -75,7 +76,7 @@ namespace PowerpointEngine.Tests
             Assert.NotNull(e.InnerException);
         }
 
-        #region issue 68: an empty bullet keeps the shape
+        #region issue 68: an empty bullet keeps the shape, a picture file stays
         [Fact]
         public void CreatePresentation_EmptyBulletKeepsTheOtherBullets()
         {
@@ -88,6 +89,25 @@ namespace PowerpointEngine.Tests
             saved.LoadXml(Encoding.UTF8.GetString(new Presentation(folder).CreatePresentation(xml)));
 
             Assert.Equal("One\nTwo", saved.SelectNodes("/Presentation/Slide/Shape")[1].InnerText);
+        }
+
+        [Fact]
+        public void CreatePresentation_LeavesThePictureFileInPlace()
+        {
+            string picture = folder + "logo.png";
+            File.WriteAllBytes(picture, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNk+M9QDwADhgGAWjR9awAAAABJRU5ErkJggg=="));
+
+            Render(Xppt("<xppt:Slide index='1' type='Title, Image, and Text'><xppt:Shape index='2'><xppt:Image>" + picture + "</xppt:Image></xppt:Shape></xppt:Slide>"));
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+
+            Assert.True(File.Exists(picture));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void Render(string xml)
+        {
+            new Presentation(folder).CreatePresentation(xml);
         }
         #endregion
     }
