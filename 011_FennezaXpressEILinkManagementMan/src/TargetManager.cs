@@ -471,6 +471,8 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager
 		internal void Close()
 		{
 			this.xom = null;
+			this.ops.ComponentInserted -= this.ComponentInserted;
+			this.ops.SelectionChanged -= this.SelectionChanged;
 			this.ops = null;
 
 			this.targets.Clear();
