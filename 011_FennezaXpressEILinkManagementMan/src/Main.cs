@@ -219,6 +219,7 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager
 
 		public void Close()
 		{
+			config.Operations.ComponentDeleted -= new ComponentEvent(ComponentDeleted);
 			referenceManager.Close();
 			targetManager.Close();
 		}
