@@ -18,7 +18,7 @@ namespace Fenneza.UI.Controls
 			this.InitializeComponent();
 		}
 
-		protected virtual void OnPaint(PaintEventArgs e)
+		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
 		}
