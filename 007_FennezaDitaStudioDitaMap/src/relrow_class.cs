@@ -2001,8 +2001,8 @@ namespace Fenneza.DitaStudio.Dita.Map
 		// Min/max occurence constants for relcell
 		public static int GetrelcellMinCount()
 		{
-			// relcell is the only required member, with exactly one as the minimum and the
-			// maximum. Add and Insert do not enforce either bound, so the DOM can end up with zero
+			// relcell is the only required member, with one as the minimum and no maximum. Add
+			// and Insert do not enforce either bound, so the DOM can end up with zero
 			// or several cells, and the enumerator then yields however many are present.
 			return 1;
 		}
@@ -2017,14 +2017,14 @@ namespace Fenneza.DitaStudio.Dita.Map
 
 		public static int GetrelcellMaxCount()
 		{
-			return 1;
+			return Int32.MaxValue;
 		}
 
 		public static int relcellMaxCount
 		{
 			get
 			{
-				return 1;
+				return Int32.MaxValue;
 			}
 		}
 
