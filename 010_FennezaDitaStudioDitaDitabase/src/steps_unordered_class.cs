@@ -2574,7 +2574,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase {
 
 		// get minimum number of occurrences (static method)
 		public static int GetstepMinCount() {
-			// The schema requires at least one step, and the declared maximum is also 1. Neither
+			// The schema requires at least one step, and the declared maximum is unbounded. Neither
 			// limit is enforced here; Add and Insert accept more and Remove can leave none.
 			return 1;
 		}
@@ -2588,13 +2588,13 @@ namespace Fenneza.DitaStudio.Dita.Ditabase {
 
 		// get maximum number of occurrences (static method)
 		public static int GetstepMaxCount() {
-			return 1;
+			return System.Int32.MaxValue;
 		}
 
 		// get maximum number of occurrences (static property)
 		public static int stepMaxCount {
 			get {
-				return 1;
+				return System.Int32.MaxValue;
 			}
 		}
 
