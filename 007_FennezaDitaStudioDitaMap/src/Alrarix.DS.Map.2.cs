@@ -169,7 +169,7 @@ public class resourceid_class : Altova.Xml.Node
         if (curNode == null) 
             throw new Altova.Xml.XmlException("Out of range");
         
-    	return new SchemaString(((curNode.Value)));
+    	return new SchemaString(((GetDomNodeValue(curNode))));
     }
     
     /// <summary>
@@ -304,7 +304,7 @@ public class resourceid_class : Altova.Xml.Node
         if (curNode == null) 
             throw new Altova.Xml.XmlException("Out of range");
         
-    	return new SchemaString(((curNode.Value)));
+    	return new SchemaString(((GetDomNodeValue(curNode))));
     }
     
     /// <summary>
@@ -430,7 +430,7 @@ public class resourceid_class : Altova.Xml.Node
         if (curNode == null) 
             throw new Altova.Xml.XmlException("Out of range");
         
-    	return new SchemaString(((curNode.Value)));
+    	return new SchemaString(((GetDomNodeValue(curNode))));
     }
     
     public SchemaString Getxtrc()
@@ -553,7 +553,7 @@ public class resourceid_class : Altova.Xml.Node
         if (curNode == null) 
             throw new Altova.Xml.XmlException("Out of range");
         
-    	return new SchemaString(((curNode.Value)));
+    	return new SchemaString(((GetDomNodeValue(curNode))));
     }
     
     public SchemaString Getxtrf()
@@ -676,7 +676,7 @@ public class resourceid_class : Altova.Xml.Node
         if (curNode == null) 
             throw new Altova.Xml.XmlException("Out of range");
         
-    	return new SchemaString(((curNode.Value)));
+    	return new SchemaString(((GetDomNodeValue(curNode))));
     }
     
     /// <summary>
