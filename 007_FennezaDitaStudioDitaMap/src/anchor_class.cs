@@ -150,7 +150,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new SchemaString(curNode.Value);
+			return new SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -363,7 +363,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new SchemaString(curNode.Value);
+			return new SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		public SchemaString Getxtrc()
@@ -551,7 +551,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new SchemaString(curNode.Value);
+			return new SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		public SchemaString Getxtrf()
@@ -743,7 +743,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 		{
 			if (curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new SchemaString(curNode.Value);
+			return new SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		public SchemaString Getclass2()
