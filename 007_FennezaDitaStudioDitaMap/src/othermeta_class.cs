@@ -1375,7 +1375,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -1546,7 +1546,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new yesno_att_class(curNode.Value);
+			return new yesno_att_class(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -1713,7 +1713,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -1879,7 +1879,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -2045,7 +2045,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -2212,7 +2212,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -2378,7 +2378,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -2546,7 +2546,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new importance_atts_class(curNode.Value);
+			return new importance_atts_class(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -2714,7 +2714,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new status_atts_class(curNode.Value);
+			return new status_atts_class(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -2880,7 +2880,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -3046,7 +3046,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -3215,7 +3215,7 @@ namespace Fenneza.DitaStudio.Dita.Map
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
