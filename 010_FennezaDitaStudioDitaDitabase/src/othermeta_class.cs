@@ -1205,9 +1205,8 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			// Unlike GetnameAt, this reads curNode.Value directly instead of going through
-			// GetDomNodeValue.
-			return new Altova.Types.SchemaString(curNode.Value);
+			// Like GetnameAt, this reads the value through GetDomNodeValue.
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -1379,7 +1378,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -1550,7 +1549,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new yesno_att_class(curNode.Value);
+			return new yesno_att_class(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -1717,7 +1716,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -1883,7 +1882,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -2049,7 +2048,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -2216,7 +2215,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -2382,7 +2381,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -2550,7 +2549,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new importance_atts_class(curNode.Value);
+			return new importance_atts_class(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -2718,7 +2717,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new status_atts_class(curNode.Value);
+			return new status_atts_class(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -2884,7 +2883,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -3050,7 +3049,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
@@ -3219,7 +3218,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if ( curNode == null )
 				throw new Altova.Xml.XmlException( "Out of range" );
 		
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 		
 		/// <summary>
