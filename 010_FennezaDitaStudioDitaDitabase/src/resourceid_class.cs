@@ -170,7 +170,7 @@ public class resourceid_class : Altova.Xml.Node
         if (curNode == null) 
             throw new Altova.Xml.XmlException("Out of range");
         
-    	return new SchemaString(((curNode.Value)));
+    	return new SchemaString(((GetDomNodeValue(curNode))));
     }
     
     /// <summary>
@@ -305,7 +305,7 @@ public class resourceid_class : Altova.Xml.Node
         if (curNode == null) 
             throw new Altova.Xml.XmlException("Out of range");
         
-    	return new SchemaString(((curNode.Value)));
+    	return new SchemaString(((GetDomNodeValue(curNode))));
     }
     
     /// <summary>
@@ -431,7 +431,7 @@ public class resourceid_class : Altova.Xml.Node
         if (curNode == null) 
             throw new Altova.Xml.XmlException("Out of range");
         
-    	return new SchemaString(((curNode.Value)));
+    	return new SchemaString(((GetDomNodeValue(curNode))));
     }
     
     public SchemaString Getxtrc()
@@ -554,7 +554,7 @@ public class resourceid_class : Altova.Xml.Node
         if (curNode == null) 
             throw new Altova.Xml.XmlException("Out of range");
         
-    	return new SchemaString(((curNode.Value)));
+    	return new SchemaString(((GetDomNodeValue(curNode))));
     }
     
     public SchemaString Getxtrf()
@@ -677,7 +677,7 @@ public class resourceid_class : Altova.Xml.Node
         if (curNode == null) 
             throw new Altova.Xml.XmlException("Out of range");
         
-    	return new SchemaString(((curNode.Value)));
+    	return new SchemaString(((GetDomNodeValue(curNode))));
     }
     
     /// <summary>
