@@ -64,7 +64,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// each read.
 			if(curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 
 
@@ -244,7 +244,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// passing it here throws Out of range.
 			if(curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 
 
@@ -400,7 +400,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 		{
 			if(curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 
 
@@ -554,7 +554,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// A null cursor ends an audience walk. Reading it here throws Out of range.
 			if(curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 
 
@@ -706,7 +706,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if(curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
 			// Called with a null cursor, this throws Out of range, so test the cursor first.
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 
 
@@ -858,7 +858,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 				throw new Altova.Xml.XmlException("Out of range");
 			// A null cursor throws Out of range. Stop the rev walk when the advance call returns
 			// null.
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 
 
@@ -1016,7 +1016,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 				throw new Altova.Xml.XmlException("Out of range");
 			// Builds the value from the cursor node's text. A null cursor is rejected with Out of
 			// range before this line.
-			return new importance_atts_class(curNode.Value);
+			return new importance_atts_class(GetDomNodeValue(curNode));
 		}
 
 
@@ -1179,7 +1179,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 				throw new Altova.Xml.XmlException("Out of range");
 			// Builds a status_atts_class from the cursor node. A null cursor throws Out of range
 			// first.
-			return new status_atts_class(curNode.Value);
+			return new status_atts_class(GetDomNodeValue(curNode));
 		}
 
 
@@ -1339,7 +1339,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 				throw new Altova.Xml.XmlException("Out of range");
 			// Builds a yesno_att_class from the cursor node. A null cursor throws Out of range
 			// first.
-			return new yesno_att_class(curNode.Value);
+			return new yesno_att_class(GetDomNodeValue(curNode));
 		}
 
 
@@ -1504,7 +1504,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			// advance call returns null, before calling this.
 			if(curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
-			return new Fenneza.DitaStudio.Dita.Ditabase.xml.langType(curNode.Value);
+			return new Fenneza.DitaStudio.Dita.Ditabase.xml.langType(GetDomNodeValue(curNode));
 		}
 
 
@@ -1665,7 +1665,7 @@ namespace Fenneza.DitaStudio.Dita.Ditabase
 			if(curNode == null)
 				throw new Altova.Xml.XmlException("Out of range");
 			// A null cursor throws Out of range. Stop the xtrc walk at null.
-			return new Altova.Types.SchemaString(curNode.Value);
+			return new Altova.Types.SchemaString(GetDomNodeValue(curNode));
 		}
 
 
