@@ -112,5 +112,17 @@ namespace Dita.Tests
 				if (c is XmlElement) names.Add(c.LocalName);
 			return names.ToArray();
 		}
+
+		#region issue 68: a map's topicgroup in schema order
+		[Fact]
+		public void ATopicgroupAddedToAMapGoesBeforeItsReltable()
+		{
+			var doc = new XmlDocument();
+			doc.LoadXml("<map><topicref href=\"a.dita\"/><reltable/></map>");
+			var map = new map_class(doc);
+			map.Addtopicgroup(map.Newtopicgroup());
+			Assert.Equal(new[] { "topicref", "topicgroup", "reltable" }, ChildNames(doc.DocumentElement));
+		}
+		#endregion
 	}
 }
