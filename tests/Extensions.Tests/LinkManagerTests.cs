@@ -121,5 +121,22 @@ namespace Extensions.Tests
             Assert.False(figures.Visible);
             Assert.Equal("Tables", tables.Title);
         }
+
+        #region issue 68: a closed manager leaves the document's events
+        [Fact]
+        public void ADeletionAfterCloseReachesNoManager()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<doc><sec id='s1'>Intro</sec><p><xref ref='s1'>old</xref></p></doc>");
+            Ops ops = new Ops();
+            ops.ComponentDeleted += data => { };
+            Cfg section = new Cfg { Name = new Name { Xml = "sec", Friendly = "Section", Display = "Sections" }, Type = ComponentType.Element, Link = "id", Xpath = XPathExpression.Compile("//sec") };
+            Cfg xref = new Cfg { Name = new Name { Xml = "xref", Friendly = "Cross reference" }, Type = ComponentType.Emphasis, Link = "ref" };
+            Main main = new Main(new Cfg { Xom = doc, Operations = ops, Reference = xref, Targets = new ReadOnlyCollection<ITargetConfiguration>(new ITargetConfiguration[] { section }) });
+
+            main.Close();
+            ops.Delete(doc.SelectSingleNode("//xref"));
+        }
+        #endregion
     }
 }
