@@ -59,5 +59,24 @@ namespace Extensions2.Tests
 				Assert.True(second.Top < first.Top);
 			}
 		}
+
+		#region issue 68: AfterCollapse reaches its handlers
+		[Fact]
+		public void Collapsing_a_node_raises_AfterCollapse()
+		{
+			using (TreeViewEx tree = new TreeViewEx())
+			{
+				TreeNode a = tree.Nodes.Add("a");
+				a.Nodes.Add("a1");
+				tree.Nodes.Add("b");
+				a.Expand();
+				TreeNode collapsed = null;
+				tree.AfterCollapse += (s, e) => collapsed = e.Node;
+
+				a.Collapse();
+				Assert.Same(a, collapsed);
+			}
+		}
+		#endregion
 	}
 }
