@@ -35,12 +35,11 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap.UI
                 currentNode.Attributes[DitaMapSettings.Instance.Format].Value == DitaMapSettings.Instance.TopicRefFormat)
             {
                 isValid = true;
-                // Assumes every topic reference carries the ID attribute; a missing one throws
-                // here.
-                string currentNodeID = currentNode.Attributes[DitaMapSettings.Instance.IDStr].Value;
+                // A topic reference or listed item without an ID matches no other by ID.
+                string currentNodeID = currentNode.Attributes[DitaMapSettings.Instance.IDStr] != null ? currentNode.Attributes[DitaMapSettings.Instance.IDStr].Value : null;
                 foreach (ListViewItem item in topicGroupItems.Items)
                 {
-                    if (((NodeData)item.Tag).Node.Attributes[DitaMapSettings.Instance.IDStr].Value == currentNodeID)
+                    if (currentNodeID != null && ((NodeData)item.Tag).Node.Attributes[DitaMapSettings.Instance.IDStr] != null && ((NodeData)item.Tag).Node.Attributes[DitaMapSettings.Instance.IDStr].Value == currentNodeID)
                     {
 						errMsg = string.Format(Resources.DITAMAP_1004, Resources.DITAMAP_1001);
                         isValid = false;
@@ -48,7 +47,7 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap.UI
                     }
                 }
 
-                if (isValid)
+                if (isValid && currentNodeID != null)
                 {
                     string type = DitaMapSettings.Instance.CollectionType;
                     // Matches any element whose collection-type attribute, in any namespace,
@@ -61,15 +60,16 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap.UI
                     {
                         // Skips the sequence being edited; its own members were already checked
                         // against the list view.
-                        if (node1.Attributes[DitaMapSettings.Instance.IDStr].Value != topicGroupNode.Attributes[DitaMapSettings.Instance.IDStr].Value)
+                        if ((node1 != topicGroupNode) && ((node1.Attributes[DitaMapSettings.Instance.IDStr] == null) || (topicGroupNode.Attributes[DitaMapSettings.Instance.IDStr] == null) || (node1.Attributes[DitaMapSettings.Instance.IDStr].Value != topicGroupNode.Attributes[DitaMapSettings.Instance.IDStr].Value)))
                         {
                             // Only direct children are checked. The break leaves this inner loop
                             // only, and later sequences are still scanned, but isValid stays
                             // false.
                             foreach (XmlNode node2 in node1)
                             {
-                                if ((node2.Attributes[DitaMapSettings.Instance.Format] != null) &&
+                                if ((node2.Attributes != null) && (node2.Attributes[DitaMapSettings.Instance.Format] != null) &&
                                     (node2.Attributes[DitaMapSettings.Instance.Format].Value == DitaMapSettings.Instance.TopicRefFormat) &&
+                                    (node2.Attributes[DitaMapSettings.Instance.IDStr] != null) &&
                                     (node2.Attributes[DitaMapSettings.Instance.IDStr].Value == currentNodeID))
                                 {
 									errMsg = string.Format(Resources.DITAMAP_1005, Resources.DITAMAP_1001);
