@@ -230,8 +230,7 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap.UI
         {
             if ((parent != null) && (child != null))
             {
-                // Only the first child is tested for being text here.
-                if (child.NodeType != XmlNodeType.Text)
+                if (child.NodeType == XmlNodeType.Element)
                 {
                     if (CanInsertNode(child))
                     {
