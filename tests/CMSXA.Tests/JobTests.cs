@@ -228,5 +228,21 @@ namespace CMSXA.Tests
             }
             return document;
         }
+
+        #region issue 68: a publication written over a longer old output
+        [Fact]
+        public void PublishReplacesALongerOldOutput()
+        {
+            var main = Host.WriteFile("x-" + Guid.NewGuid() + ".xml", "<topic><title>Main</title></topic>");
+            var fresh = Path.Combine(Path.GetDirectoryName(main), "fresh.zip");
+            var output = Path.Combine(Path.GetDirectoryName(main), "out.zip");
+            File.WriteAllBytes(output, new byte[100000]);
+
+            PublishingService.GetInstance().Publish(main, main, fresh, "web", null);
+            PublishingService.GetInstance().Publish(main, main, output, "web", null);
+
+            Assert.Equal(new FileInfo(fresh).Length, new FileInfo(output).Length);
+        }
+        #endregion
     }
 }
