@@ -104,5 +104,14 @@ namespace CMSXA.Tests
             Assert.Equal(1, version.minorVersion);
             Assert.Equal(0, "fileNet://other/42?x=1".GetAssetId());
         }
+
+        #region issue 68: a login with '&' or '=' stays one query parameter
+        [Fact]
+        public void RestSuffixEscapesTheLogin()
+        {
+            var settings = new PublishingSettings { UserName = "u v", Password = "p&q=1" };
+            Assert.Equal("&loginname=u%20v&loginpassword=p%26q%3D1", settings.GetRestServiceSuffix());
+        }
+        #endregion
     }
 }
