@@ -229,5 +229,13 @@ namespace CMS.Tests
             Assert.Equal(document.DocumentElement.OuterXml, result.OuterXml);
             Assert.Equal(result.OuterXml, new Alrarix.PS.XA.XSLTProcessor.XSLTProcessor().ApplyTransform(document.DocumentElement).OuterXml);
         }
+
+        #region issue 68: a low-res download of a document without a Word rendition
+        [Fact]
+        public void LowResDownloadWithoutRenditionGivesNoPath()
+        {
+            Assert.Null(Cms.ContentManager.DownloadFile(Cms.UrnOf("OS1/Docs", "intro.xml"), true));
+        }
+        #endregion
     }
 }
