@@ -146,6 +146,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
 
     public virtual void ChangeDocument(Wrapper doc)
     {
+      this.doc = doc;
       node = doc.WrappedNode;
       properties.Clear();
       init(null);
