@@ -47,7 +47,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
                 // levels are kept; the see, see-also and sort-as markers are not produced here.
                 var first = node.Node.DomNode;
                 var doc = first.OwnerDocument;
-                first.RemoveAll();
+                while (first.HasChildNodes) first.RemoveChild(first.FirstChild);
                 var items = value.Split(delim);
                 foreach (var item in items)
                 {
