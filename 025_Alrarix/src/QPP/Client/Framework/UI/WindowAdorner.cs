@@ -171,7 +171,7 @@ namespace Alrarix.QPP.Client.Framework.UI
                     {
                         IntPtr activechild = Win32API.getActiveWindow();
                         StringBuilder lpClass = new StringBuilder(100);
-                        Win32API.getClassName(hwnd, lpClass, lpClass.Capacity);
+                        Win32API.getClassName(activechild, lpClass, lpClass.Capacity);
                         string useFulSubstring = lpClass.ToString();
 
                         if (useFulSubstring.Contains("#32770"))
@@ -221,7 +221,7 @@ namespace Alrarix.QPP.Client.Framework.UI
                     {
                         IntPtr activechild = Win32API.getActiveWindow();
                         StringBuilder lpClass = new StringBuilder(100);
-                        Win32API.getClassName(hwnd, lpClass, lpClass.Capacity);
+                        Win32API.getClassName(activechild, lpClass, lpClass.Capacity);
                         string useFulSubstring = lpClass.ToString();
 
                         if (useFulSubstring.Contains("#32770"))
@@ -311,7 +311,7 @@ namespace Alrarix.QPP.Client.Framework.UI
                         mPaletteConstructed = true;
                         IntPtr activechild = Win32API.getActiveWindow();
                         StringBuilder lpClass = new StringBuilder(100);
-                        Win32API.getClassName(hwnd, lpClass, lpClass.Capacity);
+                        Win32API.getClassName(activechild, lpClass, lpClass.Capacity);
                         string useFulSubstring = lpClass.ToString();
                         Console.WriteLine("ClassName = " + useFulSubstring);
                         bool modal = false;
@@ -356,7 +356,7 @@ namespace Alrarix.QPP.Client.Framework.UI
                         IntPtr activechild = Win32API.getActiveWindow();
                         bool modal = false;
                         StringBuilder lpClass = new StringBuilder(100);
-                        Win32API.getClassName(hwnd, lpClass, lpClass.Capacity);
+                        Win32API.getClassName(activechild, lpClass, lpClass.Capacity);
                         string useFulSubstring = lpClass.ToString();
 
                         if (useFulSubstring.Contains("#32770"))
@@ -408,7 +408,7 @@ namespace Alrarix.QPP.Client.Framework.UI
                         IntPtr activechild = Win32API.getActiveWindow();
                         bool modal = false;
                         StringBuilder lpClass = new StringBuilder(100);
-                        Win32API.getClassName(hwnd, lpClass, lpClass.Capacity);
+                        Win32API.getClassName(activechild, lpClass, lpClass.Capacity);
                         string useFulSubstring = lpClass.ToString();
 
                         if (useFulSubstring.Contains("#32770"))
@@ -446,7 +446,7 @@ namespace Alrarix.QPP.Client.Framework.UI
                     {
                         IntPtr activechild = Win32API.getActiveWindow();
                         StringBuilder lpClass = new StringBuilder(100);
-                        Win32API.getClassName(hwnd, lpClass, lpClass.Capacity);
+                        Win32API.getClassName(activechild, lpClass, lpClass.Capacity);
                         string useFulSubstring = lpClass.ToString();
                         if (useFulSubstring.Contains("#32770"))
                         {
