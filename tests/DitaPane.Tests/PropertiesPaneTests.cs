@@ -141,5 +141,49 @@ namespace DitaPane.Tests
 			Assert.Equal("guide", xml.SelectSingleNode("/map/topicmeta/keywords/keyword").InnerText);
 			Assert.Equal(TriState.False, wrapper.TOC);
 		}
+
+		#region issue 68: the pane's edits reach the host, and metadata items are written in place
+
+		[Fact]
+		public void PaneEditsReachTheHost()
+		{
+			XmlDocument xml = Load(Topic);
+			var host = new TopicHost(xml.DocumentElement);
+			var pane = new TaskPane(host, new string[0]);
+
+			Find<TextBox>(pane, "Brand").Text = "Acme Corp";
+
+			Assert.NotEmpty(host.Changes);
+		}
+
+		[Fact]
+		public void IndexTermLevelsNestAndKeepTheTermsAttributes()
+		{
+			XmlDocument xml = Load(Topic.Replace("<keyword>setup</keyword>",
+				"<keyword>setup</keyword><indexterm audience='admins'>setup</indexterm><indexterm audience='users'>install</indexterm>"));
+			var topic = new Document(new TopicHost(xml.DocumentElement));
+
+			topic.GetIndexTerms()[0].Value = "setup/linux";
+			topic.GetIndexTerms()[1].Property["IndexTerm"].Value = "install/linux";
+
+			XmlNodeList terms = xml.SelectNodes("/topic/prolog/metadata/keywords/indexterm");
+			Assert.Equal("admins", ((XmlElement)terms[0]).GetAttribute("audience"));
+			Assert.Equal("linux", terms[0].SelectSingleNode("indexterm").InnerText);
+			Assert.Equal("users", ((XmlElement)terms[1]).GetAttribute("audience"));
+			Assert.Equal("linux", terms[1].SelectSingleNode("indexterm").InnerText);
+		}
+
+		[Fact]
+		public void MapAuthorTypeIsWritten()
+		{
+			XmlDocument xml = Load(Map);
+			var wrapper = new Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers.Map(new MapHost(xml.DocumentElement));
+
+			((Author)new Author(wrapper).Create()).Type = AuthorType.Contributor;
+
+			Assert.Equal("contributor", ((XmlElement)xml.SelectNodes("/map/topicmeta/author")[1]).GetAttribute("type"));
+		}
+
+		#endregion
 	}
 }
