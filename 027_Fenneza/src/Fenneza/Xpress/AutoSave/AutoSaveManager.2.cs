@@ -228,8 +228,8 @@ namespace Fenneza.Xpress.AutoSave
 
         public void WriteTable()
         {
-            // OpenOrCreate does not truncate; a smaller table leaves old bytes after the new data.
-            using (FileStream io = new FileStream(GlobalData.GData.TempDirectory + "\\Xpress.ast", FileMode.OpenOrCreate))
+            // Create truncates an existing table, so no old bytes remain after the new data.
+            using (FileStream io = new FileStream(GlobalData.GData.TempDirectory + "\\Xpress.ast", FileMode.Create))
             {
                 BinaryFormatter bf = new BinaryFormatter();
                 bf.Serialize(io, this.autoSaveTable);
