@@ -57,5 +57,19 @@ namespace Core.Tests
 
             Assert.Equal(1, e.Line);
         }
+
+        #region issue 68: filtering out a parent's children
+        [Fact]
+        public void GetFilteredElementList_KeepsTheSameNamedChildOfAnotherParent()
+        {
+            List<InsertElement> all = Parse("Table[Caption(A)]Figure[Caption(B)]").ElementList;
+
+            List<InsertElement> filtered = AddMultipleParser.GetFilteredElementList(all, "Figure");
+
+            Assert.Equal(3, filtered.Count);
+            Assert.Same(all[1], filtered[1]);
+            Assert.Equal("Figure", filtered[2].Name);
+        }
+        #endregion
     }
 }
