@@ -570,7 +570,7 @@ namespace Fenneza.Xpress
                 [PreserveSig]
                 int Next(
                     [MarshalAs(UnmanagedType.U4)] int celt,
-                    [Out] tagOLEVERB rgelt,
+                    [Out, MarshalAs(UnmanagedType.LPArray)] tagOLEVERB[] rgelt,
                     [Out, MarshalAs(UnmanagedType.LPArray)] int[] pceltFetched
                 );
 
