@@ -1014,5 +1014,47 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region issue 68: Replace of a selection wider than the found text
+
+        [Fact]
+        public void FindAndReplace_Replace_leaves_a_selection_wider_than_the_found_text_and_then_replaces_the_found_text()
+        {
+            OnCopy(copy =>
+            {
+                // The selection holds more than the text to find: "last paragraph".
+                Word.Document doc = f.App.ActiveDocument;
+                for (int i = 0; i < doc.Content.End; i++)
+                {
+                    object s = i, e = i + 14;
+                    Word.Range r = doc.Range(ref s, ref e);
+                    if (r.Text != "last paragraph") continue;
+                    r.Select();
+                    break;
+                }
+                f.Host.AddIn.OnAction(f.Control("FindAndReplaceReplace"));
+                var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
+                try
+                {
+                    All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "findWhatComboBox").Text = "last";
+                    All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "replaceWithComboBox").Text = "final";
+                    // A search that ends tells so in a message box.
+                    using (WhenShown("MessageBoxForm", box => box.Close()))
+                        Button(form, "replaceButton").PerformClick();
+                    Assert.Contains("The last paragraph.", doc.Content.Text);
+                    using (WhenShown("MessageBoxForm", box => box.Close()))
+                        Button(form, "replaceButton").PerformClick();
+                }
+                finally
+                {
+                    form.Close();
+                }
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+
+                Assert.Contains("p:The final paragraph.|", Elements(Load(copy)));
+            });
+        }
+
+        #endregion
     }
 }
