@@ -1024,14 +1024,7 @@ namespace AddIn.Tests
             {
                 // The selection holds more than the text to find: "last paragraph".
                 Word.Document doc = f.App.ActiveDocument;
-                for (int i = 0; i < doc.Content.End; i++)
-                {
-                    object s = i, e = i + 14;
-                    Word.Range r = doc.Range(ref s, ref e);
-                    if (r.Text != "last paragraph") continue;
-                    r.Select();
-                    break;
-                }
+                InlineCommandTests.Select(doc, "last paragraph");
                 f.Host.AddIn.OnAction(f.Control("FindAndReplaceReplace"));
                 var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
                 try

@@ -684,7 +684,7 @@ namespace AddIn.Tests
         }
 
         /// <summary>Selects the first occurrence of the text in the document's main story.</summary>
-        private static Word.Range Select(Word.Document doc, string text)
+        internal static Word.Range Select(Word.Document doc, string text)
         {
             int end = doc.Content.End;
             for (int i = 0; i < end; i++)

@@ -455,7 +455,6 @@ namespace Microsoft.Office.Interop.Word
         bool global::Microsoft.Office.Interop.Word.Options.ShowControlCharacters { get { return Get<bool>("ShowControlCharacters"); } set { Set("ShowControlCharacters", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.ShowDiacritics { get { return Get<bool>("ShowDiacritics"); } set { Set("ShowDiacritics", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.ShowReadabilityStatistics { get { return Get<bool>("ShowReadabilityStatistics"); } set { Set("ShowReadabilityStatistics", value); } }
-        bool global::Microsoft.Office.Interop.Word.Options.ShowSelectionFloaties { get { return Get<bool>("ShowSelectionFloaties"); } set { Set("ShowSelectionFloaties", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.SnapToGrid { get { return Get<bool>("SnapToGrid"); } set { Set("SnapToGrid", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.SnapToShapes { get { return Get<bool>("SnapToShapes"); } set { Set("SnapToShapes", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.StrictFinalYaa { get { return Get<bool>("StrictFinalYaa"); } set { Set("StrictFinalYaa", value); } }
@@ -466,8 +465,6 @@ namespace Microsoft.Office.Interop.Word
         bool global::Microsoft.Office.Interop.Word.Options.UpdateFieldsAtPrint { get { return Get<bool>("UpdateFieldsAtPrint"); } set { Set("UpdateFieldsAtPrint", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.UpdateLinksAtOpen { get { return Get<bool>("UpdateLinksAtOpen"); } set { Set("UpdateLinksAtOpen", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.UpdateLinksAtPrint { get { return Get<bool>("UpdateLinksAtPrint"); } set { Set("UpdateLinksAtPrint", value); } }
-        bool global::Microsoft.Office.Interop.Word.Options.UseLocalUserInfo { get { return Get<bool>("UseLocalUserInfo"); } set { Set("UseLocalUserInfo", value); } }
-        bool global::Microsoft.Office.Interop.Word.Options.AllowReadingMode { get { return Get<bool>("AllowReadingMode"); } set { Set("AllowReadingMode", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.UseCharacterUnit { get { return Get<bool>("UseCharacterUnit"); } set { Set("UseCharacterUnit", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.UseDiffDiacColor { get { return Get<bool>("UseDiffDiacColor"); } set { Set("UseDiffDiacColor", value); } }
         bool global::Microsoft.Office.Interop.Word.Options.UseGermanSpellingReform { get { return Get<bool>("UseGermanSpellingReform"); } set { Set("UseGermanSpellingReform", value); } }

@@ -441,11 +441,15 @@ namespace Microsoft.Office.Interop.Word
         public Endnotes Endnotes { get { return ((RangeClass)Range).Endnotes; } }
     }
 
-    /// <summary>Whether the Insert key toggles overtype (the add-in's key hook reads it late-bound, by name), and how
+    /// <summary>The options the add-in reads late-bound, by name (its key hook the Insert key's overtype, its options
+    /// the selection floaties, local user info and reading mode), and how
     /// deleted text is marked: struck through, Word's default, so that it shows in the text.</summary>
     public partial class OptionsClass
     {
         public bool INSKeyForOvertype { get { return Get<bool>("INSKeyForOvertype"); } set { Set("INSKeyForOvertype", value); } }
+        public bool ShowSelectionFloaties { get { return Get<bool>("ShowSelectionFloaties"); } set { Set("ShowSelectionFloaties", value); } }
+        public bool UseLocalUserInfo { get { return Get<bool>("UseLocalUserInfo"); } set { Set("UseLocalUserInfo", value); } }
+        public bool AllowReadingMode { get { return Get<bool>("AllowReadingMode"); } set { Set("AllowReadingMode", value); } }
 
         /// <summary>On unless set off, as in Word: a deleted word takes one of the two spaces around it with it.</summary>
         public bool SmartCutPaste { get { return !values.ContainsKey("SmartCutPaste") || Get<bool>("SmartCutPaste"); } set { Set("SmartCutPaste", value); } }

@@ -830,8 +830,11 @@ namespace Fenneza.Xpress.EI
             // The handler collects every embedded Word object under each node that InsertNode
             // reports while inserting. It has to be attached before the call, because the list is
             // filled during it.
-            EmbeddedWordNodeCollector collector = new EmbeddedWordNodeCollector(this, newlyCreatedWordDocuments, xDoc);
-            ExtensibilityInterface.GetInstance().InsertComponentExecuting += collector.OnInsertComponentExecuting;
+            ExtensibilityInterface.InsertComponentExecutingHandler collect = delegate(System.Xml.XmlNode insertedNode)
+            {
+                CollectEmbeddedWordNodes(newlyCreatedWordDocuments, insertedNode, xDoc);
+            };
+            ExtensibilityInterface.GetInstance().InsertComponentExecuting += collect;
             try
             {
                 // The insert is run with preserveID false and showErrorMsg true, so the caller cannot
@@ -840,7 +843,7 @@ namespace Fenneza.Xpress.EI
             }
             finally
             {
-                ExtensibilityInterface.GetInstance().InsertComponentExecuting -= collector.OnInsertComponentExecuting;
+                ExtensibilityInterface.GetInstance().InsertComponentExecuting -= collect;
             }
 
             return newlyCreatedWordDocuments.ToArray();
@@ -863,28 +866,6 @@ namespace Fenneza.Xpress.EI
             foreach (XmlElement childElement in node.ChildNodes.OfType<XmlElement>())
             {
                 CollectEmbeddedWordNodes(newlyCreatedWordDocuments, childElement, xDoc);
-            }
-        }
-
-        /// <summary>
-        /// Holds the state for one InsertWordDocumentNode call so its handler can be detached.
-        /// </summary>
-        private sealed class EmbeddedWordNodeCollector
-        {
-            private readonly ExtensibilityDelegates owner;
-            private readonly List<Interfaces.IEmbeddedDocumentObject> documents;
-            private readonly XpressDocument xDoc;
-
-            public EmbeddedWordNodeCollector(ExtensibilityDelegates owner, List<Interfaces.IEmbeddedDocumentObject> documents, XpressDocument xDoc)
-            {
-                this.owner = owner;
-                this.documents = documents;
-                this.xDoc = xDoc;
-            }
-
-            public void OnInsertComponentExecuting(System.Xml.XmlNode insertedNode)
-            {
-                owner.CollectEmbeddedWordNodes(documents, insertedNode, xDoc);
             }
         }
         #endregion InsertWordDocument

@@ -620,7 +620,7 @@ namespace Fenneza.Xpress.FindReplace
                         // wrap past the stopping point, or no progress.
                         while (currentRange != null)
                         {
-                            if (!rangeSanityCheck(currentRange, currentSo.SearchScope))
+                            if (!rangeSanityCheck(currentRange))
                                 break;
 
                             //store start and end values to determine if we did not make progress for some reason
@@ -953,7 +953,7 @@ namespace Fenneza.Xpress.FindReplace
         /// A range is usable only if it is not null and its Start is not after its End, in every
         /// direction.
         /// </summary>
-        protected bool rangeSanityCheck(Word.Range rangeToCheck, SearchRange searchRange)
+        protected bool rangeSanityCheck(Word.Range rangeToCheck)
         {
             if (rangeToCheck != null)
                 return (rangeToCheck.Start <= rangeToCheck.End);

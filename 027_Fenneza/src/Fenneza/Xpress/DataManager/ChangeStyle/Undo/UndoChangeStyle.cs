@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using System.Xml;
 using Fenneza.Xpress.Util;
@@ -225,7 +226,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.Undo
                             detachedXomNodes.Add(xDoc.GetNodeFromXpath(currentXomTopLevelNodes[i].NodeInXomXPath));
 
                             // Top level nodes may have child-nodes that are not to be removed.  We are keeping track of removed nodes in the listbox items.
-                            foreach (XmlNode childNode in copyChildNodes(currentXomTopLevelNodes[i].NodeInXom))
+                            foreach (XmlNode childNode in currentXomTopLevelNodes[i].NodeInXom.ChildNodes.Cast<XmlNode>().ToList())
                             {
                                 formerXomTopLevelNodes[i].NodeInXom.AppendChild(childNode);
                             }
@@ -356,7 +357,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.Undo
                         for (int i = 0; i < currentXomTopLevelNodes.Count; i++)
                         {
                             // Top level nodes may have child-nodes that are not to be removed.  We are keeping track of removed nodes in the listbox items.
-                            foreach (XmlNode childNode in copyChildNodes(currentXomTopLevelNodes[i].NodeInXom))
+                            foreach (XmlNode childNode in currentXomTopLevelNodes[i].NodeInXom.ChildNodes.Cast<XmlNode>().ToList())
                             {
                                 formerXomTopLevelNodes[i].NodeInXom.AppendChild(childNode);
                             }
@@ -444,7 +445,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.Undo
                 // Top level nodes may have child-nodes that are not to be removed.  We are keeping track of removed nodes in the listbox items.
                 if (this.currentXomTopLevelNodes[i].NodeInXom != null)
                 {
-                    foreach (XmlNode childNode in copyChildNodes(currentXomTopLevelNodes[i].NodeInXom))
+                    foreach (XmlNode childNode in currentXomTopLevelNodes[i].NodeInXom.ChildNodes.Cast<XmlNode>().ToList())
                     {
                         item.NodeInXom.AppendChild(childNode);
                     }
@@ -462,16 +463,6 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.Undo
                     tmp = insertItem(item.NodeInXom, tmp.ParentNode, tmp);
                 }
             }
-        }
-
-        private static List<XmlNode> copyChildNodes(XmlNode node)
-        {
-            List<XmlNode> children = new List<XmlNode>();
-            foreach (XmlNode child in node.ChildNodes)
-            {
-                children.Add(child);
-            }
-            return children;
         }
 
         /// <summary>
