@@ -521,8 +521,8 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                     if (!schemaLocation.StartsWith("http", StringComparison.Ordinal) && schemaLocation[1] != ':') {
                         string directoryName = string.Empty;
                         if (isBasemapperAHref) {
-                            // For an href, the base is the URL path up to the last slash, without
-                            // a trailing slash. Path.Combine supplies the separator.
+                            // For an href, the relative XSD location is resolved against the
+                            // configuration's full URL below, keeping its scheme and host.
                             var uri = new Uri(xpressSchema).AbsolutePath;
                             int indexOfDelimiter = uri.LastIndexOf("/", StringComparison.Ordinal);
                             if (indexOfDelimiter > 0) {
@@ -532,7 +532,9 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                             directoryName = new FileInfo(xpressSchema).DirectoryName + "\\";
                         }
 
-                        xsdLocation = Path.GetFullPath(Path.Combine(directoryName, schemaLocation));
+                        xsdLocation = isBasemapperAHref
+                            ? new Uri(new Uri(xpressSchema), schemaLocation).AbsoluteUri
+                            : Path.GetFullPath(Path.Combine(directoryName, schemaLocation));
                     } else {
                         xsdLocation = schemaLocation;
                     }
