@@ -468,6 +468,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager
             if (removeElementName != null)
             {
                 ElementDef def = null;
+                SchemaDefCollection owner = null;
                 foreach (Object o in this.InnerList)
                 {
                     if (o is ElementDef)
@@ -486,14 +487,17 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                             if (elemDef.ElementName.Equals(removeElementName))
                             {
                                 def = elemDef;
+                                owner = (SchemaDefCollection)o;
                                 break;
                             }
                         }
+                        if (def != null)
+                            break;
                     }
                 }
 
                 if (def != (ElementDef)null)
-                    this.InnerList.Remove(def);
+                    (owner ?? this).InnerList.Remove(def);
             }
         }
 
@@ -511,8 +515,8 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                 if ((this.InnerList != null) && (prevNonParaSiblingLocalName != null) && (prevNonParaSiblingLocalName != String.Empty))
                 {
                     // Starts at -1 so that after the increment it holds the zero-based position of
-                    // the matching entry. Only SchemaDefCollection and ElementDef entries are
-                    // counted, and the value is then used as an index into InnerList.
+                    // the matching entry. Every entry is counted, and the value is then used as an
+                    // index into InnerList.
                     int XhtmlElementDefCount = -1;
                     bool prevElementFound = false;
                     foreach (Object def in this.InnerList)
@@ -530,14 +534,16 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                                     break;
                                 }
                             }
+                            if (prevElementFound)
+                                break;
                         }
                         else
                         {
+                            XhtmlElementDefCount++;
                             if (def is ElementDef)
                             {
                                 ElementDef ed = (ElementDef)def;
 
-                                XhtmlElementDefCount++;
                                 if (prevNonParaSiblingLocalName == ed.GetElementSerializeName())
                                 {
                                     prevElementFound = true;
@@ -570,6 +576,8 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                                             break;
                                         }
                                     }
+                                    if (resultDef != null)
+                                        break;
                                 }
                                 else if(obj is ElementDef)
                                 {
