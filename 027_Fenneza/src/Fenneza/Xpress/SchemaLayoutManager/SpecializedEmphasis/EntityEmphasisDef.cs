@@ -151,10 +151,11 @@ namespace Fenneza.Xpress.SchemaLayoutManager.SpecializedEmphasis
             if (!string.IsNullOrEmpty(entityNameAtribute))
                 entityNameDefinition = Attributes.getItemByName(entityNameAtribute) as AttributeDef;
 
-            // Every child is cast to XmlElement, so a comment or text node between the Add, Modify
-            // and Delete elements would throw here.
-            foreach (XmlElement childNode in entityElement.ChildNodes)
+            // Only element children are read, so a comment or text node between the Add, Modify
+            // and Delete elements is skipped.
+            foreach (XmlNode child in entityElement.ChildNodes)
             {
+                XmlElement childNode = child as XmlElement;
                 if (childNode != null)
                 {
 					switch (childNode.LocalName)
