@@ -906,9 +906,13 @@ namespace Fenneza.Xpress.SchemaLayoutManager
 
                         if (childDef == null)
                         {
-                            // This cast assumes an EmphasisDef. A FormattingDef parent reaching
-                            // this line would throw.
-                            childDef = ((EmphasisDef)validElementDef).GetInlineElementDef(childNode, closestAncestorElementDef);
+                            // An emphasis parent resolves inline elements itself. A formatting
+                            // parent uses the inline elements of the nearest element ancestor.
+                            EmphasisDef emphasisParentDef = validElementDef as EmphasisDef;
+                            if (emphasisParentDef != null)
+                                childDef = emphasisParentDef.GetInlineElementDef(childNode, closestAncestorElementDef);
+                            else if (closestAncestorElementDef != null)
+                                childDef = closestAncestorElementDef.GetInlineElementDef(childNode, true);
                         }
                     }
 
