@@ -158,7 +158,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                 foreach (XmlNode childNode in oldNode.ChildNodes)
                 {
                     // Track-changes elements fall through to the shallow clone below, so they keep
-                    // their original namespace and lose their content.
+                    // their original namespace; their children are imported under the clone.
                     if (childNode is XmlElement && (childNode.NamespaceURI != "urn:xpressauthor:trackchanges")) //Ignore any element of TC namespace too
                     {
                         object aDef = null;
@@ -227,6 +227,10 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                     {
                         XmlNode cloneNode = childNode.CloneNode(false);
                         newNode.AppendChild(cloneNode);
+                        if (childNode is XmlElement && childNode.HasChildNodes)
+                        {
+                            importChildNodes(cloneNode, childNode);
+                        }
                     }
                 }
             }
