@@ -258,7 +258,7 @@ namespace Fenneza.Xpress.SpellCheck
 
 				if (es.ForeColor == Fenneza.Xpress.GlobalData.TriState.True)
 				{
-					rtb.SelectionColor = System.Drawing.Color.FromArgb((int)es.WdForeColor);
+					fc = System.Drawing.Color.FromArgb((int)es.WdForeColor);
 				}
 				if (es.Italics == Fenneza.Xpress.GlobalData.TriState.True)
 				{
