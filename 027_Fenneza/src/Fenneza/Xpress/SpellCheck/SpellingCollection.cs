@@ -115,7 +115,6 @@ namespace Fenneza.Xpress.SpellCheck
                 SW.WriteLine(w);
             }
             SW.Close();
-            dict.Delete();
 
             // Word only rereads the file when the dictionary is added again, so the rewritten list
             // takes effect through this new entry, which must be made active again.
@@ -245,11 +244,18 @@ namespace Fenneza.Xpress.SpellCheck
                 {
                     // A range whose Text reads null is reset from the stored offsets before it is
                     // read.
-                    if ((object)error.Range != null && error.Range.Text == null)
+                    Word.Range redoRange = error.Range;
+                    if ((object)redoRange == null)
                     {
-                        error.Range.SetRange(error.RangeStart, error.RangeEnd);
+                        object start = error.RangeStart;
+                        object end = error.RangeEnd;
+                        redoRange = GetXpressDocument().WordDocument.Range(ref start, ref end);
                     }
-                    this.RedoText = error.Range.Text;
+                    else if (redoRange.Text == null)
+                    {
+                        redoRange.SetRange(error.RangeStart, error.RangeEnd);
+                    }
+                    this.RedoText = redoRange.Text;
                     this.ChangeWords(this.UndoText);
                 }
             }
