@@ -111,11 +111,11 @@ namespace Fenneza.Xpress.SpellCheck
 
 			switch (keyCode)
 			{
-				case Keys.Control:
+				case Keys.ControlKey:
 					this.CtrlDown = true;
 					break;
 
-				case Keys.Shift:
+				case Keys.ShiftKey:
 					this.ShiftDown = true;
 					break;
 
@@ -166,9 +166,9 @@ namespace Fenneza.Xpress.SpellCheck
 		/// </summary>
 		public void KeyUp(Keys keyCode)
 		{
-			if (keyCode == Keys.Control)
+			if (keyCode == Keys.ControlKey)
 				this.CtrlDown = false;
-			else if (keyCode == Keys.Shift)
+			else if (keyCode == Keys.ShiftKey)
 				this.ShiftDown = false;
 
 			if (redrawEmphasis)
