@@ -33,7 +33,7 @@ namespace Fenneza.Xpress.SpellCheck
 	    private StringDictionary changeAllWords = new StringDictionary();
 
 		#endregion IDs and Flags
-		private Semaphore threadState = new Semaphore(0,1);
+		private Semaphore threadState = new Semaphore(1,1);
 		#region Constructors
 
 		public SpellingErrors(XpressDocument xpressDocument, Word.ProofreadingErrors errors, bool threaded) : 
@@ -96,11 +96,15 @@ namespace Fenneza.Xpress.SpellCheck
 
 		private void LaunchThread(int index)
 		{
+			ManualResetEvent started = new ManualResetEvent(false);
 			this.threadArgs = new ArrayList();
 			this.threadArgs.Add(index);
+			this.threadArgs.Add(started);
 			this.errorThread = new Thread(new ThreadStart(this.ErrorProcessThread));
 			this.errorThread.Priority = ThreadPriority.Normal;
 			this.errorThread.Start();
+			started.WaitOne();
+			started.Close();
 		}
 
 		private void ErrorProcessThread()
@@ -108,9 +112,11 @@ namespace Fenneza.Xpress.SpellCheck
 			this.abort = false;
 			// The mutex is owned by this thread until it ends, so WaitForPendingOperations blocks
 			// until reading finishes.
-			this.waitMutex = new Mutex(true);
+			Mutex mutex = new Mutex(true);
+			this.waitMutex = mutex;
 			
 			int index = (int)this.threadArgs[0];
+			((ManualResetEvent)this.threadArgs[1]).Set();
 
 			XpressDocument xpressDocument = this.GetXpressDocument();
 
@@ -130,6 +136,11 @@ namespace Fenneza.Xpress.SpellCheck
 						threadState.WaitOne(1000);
 						lock (this.Errors)
 						{
+							if (abort || this.errorThread != Thread.CurrentThread)
+							{
+								threadState.Release();
+								break;
+							}
 							SpellingError spellingError = new SpellingError(xpressDocument, errors.Item(threadIter));
 							this.Errors.Add(spellingError);
 							// Unlike the first batch, ignore-all words are checked here, since
@@ -152,7 +163,7 @@ namespace Fenneza.Xpress.SpellCheck
 			}
 			finally
 			{
-				this.waitMutex.ReleaseMutex();
+				mutex.ReleaseMutex();
 			}
 		}
 
@@ -226,9 +237,12 @@ namespace Fenneza.Xpress.SpellCheck
 		/// </summary>
 		public void ChangeAll(string oldText, string newText)
 		{
+			lock (this.Errors)
+			{
 			foreach (SpellingError error in this.Errors)
 				if (error.Text == oldText)
 					error.Change();
+			}
 			if (!changeAllWords.ContainsKey(oldText))
 				changeAllWords.Add(oldText, newText);
 		}
@@ -238,12 +252,15 @@ namespace Fenneza.Xpress.SpellCheck
 			if (!this.IgnoreAllWords.Contains(text))
 				this.IgnoreAllWords.Add(text);
 
+			lock (this.Errors)
+			{
 			for (int i = 0; i < this.Errors.Count; ++i)
 			{
 				SpellingError error = (SpellingError)Errors[i];
 
 				if (error.Text == text)
 					error.Ignore();
+			}
 			}
 
 			this.GetXpressDocument().Spelling.ResetDocProofing();
@@ -308,6 +325,8 @@ namespace Fenneza.Xpress.SpellCheck
 		{
 			ArrayList oldErrors = new ArrayList();
 
+			lock (this.Errors)
+			{
 			if (count > 0)
 			{
 				oldErrors.AddRange(this.Errors.GetRange(index, count));
@@ -325,6 +344,7 @@ namespace Fenneza.Xpress.SpellCheck
 
 			if (this.CurrentIndex > this.Errors.Count - 1)
 				this.CurrentIndex = this.Errors.Count - 1;
+			}
 
 			return oldErrors;
 		}
@@ -353,6 +373,7 @@ namespace Fenneza.Xpress.SpellCheck
 			{
 				int difference = this.currentErrorCount - nextErrorCount;
 				threadIter -= difference;
+				this.currentErrorCount = nextErrorCount;
 			}
 			threadState.Release();
 		}
@@ -374,6 +395,8 @@ namespace Fenneza.Xpress.SpellCheck
 			}
 
 			int i = 0;
+			lock (this.Errors)
+			{
 			for (i = Errors.Count - 1; i >= 0; --i)
 			{
 				SpellingError error = (SpellingError)Errors[i];
@@ -383,8 +406,21 @@ namespace Fenneza.Xpress.SpellCheck
 				Errors.Remove(error);
 			}
 			this.CurrentIndex = i;
+			}
 
-			this.ReadErrors(1);
+			// Word no longer lists the kept errors that were changed or ignored; those it still
+			// lists come first and are passed over, so reading resumes at the first one not kept.
+			int next = 1;
+			while (next <= errors.Count)
+			{
+				Word.Range range = errors.Item(next);
+				if (!this.Errors.Exists(error => error.RangeStart == range.Start && error.RangeEnd == range.End))
+					break;
+				next++;
+			}
+			if (next <= errors.Count)
+				this.LaunchThread(next);
+			this.GetXpressDocument().Spelling.ResetDocProofing();
 		}
 	}
 }
