@@ -233,7 +233,7 @@ namespace Fenneza.Xpress.SpellCheck
 			this.CancelBtn = new System.Windows.Forms.Button();
 			this.UndoBtn = new System.Windows.Forms.Button();
 			this.errorWindow = new System.Windows.Forms.RichTextBox();
-			this.errorWindow.ReadOnly = true;
+			this.errorWindow.ReadOnly = false;
 			this.SuspendLayout();
 			//
 			// NotFoundLbl
