@@ -232,9 +232,9 @@ namespace Fenneza.Xpress.TableSubsystem
 		/// </summary>
 		protected override void OnDeleting()
 		{
-			// The start cell is told its span changed, unless it is this placeholder itself. The
-			// cast assumes Start is a Model.Cell.
-			if (Start != null && Start != this)
+			// The start cell is told its span changed, unless it is this placeholder itself. Only
+			// a Start that is a Model.Cell is told.
+			if (Start != null && Start != this && Start is Model.Cell)
 				((Model.Cell)Start).OnSpanUpdated();
 
 			Start = null;
