@@ -37,7 +37,7 @@ namespace Fenneza.Xpress.TableSubsystem
 			this.owner = cp.owner;
 			this.field = cp.field;
 			this.type = cp.type;
-			this.range = cp.range.Clone();
+			this.range = cp.range == null ? null : cp.range.Clone();
 			this.keyCode = cp.keyCode;
 			this._value = cp._value;
 			this.IA = cp.IA;
