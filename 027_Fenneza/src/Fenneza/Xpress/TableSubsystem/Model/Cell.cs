@@ -280,7 +280,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
 			{
 				// With no row or column yet, the position falls back to (1,1), and RealPosition
 				// refers back here.
-				var tp = this.Row == null && this.Column == null ? new TablePosition(1, 1) : this.RealPosition;
+				var tp = this.Row == null || this.Column == null ? new TablePosition(1, 1) : this.RealPosition;
 
 				// When the cell to the left is a placeholder, or a cell that is not exactly one
 				// column away, merged spans break the simple index, so the logical column is
