@@ -49,7 +49,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         {
             get
             {
-                if (Start == null)
+                if (Start == null || ReferenceEquals(Start, this))
                     return base.Definition;
 
                 return Start.Definition;
@@ -60,7 +60,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         {
             get
             {
-                if (Start == null)
+                if (Start == null || ReferenceEquals(Start, this))
                     return base.Position;
 
                 return Start.Position;
@@ -82,7 +82,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         {
             get
             {
-                return Start.SideTop;
+                return ReferenceEquals(Start, this) ? base.SideTop : Start.SideTop;
             }
         }
 
@@ -90,7 +90,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         {
             get
             {
-                return Start.SideBottom;
+                return ReferenceEquals(Start, this) ? base.SideBottom : Start.SideBottom;
             }
         }
 
@@ -98,7 +98,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         {
             get
             {
-                return Start.SideLeft;
+                return ReferenceEquals(Start, this) ? base.SideLeft : Start.SideLeft;
             }
         }
 
@@ -106,7 +106,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         {
             get
             {
-                return Start.SideRight;
+                return ReferenceEquals(Start, this) ? base.SideRight : Start.SideRight;
             }
         }
 
@@ -114,7 +114,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         {
             get
             {
-                return Start.Count;
+                return ReferenceEquals(Start, this) ? base.Count : Start.Count;
             }
         }
 
@@ -122,7 +122,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         {
             get
             {
-                return Start.HorizontalCellCount;
+                return ReferenceEquals(Start, this) ? base.HorizontalCellCount : Start.HorizontalCellCount;
             }
         }
 
@@ -130,7 +130,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         {
             get
             {
-                return Start.VerticalCellCount;
+                return ReferenceEquals(Start, this) ? base.VerticalCellCount : Start.VerticalCellCount;
             }
         }
 
@@ -138,7 +138,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         {
             get
             {
-                return Start.TopLeft;
+                return ReferenceEquals(Start, this) ? base.TopLeft : Start.TopLeft;
             }
         }
 
@@ -146,7 +146,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         {
             get
             {
-                return Start.BottomRight;
+                return ReferenceEquals(Start, this) ? base.BottomRight : Start.BottomRight;
             }
         }
 
@@ -154,7 +154,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         {
             get
             {
-                return Start.TopRight;
+                return ReferenceEquals(Start, this) ? base.TopRight : Start.TopRight;
             }
         }
 
@@ -162,7 +162,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         {
             get
             {
-                return Start.BottomLeft;
+                return ReferenceEquals(Start, this) ? base.BottomLeft : Start.BottomLeft;
             }
         }
 
@@ -177,7 +177,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
             // This cell is notified first, then the region's start cell, so listeners on both see
             // the change.
             base.NotifyUpdate();
-            if (Start != null)
+            if (Start != null && !ReferenceEquals(Start, this))
             {
                 Start.NotifyUpdate();
             }
