@@ -366,7 +366,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         /// </summary>
         public TablePosition TopRight
         {
-            get { return Position; }
+            get { return new TablePosition(Index, TableContainer.Columns.Count); }
         }
 
         /// <summary>
