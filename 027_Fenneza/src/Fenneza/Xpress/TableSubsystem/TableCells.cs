@@ -326,7 +326,10 @@ namespace Fenneza.Xpress.TableSubsystem
                 ICell cell = Table[p];
                 if (cell != null)
                 {
-                    Add(cell);
+                    if (!Contains(cell))
+                    {
+                        Add(cell);
+                    }
                     if (!LogicalCells.Contains(cell))
                     {
                         LogicalCells.Add(cell);
@@ -336,14 +339,14 @@ namespace Fenneza.Xpress.TableSubsystem
                         CellDefinitions.Add(cell.Definition);
                     }
                     // Unlike the selection paths, this one requires both Start and End before
-                    // expanding the span, and it adds covered cells without a Contains check.
+                    // expanding the span.
                     if (cell.Start != null && cell.End != null)
                     {
                         TableRegion tableRegion = new TableRegion(cell);
                         foreach (TablePosition tp in tableRegion)
                         {
                             ICell subcell = Table.Cell(tp);
-                            if (!ReferenceEquals(subcell,cell) && ReferenceEquals(subcell.Start, cell))
+                            if (!ReferenceEquals(subcell,cell) && ReferenceEquals(subcell.Start, cell) && !Contains(subcell))
                             {
                                 Add(subcell);
                             }
