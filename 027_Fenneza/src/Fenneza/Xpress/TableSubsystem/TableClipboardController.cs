@@ -162,6 +162,8 @@ namespace Fenneza.Xpress.TableSubsystem
                         // The clipboard stays locked during the delete, so the copied content is
                         // kept while the rows or columns are removed.
                         Clipboard.LockClipboard();
+                        try
+                        {
                         switch (selection)
                         {
                             case TableSelection.Column:
@@ -174,7 +176,11 @@ namespace Fenneza.Xpress.TableSubsystem
                                 deleteTableRowHandler.Execute(null);
                                 break;
                         }
-                        Clipboard.UnlockClipboard();
+                        }
+                        finally
+                        {
+                            Clipboard.UnlockClipboard();
+                        }
                     }
                 }
                 finally
