@@ -67,7 +67,7 @@ namespace Fenneza.Xpress.TableSubsystem
             SetType(pgWidth, WidthType.Proportional);
 
             //test to determine the format of the width...
-            foreach (Match match in reAlphas.Matches(colWidth))
+            foreach (Match match in reAlphas.Matches(colWidth ?? string.Empty))
             {
                 switch (match.Value)
                 {
@@ -94,6 +94,9 @@ namespace Fenneza.Xpress.TableSubsystem
                         break;
                     case WIDTH_PROP:
                         SetType(pgWidth, WidthType.Proportional);
+                        break;
+                    case WIDTH_MIX:
+                        SetType(pgWidth, WidthType.Mixed);
                         break;
                 }
             }
@@ -309,9 +312,9 @@ namespace Fenneza.Xpress.TableSubsystem
                 while (c != null)
                 {
                     TableColumnWidth w = c.Width;
-                    // Widths below 1 count as 1, so a zero weight still takes a share and never
-                    // makes the weight total zero.
-                    float columnWidth = (float)(w.Width < 1 ? 1 : w.Width);
+                    // Proportional weights below 1 count as 1, so a zero weight still takes a share
+                    // and never makes the weight total zero.
+                    float columnWidth = (float)w.Width;
                     switch (w.Type)
                     {
                         case WidthType.Picas:
@@ -332,7 +335,7 @@ namespace Fenneza.Xpress.TableSubsystem
                         case WidthType.Proportional:
                         // Mixed columns add to the weight total like proportional ones.
                         case WidthType.Mixed:
-                            proportionalTotal += columnWidth;
+                            proportionalTotal += columnWidth < 1 ? 1 : columnWidth;
                             break;
                         default:
                             // Points and any unit not listed, including pixels and twips, are
@@ -395,14 +398,14 @@ namespace Fenneza.Xpress.TableSubsystem
                 // height is used.
                 bool lastCheck = xDoc.DataManager.LoadInProgress;
                 WordDocument wDoc = xDoc.WordDocument;
-                //must be on page to determine width...
-                var currMarker = wDoc.WrappedApplication.WrappedSelection.Range;
                 var SelectionChangedFlag = xDoc.SelectionChangedEvent.Process;
                 // Selection-changed handling is switched off while Word is measured, and the
                 // earlier flag is put back afterwards.
                 xDoc.SelectionChangedEvent.Process = false;
                 if (wDoc != null)
                 {
+                    //must be on page to determine width...
+                    var currMarker = wDoc.WrappedApplication.WrappedSelection.Range;
                     using (new ReadonlyDocumentProtection(wDoc, false))
                     {
                         Word.WdOrientation tableOrientation = OrientationUtils.GetWordOrientationType(Owner.TableContainer.Orientation);
@@ -517,8 +520,8 @@ namespace Fenneza.Xpress.TableSubsystem
         }
 
         /// <summary>
-        /// For percentage and proportional types the fWidth argument is ignored; the column's own
-        /// stored width and the page width are used instead. A COM failure yields 0.
+        /// For percentage and proportional types fWidth is measured against the page width and the
+        /// current proportional share per unit. A COM failure yields 0.
         /// </summary>
         protected float asPoints(float fWidth, WidthType type, double pageWidth)
         {
@@ -541,12 +544,12 @@ namespace Fenneza.Xpress.TableSubsystem
                         ret = driver.CentimetersToPoints(fWidth);
                         break;
                     case WidthType.Percentage:
-                        ret = (float)CalculatePercentageWidth(pageWidth);
+                        ret = pageWidth > 0 ? (float)((fWidth / 100.0) * pageWidth) : 0;
                         break;
                     case WidthType.Proportional:
                     case WidthType.Mixed:
                         // The proportional share plus the extra fixed mixed width, in points.
-                        ret = (float)(CalculateProportionalWidth(pageWidth) + mixedWidth);
+                        ret = (float)(CalculateProportionalWidth(pageWidth) / (Width < 1 ? 1 : Width) * (fWidth < 1 ? 1 : fWidth) + mixedWidth);
                         break;
                     case WidthType.Pixels:
                         {
