@@ -294,6 +294,7 @@ namespace Fenneza.Xpress.TableSubsystem
             }
             else
             {
+                count = count == -1 ? Range.End.Column - Range.Start.Column + 1 : count;
                 targetIndex = dir == Direction.Left ? Range.Start.Column : Range.End.Column;
             }
             return targetIndex;
@@ -613,7 +614,7 @@ namespace Fenneza.Xpress.TableSubsystem
         }
 
         /// <summary>
-        /// Column positions are matched by offset from the first column, so the list must come from
+        /// Saved widths are matched to columns by their order in this collection, so the list must come from
         /// DistributeWidthsEvenly on the same set of columns.
         /// </summary>
         internal void UndoDistributeWidthsEvenly(List<double> list)
@@ -627,13 +628,13 @@ namespace Fenneza.Xpress.TableSubsystem
 
                 Range.Columns.CalculateWidths();
 
-                int firstIndex = First.Index;
+                int position = 0;
 
                 float pageGalley = this.XpressDocument.WordDocument.GetPageGalley(Range.WordRange, false);
 
                 foreach (IColumn c in this)
                 {
-                    c.Width.SetWidth((float)list[c.Index - firstIndex], WidthType.Points, pageGalley);
+                    c.Width.SetWidth((float)list[position++], WidthType.Points, pageGalley);
                 }
             }
             catch (Exception ex)
