@@ -140,7 +140,7 @@ namespace Fenneza.Xpress.TableSubsystem
         internal ITable ProduceTable(XmlNode node, TableElementDef def, OrientationType orientationType = OrientationType.portrait)
         {
             // The cache is checked first. Validation and a rebuild happen only on a cache miss.
-            ITable tbl = Manager.RecoverTable((XmlElement)node);
+            ITable tbl = RecoverTable((XmlElement)node);
             if (tbl == null)
             {
                 if (!validateAndPopulateMissing(ref node, ref def))
@@ -617,7 +617,7 @@ namespace Fenneza.Xpress.TableSubsystem
                         // raised to at least 1 and capped at the row definition's MaxOccurs when
                         // that is positive. Example: Rows 0, DefaultRowCount 0 and MaxOccurs 3
                         // give 1 row; Rows 10 and MaxOccurs 3 give 3 rows.
-                        int copies = data.Rows > 0 ? data.Rows : constraints.DefaultRowCount.Value;
+                        int copies = data.Rows > 0 ? data.Rows : constraints.DefaultRowCount.GetValueOrDefault();
                         if (copies < 1)
                         {
                             copies = 1;
