@@ -610,7 +610,7 @@ namespace Fenneza.Xpress.TableSubsystem
         /// </summary>
         internal XmlNode GetPrevVisibleCell(XmlNode node)
         {
-            ITable table = tables[node];
+            ITable table = Tables[node];
             if (table == null) return null;
             if (node == table.Node)
                 return GetLastCell(node);
@@ -706,8 +706,9 @@ namespace Fenneza.Xpress.TableSubsystem
                                 break;
                             }
                         }
-                        if (nextCell != null) break;
+                        if (nextCell != null || ondeckCell.Right == null) break;
                     }
+                    firstCell = ondeckCell;
 
                 } while (ondeckCell.Row.Index != range.Table.Rows.Count || ondeckCell.Column.Index != range.Table.Columns.Count);
             }
