@@ -293,9 +293,8 @@ namespace Fenneza.Xpress.TableSubsystem
 		/// </returns>
         public override int GetHashCode()
 		{
-			// This inherits a reference hash, while Equals compares values, so equal positions may
-			// hash apart in a hashed collection.
-			return base.GetHashCode();
+			// Hash from row and column, matching the value comparison used by Equals.
+			return unchecked(m_nRow * 31 + m_nCol);
 		}
 
 		/// <summary>
