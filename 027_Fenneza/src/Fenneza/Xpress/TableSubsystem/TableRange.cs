@@ -164,15 +164,15 @@ namespace Fenneza.Xpress.TableSubsystem
                 {
                     return null;
                 }
-                // A detached range whose cell count differs from the live Word selection is
-                // selected first, so the cells are read from the selection and not from the stale
-                // range.
+                // A detached range whose cell count differs from the live Word selection takes
+                // that selection, without moving it, so the cells are read from the selection and
+                // not from the stale range.
                 if(range.WordSelection == null
                     && GData.appObj.WrappedSelection.Cells != null
                     && GData.appObj.WrappedSelection.Cells.Count != range.WordRange.Cells.Count
                     && !GData.appObj.WrappedSelection.IsEndOfRowMark)
                 {
-                        range.Select();                    
+                        range.WordSelection = GData.appObj.WrappedSelection;
                 }
                 if (range.WordSelection != null)
                 {
@@ -1167,6 +1167,7 @@ namespace Fenneza.Xpress.TableSubsystem
                 // Selecting needs a Word range; detached ranges created without Word throw here.
                 throw new InvalidOperationException();
             }
+            WordRange.Select();
             WordSelection = GData.appObj.WrappedSelection;
             return WordSelection;
         }
@@ -1200,7 +1201,10 @@ namespace Fenneza.Xpress.TableSubsystem
                 if (WordSelection != null)
                 {
                     cs = GetWordCellCollection(WordSelection);
-                    region = alternateTableRegionBuilder(cs);
+                    if (cs != null)
+                    {
+                        region = alternateTableRegionBuilder(cs);
+                    }
                 }
                 else
                 {
