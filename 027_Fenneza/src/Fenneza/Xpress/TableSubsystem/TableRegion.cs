@@ -312,20 +312,15 @@ namespace Fenneza.Xpress.TableSubsystem
 
 
 		/// <summary>
-		/// Only the four corners of ext are tested against this block.
+		/// True when the row and column spans of ext overlap those of this block.
 		/// </summary>
 		public bool IntersectsWith(IRegion ext)
 		{
 			if (ext == null)
 				throw new ArgumentNullException(nameof(ext));
 
-			TablePosition topRight = new TablePosition(ext.TopLeft.Row, ext.BottomRight.Column);
-			TablePosition bottomLeft = new TablePosition(ext.BottomRight.Row, ext.TopLeft.Column);
-
-			return IntersectsWith(ext.TopLeft) ||
-				   IntersectsWith(ext.BottomRight) ||
-				   IntersectsWith(topRight) ||
-				   IntersectsWith(bottomLeft);
+			return ext.TopLeft.Row <= SideBottom && ext.BottomRight.Row >= SideTop &&
+				   ext.TopLeft.Column <= SideRight && ext.BottomRight.Column >= SideLeft;
 		}
 
 		public bool IntersectsWith(ICell cell)
@@ -568,8 +563,8 @@ namespace Fenneza.Xpress.TableSubsystem
 			int rows = table.Rows.Count;
 			int columns = table.Columns.Count;
 
-			// True when any single corner coordinate is below the table's row or column count.
-			return ((posStart.Row < rows) || (posStart.Column < columns) || (posEnd.Row < rows) || (posEnd.Column < columns));
+			// True when every corner coordinate is within the table's row and column count.
+			return ((posStart.Row <= rows) && (posStart.Column <= columns) && (posEnd.Row <= rows) && (posEnd.Column <= columns));
 		}
 		#endregion
 
