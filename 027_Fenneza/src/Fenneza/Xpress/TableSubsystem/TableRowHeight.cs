@@ -93,7 +93,7 @@ namespace Fenneza.Xpress.TableSubsystem
 				type = value;
 
                 // Converts the height from the old unit to the new so the physical height is kept.
-                Height = convert((float)Height, origType, value);
+                Height = height == INVALID_HEIGHT ? INVALID_HEIGHT : convert((float)Height, origType, value);
 			}
 		}
 
@@ -192,8 +192,13 @@ namespace Fenneza.Xpress.TableSubsystem
                             row.Height = driver.PixelsToPoints(height, ref ignore);
                         }
                         break;
-                    // Points and twips assign nothing to the Word row.
+                    // Points are assigned directly; twips are converted to points first.
                     case HeightType.Points:
+                        row.Height = height;
+                        break;
+                    case HeightType.Twips:
+                        row.Height = asPoints(height, HeightType.Twips);
+                        break;
                     default:
                         break;
                 }
