@@ -437,15 +437,15 @@ namespace Fenneza.Xpress.TableSubsystem
 		        Fenneza.Xpress.GlobalData.GData.appObj.WrappedSelection.End = end;
 			  
 				oldHeights = new List<Double>();
-				int rowIndex = 0;
+				int rowIndex = Region.TopLeft.Row - 1;
 				
 				foreach (TableRow row in this)
 				{
 					++rowIndex;
 					Single extraHeight = 0;
 					// When a row has no explicit height, it is switched to an at-least rule so its
-					// measured height can be read. Its row number is assumed to match this
-					// collection's position in the first table of the selection.
+					// measured height can be read. Its row number is counted from the region's
+					// top row in the first table of the selection.
 					if (row.Row.Height.Height == TableRowHeight.INVALID_HEIGHT)
 					{
 						Word.Table currentTable = TableRange.GetWordTableFromRange(GData.appObj.WrappedSelection.Range);
