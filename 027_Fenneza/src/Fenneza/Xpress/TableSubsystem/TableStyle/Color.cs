@@ -289,9 +289,10 @@ namespace Fenneza.Xpress.TableSubsystem.TableStyle
                     return Color.Automatic;
                 }
 
-                // Matches a run of hex digit pairs. A digit followed by a letter from g to z
-                // breaks the pair, so names like "Black" or "Aqua" are not read as hex.
-                string regMatch = @"([0-9a-fA-F](?![g-zG-Z])[0-9a-fA-F](?![g-zG-Z]))*";
+                // Matches a whole string of hex digit pairs, with '#' allowed at either end. A
+                // digit followed by a letter from g to z breaks the pair, so names like "Black" or
+                // "Aqua" are not read as hex.
+                string regMatch = @"^#?([0-9a-fA-F](?![g-zG-Z])[0-9a-fA-F](?![g-zG-Z]))*#?$";
 
                 Regex hexRegex = new Regex(regMatch);
 
@@ -322,7 +323,7 @@ namespace Fenneza.Xpress.TableSubsystem.TableStyle
                 {
                     return Automatic;
                 }
-                else if (sysColor != System.Drawing.Color.Empty)  // if we have a named color
+                else if (sysColor.IsKnownColor)  // if we have a named color
                 {
                     // A new instance is created and registered under the spelling given.
                     return new Color(value, System.Drawing.ColorTranslator.ToWin32(sysColor));
