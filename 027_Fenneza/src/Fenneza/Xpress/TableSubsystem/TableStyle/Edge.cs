@@ -55,7 +55,7 @@ namespace Fenneza.Xpress.TableSubsystem.TableStyle
         {
             // True once a color, a style or a positive width is set. A zero or negative width
             // alone does not count.
-            get { return color != null || style != null || width > 0; }
+            get { return color != null || (style != null && !Equals(style, LineStyle.Default)) || width > 0; }
         }
     }
 }
