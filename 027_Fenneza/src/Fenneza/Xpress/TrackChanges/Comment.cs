@@ -38,9 +38,9 @@ namespace Fenneza.Xpress.TrackChanges
         {
             get
             {
-                // A stored value of 1 stands for "not set" here and falls back to the current
-                // start. Undoing and the offset methods test for 0 instead.
-                if (undoStart == 1)
+                // A stored value of 0 stands for "not set" here and falls back to the current
+                // start. Undoing and the offset methods test for 0 as well.
+                if (undoStart == 0)
                 {
                     return start;
                 }
