@@ -615,6 +615,11 @@ namespace Fenneza.Xpress.TrackChanges
 					_refreshedCommentIndexes.Clear();
 				}
 			}
+			else
+			{
+				_commentBookmarkWrappers.Clear();
+				_refreshedCommentIndexes.Clear();
+			}
 		}
 
 		/// <summary>
@@ -1257,7 +1262,7 @@ namespace Fenneza.Xpress.TrackChanges
 			}
 
 			string XPathExpr = string.Format(CultureInfo.InvariantCulture,
-				"//*[local-name()='{0}' and namespace-uri()='{2}']|//*[local-name()='{1}' and namespace-uri()='{2}']",
+				".//*[local-name()='{0}' and namespace-uri()='{2}']|.//*[local-name()='{1}' and namespace-uri()='{2}']",
 				"startComment", "endComment", TrackChangesNamespaceUri);
 			XmlNodeList cmts = xmlElement.SelectNodes(XPathExpr);
 			Dictionary<string, CommentPair> cmtPairs = new Dictionary<string,CommentPair>();
