@@ -644,6 +644,8 @@ namespace Fenneza.Xpress.TrackChanges
                     {
 
                         BookmarkInfo bkInfo = xDoc.Bookmarks.getBookmarkInfo(revision.Range);
+                        if (bkInfo == null)
+                            continue;
                         // Records where the paired range of each note insert lies, so the matching
                         // revision later in the loop can be told to skip its own undo entry.
                         var emph = xDoc.EM.GetCurrentEmphasisInfo(revision.Range, bkInfo.KeyCode, false);
@@ -657,7 +659,7 @@ namespace Fenneza.Xpress.TrackChanges
 
                             if (alternateBK != null)
                             {
-                                if (isProcessedRevisionAnInsert)
+                                if (isProcessedRevisionAnInsert && rng.Revisions.Count > 0)
                                 {
 	                                // Only the first revision inside the paired range is recorded.
 	                                alternateEmphRanges.Add(new RangeLocation(rng.Revisions.Item(1).Range.Start, rng.Revisions.Item(1).Range.End));
