@@ -61,17 +61,19 @@ namespace Fenneza.Xpress.TrackChanges
                     if (this.Revision.Id != mark.Revision.Id)
                     {
                         //end coming after a start
-                        if ((!this.start))
+                        if (!this.start && mark.start)
                             return -1;
 
                         //start coming after an end
-                        if (!mark.start)
+                        if (this.start && !mark.start)
                             return 1;
                     }
                     else
                     {   //If the start and end for the same revision are at the same position, 
                         //make sure that the start is before the end
 
+                        if (start == mark.start)
+                            return 0;
                         if (!start)
                             return 1;
                         else
