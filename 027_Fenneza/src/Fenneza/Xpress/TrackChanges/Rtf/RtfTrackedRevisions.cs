@@ -48,9 +48,8 @@ namespace Fenneza.Xpress.TrackChanges.Rtf
         private int currentIndex = -1;
 
         /// <summary>
-        /// Keyed from 1 in the order Word lists the revisions of the temp file, so key n pairs with
-        /// revisions[n - 1] only while every entry in revisions wrote exactly one revision to that
-        /// file.
+        /// Keyed by the list index + 1 of the entry in revisions that wrote each revision of the
+        /// temp file; entries that wrote nothing to that file have no key.
         /// </summary>
         private Dictionary<int, Word.Revision> wordRevisionsInDocumentBeingOpened = new Dictionary<int, Word.Revision>();
         /// <summary>
@@ -203,8 +202,8 @@ namespace Fenneza.Xpress.TrackChanges.Rtf
         }
 
         /// <summary>
-        /// The revisions must be written in the same order as the list, because GetRevision and
-        /// GetNextRevision pair list index i with Word revision i + 1 from this file.
+        /// The revisions must be written in the same order as the list, because the Word revisions
+        /// of this file are paired in order with the list entries that were written.
         /// </summary>
         public void CreateRtfDocument(Encoding enc)
         {
@@ -216,10 +215,14 @@ namespace Fenneza.Xpress.TrackChanges.Rtf
             rtfDoc = new RtfDocument(tempRtfDoc);
             RtfTrackType rtfDocTrackType;
 
+            List<int> writtenIndices = new List<int>();
+            int listIndex = -1;
+
             foreach (IRtfTrackedRevision tr in revisions)
             {
-                // Comments are not written, so a comment placed before other revisions moves later
-                // list entries away from their Word revisions.
+                listIndex++;
+
+                // Comments are not written, so they get no Word revision.
                 if (tr.RtfRevisionType != Revision.RevisionType.Comment)
                 {
                     rtfDoc.AddAuthor(tr.RtfAuthor);
@@ -244,19 +247,21 @@ namespace Fenneza.Xpress.TrackChanges.Rtf
 
                         if (tr is RtfTrackedImageRevision)
                         {
-                            // Images with no content or with an .eps path are skipped, which also
-                            // puts the list out of step with the Word revisions.
+                            // Images with no content or with an .eps path are skipped, so they
+                            // also get no Word revision.
                             if (
                                 (tr.RtfContent != null) &&
                                 !(tr.RtfContent.EndsWith(".eps", StringComparison.OrdinalIgnoreCase))
                                 )
                             {
                                 tr.AddToRtfDocument(rtfDoc, rtfDocTrackType);
+                                writtenIndices.Add(listIndex);
                             }
                         }
                         else
                         {
                             tr.AddToRtfDocument(rtfDoc, rtfDocTrackType);
+                            writtenIndices.Add(listIndex);
                         }
                     }
                 }
@@ -274,25 +279,33 @@ namespace Fenneza.Xpress.TrackChanges.Rtf
             ActiveDocControl ActiveDoc = ActiveDocControl.Instance;
             ActiveDoc.setAppEvents(false);
 
-            // Open new Word Document to get its revision collection
-            revisionDoc = GData.appObj.Documents.Open(
-                ref fileName, ref readOnly, ref missing, ref isVisible, ref missing, ref missing, ref missing,
-                ref missing, ref missing, ref saveFormat, ref missing, ref isVisible);
-
-            // Store track changes in a dictionary, for faster retrieval later.
-            int currentIndex = 0;
-            foreach (Word.Revision wordRevision in revisionDoc.Revisions)
+            try
             {
-                // Keys start at 1 to match Word's 1-based Revisions collection, for example the
-                // third revision is stored under key 3.
-                wordRevisionsInDocumentBeingOpened[++currentIndex] = wordRevision;
-            }
+                // Open new Word Document to get its revision collection
+                revisionDoc = GData.appObj.Documents.Open(
+                    ref fileName, ref missing, ref readOnly, ref isVisible, ref missing, ref missing, ref missing,
+                    ref missing, ref missing, ref saveFormat, ref missing, ref isVisible);
 
-            ActiveDoc.setAppEvents(true);
+                // Store track changes in a dictionary, for faster retrieval later.
+                int currentIndex = 0;
+                foreach (Word.Revision wordRevision in revisionDoc.Revisions)
+                {
+                    // Keys are the list index + 1 of the entry that wrote the revision, for
+                    // example the revision of revisions[2] is stored under key 3.
+                    if (currentIndex < writtenIndices.Count)
+                    {
+                        wordRevisionsInDocumentBeingOpened[writtenIndices[currentIndex++] + 1] = wordRevision;
+                    }
+                }
+            }
+            finally
+            {
+                ActiveDoc.setAppEvents(true);
+            }
         }
 
         /// <summary>
-        /// Clearing the map means later index lookups throw KeyNotFoundException until
+        /// Clearing the map means later index lookups find no Word revision until
         /// CreateRtfDocument runs again.
         /// </summary>
         public void CloseRevisionDoc()
@@ -344,8 +357,7 @@ namespace Fenneza.Xpress.TrackChanges.Rtf
         }
 
         /// <summary>
-        /// Does not move the enumerator; a negative index, or one with no stored Word revision,
-        /// throws from the dictionary lookup.
+        /// Does not move the enumerator; an index with no stored Word revision returns null.
         /// </summary>
         internal IRtfTrackedRevision GetRevision(int index)
         {
@@ -354,7 +366,8 @@ namespace Fenneza.Xpress.TrackChanges.Rtf
             if ((revisions != null) && (revisions.Count > index))
             {
                 // The Word revision collection is 1 based, not 0 based
-                Word.Revision wordRevision = wordRevisionsInDocumentBeingOpened[index + 1];
+                Word.Revision wordRevision = null;
+                wordRevisionsInDocumentBeingOpened.TryGetValue(index + 1, out wordRevision);
 
                 if (wordRevision != null)
                 {
@@ -406,7 +419,8 @@ namespace Fenneza.Xpress.TrackChanges.Rtf
                     {
                         // Get Range from the opened word document
                         // The Word revision collection is 1 based, not 0 based
-                        Word.Revision wordRevision = wordRevisionsInDocumentBeingOpened[nextIndex + 1];
+                        Word.Revision wordRevision = null;
+                        wordRevisionsInDocumentBeingOpened.TryGetValue(nextIndex + 1, out wordRevision);
 
                         if (wordRevision != null)
                         {
