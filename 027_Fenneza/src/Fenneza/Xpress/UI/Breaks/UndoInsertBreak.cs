@@ -92,7 +92,8 @@ namespace Fenneza.Xpress.UI.Breaks
         public void Redo()
         {
             // Redo relies on Undo having removed a break; otherwise redo is null.
-            redo.Undo();
+            if (redo != null)
+                redo.Undo();
         }
 
         public string GetName()
