@@ -79,8 +79,11 @@ namespace Fenneza.Xpress.UI
                 // is applied by the next call.
                 if (control != null && control.Enabled)
                 {
-                    if (state && control.State != MsoButtonState.msoButtonDown)
-                        control.State = MsoButtonState.msoButtonDown;
+                    if (state)
+                    {
+                        if (control.State != MsoButtonState.msoButtonDown)
+                            control.State = MsoButtonState.msoButtonDown;
+                    }
                     else if (control.State != MsoButtonState.msoButtonUp)
                         control.State = MsoButtonState.msoButtonUp;
                 }
