@@ -218,8 +218,9 @@ namespace Fenneza.Xpress.UI.EventHandlers {
                                 GlobalData.GData.appObj.WrappedSelection,
                                 xpressDocument.Bookmarks.getBookmarkInfo(GlobalData.GData.appObj.WrappedSelection.Range)));
                 #region Walk around for the fix : After a row type change, the WordClient hangs !!
-                // This runs even when the change failed, and it throws if the stored indices were
+                // This runs even when the change failed, and is skipped if the stored indices were
                 // never set because the failure happened earlier.
+                if (startRow >= 0 && endRow >= 0) {
                 firstRowRange = range.Table.Rows[startRow].Cells[0];
                 lastRowRange  = range.Table.Rows[endRow].Cells[0];
                 
@@ -236,6 +237,7 @@ namespace Fenneza.Xpress.UI.EventHandlers {
 
                 tableRange.Select();
                 GlobalData.GData.appObj.WrappedSelection.SelectRow();
+                }
                 #endregion Walk around for the fix
             }
         }
