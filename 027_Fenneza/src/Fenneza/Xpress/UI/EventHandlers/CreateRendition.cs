@@ -628,9 +628,9 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 }
                 else if (originalDirectoryName.StartsWith(MY_DOCUMENTS, StringComparison.Ordinal))
                 {
-                    // My Documents is found as the "My Documents" folder beside the APPDATA
-                    // folder; if that folder does not exist, the placeholder is left in place.
-                    DirectoryInfo myDocumentsDir = new DirectoryInfo(Environment.GetEnvironmentVariable("APPDATA") + "\\..\\" + "My Documents");
+                    // My Documents is found as the user's documents folder; if that folder does
+                    // not exist, the placeholder is left in place.
+                    DirectoryInfo myDocumentsDir = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments));
                     if (myDocumentsDir != null && myDocumentsDir.Exists)
                     {
                         originalDirectoryName = originalDirectoryName.Replace(MY_DOCUMENTS,
@@ -758,9 +758,8 @@ namespace Fenneza.Xpress.UI.EventHandlers
             {
                 string destinationDirectory = GetReplaceDirectory(destination);
 
-                // A bare placeholder names only a folder, so "temp.<ext>" is put next to what
-                // FileInfo sees as the file; for "{cd}" that is the parent of the document's
-                // folder.
+                // A bare placeholder names only a folder, so "temp.<ext>" is put inside that
+                // folder; for "{cd}" that is the document's folder.
                 if (destination.Equals(CURRENT_DIRECTORY) ||
                     destination.Equals(APP_DIRECTORY) ||
                     destination.Equals(MY_DOCUMENTS))
@@ -771,7 +770,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                     }
                     else
                     {
-                        return (new FileInfo(destinationDirectory).DirectoryName + "\\temp." + defaultExt);
+                        return Path.Combine(destinationDirectory, "temp." + defaultExt);
                     }
                 }
                 else if (destinationDirectory != null && destinationDirectory != string.Empty)
