@@ -81,7 +81,10 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 {
                     int num = 0;
                     Word.Document wdDoc = doc.WordDocument;
-                    foreach (Word.Comment c in wdDoc.Comments)
+                    List<Word.Comment> allComments = new List<Word.Comment>();
+                    foreach (Word.Comment ac in wdDoc.Comments)
+                        allComments.Add(ac);
+                    foreach (Word.Comment c in allComments)
                     {
                         // When RestrictComments is set, only comments whose author equals the
                         // current Word user name are removed.
@@ -263,6 +266,8 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
                 foreach (Match criteriaMatch in criteriaCollection)
                 {
+                    if (criteriaMatch.Index != m.Index)
+                        continue;
 
                     //Parse each OR-ed statement for individual values
                     Regex criteriaValueRx = new Regex(@"((\w|-)|(\s))+");
