@@ -96,6 +96,7 @@ public class DeleteTableRow : TableBaseEventHandler
         range.End = range.Start;
 
         ICell cell = null;
+        bool createdSnapshot = false;
 
         try {
 
@@ -167,10 +168,11 @@ public class DeleteTableRow : TableBaseEventHandler
             }
 
             OOXMLTableRefresh u = new OOXMLTableRefresh(this.XpressDocument, data, false);
-            // Only create a snapshot if there is none yet. The finally block always disposes it
-            // and clears the field.
+            // Only create a snapshot if there is none yet. The finally block disposes it and
+            // clears the field only when it was created here.
             if (this.XpressDocument.openXmlSnapshot == null) {
                 this.XpressDocument.openXmlSnapshot = new OpenXmlSnapshot(this.XpressDocument, data.WordTable.Range, true);
+                createdSnapshot = true;
             }
             // Markup is cached before the rows are removed so that Refresh can rebuild from it
             // afterwards.
@@ -215,7 +217,7 @@ public class DeleteTableRow : TableBaseEventHandler
             ErrorReporter.Report(MethodInfo.GetCurrentMethod(), ex, "");
         }
         finally {
-            if (this.XpressDocument.openXmlSnapshot != null) {
+            if (createdSnapshot && this.XpressDocument.openXmlSnapshot != null) {
                 this.XpressDocument.openXmlSnapshot.Dispose();
                 this.XpressDocument.openXmlSnapshot = null;
             }
