@@ -166,7 +166,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
                 // The file must have a supported extension and pass the XA check. An extension
                 // such as "XML" is lowered to "xml" first.
-                if (GData.SupportedExtensions.Contains(fi.Extension.Remove(0, 1).ToLower()) && PIParser.IsValidXpressDocument(filename, out hasRevisions))
+                if (GData.SupportedExtensions.Contains(fi.Extension.TrimStart('.').ToLower()) && PIParser.IsValidXpressDocument(filename, out hasRevisions))
                 {
                     FileInfo openFile = new FileInfo(filename);
                     string schemaNamespace = String.Empty;
