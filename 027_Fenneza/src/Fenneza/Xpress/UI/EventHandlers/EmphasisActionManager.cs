@@ -221,10 +221,10 @@ namespace Fenneza.Xpress.UI.EventHandlers
 			XA.Core.GlobalData.WordSelection sel = data.Selection;
 
 			// A null AvailableEmphasis only gets past this test through forceRefresh or
-			// IsReadOnly, and the copy below then needs a non-null list.
+			// IsReadOnly, and is then treated as an empty list.
 			if (forceRefresh || (data.AvailableEmphasis != null && !CollectionUtils.CompareCollections(data.AvailableEmphasis, lastAvailableEmphasis)) || data.IsReadOnly)
 			{
-				ArrayList emphasisNames = new ArrayList(data.AvailableEmphasis);
+				ArrayList emphasisNames = data.AvailableEmphasis != null ? new ArrayList(data.AvailableEmphasis) : new ArrayList();
 
 				// save some effort by only doing this if we have selected cells....
 				Word.Cells sc = xDoc.DataManager.SLMInstance.Formatting.Count > 0 && (sel.Type == Word.WdSelectionType.wdSelectionColumn || sel.Type == Word.WdSelectionType.wdSelectionRow) ? sel.Cells : null;
@@ -239,7 +239,10 @@ namespace Fenneza.Xpress.UI.EventHandlers
 				// Stores a fresh copy, so the cache is not shared with the list held by the
 				// selection data.
 				lastAvailableEmphasis = new ArrayList();
-				lastAvailableEmphasis.AddRange(data.AvailableEmphasis.ToArray());
+				if (data.AvailableEmphasis != null)
+				{
+					lastAvailableEmphasis.AddRange(data.AvailableEmphasis.ToArray());
+				}
 			}
 		}
 
@@ -567,10 +570,18 @@ namespace Fenneza.Xpress.UI.EventHandlers
 						toggle, emph, subStyleKey, subStyleValue
 					});
 
-			// Runs the button update on a thread-pool thread so that the font-change handlers
-			// which raised the toggle finish first; the update therefore happens after the toggle
-			// returns, never inside it.
-			ThreadPool.QueueUserWorkItem(new WaitCallback(EmphasisToggleThread), o);
+			// Posts the button update back to the calling thread's context (or a thread-pool
+			// thread when there is none) so that the font-change handlers which raised the toggle
+			// finish first; the update therefore happens after the toggle returns, never inside it.
+			SynchronizationContext ctx = SynchronizationContext.Current;
+			if (ctx != null)
+			{
+				ctx.Post(new SendOrPostCallback(EmphasisToggleThread), o);
+			}
+			else
+			{
+				ThreadPool.QueueUserWorkItem(new WaitCallback(EmphasisToggleThread), o);
+			}
 		}
 
 		/// <summary>
