@@ -431,8 +431,8 @@ namespace Fenneza.Xpress.UI.EventHandlers
 		}
 
 		/// <summary>
-		/// As written, the final assignment always leaves the button disabled, whatever the
-		/// footnote branch set.
+		/// The button is disabled unless the selection is in a note whose emphasis allows the
+		/// first parsed element.
 		/// </summary>
 		protected virtual void nonDocAreaAdjustSelection()
 		{
@@ -467,6 +467,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 								if (noteEmphDef != null && noteEmphDef.Emphasis.ContainsFriendly(ie.Name) == true)
 								{
 									this.Enabled = true;
+									return;
 								}
 							}
 							else
