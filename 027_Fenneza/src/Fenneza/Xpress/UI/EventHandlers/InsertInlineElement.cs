@@ -384,6 +384,14 @@ namespace Fenneza.Xpress.UI.EventHandlers
                               }
                               doc.DocumentElement.AppendChild(newNode);
                         }
+                        else
+                        {
+                              return false;
+                        }
+                  }
+                  else
+                  {
+                        return false;
                   }
 
                   // Any failure building the text run is reported and rethrown, so callers see an
