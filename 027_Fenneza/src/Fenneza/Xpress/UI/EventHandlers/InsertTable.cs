@@ -243,6 +243,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                   xDoc.InsertDelegate.BeginInsertTransaction();
                   int previousBookmarkCount = xDoc.Bookmarks.BookmarkList.Count;
                   XmlNode node = null;
+                  bool transactionEnded = false;
                   try
                   {
                         TableFactory factory = new TableFactory(xDoc);
@@ -252,14 +253,33 @@ namespace Fenneza.Xpress.UI.EventHandlers
                         Word.Range range = wordSelection.Range;
 
                         xDoc.InsertDelegate.EndInsertTransaction(range);
+                        transactionEnded = true;
                         range.Select();
 
                         // Moves the caret back to the nearest non-empty position after the new
                         // table.
                         WordUtils.MoveSelectionToPrevNonEmpty(xDoc, true, true);
                   }
-                  catch
+                  catch (Exception e)
                   {
+                        ErrorReporter.Report(ErrorLevel.ShowUser,
+                                                         MethodBase.GetCurrentMethod(),
+                                                         e,
+                                                         "");
+                        if (!transactionEnded)
+                        {
+                              try
+                              {
+                                    xDoc.InsertDelegate.EndInsertTransaction(wordSelection.Range);
+                              }
+                              catch (Exception endExc)
+                              {
+                                    ErrorReporter.Report(ErrorLevel.ShowUser,
+                                                                     MethodBase.GetCurrentMethod(),
+                                                                     endExc,
+                                                                     "");
+                              }
+                        }
                         // Remove any content if created
                         if (previousBookmarkCount == xDoc.Bookmarks.BookmarkList.Count && node != null)
                         {
