@@ -127,9 +127,8 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
 			XA.Core.GlobalData.WordSelection selection = GlobalData.GData.appObj.WrappedSelection;
 			Microsoft.Office.Interop.Word.Table oTable = selection.Tables.Item(1);
-			// The limit is checked before a negative count is replaced, so with count -1 a
-			// 63-column table passes (63 - 1 = 62) even if several columns are selected.
-			if((oTable.Columns.Count + count) > MAX_COLUMNS)
+			// With no explicit count, the limit check uses the number of selected columns.
+			if((oTable.Columns.Count + (count < 1 ? selection.Columns.Count : count)) > MAX_COLUMNS)
 			{
 				throw new System.InvalidOperationException(string.Format(System.Globalization.CultureInfo.CurrentCulture, XA.Core.Properties.Resources.TableExceedingMaxColumns, MAX_COLUMNS));
 			}
@@ -265,8 +264,8 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
                     // The table range is fetched again because the insert can replace the range
                     // object taken before it.
-                    tableRange = this.XpressDocument.TableMgr.Range;
-                    SelectInsertedColumns(tableRange, targetColumnIndex, sideToInsertInto, numberOfColumnsInserted);
+                    TableSubsystem.TableRange refreshedRange = this.XpressDocument.TableMgr.Range;
+                    SelectInsertedColumns(refreshedRange, targetColumnIndex, sideToInsertInto, numberOfColumnsInserted);
                 }
             }
 			finally
