@@ -222,13 +222,13 @@ namespace Fenneza.Xpress.UI.EventHandlers
 					this.XpressDocument.openXmlSnapshot = null;
 				}
 
-				tableRange = this.XpressDocument.TableMgr.Range;
+				TableSubsystem.TableRange currentRange = this.XpressDocument.TableMgr.Range;
 				// Skipped inside when targetTablePostion is still null, which happens when the
 				// insert failed early.
-				SelectInsertedRows(targetTablePostion, tableRange, sideToInsertInto, numberOfRowsInserted);
+				SelectInsertedRows(targetTablePostion, currentRange, sideToInsertInto, numberOfRowsInserted);
 
 				snapshot.ForceDispose();
-				// Unlocks through the refetched range rather than the one that was locked.
+				// Unlocks through the same range that was locked.
 				tableRange.TableLock.Unlock();
 				xDoc.TableMgr.SelectionChanged(new Fenneza.Xpress.Events.SelectionData(xDoc, GlobalData.GData.appObj.WrappedSelection, xDoc.Bookmarks.getBookmarkInfo(GlobalData.GData.appObj.WrappedSelection.Range)));
 			}
