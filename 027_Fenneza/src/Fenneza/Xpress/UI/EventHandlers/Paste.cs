@@ -235,9 +235,9 @@ namespace Fenneza.Xpress.UI.EventHandlers
             MediaMetadata prevMediaMetadata = this.replace(keyCode, innerMediaNode, 
                                 (idi.ContentObject as MediaContent), newMediaMetadata, 
                                 idi.IsLocalMedia, imageRange);
-            // The data item is pointed at the new media after replace runs, whether or not the
-            // replacement succeeded.
-            idi.ContentObject = newMediaMetadata.Media;
+            // The data item is pointed at the new media only when the replacement succeeded.
+            if (prevMediaMetadata != null)
+                idi.ContentObject = newMediaMetadata.Media;
 
             XmlNode xn = this.XpressDocument.DataManager.getElementNode(keyCode);
             ElementDef ed = this.XpressDocument.DataManager.getElementDef(xn);
