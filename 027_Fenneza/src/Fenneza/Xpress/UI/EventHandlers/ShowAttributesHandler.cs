@@ -62,6 +62,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 							// Stops at the first attribute whose schema definition is marked
 							// visible. If no element qualifies, node ends up null and xPath stays
 							// empty.
+							if (node.Attributes != null)
 							foreach (XmlAttribute attribute in node.Attributes)
 							{
 								ElementDef elemDef = xDoc.DataManager.getElementDef(node);
@@ -118,7 +119,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 					{
 						AttributePanel attributes = new AttributePanel(xDoc, xNode,
 									XpressDocument.CursorPresentOn.Element, attrs,
-                                    elementDef.DisplayName,
+                                    elementDef != null ? elementDef.DisplayName : xNode.LocalName,
 							XA.Core.UI.Dialogs.KeyType.topicKeyType);							
 						attributes.ShowDialog(new WordHWND(GData.appObj.ActiveWindow.Caption));
                         // After the modal dialog closes, the active thread, selection and
