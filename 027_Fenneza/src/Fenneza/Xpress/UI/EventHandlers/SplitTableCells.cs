@@ -98,6 +98,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 					if (dlg.Display(ref show) == -1)
 					{
                         // reposition selection to endpoint and refresh the UI
+                        int selCellCount = selection.Cells.Count;
                         object selUnit = Word.WdCollapseDirection.wdCollapseEnd;
                         selection.Collapse(ref selUnit);
 
@@ -110,7 +111,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
 						// verify that we can split the cells
 						// for split cells use selection cell count - we cannot allow this cell count to exceed MAX - check this.
-                        bool isSplitMerge = Convert.ToBoolean(rawSplitBeforeMerge, System.Globalization.CultureInfo.InvariantCulture) && selection.Cells.Count > 1;
+                        bool isSplitMerge = Convert.ToBoolean(rawSplitBeforeMerge, System.Globalization.CultureInfo.InvariantCulture) && selCellCount > 1;
                         int newColCount = Convert.ToInt32(rawColCount, System.Globalization.CultureInfo.InvariantCulture); ;
 						int newRowCount = Convert.ToInt32(rawRowCount, System.Globalization.CultureInfo.InvariantCulture);	
 
