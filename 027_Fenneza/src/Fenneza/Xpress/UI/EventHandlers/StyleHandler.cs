@@ -288,7 +288,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             int relevantItemsCount = 0;
             // We can't set the StyleCombo box to specific element style, if the element is not of type 
             // XpressFennezaDataItem. If data item is null then it is not of type XpressFennezaDataItem.
-            if (bkmkList != null && bkmkList[0].KeyCode == 0)
+            if (bkmkList != null && bkmkList.Count > 0 && bkmkList[0].KeyCode == 0)
             {
                 // list could have: 1. Keycode of Element Preceding Non DM Text, 2. Non DM Selection's Bookmark/or None
                 // For word break, it has 
@@ -343,13 +343,14 @@ namespace Fenneza.Xpress.UI.EventHandlers
             ArrayList paraRefInsertableList = xDoc.DataManager.LogicEngine.GetParaRefInsertableList(styleName, false);
 			// Contains the insertable's system key
 			bool found = false;
-            // One metadata object is reused for every key, so all map entries share the values of
-            // the last key.
+            // A new metadata object is made for every key, so each map entry keeps its own
+            // values.
             InsertableMetadata pseudoIMenu = new InsertableMetadata();
             int howMany = paraRefInsertableList.Count;
 			for (int index = 0; index < howMany; ++index)
 			{
 				string key = (string)paraRefInsertableList[index];
+				pseudoIMenu = new InsertableMetadata();
 
 				ComboBox.AddItem(key, missingValue);
 				pseudoIMenu.UniqueCaption = pseudoIMenu.SingleCaption = key;
