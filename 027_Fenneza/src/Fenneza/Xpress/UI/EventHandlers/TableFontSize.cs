@@ -44,6 +44,11 @@ namespace Fenneza.Xpress.UI.EventHandlers
       set
       {
         WordSelection selection = GData.appObj.WrappedSelection;
+        if(selection == null)
+        {
+          base.Enabled = false;
+          return;
+        }
         if(selection.Tables.Count > 0)
         {
           base.Enabled = true;
