@@ -58,8 +58,12 @@ namespace Fenneza.Xpress.UI.EventHandlers
       }
 
       XpressDocument xDoc = this.XpressDocument;
-      // The range is used without a null check; the table count test above is the only guard.
+      // The range is null when the selection is not inside a managed table range.
       TableRange range = this.Manager.Range;
+      if (range == null)
+      {
+        return;
+      }
       ITable table = range.Table;
 
       table.Features["CellContentOrientation"].Execute(this, new CellContentOrientationEventArgs() {
