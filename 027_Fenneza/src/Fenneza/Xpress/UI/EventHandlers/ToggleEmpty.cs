@@ -312,7 +312,16 @@ namespace Fenneza.Xpress.UI.EventHandlers
             object styName = XpressDocument.EmptyStyle;
             if (oRange != null)
             {
-                Word.Style st = oRange.Styles.Item(ref styName);
+                Word.Style st;
+                try
+                {
+                    st = oRange.Styles.Item(ref styName);
+                }
+                catch
+                {
+                    // A missing empty style keeps the earlier stored values.
+                    st = null;
+                }
                 if (st != null)
                 {
                     emptyLineSpacingRule = st.ParagraphFormat.LineSpacingRule;
