@@ -128,10 +128,10 @@ namespace Fenneza.Xpress.UI.EventHandlers
         {
             XpressDocument xDoc = XpressDocument;
 
-            if (xDoc != null)
+            if (xDoc != null && currentSelectionData != null)
             {
-                // currentSelectionData is set only by a selection change, so running before any
-                // change throws NullReferenceException.
+                // currentSelectionData is set only by a selection change, so nothing runs before
+                // any change.
                 int start = currentSelectionData.Selection.Range.Start;
                 int end = currentSelectionData.Selection.Range.End;
                 List<BookmarkInfo> selectionResults = xDoc.Bookmarks.GetBookmarkInfos(start, end, true);
