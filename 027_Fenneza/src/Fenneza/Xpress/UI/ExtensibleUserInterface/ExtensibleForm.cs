@@ -32,6 +32,7 @@ namespace Fenneza.Xpress.UI.ExtensibleUserInterface
             this.Document = document;
             this.control = control;
             InitializeComponent();
+            this.Controls.Add(control);
             this.guid = guidOptional;
         } 
 
