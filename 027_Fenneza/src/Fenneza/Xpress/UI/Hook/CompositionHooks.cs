@@ -331,7 +331,7 @@ namespace Fenneza.Xpress.UI.Hook
                     // Commits when the edit would cross the composition boundary: Backspace at or
                     // before its start, Delete at or after its end, or a caret outside it.
                     if (!composition.IsSelectionWithinComposition(true) || 
-                        (((key.KeyValue == VKeys.VK_BACK) && (wDoc.Start <= composition.CompositionStart)) || ((key.KeyValue == VKeys.VK_DELETE) && (wDoc.End >= composition.CompositionEnd))))
+                        (((composition.VKeyCode == VKeys.VK_BACK) && (wDoc.Start <= composition.CompositionStart)) || ((composition.VKeyCode == VKeys.VK_DELETE) && (wDoc.End >= composition.CompositionEnd))))
                     {
                         SkipKeyDownProcessing = false;
                         composition.ForceCommit();
