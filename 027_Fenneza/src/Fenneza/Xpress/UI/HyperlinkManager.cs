@@ -157,7 +157,7 @@ namespace Fenneza.Xpress.UI
             {
                 // A negative GetKeyState result means the key is down, so links open only on
                 // Ctrl+click.
-                if (GetKeyState((int)(System.Windows.Forms.Keys.Control)) < 0)
+                if (GetKeyState((int)(System.Windows.Forms.Keys.ControlKey)) < 0)
                 {
                     XpressDocument xDoc = XpressDocument.Current;
                     Word.Range range = WordUtils.RangeFromPoint(xDoc.WordDocument.WrappedApplication, pt);
@@ -217,7 +217,7 @@ namespace Fenneza.Xpress.UI
                 // Links without a bookmark compare as greater and tend to sort last, where
                 // BinSearch reaches them least often.
                 if (x.Emph_BK == null || y.Emph_BK == null)
-                    return 1;
+                    return (x.Emph_BK == null ? 1 : 0) - (y.Emph_BK == null ? 1 : 0);
                 return x.Emph_BK.Start.CompareTo(y.Emph_BK.Start);
             }
             catch
