@@ -171,7 +171,7 @@ namespace Fenneza.Xpress.UI.Images
                             {
                                 // The coordinates attribute is created only when the schema
                                 // declares it and the node lacks it.
-                                attrCooard = coordNode.OwnerDocument.CreateAttribute(coordAttrib.NamespacePrefix, coordAttrib.Namespace, coordAttrib.Namespace);
+                                attrCooard = coordNode.OwnerDocument.CreateAttribute(coordAttrib.NamespacePrefix, "coordinates", coordAttrib.Namespace);
                                 coordNode.Attributes.SetNamedItem(attrCooard);
                             }
 
