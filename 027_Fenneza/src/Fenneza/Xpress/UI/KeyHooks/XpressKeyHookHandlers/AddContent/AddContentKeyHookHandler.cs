@@ -898,7 +898,7 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.AddContent
                     sel.End = sel.Start;
                     return;
                 }
-                while (text != null && (text.EndsWith("\r", StringComparison.Ordinal) || text.EndsWith("\u0007", StringComparison.Ordinal)))
+                while (sel.Start != sel.End && text != null && (text.EndsWith("\r", StringComparison.Ordinal) || text.EndsWith("\u0007", StringComparison.Ordinal)))
                 {
                     sel.End -= 1;
                     text = sel.Text;
