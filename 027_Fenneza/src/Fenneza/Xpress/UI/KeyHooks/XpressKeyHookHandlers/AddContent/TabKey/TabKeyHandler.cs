@@ -466,9 +466,13 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.AddContent.TabKey
                             Microsoft.Office.Interop.Word.Range endRange = selRange.Sentences.Last.Words.Last;
                             // Walks back over words that are only cell or paragraph marks to reach
                             // the last real word of the cell just left.
-                            while (endRange.Text.Trim(new char[] { '\a', '\r' }) == "")
+                            while (endRange != null && endRange.Text.Trim(new char[] { '\a', '\r' }) == "")
                             {
                                 endRange = endRange.Words.First.Previous(ref unit, ref count);
+                            }
+                            if (endRange == null)
+                            {
+                                return false;
                             }
 
                             bool foundCharMatch = selRange.Sentences.Last.Text.StartsWith(endRange.Text, StringComparison.Ordinal);
