@@ -120,8 +120,8 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers {
 
         /// <summary>
         /// Both option values below are cached lazily. Handle clears the overtype cache on each key
-        /// only when Insert toggles overtype, since in that case the option can change between
-        /// keystrokes.
+        /// when Insert toggles overtype or when the cached track-changes value is dropped, since in
+        /// those cases the value can change between keystrokes.
         /// </summary>
         private bool? _overTypeMode = null;
         /// <summary>
@@ -254,7 +254,7 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers {
         /// <returns>Tells whether the keypress should be passed on to the host (Word) or be intercepted.</returns>
         public bool Handle(CurrentKeyState cks) {
             this.cks = cks;
-            if (insKeyForOverType)
+            if (insKeyForOverType || _originalTCValue.HasValue)
                 _overTypeMode = null;
             // The track-changes value is re-read from the document on every keystroke, so a toggle
             // between keys is seen.
