@@ -167,7 +167,7 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.OtherContentAction {
                 }
             }
             finally {
-                if (GD._appObj.WordVersion == WordVersion.Word2016 && cks.Shift && xDoc.SelectionChangedEvent.ProcessForSkipEmpty == Fenneza.Xpress.Events.SelectionChangedEvent.ProcessEmptyFlag.DontProcess) {
+                if (GD._appObj.WordVersion == WordVersion.Word2016 && cks.Shift && xDoc.SelectionChangedEvent.ProcessForSkipEmpty != Fenneza.Xpress.Events.SelectionChangedEvent.ProcessEmptyFlag.DontProcess) {
                     xDoc.SelectionChangedEvent.ProcessForSkipEmpty = Fenneza.Xpress.Events.SelectionChangedEvent.ProcessEmptyFlag.DontProcess; //dont skip empty after shift selection. causing problems
                 }
 
@@ -238,7 +238,7 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.OtherContentAction {
             try {
                  bool ret = false;
                 // register modifiers
-                 bool doShift = cks.Shift || cks.Control;
+                 bool doShift = cks.Shift;
                  bool doControl = cks.Control;
                  int k = xDoc.CurrentKeyCode;
 
