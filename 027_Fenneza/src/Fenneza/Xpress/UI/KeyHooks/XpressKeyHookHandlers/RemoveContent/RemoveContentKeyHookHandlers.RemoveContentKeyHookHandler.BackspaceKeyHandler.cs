@@ -150,6 +150,8 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.RemoveContent
             // Otherwise removing this paragraph would take visible content with it.
             if (totalVisibleInRootNode > 0)
                 return false;
+            if (preElem == null)
+                return false;
             // The previous bookmark info was fetched without a Word bookmark. The search is
             // repeated with the other flag to find a nearby element that has one.
             if (preElem.Bookmark == null)
