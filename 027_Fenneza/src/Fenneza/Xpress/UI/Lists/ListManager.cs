@@ -125,11 +125,13 @@ namespace Fenneza.Xpress.UI.Lists
                     newStyleName = attribute.Value;
                 }
 
-                newStyle = insert(elementKeyCode, item.Style, newStyleName, opns);
+                newStyle = newStyleName != null
+                    ? insert(elementKeyCode, item.Style, newStyleName, opns)
+                    : insert(elementKeyCode, item.Style, opns);
 
                 // Both the original and the cloned names are recorded, so IsNumberedListStyle is
-                // true for both. If insert returns null, ContainsKey throws.
-                if (!_numberedLists.ContainsKey(newStyle))
+                // true for both. A null result from insert is not recorded.
+                if (!string.IsNullOrEmpty(newStyle) && !_numberedLists.ContainsKey(newStyle))
                 {
                     _numberedLists[newStyle] = newStyle;
                 }
@@ -949,11 +951,16 @@ namespace Fenneza.Xpress.UI.Lists
             {
                 createSupplementalTemplate(DuplicateStyleCount);
             }
-
             // The bucket is filled only with styles cloned from the current template, so an
-            // original style that the clone step does not return still has no entry here after the
-            // refill. Names are taken from the front of the list and removed, so each clone is
-            // handed out at most once.
+            // original style that the clone step does not return still has no entry after the
+            // refill; such a style is cloned through the Word API instead.
+            if (!_unusedStyleBucket.ContainsKey(newName) || _unusedStyleBucket[newName].Count == 0)
+            {
+                return NewStyleFromApi(originalStyle, keyCode);
+            }
+
+            // Names are taken from the front of the list and removed, so each clone is handed out
+            // at most once.
             object name = _unusedStyleBucket[newName][0];
             _unusedStyleBucket[newName].RemoveAt(0);
             var newStyle = doc.WordDocument.Styles.Item(ref name);
@@ -1426,7 +1433,7 @@ namespace Fenneza.Xpress.UI.Lists
                             }
                             // The attribute is overwritten on every insert, so it always holds the
                             // item's latest style name.
-                            attribute.Value = item.StyleName;
+                            attribute.Value = listItemKeys[item.KeyCode].StyleName;
                         }
                     }
                 }
