@@ -118,7 +118,7 @@ namespace Fenneza.Xpress.UI.Lists
 
                     default:
                         // Any other value is taken as a start number, for example "3" restarts
-                        // numbering at 3; a value that is not numeric throws and is swallowed
+                        // numbering at 3; a value that is not numeric throws and is reported
                         // below.
                         manager.SetNumbering(this.keyCode, int.Parse(numbering, NumberStyles.Any, CultureInfo.InvariantCulture));
                         break;
@@ -128,8 +128,10 @@ namespace Fenneza.Xpress.UI.Lists
                 XmlNode node = xDoc.DataManager.getElementNode(keyCode);
                 ActiveDocControl.ei.Remove(xDoc, node, null, true, false);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ErrorReporter.Report(MethodInfo.GetCurrentMethod(), ex, "");
+                throw;
             }
         }
         /// <summary>
