@@ -822,6 +822,7 @@ namespace Fenneza.Xpress.UI.MouseHooks
         {
             if (suppressLeftMouseUp)
             {
+                XpressDocument.SelectionChangedEvent.Process = true;
                 return;
             }
 
@@ -1039,7 +1040,7 @@ namespace Fenneza.Xpress.UI.MouseHooks
                 if (selType != Word.WdSelectionType.wdSelectionRow && selType != Word.WdSelectionType.wdSelectionColumn && selType != Word.WdSelectionType.wdSelectionInlineShape)
                 {
                     BookmarkInfo bkInfo = XpressDocument.Bookmarks.getBookmarkInfo(selRange);
-                    if (bkInfo.IsEmpty && selRange.Start <= bkInfo.Bookmark.End)
+                    if (bkInfo != null && bkInfo.IsEmpty && selRange.Start <= bkInfo.Bookmark.End)
                     {
                         int paraCount = selRange.Paragraphs.Count;
                         if (paraCount == 1)
@@ -1049,7 +1050,7 @@ namespace Fenneza.Xpress.UI.MouseHooks
                             tRange.Select();
                         }
                     }
-                    else if (bkInfo.DataItem != null && bkInfo.DataItem.IsNonVisibleCell && selRange.Start <= bkInfo.Bookmark.End)
+                    else if (bkInfo != null && bkInfo.DataItem != null && bkInfo.DataItem.IsNonVisibleCell && selRange.Start <= bkInfo.Bookmark.End)
                     {
                         BookmarkInfo nextbk = XpressDocument.Bookmarks.getNextBookmarkInfo(bkInfo, false, false);
                         if (nextbk != null && nextbk.IsEmpty)
@@ -1343,7 +1344,12 @@ namespace Fenneza.Xpress.UI.MouseHooks
                     wordRangePoint = new Point(LeftButtonLocation.X + borderRange, LeftButtonLocation.Y);
                     newRange = WordUtils.RangeFromPoint(GlobalData.GData.appObj, wordRangePoint);
 
-                    if (newRange.Cells.Count > 0)
+                    if (newRange == null)
+                    {
+                        col = (ColsCount + 1);
+                        row = rowsCount;
+                    }
+                    else if (newRange.Cells.Count > 0)
                     {
                         int newCol = newRange.Cells.Item(1).ColumnIndex;
                         int newRow = newRange.Cells.Item(1).RowIndex;
