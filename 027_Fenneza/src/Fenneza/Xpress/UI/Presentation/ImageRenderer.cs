@@ -130,6 +130,8 @@ namespace Fenneza.Xpress.UI.Presentation
                 // The picture is inserted while tracking is still in the caller's state, and only
                 // its removal is tracked, which makes it show as a tracked deletion.
                 WordOpenXML.InlineShape pic = addImage(wDoc, range, mc.getLocalUrl());
+                if (null == pic)
+                    return null;
 
                 WordUtils.ResumeTrackRevisions(true, wDoc);
                 XpressDocument xDoc = GetXpressDocument();
@@ -188,8 +190,8 @@ namespace Fenneza.Xpress.UI.Presentation
                         //where both height and weight need to be scaled
                         if (ActiveDocControl.Instance.Classic)
                             pic.ScaleHeight = pic.ScaleWidth;
-                        else if (0 < pic.Height && 0 < width && 0 < pic.Width)
-                            tmpHeight = pic.Height * pic.Width / width;
+                        else if (0 < pic.Height && 0 < pic.Width)
+                            tmpHeight = pic.Height * pageWidth / pic.Width;
                     }
                     // Height is capped separately from width, so capping both can change the
                     // aspect ratio.
@@ -285,7 +287,7 @@ namespace Fenneza.Xpress.UI.Presentation
                             if (ActiveDocControl.Instance.Classic)
                                 pic.ScaleHeight = pic.ScaleWidth;
                             else if (0 < pic.Height && 0 < tmpWidth && 0 < pic.Width)
-                                pic.Height = pic.Height * pic.Width / tmpWidth;
+                                pic.Height = tmpHeight * pic.Width / tmpWidth;
                         }
 
                         // The height check runs after the width scaling, so a tall picture ends up
