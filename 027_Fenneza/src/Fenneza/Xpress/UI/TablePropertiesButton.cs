@@ -145,12 +145,14 @@ namespace Fenneza.Xpress.UI
 
         protected override void OnMouseEnter(EventArgs e)
         {
-            _Reset();
+            base.OnMouseEnter(e);
+            _Highlight();
         }
 
         protected override void OnMouseLeave(EventArgs e)
         {
-            _Highlight();
+            base.OnMouseLeave(e);
+            _Reset();
         }
 
         protected override void OnCheckedChanged(EventArgs e)
@@ -181,8 +183,17 @@ namespace Fenneza.Xpress.UI
                     }
                     align[level+1] = this.Tag;
                     break;
-                // The valign and frame types record nothing, so only their outline depends on
-                // them.
+                // A plain valign button records into the heading or body table depending on
+                // IsHeading. The frame type records nothing, so only its outline depends on it.
+                case xType.valign:
+                    object[] table = this.IsHeading ? head_valign : body_valign;
+                    if (this.Tag == null || ((string)this.Tag) == String.Empty)
+                    {
+                        table[level + 1] = table[level];
+                        break;
+                    }
+                    table[level + 1] = this.Tag;
+                    break;
                 case xType.head_valign:
                     if (this.Tag == null || ((string)this.Tag) == String.Empty)
                     {
