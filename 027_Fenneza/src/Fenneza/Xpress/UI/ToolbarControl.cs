@@ -136,25 +136,25 @@ namespace Fenneza.Xpress.UI
                         default:
                             break;
                     }
-
-                    //  Setup keyboard shortcut.
-                    query = "ns:ShortcutKey";
-                    XmlElement shortcutElem = (XmlElement)element.SelectSingleNode(query, ns);
-                    // The global shortcut set is created the first time it is needed, from the
-                    // add-in startup keys merged with the configured startup key node.
-                    if (ShortcutKeys.Current == null)
-                    {
-                        ActiveDocControl.Instance.GetUI().StartupKeys = new ShortcutKeys(ActiveDocControl.Instance.GetUI().XAStartupKeys);
-                        ActiveDocControl.Instance.GetUI().StartupKeys.Merge(GD.StartupShortcutKeyNode);
-                        ShortcutKeys.Current = ActiveDocControl.Instance.GetUI().StartupKeys;
-                    }
-
-                    if (ShortcutKeys.Current != null && shortcutElem != null)
-                    {
-                        Shortcut = new ShortcutKey(shortcutElem, Actions, accessModes);
-                        ShortcutKeys.Current.Add(Shortcut);
-                    }
                 }
+            }
+
+            //  Setup keyboard shortcut.
+            query = "ns:ShortcutKey";
+            XmlElement shortcutElem = (XmlElement)element.SelectSingleNode(query, ns);
+            // The global shortcut set is created the first time it is needed, from the
+            // add-in startup keys merged with the configured startup key node.
+            if (ShortcutKeys.Current == null)
+            {
+                ActiveDocControl.Instance.GetUI().StartupKeys = new ShortcutKeys(ActiveDocControl.Instance.GetUI().XAStartupKeys);
+                ActiveDocControl.Instance.GetUI().StartupKeys.Merge(GD.StartupShortcutKeyNode);
+                ShortcutKeys.Current = ActiveDocControl.Instance.GetUI().StartupKeys;
+            }
+
+            if (ShortcutKeys.Current != null && shortcutElem != null)
+            {
+                Shortcut = new ShortcutKey(shortcutElem, Actions, accessModes);
+                ShortcutKeys.Current.Add(Shortcut);
             }
         }
 
@@ -226,7 +226,7 @@ namespace Fenneza.Xpress.UI
         {
             // Removal goes through the XpressDocument property, which can fall back to the current
             // document if none was stored.
-            if (attachAccessChangeListener && XpressDocument != null)
+            if (attachAccessChangeListener && XpressDocument != null && XpressDocument.FD != null)
             {
                 XpressDocument.FD.AccessModeChanged -= new XpressSchemaParser.AccessModeChangedEventHandler(FD_AccessModeChanged);
             }
