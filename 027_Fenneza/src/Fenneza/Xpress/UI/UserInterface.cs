@@ -182,7 +182,8 @@ namespace Fenneza.Xpress.UI
 
                         // Marking the add-in template and Normal as saved stops Word from
                         // prompting to save changes the add-in made to their menus and bars.
-                        Microsoft.Office.Interop.Word.Template xaTemplate = GlobalData.GData.appObj.Templates.Item(ref oXpressDotLocation);
+                        Microsoft.Office.Interop.Word.Template xaTemplate = File.Exists(xaPath)
+                              ? GlobalData.GData.appObj.Templates.Item(ref oXpressDotLocation) : null;
                         if (xaTemplate != null)
                               xaTemplate.Saved = true;
 
