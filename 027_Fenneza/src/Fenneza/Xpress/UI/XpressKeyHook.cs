@@ -208,35 +208,37 @@ namespace Fenneza.Xpress.UI {
             // Backspace marks itself as a long operation, so keys arriving while it runs are
             // buffered or dropped by the checks above. The finally block always clears the mark
             // again.
-            xDoc.keyBufferManager.SetLongOperationInProgress(true);
-            Word.Range range = this.xDoc.WordDocument.WrappedApplication.WrappedSelection.Range;
-
-            // Screen updates are suppressed only for a collapsed selection, where start equals
-            // end, and only if suppression was not already on. Otherwise the finally block would
-            // switch off a suppression it did not start.
-            bool ignoreScreenUpdate = !GData.AvoidScreenUpdateAndScreenRefresh && range.Start == range.End;
-            if (ignoreScreenUpdate) GData.AvoidScreenUpdateAndScreenRefresh = true;
-
-            Word.Paragraphs paragraphs = range.Paragraphs;
-            // The revision scope is widened to whole paragraphs: from the start of the first
-            // paragraph touched to the end of the last one. This lets revisions that cross the
-            // selection edges be found.
-            int paraStart = paragraphs.First.Range.Start;
-            int paraEnd = paragraphs.Last.Range.End;
-            Revisions var = Revisions.Create(xDoc, xDoc.WordDocument.Range(paraStart, paraEnd), false);
+            if (xDoc.keyBufferManager != null) xDoc.keyBufferManager.SetLongOperationInProgress(true);
+            bool ignoreScreenUpdate = false;
+            Revisions var = null;
             try
             {
+                Word.Range range = this.xDoc.WordDocument.WrappedApplication.WrappedSelection.Range;
+
+                // Screen updates are suppressed only for a collapsed selection, where start equals
+                // end, and only if suppression was not already on. Otherwise the finally block would
+                // switch off a suppression it did not start.
+                ignoreScreenUpdate = !GData.AvoidScreenUpdateAndScreenRefresh && range.Start == range.End;
+                if (ignoreScreenUpdate) GData.AvoidScreenUpdateAndScreenRefresh = true;
+
+                Word.Paragraphs paragraphs = range.Paragraphs;
+                // The revision scope is widened to whole paragraphs: from the start of the first
+                // paragraph touched to the end of the last one. This lets revisions that cross the
+                // selection edges be found.
+                int paraStart = paragraphs.First.Range.Start;
+                int paraEnd = paragraphs.Last.Range.End;
+                var = Revisions.Create(xDoc, xDoc.WordDocument.Range(paraStart, paraEnd), false);
                 return bkh.Handle(new CurrentKeyState(this));
             }
             finally
             {
                 // Disposed in finally so the revision snapshot is released even when the handler
                 // throws.
-                var.ForceDispose();
+                if (var != null) var.ForceDispose();
 
                 if (ignoreScreenUpdate) GData.AvoidScreenUpdateAndScreenRefresh = false;
 
-                xDoc.keyBufferManager.SetLongOperationInProgress(false);
+                if (xDoc.keyBufferManager != null) xDoc.keyBufferManager.SetLongOperationInProgress(false);
             }
         }
 
@@ -356,9 +358,9 @@ namespace Fenneza.Xpress.UI {
             if (dkh != null) dkh.IgnoreNextSelectionChangedFlag -= IgnoreNextSelectionChangedFlag;
             if (nkh != null) nkh.IgnoreNextSelectionChangedFlag -= IgnoreNextSelectionChangedFlag;
             if (oWordApp != null) {
-                // Releases the interop reference taken in Process. If Process never ran, the field
-                // is null and nothing is released.
-                Marshal.ReleaseComObject(oWordApp);
+                // Drops the reference taken in Process. The application object is shared, so it is
+                // not released here.
+                oWordApp = null;
             }
         }
     }
