@@ -49,10 +49,13 @@ namespace Fenneza.Xpress.Undo
             /// </param>
             public void Push(object obj, int ignoreCount = 0)
             {
-                  // The oldest entry is dropped, but its ignore count is not subtracted from
-                  // totalIgnoreCount.
-                  if (Stack.Count == Capacity)
+                  // The oldest entries are dropped until there is room, and their ignore counts
+                  // are subtracted from totalIgnoreCount, which shrinks the capacity with them.
+                  while (Stack.Count >= Capacity)
+                  {
+                        totalIgnoreCount -= Stack[0].Item2;
                         Stack.RemoveAt(0);
+                  }
                   var newItem = new Tuple<object, int>(obj, ignoreCount);
                   Stack.Add(newItem);
                   totalIgnoreCount += ignoreCount;
