@@ -36,10 +36,11 @@ namespace Fenneza.Xpress.Undo.Revisions.Element
         }
 
         /// <summary>
-        /// Removes through ei immediately; the element is not added to elements.
+        /// Records the element in elements, then removes through ei immediately.
         /// </summary>
         public void RegisterElement(XmlElement node, XpressDocument xDoc)
         {
+            this.elements.Add(new RevisionXPath(node, xDoc));
             ActiveDocControl.ei.Remove(xDoc,node, null,  true, false);
         }
 
