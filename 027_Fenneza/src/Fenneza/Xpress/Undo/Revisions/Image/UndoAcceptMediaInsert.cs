@@ -61,9 +61,9 @@ namespace Fenneza.Xpress.Undo.Revisions.Image
                 Word.Range imageRange = this.xDoc.Bookmarks.GetSectionRange(mediaKeyCode);
                 if (imageRange != null && imageRange.InlineShapes.Count > 0)
                 {
-                    // The revision count is read again on each pass because accepting a revision
-                    // can change it.
-                    for (int iRev = 1; iRev <= WordUtils.GetRevisionsCount(xDoc, imageRange.InlineShapes.Item(1).Range); iRev++)
+                    // Revisions are accepted from the last to the first because accepting a revision
+                    // shifts the index of the revisions after it.
+                    for (int iRev = WordUtils.GetRevisionsCount(xDoc, imageRange.InlineShapes.Item(1).Range); iRev >= 1; iRev--)
                     {
                         // Accept the image insert revision
                         imageRange.InlineShapes.Item(1).Range.Revisions.Item(iRev).Accept();
