@@ -50,9 +50,9 @@ namespace Fenneza.Xpress.Undo.Revisions.Image
                     Word.Range mediaRange = this.xDoc.Bookmarks.GetSectionRange(mediaKeyCode);
                     if ((mediaRange != null) && (mediaRange.InlineShapes.Count > 0))
                     {
-                        // The count is read again on each pass because rejecting a revision can
-                        // reduce it.
-                        for (int iRev = 1; iRev <= WordUtils.GetRevisionsCount(xDoc, mediaRange.InlineShapes.Item(1).Range); iRev++)
+                        // Walk the revisions from last to first because rejecting a revision
+                        // removes it and shifts the ones after it.
+                        for (int iRev = WordUtils.GetRevisionsCount(xDoc, mediaRange.InlineShapes.Item(1).Range); iRev >= 1; iRev--)
                         {
                             // Undo image delete revision
                             mediaRange.InlineShapes.Item(1).Range.Revisions.Item(iRev).Reject();
