@@ -82,7 +82,7 @@ namespace Fenneza.Xpress.Undo.Revisions.Image
                         // is kept off around it.
                         ir.Render(xDoc, mRange, mDataItem.ContentObject as MediaContent, mediaNode as XmlElement, trackRevisions);
                         
-                        WordUtils.SetTrackRevisions(false, xDoc.WordDocument);
+                        WordUtils.SetTrackRevisions(true, xDoc.WordDocument);
 
                         // Delete the media content to nullify track changes.
                         // See Voyage #4686, #4687, #4689, #4694 for the reasoning.
@@ -117,7 +117,7 @@ namespace Fenneza.Xpress.Undo.Revisions.Image
                         Word.Range imageRange = this.xDoc.Bookmarks.GetSectionRange(mediaKeyCode);
                         if ((imageRange != null) && (imageRange.InlineShapes.Count > 0))
                         {
-                            for (int iRev = 1; iRev <= WordUtils.GetRevisionsCount(xDoc, imageRange.InlineShapes.Item(1).Range); iRev++)
+                            for (int iRev = WordUtils.GetRevisionsCount(xDoc, imageRange.InlineShapes.Item(1).Range); iRev >= 1; iRev--)
                             {
                                 // Reject the image insert revision
                                 imageRange.InlineShapes.Item(1).Range.Revisions.Item(iRev).Reject();
