@@ -197,12 +197,14 @@ namespace Fenneza.Xpress.Undo
             int parentKeyCode = xDoc.Bookmarks.getParaKeyCode (wdTable.Range.Start);
             int undoKeyCode = xDoc.Bookmarks.getParaKeyCode (rangeOfInsertion.Start);
             xDoc.IAManager.adjustSelection (rangeOfInsertion);
+            int trim = 0;
 
             // A range that ends at the cell end on a paragraph mark is cut back by one, so the
             // cell's closing mark is not deleted.
             if (rangeOfInsertion.Cells.Item(1).Range.End == rangeOfInsertion.End && rangeOfInsertion.Text.EndsWith("\r", StringComparison.Ordinal))
             {
                 rangeOfInsertion.End = rangeOfInsertion.End - 1;
+                trim = 1;
             }
             
             // Constructor 1 stores no run, so it is read back from the document here.
@@ -231,7 +233,7 @@ namespace Fenneza.Xpress.Undo
                 }
             }
 
-            rangeOfInsertion.End = rangeOfInsertion.Start + size;
+            rangeOfInsertion.End = rangeOfInsertion.Start + size - trim;
             // Read again after the size was corrected so the redo record holds exactly the text
             // that is about to be removed.
             insertedEtr = xDoc.EM.GetEmphasisTextRun (rangeOfInsertion, undoKeyCode);
