@@ -856,14 +856,15 @@ namespace Fenneza.Xpress.Undo
          // group of 4 becomes 6.
          for (int count = 0; count < um.UndoCount; count++)
          {
-            // The index advances while Remove shifts the entries up, so the entry right after a
-            // removed group is read at the next index.
+            // Remove shifts the entries up, so the index steps back and the entry right after a
+            // removed group is read at the same index.
             IUndoable undoItem = (IUndoable)this.undoStack[count];
             if (undoItem is UndoMultiple)
             {
                UndoMultiple nested = undoItem as UndoMultiple;
                um.UndoCount += (nested.UndoCount - 1);
                this.undoStack.Remove(undoItem);
+               count--;
             }
             else
             {
