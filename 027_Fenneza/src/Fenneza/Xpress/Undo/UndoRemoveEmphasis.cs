@@ -220,15 +220,15 @@ namespace Fenneza.Xpress.Undo
             get
             {
                 XpressDocument xDoc = XpressDocument.Current; 
-                // The offset is passed as the position here. Start and End go through the same
+                // The paragraph or cell start is passed as the position here. Start and End go through the same
                 // offset conversion as the constructors.
-                var insertUndo = UndoFactory.CreateTextInsert(this.startOffset, KeyCode, xDoc);
+                var insertUndo = UndoFactory.CreateTextInsert(BasePosition(), KeyCode, xDoc);
                 return insertUndo.ApplyOffset(this.startOffset);
             }
             set
             {
                 XpressDocument xDoc = XpressDocument.Current; 
-                var insertUndo = UndoFactory.CreateTextInsert(this.startOffset, KeyCode, xDoc);
+                var insertUndo = UndoFactory.CreateTextInsert(BasePosition(), KeyCode, xDoc);
                 this.startOffset = insertUndo.CalcOffset(value);
             }
         }
@@ -238,15 +238,24 @@ namespace Fenneza.Xpress.Undo
             get
             {
                 XpressDocument xDoc = XpressDocument.Current;
-                var insertUndo = UndoFactory.CreateTextInsert(this.endOffset, KeyCode, xDoc);
+                var insertUndo = UndoFactory.CreateTextInsert(BasePosition(), KeyCode, xDoc);
                 return insertUndo.ApplyOffset(this.endOffset);
             }
             set
             {
                 XpressDocument xDoc = XpressDocument.Current; 
-                var insertUndo = UndoFactory.CreateTextInsert(this.endOffset, KeyCode, xDoc);
+                var insertUndo = UndoFactory.CreateTextInsert(BasePosition(), KeyCode, xDoc);
                 endOffset = insertUndo.CalcOffset(value);
             }
+        }
+
+        private int BasePosition()
+        {
+            Word.Paragraph p = WordUtils.GetParagraph(paraNumber);
+            int pos = p.Range.Start;
+            if ((rowIndex > -1) && (colIndex > -1))
+                pos = p.Range.Tables[1].Cell(rowIndex, colIndex).Range.Start;
+            return pos;
         }
 
         /// <summary>
