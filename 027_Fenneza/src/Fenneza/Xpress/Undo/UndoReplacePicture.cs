@@ -110,7 +110,8 @@ namespace Fenneza.Xpress.Undo
                 {
                     // The attribute as it is now is kept before the old value is written back. If
                     // it was absent (null), Redo removes it.
-                    mRedoImagePlaceHolderAttr = ((XmlElement)innerMediaNode).GetAttributeNode(mImagePlaceholderAttr.Name);
+                    XmlAttribute currentAttr = ((XmlElement)innerMediaNode).GetAttributeNode(mImagePlaceholderAttr.Name);
+                    mRedoImagePlaceHolderAttr = currentAttr != null ? (XmlAttribute)currentAttr.Clone() : null;
                     ((XmlElement)innerMediaNode).SetAttribute(mImagePlaceholderAttr.Name, mImagePlaceholderAttr.Value);
                 }
 
@@ -163,6 +164,8 @@ namespace Fenneza.Xpress.Undo
 
                 if (mImagePlaceholderAttr != null && mRedoImagePlaceHolderAttr == null)
                     innerMediaNode.Attributes.Remove(innerMediaNode.Attributes[mImagePlaceholderAttr.Name]);
+                else if (mImagePlaceholderAttr != null)
+                    ((XmlElement)innerMediaNode).SetAttribute(mRedoImagePlaceHolderAttr.Name, mRedoImagePlaceHolderAttr.Value);
 
                 // The new metadata is written back. Its return value is not kept, so each Redo
                 // needs an Undo first.
