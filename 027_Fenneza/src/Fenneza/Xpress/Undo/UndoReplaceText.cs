@@ -25,8 +25,8 @@ namespace Fenneza.Xpress.Undo
 				if (GData.extendedLoggingInfo)
 				{ WordUtils.UndoExtendedErrorLogging(System.Reflection.MethodBase.GetCurrentMethod(), string.Empty); }
 
-                // The delete half may come back null, so every later use of undoDelete here except
-                // Redo and the Start/End setters checks it first.
+                // The delete half may come back null, so every later use of undoDelete here
+                // checks it first.
                 undoDelete = UndoFactory.CreateTextDelete(oldTextStr, deletePos, trackChanges, xDoc);
                 if (undoDelete != null)
                 {
@@ -104,7 +104,10 @@ namespace Fenneza.Xpress.Undo
             set
             {
                 undoInsert.Start = value;
-                undoDelete.Start = value;
+                if (undoDelete != null)
+                {
+                    undoDelete.Start = value;
+                }
             }
         }
         /// <summary>
@@ -119,7 +122,10 @@ namespace Fenneza.Xpress.Undo
             set
             {
                 undoInsert.Start = value;
-                undoDelete.Start = value;
+                if (undoDelete != null)
+                {
+                    undoDelete.Start = value;
+                }
             }
         }
         /// <summary>
@@ -127,7 +133,10 @@ namespace Fenneza.Xpress.Undo
         /// </summary>
         public void Redo()
         {
-            undoDelete.Redo();
+            if (undoDelete != null)
+            {
+                undoDelete.Redo();
+            }
             undoInsert.Redo();
         }
     }
