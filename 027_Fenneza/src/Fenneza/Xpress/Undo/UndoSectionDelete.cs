@@ -49,6 +49,7 @@ namespace Fenneza.Xpress.Undo
         string xpathOriginalNode = null;
         string xpathPrevSiblingNode = null;
         string xpathParentXomNode = null;
+        bool elementDataTransformed = false;
 
         DeleteCMgr.SpecialDeleteRoots SpecialDeleteRoots = DeleteCMgr.SpecialDeleteRoots.None;
 
@@ -277,11 +278,12 @@ namespace Fenneza.Xpress.Undo
                 if (!string.IsNullOrEmpty(ElementData))
                 {
                     DocumentConfig.SaveOptions defaultSaveOptions = xpressDoc.DocConfig.DefaultSaveOptions;
-                    // The save transform is applied to ElementData itself, so a second Undo of the
-                    // same entry would transform it again.
-                    if (!string.IsNullOrEmpty(defaultSaveOptions.Transform))
+                    // The save transform is applied to ElementData itself, once; a later Undo of the
+                    // same entry reuses the transformed data.
+                    if (!elementDataTransformed && !string.IsNullOrEmpty(defaultSaveOptions.Transform))
                     {
                         ElementData = XmlUtils.TransformFragment(defaultSaveOptions.Transform, ElementData, xpressDoc.FD);
+                        elementDataTransformed = true;
                     }
                 }
 
