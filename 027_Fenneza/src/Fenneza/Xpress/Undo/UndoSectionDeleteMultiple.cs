@@ -412,15 +412,16 @@ namespace Fenneza.Xpress.Undo
                 // ends.
                 using (XA.Core.Util.DocumentProtection.ReadonlyDocumentProtection docProtect = new XA.Core.Util.DocumentProtection.ReadonlyDocumentProtection(xpDoc.WordDocument, false))
                 {
+                    XmlDocument pasteDoc = (XmlDocument)this.serDoc.CloneNode(true);
                     if (!string.IsNullOrEmpty(this.serDoc.InnerXml))
                     {
                         //Add Serailise Output Transforms, if any.
                         GlobalData.DocumentConfig.SaveOptions defaultSaveOptions = xpDoc.DocConfig.DefaultSaveOptions;
                         if (!string.IsNullOrEmpty(defaultSaveOptions.Transform))
                         {
-                            // The output transform rewrites serDoc in place, so each later undo
-                            // applies it again to text that was already transformed.
-                            this.serDoc.InnerXml = Fenneza.Xpress.Util.XmlUtils.TransformFragment(
+                            // The output transform rewrites a copy of serDoc, so the stored
+                            // serialisation stays untransformed for later undos.
+                            pasteDoc.InnerXml = Fenneza.Xpress.Util.XmlUtils.TransformFragment(
                             defaultSaveOptions.Transform,
                             this.serDoc.InnerXml,
                             xpDoc.FD);
@@ -431,7 +432,7 @@ namespace Fenneza.Xpress.Undo
                     List<string> lstContextDisplayName = this.DisplayNames.Select(i => i.contextDisplayName).ToList();
                     // The stored XML is restored as a multi-element paste; its CreateUndo result
                     // becomes the redo action, which deletes the content again.
-                    ElementPaste undo = new ElementPasteMultiple(lstContextDisplayName, false, xpDoc, false, false, this.serDoc.OuterXml, restoredFragment);
+                    ElementPaste undo = new ElementPasteMultiple(lstContextDisplayName, false, xpDoc, false, false, pasteDoc.OuterXml, restoredFragment);
                     this.redo = undo.CreateUndo(this.SpecialDeleteRoots);
                 }
 
