@@ -109,6 +109,10 @@ namespace Fenneza.Xpress.Undo
             }
 
             int nodesCount = nodeAndRemoveForMapper.Count;
+            if (nodesCount == 0)
+            {
+                return;
+            }
 
             {
                 //If the node to delete is the child of another node also in the list then it is a duplicate and will be required to be removed
@@ -127,8 +131,8 @@ namespace Fenneza.Xpress.Undo
                         }
                     }
 
-                // nodeToDelete is still the last node from the loop here; if no path resolved it
-                // is null, and indexing [0] below throws.
+                // nodeToDelete is still the last node from the loop here; it is null if the last
+                // path did not resolve.
                 int keycode = this.XpressDocument.DataManager.getKeyCode(nodeToDelete);
 
                 /*  The expectation is that after the node has been deleted the cursor will be in the correct position.
