@@ -99,7 +99,7 @@ namespace Fenneza.Xpress.Undo
 			XpressDocument ixDoc = XpressDocument;
 
 			bool spOld = ixDoc.SelectionChangedEvent.Process;
-			ixDoc.SelectionChangedEvent.Process = true;
+			ixDoc.SelectionChangedEvent.Process = false;
 
 			// Cursor returns to the split point before the text is cut again and the section
 			// recreated.
