@@ -127,6 +127,10 @@ namespace Fenneza.Xpress.Util.Collections
                 this.marks.Sort();
                 for (int i = this.marks.Count - 1; i >= 0; i--)
                 {
+                    if (i < this.marks.Count - 1 && (int)this.marks[i] == (int)this.marks[i + 1])
+                    {
+                        continue;
+                    }
                     object o = this[(int)this.marks[i]];
                     // Remove deletes the first equal entry, which is the entry at this index only
                     // when no equal item sits before it.
