@@ -304,9 +304,9 @@ namespace Fenneza.Xpress.Util
                         refValue = ((XmlElement)node).GetAttribute(referenceAttributeLocalName, def.ReferenceAttributeNamespace);
                     }
                 }
-                // The variable attribute is always read with the in-XOM names, whatever nodeInXom
-                // says for the direct reference.
-                string varAttrValue = GetVariableReferenceAttrValue(xDoc, node, def, true);
+                // The variable attribute is read with the same naming as the direct reference,
+                // as chosen by nodeInXom.
+                string varAttrValue = GetVariableReferenceAttrValue(xDoc, node, def, nodeInXom);
                 if ((varAttrValue != null) && (!string.IsNullOrEmpty(varAttrValue)))
                 {
                     string resolvedVarAttrValue = ResolveVariableReference(xDoc, varAttrValue);
