@@ -824,7 +824,7 @@ namespace Fenneza.Xpress.Util
                 TextRun tr = new TextRun(xDoc);
                 tr.Insert(sClipboardData, EmphasisManager.Normal, new AttrCollection());
                 // The undo text run carries the pasted text wrapped in a Para element.
-                tr.SetXmlString(String.Format("<{0}>{1}</{0}>", "Para", sClipboardData));
+                tr.SetXmlString(String.Format("<{0}>{1}</{0}>", "Para", System.Security.SecurityElement.Escape(sClipboardData)));
 
                 bool pasteHandled = false;
                 int selectionStart = wdSelection.Start;
