@@ -789,7 +789,7 @@ namespace Fenneza.Xpress.Util
 
         /// <summary>
         /// Rejects only deletion revisions that lie wholly inside the range and returns how many
-        /// were collected, so the caller can undo that many steps afterwards.
+        /// were rejected, so the caller can undo that many steps afterwards.
         /// </summary>
         public static int RejectDeleteRevisions(Word.Range range)
         {
@@ -811,12 +811,14 @@ namespace Fenneza.Xpress.Util
                 }
             }
 
+            int rejectedCount = 0;
             foreach (Word.Revision revision in rejectList)
             {
-                // A failed rejection is swallowed, but it is still counted in the return value.
+                // A failed rejection is swallowed and is not counted in the return value.
                 try
                 {
                     revision.Reject();
+                    rejectedCount++;
                 }
                 catch
                 {
@@ -824,8 +826,8 @@ namespace Fenneza.Xpress.Util
                 }
             }
 
-            // This is the number collected, not the number actually rejected.
-            return rejectList.Count;
+            // This is the number actually rejected.
+            return rejectedCount;
         }
 
         /// <summary>
