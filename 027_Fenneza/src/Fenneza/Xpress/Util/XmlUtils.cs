@@ -138,7 +138,7 @@ namespace Fenneza.Xpress.Util
                                             ownerNode.OwnerDocument, attrDef.Namespace, null);
 
                                     newNode.Value = curAttr.Value;
-                                    ownerNode.Attributes.InsertAfter(newNode, (XmlAttribute)curAttr.PreviousSibling);
+                                    ownerNode.Attributes.InsertAfter(newNode, curAttr);
                                     ownerNode.Attributes.Remove(curAttr);
                                 }
                             }
@@ -344,7 +344,7 @@ namespace Fenneza.Xpress.Util
             {
                 if (oldChildNode is XmlElement && !preservePrefixes.Contains(oldChildNode.Prefix))
                 {
-                    XmlNode newChildNode = ChangeNamespace(oldChildNode, newNamespace, newPrefix);
+                    XmlNode newChildNode = ChangeNamespace(oldChildNode, newNamespace, newPrefix, preservePrefixes);
                     retNode.AppendChild(newChildNode);
                 }
                 else
@@ -609,7 +609,7 @@ namespace Fenneza.Xpress.Util
                             {
                                 insertedNodes.Push(insTextNode);
                             }
-                            else
+                            else if (insertedNodes.Count > 0)
                             {
                                 var node = insertedNodes.Pop();
                                 var xInsText = insTextNode;
