@@ -69,7 +69,7 @@ namespace Fenneza.Xpress.Util
 				{
 					compiledXslt.Transform(reader, xsltAcceptArgList, memStream);
 
-					using (StreamReader strmReader = new StreamReader(memStream, Encoding.GetEncoding(doc.FD.Encoding)))
+					using (StreamReader strmReader = new StreamReader(memStream, doc != null ? Encoding.GetEncoding(doc.FD.Encoding) : compiledXslt.OutputSettings.Encoding))
 					{
 						strmReader.BaseStream.Seek(0, SeekOrigin.Begin);
 						transform = strmReader.ReadToEnd();
