@@ -497,9 +497,11 @@ namespace Fenneza.Xpress
                     }
                     else if (xmlRdrClone.NodeType == XmlNodeType.EntityReference)
                     {
+                        bRead = xmlRdrClone.Read();
                     }
                     else if (xmlRdrClone.NodeType == XmlNodeType.DocumentType)
                     {
+                        bRead = xmlRdrClone.Read();
                     }
                     else
                     {
