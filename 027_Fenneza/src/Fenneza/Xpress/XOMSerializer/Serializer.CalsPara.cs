@@ -162,6 +162,9 @@ namespace Fenneza.Xpress.XOMSerializer
       //unique.
       foreach (KeyValuePair<string, RevisionPair> pair in revPairs)
       {
+        // A pair with one end outside this node keeps its id so it still matches that other end.
+        if (pair.Value.RevStartIdAttribute == null || pair.Value.RevEndIdAttribute == null)
+          continue;
         string uniqueId = Guid.NewGuid().ToString();
         pair.Value.RevStartIdAttribute.Value = uniqueId;
         pair.Value.RevEndIdAttribute.Value = uniqueId;
@@ -769,6 +772,8 @@ namespace Fenneza.Xpress.XOMSerializer
       // start nodes in this one.
       this.openRevMarks.Clear();
       this.closedRevMarks.Clear();
+      if (textRun == null)
+        return;
       XpressDocument xpressDoc = this.GetXpressDocument();
       foreach (InlineObjectMapper fragment in textRun.GetAllFragments(true))
       {
@@ -815,7 +820,7 @@ namespace Fenneza.Xpress.XOMSerializer
 
               //Get a normalized fragment.
               XmlNode shapeNode = null;
-              if (shapeMapper.OfflineXmlString != null)
+              if (!String.IsNullOrEmpty(shapeMapper.OfflineXmlString))
               {
                   XmlDocument offlineDoc = XmlDocumentFactory.Instance.LoadXml(xpressDoc.FD, shapeMapper.OfflineXmlString);
                   // The cached offline XML is used in place of the live image or OLE node, so a
@@ -1692,6 +1697,13 @@ namespace Fenneza.Xpress.XOMSerializer
           {
             outputAttrNames.Add(attrItem.AttrNode.Name); //we've "visited" this attribute...
                           //but don't bother  outputting empty attributes.
+          }
+          else if (attrItem.AttributeDef == null)
+          {
+            WordUtils.WriteCustomerSchemaAttribute(xtw, attrItem.AttrNode.Prefix,
+              attrItem.AttrNode.LocalName, attrItem.AttrNode.NamespaceURI,
+              attrItem.AttrNode.Value, xDoc);
+            outputAttrNames.Add(attrItem.AttrNode.Name); //we've output this attribute...
           }
           else
           {
