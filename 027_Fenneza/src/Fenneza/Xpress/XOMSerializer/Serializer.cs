@@ -244,9 +244,9 @@ namespace Fenneza.Xpress.XOMSerializer
                         }
 
                         // Below the root, the import is matched against the children the
-                        // container's definition allows. The chosen definition produces
-                        // newRootElement directly. nodeDef stays null, so the parentDef block
-                        // below runs the matching a second time.
+                        // container's definition allows. The chosen definition becomes nodeDef
+                        // and produces newRootElement directly, so the parentDef block below
+                        // does not run the matching again.
                         if (elementOfInterest.LocalName != soughtRootName)
                         {
                             parentDef = xDoc.DataManager.SLMInstance.getElementDef(elementOfInterest.LocalName, false, considerSerializeName);
@@ -257,6 +257,12 @@ namespace Fenneza.Xpress.XOMSerializer
                             if (validDefs.Count > 0)
                             {
                                 ElementDef selectedDef = getRightElementDef(matchingDisplayName, validDefs);
+                                nodeDef = selectedDef;
+                                // Several definitions matched and the choice menu was shown.
+                                if (nodeDef.Name == "DummyFenneza2Node")
+                                {
+                                    return XmlDocumentFactory.Instance.NewElement(xDoc.FD, XmlAuthorOperationType.Insert, "DummyFenneza2Node", null, null);
+                                }
                                 newRootElement = getDocumentRoot(importNode, selectedDef, true, false); //try using the validated importNode
                             }
                         }
@@ -1687,7 +1693,7 @@ namespace Fenneza.Xpress.XOMSerializer
                         var elem = wrapEntityReference(rootElem.OwnerDocument, child as XmlEntityReference, entityEmphDef);
                         child.ParentNode.ReplaceChild(elem, child);
                     }
-                    else if (child is XmlProcessingInstruction)
+                    else if (child is XmlProcessingInstruction && piEmphDef != null)
                     {
                         var elem = wrapPI(rootElem.OwnerDocument, child as XmlProcessingInstruction, piEmphDef);
                         child.ParentNode.ReplaceChild(elem, child);
@@ -2975,7 +2981,7 @@ namespace Fenneza.Xpress.XOMSerializer
 
                 // <0 means - dont care about getting the position of the child.
                 if (indexRefSibling <= -2)
-                    newChild = parentNode.AppendChild(newChildNode);
+                    return parentNode.AppendChild(newChildNode);
 
                 int firstChildPos = ExtensionMethods.GetFirstChildElementNodeIndex(parentNode, xDoc, parentOfParent);
                 if (indexRefSibling == -1 && (firstChildPos == -1 || firstChildPos == 0))
@@ -3609,8 +3615,8 @@ namespace Fenneza.Xpress.XOMSerializer
 							{
 								if (!ancestorIsReferenceAttributeElementInstance)
 									ancestorIsReferenceAttributeElementInstance = isSubstitutionAndNotOLE;
-								var tempDoc = !commentNode ? newChild : prescribedXML;
-								var tempIdx = !commentNode ? c + indexPreSibling : prescribedXML.ChildNodes.Count - 1;
+								var tempDoc = (!commentNode || prescribedXML == null) ? newChild : prescribedXML;
+								var tempIdx = (!commentNode || prescribedXML == null) ? c + indexPreSibling : prescribedXML.ChildNodes.Count - 1;
 								recursiveNormalize(child, tempDoc, expandReferences, createMemberOfList,
 													   keepAllAttributesAndPreserveCtn, visibleNodes, partialRanges,
 													   mapExportedRoot, ancestorIsReferenceAttributeElementInstance, useCachedExportedNodes,
