@@ -47,7 +47,9 @@ namespace Fenneza.Xpress.XOMSerializer.TrackChangeConversion
                 while (!ConversionUtil.NoReservedNode(returnString))
                 {
                     passNumber = passNumber + 1;
+                    string previousString = returnString;
                     returnString = convertToOneNode(returnString, enc, passNumber);
+                    if (returnString == previousString) { break; }
                 }
                 return returnString;
             }
@@ -78,7 +80,7 @@ namespace Fenneza.Xpress.XOMSerializer.TrackChangeConversion
                 // No indentation, so the writer adds no whitespace nodes that a later pass would
                 // wrap as content.
                 settings.Indent = false;
-                using (XmlWriter writer = XmlWriter.Create(new StreamWriter(messageMem), settings))
+                using (XmlWriter writer = XmlWriter.Create(new StreamWriter(messageMem, enc), settings))
                 {
                     using (MemoryStream reqStrm = new MemoryStream(toConvert))
                     {
