@@ -1760,8 +1760,15 @@ namespace Fenneza.Xpress
                 Word.Documents documents = Fenneza.Xpress.GlobalData.GData.appObj.Documents;
                 object oFileName = tempFile;
                 object missing = Missing.Value;
-                Word.Document document = documents.Open(ref oFileName, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
-                oControl.setAppEvents(true);
+                Word.Document document;
+                try
+                {
+                    document = documents.Open(ref oFileName, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
+                }
+                finally
+                {
+                    oControl.setAppEvents(true);
+                }
                 ((Word._Document)document).ActiveWindow.Visible = true;
                 return document;
             }
@@ -2467,13 +2474,14 @@ namespace Fenneza.Xpress
                         }
                         oInsertedRange.Select();
                     }
-                    // gbInserting stays true if an exception reaches the catch below.
+                    // gbInserting is also cleared by the catch below if an exception reaches it.
                     GData.gbInserting = false;
 
                     return returnValue;
                 }
                 catch (Exception ex)
                 {
+                    GData.gbInserting = false;
                     ErrorReporter.Report(MethodBase.GetCurrentMethod(), ex);
                     throw new XpressForWordException(ex.Message, ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
                 }
