@@ -101,6 +101,10 @@ namespace Fenneza.Xpress
             xmlVersion = (string)info.GetValue("xmlVersion", typeof(string));
             initialXML = (string)info.GetValue("initialXML", typeof(string));
             endXML = (string)info.GetValue("endXML", typeof(string));
+            docTypeName = (string)info.GetValue("docTypeName", typeof(string));
+            internalSubset = (string)info.GetValue("internalSubset", typeof(string));
+            publicId = (string)info.GetValue("publicId", typeof(string));
+            systemId = (string)info.GetValue("systemId", typeof(string));
 
         }
 
