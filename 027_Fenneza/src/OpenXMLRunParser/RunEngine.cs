@@ -144,15 +144,14 @@ namespace OpenXMLRunParser
                                     // color tags, and an ignored color tag without w:val throws,
                                     // which ends the scan with null.
                                     tags =
-                                    rPr.Descendants().Where(z => tagsToConsider.Any(t => t == z.Name.LocalName) &&
+                                    rPr.Elements().Where(z => tagsToConsider.Any(t => t == z.Name.LocalName) &&
                                         tagsToIgnore.All(t => t.Key != z.Name.LocalName || t.Key == "color" && t.Value != z.Attribute(w + "val").Value.ToString()));
                                 }
 
-                                // Assignment rather than addition: with several t elements, only
-                                // the last one's length is kept.
+                                // With several t elements, their lengths are added up.
                                 foreach (var ct in tval)
                                 {
-                                    newRun.txtLen = ct.Value.ToString().Length;
+                                    newRun.txtLen += ct.Value.ToString().Length;
                                 }
                                 if (tabcount > 0)
                                 {
@@ -220,7 +219,11 @@ namespace OpenXMLRunParser
                                                 newRun.runAttrs.Add(tg.Name.LocalName, tg.Name.LocalName);
                                                 break;
                                             default:
-                                                newRun.runAttrs.Add(tg.Name.LocalName, "");
+                                                string onOffVal = (string)tg.Attribute(w + "val");
+                                                if (onOffVal != "0" && onOffVal != "false" && onOffVal != "off" && onOffVal != "none")
+                                                {
+                                                    newRun.runAttrs.Add(tg.Name.LocalName, "");
+                                                }
                                                 break;
                                         }
                                     }
