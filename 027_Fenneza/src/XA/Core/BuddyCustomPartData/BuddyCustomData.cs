@@ -513,6 +513,11 @@ namespace XA.Core.BuddyCustomPartData
                                     // recorded by AddNewCustomPartToBuddy.
                                     return;
                                 }
+                                else if (xmlPartGuidsForRun.Count == 0)
+                                {
+                                    AddNewCustomPartToBuddy(xDoc, urn, xomNode, exportedNode, customXmlParts, validCustomXMLPart, customUrnMapCopy);
+                                    return;
+                                }
                                 else
                                 {
                                     // else we update the existing xmlPart
