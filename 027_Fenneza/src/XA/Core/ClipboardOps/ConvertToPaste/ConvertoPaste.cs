@@ -85,7 +85,7 @@ namespace XA.Core.ClipboardOps.ConvertToPaste
                         requiredParent.RequiredChildren = new SchemaDefCollection();
                         requiredParent.RequiredChoiceChildren = new SchemaDefCollection();
 
-                        RecursiveAddRequiredChildren(mSdc.getElementByXomName(r.Name), requiredParent, r.DependentChildren.Items.First() as ElementDef);
+                        RecursiveAddRequiredChildren(mSdc.getElementByXomName(r.Name), requiredParent, firstDependentChild(r));
                         sdc.Add(requiredParent);
 
                         // The reassignment inside the loop is harmless here: the foreach keeps
@@ -163,6 +163,18 @@ namespace XA.Core.ClipboardOps.ConvertToPaste
                 }
             }
             return matchFound;
+        }
+
+        /// <summary>
+        /// The first dependent child, or null when there is none. A wrapper entry holds its branch in a collection,
+        /// whose first item is taken then.
+        /// </summary>
+        private static ElementDef firstDependentChild(ElementDef def)
+        {
+            object firstChild = def.DependentChildren.Items.FirstOrDefault();
+            if (firstChild is SchemaDefCollection)
+                firstChild = ((SchemaDefCollection)firstChild).Items.FirstOrDefault();
+            return firstChild as ElementDef;
         }
 
         private void RecursiveAddRequiredChildren(ElementDef sourceParent, ElementDef targetParentDef, ElementDef resolvedChild)
