@@ -274,9 +274,9 @@ namespace XA.Core.ContentObjects.Text
                 }
                 else
                 {
-                    // Without a clipped range the value assigned is a bare length, not startOffset
-                    // plus a length.
-                    elementMapper.endOffset = getAdjustedTextLength(inlineElementRange, emphInfo, elementMapper);
+                    // Without a clipped range the length is measured over the whole incoming range
+                    // and added to startOffset.
+                    elementMapper.endOffset = elementMapper.startOffset + getAdjustedTextLength(inlineElementRange, emphInfo, elementMapper);
                 }
 
                 return elementMapper;
@@ -1423,7 +1423,7 @@ namespace XA.Core.ContentObjects.Text
 
                 // The child's end is the caller's offset after adding its length, so both wrapper
                 // and child lie in the caller's offset space.
-                realMapper.startOffset = inlineMapper.startOffset;   //Offset is lost when passed as a reference
+                realMapper.startOffset = startOffset;   //Offset is lost when passed as a reference
                 startOffset += realMapper.ContentFragment.Length;
                 realMapper.endOffset = startOffset;
             }
