@@ -153,7 +153,8 @@ namespace XA.Core.ContentObjects.Text
                            Parent = this.Parent,
                            length = this.length,
                            OfflineXmlString = this.OfflineXmlString,
-                           OfflineSize = this.OfflineSize
+                           OfflineSize = this.OfflineSize,
+                           IsRequired = this.IsRequired
 
                        };
         }
