@@ -187,9 +187,9 @@ namespace XA.Core.DataManager
                         continue;
                     }
 
-                    // "//InternalClass" is an absolute path, so it searches the whole owner
-                    // document, not just e. It can return elements that belong to other items.
-                    XmlNodeList allInternalClassElements = e.SelectNodes("//InternalClass");
+                    // The path is relative to e, so only InternalClass elements within e are
+                    // returned.
+                    XmlNodeList allInternalClassElements = e.SelectNodes("descendant-or-self::InternalClass");
                     foreach (XmlElement ce in allInternalClassElements.OfType<XmlElement>())
                     {
                         InsertableMetadata temp1 = new InsertableMetadata();
