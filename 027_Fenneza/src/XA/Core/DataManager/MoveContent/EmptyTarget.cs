@@ -150,6 +150,7 @@ namespace XA.Core.DataManager.MoveContent
                         bool nodesEligible = inlineContents == null || !(inlineContents.Count > 0);
                         if (!nodesEligible)
                         {
+                            nodesEligible = true;
                             foreach (XmlNode c in inlineContents)
                             {
                                 if (!(inlineElements.Contains(c.LocalName) || mediaElements.Contains(c.LocalName) || oleElements.Contains(c.LocalName)))
@@ -158,15 +159,12 @@ namespace XA.Core.DataManager.MoveContent
                                     break;
                                 }
                             }
-                            // The result of the loop above is overwritten here, so any non-empty
-                            // list is treated as eligible.
-                            nodesEligible = true;
                         }
                         if (nodesEligible)
                         {
-                            // The element is created in stopNode's document, so this path needs a
-                            // stop node.
-                            newXOMNode = WordUtils.createCustomerSchemaElement(ins.ElemDef, stopNode.OwnerDocument);
+                            // The element is created in stopNode's document, or in the start node's
+                            // document when there is no stop node.
+                            newXOMNode = WordUtils.createCustomerSchemaElement(ins.ElemDef, (stopNode ?? _initialStartNode).OwnerDocument);
                             DM dataMgr = this.GetXpressDocument().DataManager;
                             XmlNode newParent, siblingBefore;
                             dataMgr.LogicEngine.locateInsertionNode(ins.ParentDisplayName, out newParent, out siblingBefore, null);
@@ -177,7 +175,7 @@ namespace XA.Core.DataManager.MoveContent
                                 break;
                             }
                             newParent.InsertAfter(newXOMNode, dataMgr.GetLastInlineElement(siblingBefore, newParent));
-                            foreach (XmlNode n in inlineContents)
+                            foreach (XmlNode n in inlineContents ?? new List<XmlNode>())
                             {
                                 newXOMNode.AppendChild(n);
                                 relocatedNodes.Add(n);
@@ -201,19 +199,16 @@ namespace XA.Core.DataManager.MoveContent
 
         /// <summary>
         /// Returns the insertables to the starting position so that a new relocation pass can
-        /// begin. It does nothing when there was no start node.
+        /// begin.
         /// </summary>
         public virtual void Reset()
         {
-            if (_initialStartNode != null)
-            {
-                updateInsertables(_initialStartNode);
-            }
+            updateInsertables(_initialStartNode);
         }
 
         public virtual string GetMarkup(string tempLocation, IMarkupCollector collector)
         {
-            if (collector == null)
+            if (collector == null || emptyTargetRange == null)
             {
                 return null;
             }
