@@ -97,7 +97,8 @@ namespace XA.Core.DataManager.MoveContent.MoveContentImpl.MarkupModifier
                     pdoc.LoadXml(string.Format(CultureInfo.InvariantCulture, "<A>{0}</A>", contentMarkupString));
                     // Runs of the old paragraph are copied into the first built element before the
                     // built nodes are inserted ahead of the old paragraph.
-                    importPartialContentsToContinueTextPara(pdoc.DocumentElement.FirstChild, targetParagraph, detaultParaFontName);
+                    if (pdoc.DocumentElement.FirstChild != null)
+                        importPartialContentsToContinueTextPara(pdoc.DocumentElement.FirstChild, targetParagraph, detaultParaFontName);
                     foreach (XmlNode child in pdoc.DocumentElement.ChildNodes.OfType<XmlNode>())
                         targetParagraph.ParentNode.InsertBefore(targetParagraph.OwnerDocument.ImportNode(child, true), targetParagraph);
 
