@@ -97,7 +97,7 @@ namespace XA.Core.DataManager.MoveContent.MoveContentImpl.MarkupModifier
             
             // Remove the table and insert the table contents separately on document body.
             string searchXPath = string.Format(CultureInfo.InvariantCulture, @"descendant::*[local-name()='{{0}}' and namespace-uri()='{0}']", OpenXmlUtils.W_NS);
-            foreach (XmlElement tableNode in (bodyNode.SelectNodes(string.Format(CultureInfo.InvariantCulture, searchXPath, "tbl"))).OfType<XmlElement>())
+            foreach (XmlElement tableNode in (bodyNode.SelectNodes(string.Format(CultureInfo.InvariantCulture, searchXPath, "tbl"))).OfType<XmlElement>().ToList())
             {
                 List<XmlElement> paragraphNodeList = new List<XmlElement>();
                 foreach (XmlElement tableCell in (tableNode.SelectNodes(string.Format(CultureInfo.InvariantCulture, searchXPath, "tc"))).OfType<XmlElement>())
@@ -119,9 +119,9 @@ namespace XA.Core.DataManager.MoveContent.MoveContentImpl.MarkupModifier
             }
 
             IEnumerable<XmlElement>paraNodeList =
-                ((bodyNode.SelectNodes(string.Format(CultureInfo.InvariantCulture, searchXPath, "p"))).OfType<XmlElement>());
-            // Paragraphs with no child nodes at all are dropped; the node list is evaluated before
-            // removal, so removing while iterating is safe for SelectNodes results.
+                ((bodyNode.SelectNodes(string.Format(CultureInfo.InvariantCulture, searchXPath, "p"))).OfType<XmlElement>()).ToList();
+            // Paragraphs with no child nodes at all are dropped; the node list is copied before
+            // removal, so removing while iterating is safe.
             foreach (XmlElement para in paraNodeList.Where(x => x.ChildNodes.Count == 0))
             {
                 para.ParentNode.RemoveChild(para);
@@ -221,8 +221,9 @@ namespace XA.Core.DataManager.MoveContent.MoveContentImpl.MarkupModifier
                     {
                         parentNode = node.ParentNode;
                         // A paragraph holding both bookmarks of a key is added twice; the second
-                        // removal would find no parent and throw.
-                        parentNode.RemoveChild(node);
+                        // removal finds no parent and is skipped.
+                        if (parentNode != null)
+                            parentNode.RemoveChild(node);
                     }
                 }
                 #endregion
