@@ -30,14 +30,19 @@ namespace XA.Core.DataManager.MoveContent.MoveContentImpl
         {
             if (moveMaps != null && moveMaps.Length > 0)
             {
-                // Leaves stay null for null or empty maps, so CanMoveStartTransaction returns
-                // false and Move returns an empty list.
+                // Leaves stay null for null or empty maps, or when any map has no mover, so
+                // CanMoveStartTransaction returns false and Move returns an empty list.
                 moveContentLeaves = new List<IMoveContent>(moveMaps.Length);
                 foreach (MoveMap map in moveMaps)
                 {
-                    // GetToSingleTargetMover can return null; a null leaf would throw when it is
-                    // called below.
-                    moveContentLeaves.Add(MoveContentsFactory.GetToSingleTargetMover(xDoc, map, moveOptions, logger));
+                    // GetToSingleTargetMover can return null; then the whole move cannot proceed.
+                    IMoveContent leaf = MoveContentsFactory.GetToSingleTargetMover(xDoc, map, moveOptions, logger);
+                    if (leaf == null)
+                    {
+                        moveContentLeaves = null;
+                        break;
+                    }
+                    moveContentLeaves.Add(leaf);
                 }
             }
         }
