@@ -551,16 +551,17 @@ namespace XA.Core.DataManager.MoveContent.MoveContentImpl
 				string otherMarkup = null;
 				// Application events stay off while markup is collected and are turned back on in
 				// the finally block, even if collection throws.
+				IMoveMarkupModifier modifier;
 				ActiveDocControl.Instance.setAppEvents(false);
-				xDoc.SelectionChangedEvent.IgnoreNextEvent();
-				var markupCollector = renditionFactory.CreateMarkupCollector();
-
-				// The target markup is read before any source range is deleted, while the target
-				// still holds its original content.
-				var modifier = getModifier(target.GetMarkup(path, markupCollector));
-
 				try
 				{
+					xDoc.SelectionChangedEvent.IgnoreNextEvent();
+					var markupCollector = renditionFactory.CreateMarkupCollector();
+
+					// The target markup is read before any source range is deleted, while the target
+					// still holds its original content.
+					modifier = getModifier(target.GetMarkup(path, markupCollector));
+
 					foreach (var source in rangesToBeMoved)
 					{
 						xDoc.FireBeforeRangeCache(source.Range);
