@@ -45,7 +45,7 @@ namespace XA.Core.DataManager.MoveContent
                         if (prevRangeEnd < tblEleRange.Start)
                         {
                             Word.Range preTableRange = tblEleRange.Duplicate;
-                            preTableRange.Start = sourceRange.Start;
+                            preTableRange.Start = iTable == 1 ? sourceRange.Start : prevRangeEnd + 1;
                             // Ends one before the table element start, so the gap range excludes
                             // the character at the table boundary.
                             preTableRange.End = tblEleRange.Start - 1;
