@@ -131,7 +131,7 @@ namespace XA.Core.DataManager.MoveContent.Source
                 ElementDef eDef = xDoc.DataManager.getElementDef(ele);
                 // The first element is partial leading text when the selection starts inside it;
                 // this is not checked for cell section ranges.
-                if (index == 0 && !isCellSectionRange && range.Start >= pRange.Start)
+                if (index == 0 && !isCellSectionRange && range.Start > pRange.Start)
                 {
                     if (eDef.IsEditable && WordUtils.IsEditableElement(ele))
                     {
