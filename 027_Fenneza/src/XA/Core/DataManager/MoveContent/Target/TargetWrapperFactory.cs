@@ -31,8 +31,8 @@ namespace XA.Core.DataManager.MoveContent.Target
                         logger.Info("TargetWrapperFactory.GetTargetWrapper()", Resources.log_TargetRangeIsInline, false);
                         BookmarkInfo nextEmptyInfo = xDoc.Bookmarks.getNextBookmarkInfo(startInfo, false, true);
                         BookmarkInfo nextVisInfo = xDoc.Bookmarks.getNextBookmarkInfo(startInfo, true, true);
-                        // Nothing here checks nextEmptyInfo for null before its bookmark is read.
-                        target = new InlineTarget(xDoc,targetRange, startInfo.KeyCode, nextVisInfo != null ? nextVisInfo.KeyCode : -1, nextEmptyInfo.Bookmark,logger);
+                        // When no following empty bookmark exists, no bookmark is passed on.
+                        target = new InlineTarget(xDoc,targetRange, startInfo.KeyCode, nextVisInfo != null ? nextVisInfo.KeyCode : -1, nextEmptyInfo != null ? nextEmptyInfo.Bookmark : null,logger);
                     }
                     else
                     {
