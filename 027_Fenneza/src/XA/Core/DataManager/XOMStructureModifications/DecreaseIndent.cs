@@ -140,7 +140,7 @@ namespace XA.Core.DataManager.XOMStructureModifications
 								{
 									if (current4 != null)
 									{
-										XmlNode xmlNode5 = this.updateSerializedNodeName(current4, list[0]);
+										XmlNode xmlNode5 = this.updateSerializedNodeName(current4, elementDef2);
 										this.affectedTopLevelNodes.Add(new IndentNodeMapper(xmlNode5, elementDef2, this.exportMap[current4], extensibilityInterface.GetXomNode(current4, xDoc), Depth.Lower));
 										xmlNode4.InsertAfter(xmlNode5, exportedNode);
 									}
