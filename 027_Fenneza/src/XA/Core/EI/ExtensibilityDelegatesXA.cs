@@ -534,7 +534,7 @@ namespace XA.Core.EI
                 propertyList.Add("submenu", (eDef.ConstructSubMenu ? "true" : "false"));
                 propertyList.Add("default", eDef.DefaultValue);
                 propertyList.Add("numbering", eDef.RestartNumbering ? "true" : "false");
-                propertyList.Add("readonly", eDef.IsEditable ? "true" : "false");
+                propertyList.Add("readonly", eDef.IsEditable ? "false" : "true");
                 propertyList.Add("maxLength", eDef.MaxLength.ToString(CultureInfo.InvariantCulture));
                 propertyList.Add("calloutAttribute", eDef.CalloutAttribute);
                 propertyList.Add("externalMethodId", eDef.ExternalMethodID);
@@ -551,7 +551,7 @@ namespace XA.Core.EI
                 propertyList.Add("isList",
                                  (eDef.IsList == Fenneza.Xpress.GlobalData.TriState.True) ? "true" : "false");
 
-                propertyList.Add("OLE", (eDef.IsOle) ? "false" : "true");
+                propertyList.Add("OLE", (eDef.IsOle) ? "true" : "false");
 
                 propertyList.Add("OLEType", eDef.OleType.ToString());
                 // Context Friendly name for node.
