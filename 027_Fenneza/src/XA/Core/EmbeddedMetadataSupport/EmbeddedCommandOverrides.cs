@@ -41,6 +41,11 @@ namespace XA.Core.EmbeddedMetadataSupport
         commonCommands = commandsNode.SelectNodes("//*[local-name()='command']");
       }
 
+      if (commandsNode == null)
+      {
+        return;
+      }
+
       // Each idMso that is already present is dropped from the lists. This way a command is never
       // defined twice, even when the method runs more than once on the same ribbon.
       foreach (XmlNode command in commonCommands)
