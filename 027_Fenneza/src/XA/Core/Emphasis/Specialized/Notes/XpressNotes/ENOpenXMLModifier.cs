@@ -103,6 +103,9 @@ namespace XA.Core.Emphasis.Specialized.Notes.XpressNotes {
                         XmlAttribute bkId = endnoteMarkerNode.Attributes["id", "http://schemas.openxmlformats.org/wordprocessingml/2006/main"];
                         XmlNode bkEnd = emBodyNode.SelectSingleNode(string.Format(CultureInfo.InvariantCulture,
                             STR_ElementBKEndXPath, "http://schemas.openxmlformats.org/wordprocessingml/2006/main", bkId.Value));
+                        if (bkEnd == null) {
+                            continue;
+                        }
                         var nodesToRemove = new List<XmlNode>();
                         // Siblings are collected first and removed afterwards, because removing
                         // while walking NextSibling would end the walk early. If the end is not a
