@@ -314,9 +314,9 @@ namespace XA.Core.Formatting
     }
 
     /// <summary>
-    /// Searches only the list that includes revisions, and removes only from that list. Returning
-    /// right after Remove avoids changing the collection while it is being enumerated. The result
-    /// reflects only the last child searched.
+    /// Searches only the list that includes revisions, and removes from both lists. Returning
+    /// right after Remove avoids changing the collection while it is being enumerated. The search
+    /// stops at the first child that reports a successful delete.
     /// </summary>
     public override bool DeleteDescendant(InlineObjectMapper childObj)
     {
@@ -327,11 +327,16 @@ namespace XA.Core.Formatting
         if (thisChildObj == childObj)
         {
           inlineDescendantsWithRevisions.Remove(thisChildObj);
+          inlineDescendants.Remove(thisChildObj);
 
           return true;
         }
 
         ret = thisChildObj.DeleteDescendant(childObj);
+        if (ret)
+        {
+          return true;
+        }
       }
 
       return ret;
