@@ -928,6 +928,8 @@ namespace XA.Core.GlobalData
 
         public Word.Field PreviousField()
         {
+            if (this.cachedCells != null)
+                ReleaseComObjectCells(ref this.cachedCells);
             return wdSelection.PreviousField();
         }
 
@@ -1119,6 +1121,8 @@ namespace XA.Core.GlobalData
 
         public int StartOf(ref Object Unit, ref Object Extend)
         {
+            if (this.cachedCells != null)
+                ReleaseComObjectCells(ref this.cachedCells);
             return wdSelection.StartOf(ref Unit, ref Extend);
         }
 
