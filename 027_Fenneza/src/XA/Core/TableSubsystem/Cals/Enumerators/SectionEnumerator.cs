@@ -38,7 +38,8 @@ namespace XA.Core.TableSubsystem.Cals.Enumerators
         {
             get
             {
-                return section[index];
+                // The section's indexer counts its rows from 1.
+                return section[index + 1];
             }
         }
 
@@ -51,9 +52,9 @@ namespace XA.Core.TableSubsystem.Cals.Enumerators
         public bool MoveNext()
         {
             index++;
-            // Rows are bounded by RowCount inclusive, so RowCount + 1 steps are yielded. Passing
+            // Rows are indexed from 0 to RowCount - 1, so RowCount steps are yielded. Passing
             // the end resets to -1, so the enumeration can run again without calling Reset.
-            if (index > section.RowCount)
+            if (index >= section.RowCount)
             {
                 Reset();
             }
