@@ -208,7 +208,7 @@ namespace XA.Core.TableSubsystem.DataTypes
                         downCell = downCell.End;
                     return upCell.Position.Row == up.Row && downCell.RealPosition.Row == down.Row;
             }
-            bool ret = true;
+            bool ret = false;
             for( int i = 5; ret; ret = TestEdges( data, dir, region ) )
                 dir = ( Direction )i++;
             return ret;
