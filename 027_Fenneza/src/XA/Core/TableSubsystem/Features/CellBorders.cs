@@ -90,8 +90,8 @@ namespace XA.Core.TableSubsystem.Features
 
 				case CellBorder.Horizontal:
 					// Sets the bottom edge of each row, working upward. The region's bottom row
-					// gets its bottom edge too, so this also draws the lower outside edge.
-					for (int i = region.BottomRight.Row; i >= region.TopLeft.Row; i--)
+					// is skipped, so the lower outside edge is left alone.
+					for (int i = region.BottomRight.Row - 1; i >= region.TopLeft.Row; i--)
 					{
 						var horSubRegion = new TableRegion(new TablePosition(i, region.TopLeft.Column), new TablePosition(i, region.TopRight.Column));
 						undo = ExecuteCellBorders(null, table, horSubRegion, CellBorder.Bottom, state);
