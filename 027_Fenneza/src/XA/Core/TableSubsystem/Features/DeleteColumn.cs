@@ -28,6 +28,17 @@ namespace XA.Core.TableSubsystem.Features
         {
             DeleteRowColumnEventArgs args = (DeleteRowColumnEventArgs)e;
             TableContainer container = Table.TableContainer;
+            for (int i = 0; i < args.Count; i++)
+            {
+                IColumn checkCol = (IColumn)container.Cell(0, args.Index + i);
+                foreach (ICell cell in checkCol.Cells)
+                {
+                    if (cell.Node != null && TableFeatureUtilities.ValidateDeleteContent(this.XpressDocument, cell).IsRequired)
+                    {
+                        throw new System.InvalidOperationException();
+                    }
+                }
+            }
             // Deletes from the highest index down, so removing one column does not shift the
             // indexes of columns still to be deleted.
             for (int i = args.Count - 1; 0 <= i; i--)
@@ -40,8 +51,8 @@ namespace XA.Core.TableSubsystem.Features
                     if (cell.Node != null)
                     {
                         ContentValidationData vData = TableFeatureUtilities.ValidateDeleteContent(this.XpressDocument, cell);
-                        // Content the schema requires blocks the whole deletion. Columns already
-                        // removed in earlier iterations stay removed.
+                        // Content the schema requires blocks the whole deletion. Every column is
+                        // checked before any change is made.
                         if (vData.IsRequired)
                         {
                             throw new System.InvalidOperationException();
