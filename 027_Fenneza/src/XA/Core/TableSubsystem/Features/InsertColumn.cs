@@ -110,12 +110,12 @@ namespace XA.Core.TableSubsystem.Features
                     }
                 }
 
-                // Only a Left insert places the XML before the reference node; every other
+                // Left and Before inserts place the XML before the reference node; every other
                 // direction places it after.
                 if (newCol.Node != null && refCol.Node.ParentNode != null)
                 {
                     XmlNode parent = refCol.Node.ParentNode;
-                    if (param.Direction == Direction.Left)
+                    if ((param.Direction == Direction.Left) || (param.Direction == Direction.Before))
                     {
                         parent.InsertBefore(newCol.Node, refCol.Node);
                     }
