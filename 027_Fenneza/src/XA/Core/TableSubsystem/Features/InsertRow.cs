@@ -104,10 +104,11 @@ namespace XA.Core.TableSubsystem.Features
                 tableContainer[currentRow.Position] = currentRow;
                 section.Add(currentRow);
 
-                // Only After and Below place the XML after the reference row; every other
-                // direction, including Down, places it before.
+                // After, Below and Down place the XML after the reference row; every other
+                // direction places it before.
                 if (ea.Direction == Direction.After
-                    || ea.Direction == Direction.Below)
+                    || ea.Direction == Direction.Below
+                    || ea.Direction == Direction.Down)
                 {
                     table.InsertAfter(currentRow.Node, orgNewRow.Node);
                 }
@@ -165,9 +166,9 @@ namespace XA.Core.TableSubsystem.Features
 
                 currentRow.NotifyUpdate();
 
-                // With Above, the next row goes above the one just inserted; rows are stacked
+                // With Above or Before, the next row goes above the one just inserted; rows are stacked
                 // upward in order and the original row stays at the bottom.
-                if (ea.Direction == Direction.Above)
+                if (ea.Direction == Direction.Above || ea.Direction == Direction.Before)
                     orgNewRow = currentRow;
             }
             return null;
