@@ -37,7 +37,7 @@ namespace XA.Core.TableSubsystem.Features
 
             // Nothing is done when neither a range nor a selection is given, or when start and end
             // are the same position.
-            if (((ea.Start == null || ea.End == null) && ea.Cells == null) || ea.Start == ea.End)
+            if (((ea.Start == null || ea.End == null) && ea.Cells == null) || (ea.Start != null && ea.Start == ea.End))
             {
                 return null;
             }                
