@@ -127,6 +127,7 @@ namespace XA.Core.TableSubsystem.Model
             if (publishedEvents != null)
                 publishedEvents.UnSubscribeEvents();
 
+            surrogate.Updated -= ChildSurrogateUpdated;
             surrogates.Remove(identifier);
         }
 
