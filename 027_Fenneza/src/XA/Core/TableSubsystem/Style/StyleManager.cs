@@ -192,11 +192,11 @@ namespace XA.Core.TableSubsystem.Style
 			TableCellProperties tableCellProperties = new TableCellProperties();
 
 			// A cell with no node whose start lies in its own column is the first column of a
-			// vertical merge, so it restarts the merge. This covers merge cells that are not
+			// vertical merge, so a placeholder continues the merge. This covers merge cells that are not
 			// carried on to the content settings below.
 			if ( ( cell.Node == null ) && ( cell.Start.Column == cell.Column ) )
 			{
-				tableCellProperties.VerticalMerge = new VerticalMerge() { Val = MergedCellValues.Restart };
+				tableCellProperties.VerticalMerge = new VerticalMerge() { Val = cell is CellPlaceholder ? MergedCellValues.Continue : MergedCellValues.Restart };
 
 				if ( cell.HorizontalCellCount > 1 )
 				{
@@ -219,11 +219,10 @@ namespace XA.Core.TableSubsystem.Style
 				return tableCellProperties;
 			}
 
-			// This overwrites the Restart value set above whenever the cell spans more than one
-			// row.
+			// A cell that spans more than one row starts a vertical merge.
 			if ( cell.VerticalCellCount > 1 )
 			{
-				tableCellProperties.VerticalMerge = new VerticalMerge() { Val = MergedCellValues.Continue };
+				tableCellProperties.VerticalMerge = new VerticalMerge() { Val = MergedCellValues.Restart };
 			}
 
 			if ( cell.HorizontalCellCount > 1 )
