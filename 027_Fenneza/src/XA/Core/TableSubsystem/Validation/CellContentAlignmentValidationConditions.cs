@@ -29,8 +29,8 @@ namespace XA.Core.TableSubsystem.Validation
             foreach (var cell in Cells.LogicalCells) {
                 fHasHorz = cell.Settings[TableDatatype.ALIGN_HORZ].IsDefined;
                 fHasVert = cell.Settings[TableDatatype.ALIGN_VERT].IsDefined;
-                // cells with no alignment metadata at all are not valid
-                if (!fHasHorz && !fHasVert) {
+                // cells with no alignment metadata at all are valid only when both requested values are the defaults
+                if (!fHasHorz && !fHasVert && (HorizontalAlignment != HorizontalAlignment.Left || VerticalAlignment != VerticalAlignment.Top)) {
                     isValid = false;
                     break;
                 }
