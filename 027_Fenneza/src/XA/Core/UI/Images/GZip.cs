@@ -70,11 +70,13 @@ namespace XA.Core.UI.Images
             if(_tempCount > 0)
             {
 
-                // With overwrite off an existing file is still replaced by WriteAllBytes.
+                // With overwrite off an existing file is left untouched.
                 if (File.Exists(_outputFile))
                 {
                     if (_overWrite)
                         File.Delete(_outputFile);
+                    else
+                        return false;
                 }
 
                 byte[] _compressedBytes = CompressBytes(_tempBytes);
@@ -104,6 +106,8 @@ namespace XA.Core.UI.Images
                 {
                     if (_overWrite)
                         File.Delete(_outputFile);
+                    else
+                        return false;
                 }
 
                 byte[] _decompressedBytes = DecompressBytes(_tempBytes);
@@ -150,14 +154,14 @@ namespace XA.Core.UI.Images
             // seekable stream shorter than 2 GB.
             _Stream.Position = 0;
 
-            using (MemoryStream _Memory = new MemoryStream())
+            MemoryStream _Memory = new MemoryStream();
             {
                 using (GZipStream _GZip = new GZipStream(_Memory, CompressionMode.Compress, true))
                 {
                     _GZip.Write(_Raw, 0, _Raw.Length);
                 }
-                // The returned stream has already been disposed by the using block; ToArray still
-                // works on a disposed MemoryStream.
+                // The returned stream is left open and rewound so the caller can read it.
+                _Memory.Position = 0;
                 return _Memory;
             }
         }
@@ -185,7 +189,7 @@ namespace XA.Core.UI.Images
                 const int size = 4096;
                 byte[] _Raw = new byte[size];
 
-                using (MemoryStream _Memory = new MemoryStream())
+                MemoryStream _Memory = new MemoryStream();
                 {
                     int _Count = 0;
                     // Reads in 4096-byte chunks until Read returns 0, since one Read may return
@@ -200,6 +204,7 @@ namespace XA.Core.UI.Images
                     }
                     while (_Count > 0);
 
+                    _Memory.Position = 0;
                     return _Memory;
                 }
             }
