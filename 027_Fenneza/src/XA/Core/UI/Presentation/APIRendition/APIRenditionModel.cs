@@ -233,7 +233,8 @@ namespace XA.Core.UI.Presentation.APIRendition
                     // The preceding paragraph gets the smaller of the left indent and the
                     // first-line position. For example, a left indent of 36 with a first-line
                     // indent of -18 gives 18.
-                    lastParagraph.LeftIndent = Math.Min(firstParagraph.LeftIndent, firstParagraph.LeftIndent + firstParagraph.FirstLineIndent);
+                    if (lastParagraph != null)
+                        lastParagraph.LeftIndent = Math.Min(firstParagraph.LeftIndent, firstParagraph.LeftIndent + firstParagraph.FirstLineIndent);
 
                     if (idi.IsTable)
                     {
