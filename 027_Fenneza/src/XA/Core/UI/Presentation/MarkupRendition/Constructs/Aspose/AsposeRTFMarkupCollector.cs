@@ -79,18 +79,29 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.Aspose
                 Word.Range temp = newRtfDoc.Content.FormattedText;
 
                 // The scratch document is saved and closed before Aspose reads the file, and the
-                // file is deleted after closing. This means Aspose would read a file that is
-                // already gone.
+                // file is deleted once Aspose has read it.
                 finalize();
 
-                using (MemoryStream outStream = new MemoryStream())
+                try
                 {
-                    ASPW.Document asDoc = new global::Aspose.Words.Document(newRtfName);
-                    asDoc.Save(outStream, ASPW.SaveFormat.Rtf);
+                    using (MemoryStream outStream = new MemoryStream())
+                    {
+                        ASPW.Document asDoc = new global::Aspose.Words.Document(newRtfName);
+                        asDoc.Save(outStream, ASPW.SaveFormat.Rtf);
 
-                    StreamReader sr = new StreamReader(outStream);
-                    sr.BaseStream.Seek(0, System.IO.SeekOrigin.Begin);
-                    markupStr = sr.ReadToEnd();
+                        StreamReader sr = new StreamReader(outStream);
+                        sr.BaseStream.Seek(0, System.IO.SeekOrigin.Begin);
+                        markupStr = sr.ReadToEnd();
+                    }
+                }
+                finally
+                {
+                    try
+                    {
+                        if (!String.IsNullOrEmpty(newRtfName) && File.Exists(newRtfName))
+                            File.Delete(newRtfName);
+                    }
+                    catch { }
                 }
             }
 
@@ -118,7 +129,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.Aspose
 
         /// <summary>
         /// Each cleanup step has its own guard so that a failure in save or close still releases
-        /// the COM object and deletes the file.
+        /// the COM object.
         /// </summary>
         private void finalize()
         {
@@ -142,12 +153,6 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.Aspose
                 try
                 {
                     Marshal.ReleaseComObject(newRtfDoc);
-                }
-                catch { }
-                try
-                {
-                    if (!String.IsNullOrEmpty(newRtfName) && File.Exists(newRtfName))
-                        File.Delete(newRtfName);
                 }
                 catch { }
             }
