@@ -9,6 +9,7 @@ namespace Microsoft.Office.Interop.Word
     {
         Application Application { get; }
         object Parent { get; }
+        Document Document { get; }
         Bookmarks Bookmarks { get; }
         Cells Cells { get; }
         Columns Columns { get; }

@@ -111,6 +111,7 @@ namespace Microsoft.Office.Interop.Word
 
         public Application Application { get { return Story.Document.Application; } }
         public object Parent { get { return Story.Document; } }
+        public Document Document { get { return Story.Document; } }
         public WdStoryType StoryType { get { return Story.Type; } }
         /// <summary>The next story of the same type, as Word gives it: after a text frame's, the next text box's (in
         /// the order of their anchors; the stand-in links no text boxes, so each is a chain of its own); the main text,

@@ -56,7 +56,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.Aspose
             Type type = typeof(Word.Range);
             // The inline shapes are captured as a list before any links are rewritten.
             var inlineShapes = range.InlineShapes.Cast<Word.InlineShape>().ToList();
-            string docName = ((Word._Application)range.Application).ActiveDocument.FullName;
+            string docName = ((Word._Document)range.Document).FullName;
             return getMarkup(intermediateLocation, range, type, modifier, inlineShapes, docName);
         }
 
