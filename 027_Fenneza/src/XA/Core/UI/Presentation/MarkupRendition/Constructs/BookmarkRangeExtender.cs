@@ -136,10 +136,16 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs
                                     // first hit for a name sets the start and any later hit sets
                                     // the end.
                                     bkBuilder.Add(bkName, field.Code.Start);
+                                    delList.Add(field);
                                 }
                             }
                         }
                     }
+
+                    // Recreates every collected bookmark in the document from its recorded start
+                    // and end, while those positions still hold; deleting the fields then moves
+                    // the bookmarks with the text.
+                    bkBuilder.AddBookmarks(doc);
 
                     foreach (var field in delList)
                     {
@@ -147,10 +153,6 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs
                         Marshal.ReleaseComObject(field);
                     }
                     delList.Clear();
-
-                    // Recreates every collected bookmark in the document from its recorded start
-                    // and end.
-                    bkBuilder.AddBookmarks(doc);
                 }
 
 
