@@ -163,6 +163,10 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
                             PreBlockBuildEvent -= del;
                         }
                     }
+
+                    IDisposable document = MyDocument as IDisposable;
+                    if (document != null)
+                        document.Dispose();
                 }
                 _disposed = true;
             }
