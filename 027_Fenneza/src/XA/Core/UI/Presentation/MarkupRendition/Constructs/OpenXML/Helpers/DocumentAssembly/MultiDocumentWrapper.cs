@@ -51,6 +51,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Doc
         private long _nonBodySize = 0;
         private long _elemSize = 0;
         private int _seed;
+        private ExternalRelationship _splitImgRel;
         #endregion
 
         #region Constructor
@@ -157,7 +158,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Doc
                         {
                             var extension = getExtensionWithDot(tr.MimeType);
                             // The new name is the old base name, an underscore, then the extension
-                            // with its dot, e.g. "XA_chunk_123." becomes "XA_chunk_123_.xml" for
+                            // with its dot, e.g. "XA_chunk_123_0." becomes "XA_chunk_123_0_.xml" for
                             // an extension of ".xml".
                             var newFileName = Path.GetFileNameWithoutExtension(file) + "_" + extension;
 
@@ -259,7 +260,9 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Doc
 
                     // This closes the current document, so _mainPart now refers to the new one
                     // when the relationship is restored.
+                    _splitImgRel = origImgRel;
                     SizeThresholdExceeded(element,flSize);
+                    _splitImgRel = null;
 
                     if(origImgRel!=null)
                     {
@@ -447,6 +450,8 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Doc
                 foreach (var partElement in partElements)
                 {
                     _splitCtr++;
+                    if (_splitImgRel != null)
+                        _mainPart.AddExternalRelationship(_splitImgRel.RelationshipType, _splitImgRel.Uri, _splitImgRel.Id);
                     _body.AppendChild(partElement);
                     // _splitCtr is never reset, so bookmark names stay unique across the wrapper's
                     // life, e.g. Chunk1, Chunk2.
@@ -475,7 +480,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Doc
         private void createNewDoc()
         {
             _currentFileName = Path.Combine(_tempLocation,
-                    string.Format("XA_{0}{1}.", "chunk_", DateTime.Now.Ticks));
+                    string.Format("XA_{0}{1}_{2}.", "chunk_", DateTime.Now.Ticks, _altChunkFragments.Count));
             _str = File.Create(_currentFileName);
             _doc = WordprocessingDocument.Create(_str, WordprocessingDocumentType.Document);
             
