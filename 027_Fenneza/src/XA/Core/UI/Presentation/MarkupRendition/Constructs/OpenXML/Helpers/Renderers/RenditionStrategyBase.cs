@@ -79,7 +79,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Ren
             }
         }
         /// <summary>
-        /// Looks at up to three characters after the range, clamped to the story length. If it
+        /// Looks at up to four characters after the range, clamped to the story length. If it
         /// finds two paragraph marks before a cell end, or a mark, a no-break space and a mark
         /// before a cell end, it removes the first one or two characters and writes a single space
         /// there.
@@ -92,7 +92,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Ren
             }
             Office.Range dupRange = range.Duplicate;
             dupRange.Start = dupRange.End;
-            dupRange.End = Math.Min(dupRange.StoryLength, dupRange.Start + 3);
+            dupRange.End = Math.Min(dupRange.StoryLength, dupRange.Start + 4);
             int toDeleteStart = -1;
 
             // Text can be null on an empty range, and StartsWith would then throw.
