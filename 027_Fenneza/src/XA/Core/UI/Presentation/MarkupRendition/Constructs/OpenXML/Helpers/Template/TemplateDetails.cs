@@ -270,7 +270,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.Helpers.Tem
                         var nameOfStyle = attribs.Value;
                         // The style id must already be in styleIdNameMap, and styles already
                         // treated as outline-level are kept out of the numbered list.
-                        if (!string.IsNullOrEmpty(nameOfStyle) && !OutLineLevelStyles.Contains(styleIdNameMap[nameOfStyle]))
+                        if (!string.IsNullOrEmpty(nameOfStyle) && styleIdNameMap.ContainsKey(nameOfStyle) && !OutLineLevelStyles.Contains(styleIdNameMap[nameOfStyle]))
                         {
                             numberingStyles.Add(styleIdNameMap[nameOfStyle]);
                         }
