@@ -24,13 +24,13 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
 
         protected override OpenXmlElement buildElement(IMarkupBuilderFactory builderFactory, IContentData insertedData)
         {
-            // Dxa means twentieths of a point, so the value is written as given, not converted: 90
-            // points produces 90 dxa.
+            // Dxa means twentieths of a point, so the value is converted from points: 90
+            // points produces 1800 dxa.
             TableCell tableCell = new TableCell(
                     new TableCellProperties(
                         new TableCellWidth()
                         {
-                            Width = ColumnWidthAsPoints.ToString(CultureInfo.InvariantCulture),
+                            Width = (ColumnWidthAsPoints * 20).ToString(CultureInfo.InvariantCulture),
                             Type = TableWidthUnitValues.Dxa
                         }
                     )
@@ -58,8 +58,10 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
             else
             {
                 // The content must be well-formed cell child markup, such as paragraphs; replacing
-                // InnerXml also drops the width properties added above.
+                // InnerXml drops the width properties added above, so they are put back first.
+                TableCellProperties cellProperties = (TableCellProperties)tableCell.GetFirstChild<TableCellProperties>().CloneNode(true);
                 tableCell.InnerXml = cellContentToAppend;
+                tableCell.PrependChild(cellProperties);
             }
 
             return tableCell;
