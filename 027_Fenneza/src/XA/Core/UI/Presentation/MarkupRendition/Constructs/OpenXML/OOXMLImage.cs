@@ -342,10 +342,9 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
             }
             else
             {
-                // This step reads the last inline collection directly, so it expects
-                // InsertedInlineObjects to hold at least one entry when the last top-level shape
-                // does not match.
-                InlineObjectsCollection inlineObjects = inlineShapes[inlineShapes.Count - 1];
+                // This step reads the last inline collection directly, when
+                // InsertedInlineObjects holds at least one entry.
+                InlineObjectsCollection inlineObjects = 0 < inlineShapes.Count ? inlineShapes[inlineShapes.Count - 1] : null;
                 if (null != inlineObjects)
                 {
                     if (0 < inlineObjects.InlineObjects.Count)
