@@ -1049,5 +1049,79 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region issue 70: the undo history's length
+
+        /// <summary>The texts in bold of the saved document, in document order.</summary>
+        private static string Bold(string path)
+        {
+            XmlNodeList bold = Load(path).SelectNodes("//*[local-name()='b']");
+            var texts = new System.Collections.Generic.List<string>();
+            foreach (XmlNode b in bold) texts.Add(b.InnerText);
+            return string.Join(" ", texts);
+        }
+
+        [Fact]
+        public void Undo_keeps_the_steps_the_undo_history_allows_after_a_grouped_step_has_dropped_out_of_it()
+        {
+            // An undo history of three steps (AppConfig's UndoHistory), read by the documents opened from now on.
+            var properties = (System.Collections.Hashtable)typeof(Fenneza.Xpress.GlobalData.GData).GetField("oPropsTable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            object history = properties["UndoHistory"];
+            properties["UndoHistory"] = "3";
+            try
+            {
+                OnSample(() =>
+                {
+                    string copy = Path.Combine(Path.GetTempPath(), "x-" + Guid.NewGuid().ToString("N") + ".xml");
+                    File.Copy(SamplePath, copy);
+                    object path = copy;
+                    f.App.Documents.Open(ref path);
+                    Word.Document doc = f.App.ActiveDocument;
+                    try
+                    {
+                        // Delete across the table: one step that undoes two.
+                        Word.Range from = InlineCommandTests.Select(doc, "term."), to = InlineCommandTests.Select(doc, "The last");
+                        from.SetRange(from.Start + 2, to.Start + 3);
+                        from.Select();
+                        f.Host.PressKeys("Delete");
+                        // Five steps after it, a word put in bold each: the grouped step drops out, and so do the first two.
+                        foreach (string word in new[] { "paragraph", "with", "text", "and", "last" })
+                        {
+                            InlineCommandTests.Select(doc, word);
+                            System.Threading.Thread.Sleep(20);
+                            f.Host.AddIn.OnToggleAction(f.Control("EmphasisActionBold"), true);
+                        }
+                        for (int i = 0; i < 3; i++)
+                        {
+                            System.Threading.Thread.Sleep(20);
+                            f.Host.AddIn.OnAction(f.Control("Undo"));
+                        }
+                        f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                        Assert.Equal("paragraph with bold", Bold(copy));
+                        Assert.False(f.Host.AddIn.GetEnabled(f.Control("Undo")));
+
+                        // Nothing more is kept to undo.
+                        System.Threading.Thread.Sleep(20);
+                        f.Host.AddIn.OnAction(f.Control("Undo"));
+                        f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                        Assert.Equal("paragraph with bold", Bold(copy));
+                    }
+                    finally
+                    {
+                        doc.Saved = true;
+                        object no = Word.WdSaveOptions.wdDoNotSaveChanges, missing = Type.Missing;
+                        doc.Close(ref no, ref missing, ref missing);
+                        File.Delete(copy);
+                        AddInFixture.DeleteWordCopy(copy);
+                    }
+                });
+            }
+            finally
+            {
+                properties["UndoHistory"] = history;
+            }
+        }
+
+        #endregion
     }
 }
