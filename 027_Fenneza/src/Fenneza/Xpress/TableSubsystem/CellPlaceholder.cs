@@ -156,8 +156,9 @@ namespace Fenneza.Xpress.TableSubsystem
 
 		public FunctionalConstraints Constraints
 		{
-			// Constraints come from the Start cell when there is one, and from the root otherwise.
-			get { return Start == null ? (FunctionalConstraints)Root.Constraints : Start.Constraints; }
+			// Constraints come from the Start cell when there is one other than this cell, and from
+			// the root otherwise.
+			get { return Start == null || ReferenceEquals(Start, this) ? (FunctionalConstraints)Root.Constraints : Start.Constraints; }
 		}
 
 		#endregion
