@@ -906,5 +906,18 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region issue 70: column widths and row heights
+
+        [Fact]
+        public void TableAutoFitBehavior_fixed_gives_a_proportional_column_what_a_half_inch_column_leaves_of_the_page()
+        {
+            // The page's 468pt less the first column's 36pt.
+            XmlNodeList columns = Select(Run("TableAutoFitFixed", edit: sample => sample.Replace("colnum=\"1\" />", "colnum=\"1\" colwidth=\"0.5in\" />")
+                .Replace("colnum=\"2\" />", "colnum=\"2\" colwidth=\"1*\" />")), "//s:colspec");
+            Assert.Equal(new[] { "0.50in", "432.00pt" }, columns.Cast<XmlNode>().Select(c => c.Attributes["colwidth"].Value));
+        }
+
+        #endregion
     }
 }
