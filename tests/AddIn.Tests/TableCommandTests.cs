@@ -918,6 +918,15 @@ namespace AddIn.Tests
             Assert.Equal(new[] { "0.50in", "432.00pt" }, columns.Cast<XmlNode>().Select(c => c.Attributes["colwidth"].Value));
         }
 
+        [Fact]
+        public void TableDistributeRows_from_the_second_row_gives_the_selected_rows_their_own_mean_height()
+        {
+            // A third row after the sample's; the first row, two paragraphs taller, is not selected.
+            XmlNodeList rows = Select(Run("TableDistributeRows", before: doc => SelectCells(doc, 2, 1, 3, 2),
+                edit: sample => sample.Replace("<p>Cell 1</p>", "<p>Cell 1</p><p>More</p><p>More</p>").Replace("</tbody>", "<row><entry><p>Cell 5</p></entry><entry><p>Cell 6</p></entry></row></tbody>")), "//s:tbody/s:row");
+            Assert.Equal(new[] { null, "48.00pt", "48.00pt" }, rows.Cast<XmlNode>().Select(r => r.Attributes["rowheight"]?.Value));
+        }
+
         #endregion
     }
 }
