@@ -862,9 +862,9 @@ namespace Fenneza.Xpress
             {
                 FileInfo fi = new FileInfo(expressDocumentPath);
                 bool isMalformedXD = false;
-                // Remove(0, 1) drops the dot. A file with no extension makes Remove throw, and
-                // that is reported through the outer catch.
-                if (GData.SupportedExtensions.Contains(fi.Extension.Remove(0, 1).ToLower()) && PIParser.IsValidXpressDocument(expressDocumentPath, out isMalformedXD))
+                // The dot is trimmed; a file with no extension is ignored like any other
+                // unsupported one.
+                if (GData.SupportedExtensions.Contains(fi.Extension.TrimStart('.').ToLower()) && PIParser.IsValidXpressDocument(expressDocumentPath, out isMalformedXD))
                 {
                     if (!IsDocOpen(fi.FullName))
                     {
