@@ -1123,5 +1123,25 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region issue 70: open of a file with no extension
+
+        [Fact]
+        public void DocumentOpen_of_a_file_with_no_extension_hands_it_to_Word()
+        {
+            string chosen = Path.Combine(Path.GetTempPath(), "x-" + Guid.NewGuid().ToString("N"));
+            OnCopy(copy =>
+            {
+                File.WriteAllText(chosen, "<note>Plain XML.</note>");
+                ChooseFile(chosen, "Open");
+                var reported = AddInFixture.Reported(() => f.Host.AddIn.OnAction(f.Control("DocumentOpen")));
+
+                Assert.Empty(reported);
+                Assert.Equal(chosen, f.App.ActiveDocument.FullName);
+                Assert.False(ActiveDocControl.Instance.IsDocOpen(chosen));
+            }, chosen);
+        }
+
+        #endregion
     }
 }
