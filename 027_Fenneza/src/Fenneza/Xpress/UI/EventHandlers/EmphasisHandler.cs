@@ -656,7 +656,8 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
         /// <summary>
         /// Toggle events from the endnote and footnote stories are dropped. Other toggles are
-        /// passed to a thread-pool thread so the event returns at once.
+        /// posted back to the calling thread's context (or a thread-pool thread when there is
+        /// none) so the event returns at once.
         /// </summary>
         private void EmphasisToggled(EmphasisManager.EmphasisToggle state, string emph, string subStyleKey, string subStyleValue)
         {
@@ -670,11 +671,15 @@ namespace Fenneza.Xpress.UI.EventHandlers
             // Order matters: EmphasisToggleThread reads state, element name and sub-style value
             // back by index 1, 2 and 4.
             ArrayList al = new ArrayList(new Object[] { selection, state, emph, subStyleKey, subStyleValue });
-            System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(EmphasisToggleThread), al);
+            System.Threading.SynchronizationContext ctx = System.Threading.SynchronizationContext.Current;
+            if (ctx != null)
+                ctx.Post(new System.Threading.SendOrPostCallback(EmphasisToggleThread), al);
+            else
+                System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(EmphasisToggleThread), al);
         }
 
         /// <summary>
-        /// Runs on a thread-pool thread and only moves the combo index; errors are reported as
+        /// Runs after the toggle returns and only moves the combo index; errors are reported as
         /// deferred.
         /// </summary>
         private void EmphasisToggleThread(object data)
