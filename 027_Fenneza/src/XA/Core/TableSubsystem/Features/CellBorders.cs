@@ -99,10 +99,11 @@ namespace XA.Core.TableSubsystem.Features
 					break;
 
 				case CellBorder.Vertical:
-					for (int i = region.TopLeft.Column; i <= region.BottomRight.Column; i++)
+					for (int i = region.TopLeft.Column; i < region.BottomRight.Column; i++)
 					{
 						// Each column sub-region reaches from the top row to the region's bottom
-						// row. The whole region goes in as the frame for the column pass.
+						// row. The region's right column is skipped, so the right outside edge is
+						// left alone. The whole region goes in as the frame for the column pass.
 						var verSubRegion = new TableRegion(new TablePosition(region.TopLeft.Row, i), new TablePosition(region.BottomLeft.Row, i));
 						undo = ExecuteCellBorders(wdCells, table, verSubRegion, CellBorder.Right, state, region);
 					}
