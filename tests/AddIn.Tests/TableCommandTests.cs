@@ -928,5 +928,21 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region issue 70: an entry spanning rows in Word
+
+        [Fact]
+        public void TableRefresh_shows_an_entry_spanning_two_rows_merged_downward_in_Word()
+        {
+            System.Xml.Linq.XNamespace w = "http://schemas.openxmlformats.org/wordprocessingml/2006/main";
+            System.Xml.Linq.XElement[] rows = null;
+            Run("TableRefresh", edit: sample => sample.Replace("<row><entry><p>Cell 1", "<row><entry morerows=\"1\"><p>Cell 1").Replace("<row><entry><p>Cell 3</p></entry>", "<row>"),
+                after: doc => rows = System.Xml.Linq.XDocument.Parse(doc.Tables[1].Range.WordOpenXML).Descendants(w + "tr").ToArray());
+            // The entry's cell restarts the merge; the one below it continues it (a vMerge without a value).
+            Assert.Equal("restart", (string)rows[0].Element(w + "tc").Descendants(w + "vMerge").Single().Attribute(w + "val"));
+            Assert.Null(rows[1].Element(w + "tc").Descendants(w + "vMerge").Single().Attribute(w + "val"));
+        }
+
+        #endregion
     }
 }
