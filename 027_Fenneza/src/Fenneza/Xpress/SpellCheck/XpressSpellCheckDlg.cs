@@ -1051,11 +1051,13 @@ namespace Fenneza.Xpress.SpellCheck
 			else if (e.KeyCode == Keys.ControlKey)
 			{
 				CtrlPressed = true;
+				SE.KeyDown(errorWindow, e.KeyCode);
 				return;
 			}
 			else if (e.KeyCode == Keys.ShiftKey)
 			{
 				ShiftPressed = true;
+				SE.KeyDown(errorWindow, e.KeyCode);
 				return;
 			}
 			else if (e.KeyCode == Keys.Escape)
@@ -1138,11 +1140,13 @@ namespace Fenneza.Xpress.SpellCheck
 			else if (e.KeyCode == Keys.ControlKey)
 			{
 				CtrlPressed = false;
+				SE.KeyUp(e.KeyCode);
 				return;
 			}
 			else if (e.KeyCode == Keys.ShiftKey)
 			{
 				ShiftPressed = false;
+				SE.KeyUp(e.KeyCode);
 				return;
 			}
 
