@@ -205,6 +205,8 @@ namespace ExportImport
             catch (Exception ex)
             {
                 // Every failure ends here, and the caller receives null instead of an exception.
+                // Events turned off above are turned back on, as a failed open leaves them off.
+                ActiveDocControl.Instance.setAppEvents(true);
                 GlobalData.GData.LogMessage("Exception while Importing Review Docx:" + ex.Message);
             }
             return resultXml;
