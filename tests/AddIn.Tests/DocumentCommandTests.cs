@@ -1143,5 +1143,41 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region issue 70: text holding markup characters
+
+        [Fact]
+        public void FindAndReplace_with_text_holding_markup_characters_is_undone_and_redone()
+        {
+            OnCopy(copy =>
+            {
+                f.Host.AddIn.OnAction(f.Control("FindAndReplaceReplace"));
+                var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
+                try
+                {
+                    All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "findWhatComboBox").Text = "last";
+                    All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "replaceWithComboBox").Text = "1 < 2 & 3";
+                    WhenShown("MessageBoxForm", box => box.Close());
+                    Button(form, "replaceAllButton").PerformClick();
+                }
+                finally
+                {
+                    form.Close();
+                }
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                Assert.Contains("p:The 1 < 2 & 3 paragraph.|", Elements(Load(copy)));
+
+                // The undo step keeps the new text as XML (WordUtils.pasteString), so the characters must be escaped there.
+                f.Host.AddIn.OnAction(f.Control("Undo"));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                Assert.Contains("p:The last paragraph.|", Elements(Load(copy)));
+
+                f.Host.AddIn.OnAction(f.Control("Redo"));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                Assert.Contains("p:The 1 < 2 & 3 paragraph.|", Elements(Load(copy)));
+            });
+        }
+
+        #endregion
     }
 }
