@@ -204,8 +204,9 @@ namespace Fenneza.Xpress.UI.Breaks
 
         public void Redo()
         {
-            // Redo depends on Undo having set redo from InsertBreak.
-            redo.Undo();
+            // Redo depends on Undo having set redo from InsertBreak; otherwise redo is null.
+            if (redo != null)
+                redo.Undo();
         }
     }
 }
