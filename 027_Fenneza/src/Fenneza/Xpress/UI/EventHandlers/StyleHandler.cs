@@ -259,9 +259,9 @@ namespace Fenneza.Xpress.UI.EventHandlers
 						displayInsertablesMap.Clear();
 						replaceableDisplayLocationMap.Clear();
                         originalKeyCode = singleElementBkmk.KeyCode;
-                        // Throws if there is no previous bookmark; the catch reports it and the
-                        // combo stays cleared.
-                        FillCombo(this.XpressDocument, Bookmarks.getPreviousBookmarkInfo(bInfo, true).KeyCode, singleElementBkmk.KeyCode, singleElementBkmk.DataItem.DisplayName);
+                        // With no previous bookmark the key code above is 0, as for a null input.
+                        BookmarkInfo previousBkmk = Bookmarks.getPreviousBookmarkInfo(bInfo, true);
+                        FillCombo(this.XpressDocument, previousBkmk != null ? previousBkmk.KeyCode : 0, singleElementBkmk.KeyCode, singleElementBkmk.DataItem.DisplayName);
 					}
 				}
 			}
