@@ -243,10 +243,10 @@ namespace AddIn.Tests
             }, change: SkipEmpties);
             Assert.Empty(reported);
             Assert.Equal(new[] { "t", " " }, selected.GetRange(0, 2));
-            // Up: from the line above to the caret; Down: from the caret to the line below, whose start (the empty place
-            // before the table) the selection change takes back out of the selection.
+            // Up and Down: from the line above to the caret, from the caret to the line below (Word 2016: a Shift
+            // selection keeps the empty places it takes in).
             Assert.EndsWith("A paragraph with bold text", selected[2]);
-            Assert.Equal(" and a term.", selected[3]);
+            Assert.StartsWith(" and a term.\r", selected[3]);
             // Shift+Home and Shift+End: the hook's own move (Selection.MoveRight by a line) is refused, as Word refuses
             // it; the key then goes on to Word, which extends the selection to the line's start and end.
             Assert.Equal(new[] { "A paragraph with bold text", " and a term." }, selected.GetRange(4, 2));
