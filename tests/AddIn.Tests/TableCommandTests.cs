@@ -944,5 +944,26 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region issue 70: breaks
+
+        [Fact]
+        public void Redo_after_Undo_of_a_section_break_put_again_on_the_same_element_reports_no_error()
+        {
+            // The second InsertSectionBreak only changes the section start (UndoInsertBreak's column-only entry); its Undo
+            // removes no break, and Redo had no break to put back.
+            var errors = new System.Collections.Generic.List<Exception>();
+            XmlDocument saved = Run("InsertSectionBreak", -1, 39, after: doc =>
+            {
+                f.Host.AddIn.OnAction(f.Control("InsertSectionBreak"));
+                f.Host.AddIn.OnAction(f.Control("Undo"));
+                errors = AddInFixture.Reported(() => f.Host.AddIn.OnAction(f.Control("Redo")));
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+            });
+            Assert.Empty(errors);
+            Assert.Equal("true", Select(saved, "//s:table")[0].Attributes["sectionbreak"]?.Value);
+        }
+
+        #endregion
     }
 }
