@@ -439,5 +439,28 @@ namespace AddIn.Tests
 
         #endregion
 
+        #region issue 70: typing
+
+        [Fact]
+        public void Letters_typed_at_the_end_of_a_bold_word_or_over_a_selected_word_are_saved_once()
+        {
+            // The add-in puts such a letter in itself (VisibleKeyHandler.AddContent) and stops the key, so Word does not
+            // type it again.
+            var reported = new System.Collections.Generic.List<Exception>();
+            XmlDocument saved = Edit(doc =>
+            {
+                Select(doc, "bold");
+                f.App.Selection.SetRange(f.App.Selection.End, f.App.Selection.End);
+                reported.AddRange(AddInFixture.Reported(() => { f.Host.PressKeys("X"); f.Host.PressKeys("Y"); }));
+                Select(doc, "last");
+                reported.AddRange(AddInFixture.Reported(() => f.Host.PressKeys("Q")));
+            });
+            Assert.Empty(reported);
+            Assert.Equal("boldxy", Select1(saved, "//s:p[@id='p1']/s:b")?.InnerText);
+            Assert.Equal("A paragraph with boldxy text and a term.", Select1(saved, "//s:p[@id='p1']")?.InnerText);
+            Assert.Equal("The q paragraph.", Select1(saved, "//s:p[@id='p2']")?.InnerText);
+        }
+
+        #endregion
     }
 }
