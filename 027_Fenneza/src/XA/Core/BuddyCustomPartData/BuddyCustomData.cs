@@ -466,7 +466,7 @@ namespace XA.Core.BuddyCustomPartData
                                 List<string> xmlPartGuidsForRun = xDoc.buddyCustomData.customPartUrnMap[urn];
 
                                 // this occurs when the same runtype occurs multiple time and not all of them are modified (example Footnotes)
-                                if (xmlPartGuidsForRun.Count > 1)
+                                if (xmlPartGuidsForRun.Count != 1)
                                 {
                                     RemoveAllCustomXMLData(xDoc, xmlPartGuidsForRun, customXmlParts);
                                     xDoc.buddyCustomData.customPartUrnMap.Remove(urn);
