@@ -202,7 +202,7 @@ namespace XA.Core.ClipboardOps.ConvertToPaste
                         // none.
                         if (resolvedChild != null && dependentSdc.Contains(resolvedChild.Name))
                         {
-                            resolvedChild = (resolvedChild.DependentChildren.Items.FirstOrDefault() as ElementDef);
+                            resolvedChild = firstDependentChild(resolvedChild);
                         }
                         if (firstCollectionItem is SchemaDefCollection)
                         {
@@ -236,7 +236,7 @@ namespace XA.Core.ClipboardOps.ConvertToPaste
                         target.RequiredChoiceChildren = new SchemaDefCollection();
                         if (resolvedChild != null && def.Name == resolvedChild.Name)
                         {
-                            resolvedChild = (resolvedChild.DependentChildren.Items.FirstOrDefault() as ElementDef);
+                            resolvedChild = firstDependentChild(resolvedChild);
                         }
                         RecursiveAddRequiredChildren(def, target, resolvedChild);
                         targetParentDef.DependentChildren.Add(target);
