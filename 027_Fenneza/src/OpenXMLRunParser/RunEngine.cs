@@ -258,7 +258,7 @@ namespace OpenXMLRunParser
 
                                 if (tval.Count() > 0)
                                 {
-                                    runs[runs.Count() - 1].txtLen += tval.First().Value.ToString().Length;
+                                    runs[runs.Count() - 1].txtLen += tval.Sum(ct => ct.Value.ToString().Length);
                                 }
 
                                 #endregion
