@@ -657,6 +657,21 @@ namespace AddIn.Tests
         }
         #endregion
 
+        #region issue 70: character formatting after a line break
+        [Fact]
+        public void FormattingAction_makes_the_word_strong_that_follows_a_line_break()
+        {
+            Run(null, doc =>
+            {
+                Caret(doc, "last", 0);
+                f.Host.PressKeys("Shift+Return");
+                Caret(doc, "paragraph.", 4);
+                f.App.Selection.SetRange(f.App.Selection.Start, f.App.Selection.Start + 5);
+                f.Host.AddIn.OnToggleAction(f.Control("FormattingActionStrong"), true);
+            }, saved => Assert.Equal("graph", Select1(saved, "//s:p[@id='p2']/s:strong").InnerText));
+        }
+        #endregion
+
         /// <summary>Opens a copy of the sample (its text changed by edit), runs the command, saves, checks the XML, closes.</summary>
         private void Run(Func<string, string> edit, Action<Word.Document> command, Action<XmlDocument> check)
         {
