@@ -356,6 +356,30 @@ namespace AddIn.Tests
 
         #endregion
 
+        #region issue 70: the node definition properties an extension reads
+        [Fact]
+        public void GetNodeDefProperties_tells_an_extension_which_elements_are_read_only_and_OLE()
+        {
+            string path = Copy("</doc>", "</doc>");
+            Word.Document doc = Open(path);
+            try
+            {
+                var get = (Fenneza.Xpress.ExtensibilityDelegates.GetNodeDefProperties)Fenneza.Xpress.EI.ExtensibilityDelegates.GetInstance().GetDelegate("GetNodeDefProperties");
+                var paragraph = new System.Collections.Hashtable();
+                var wordDocument = new System.Collections.Hashtable();
+                get("p", "doc", paragraph);
+                get("worddoc", "doc", wordDocument);
+                Assert.Equal("false", paragraph["readonly"]);
+                Assert.Equal("false", paragraph["OLE"]);
+                Assert.Equal("true", wordDocument["OLE"]);
+            }
+            finally
+            {
+                Close(doc, path);
+            }
+        }
+        #endregion
+
         private string Copy(string find, string replacement)
         {
             f.OpenSampleBehindLicenceCheck();
