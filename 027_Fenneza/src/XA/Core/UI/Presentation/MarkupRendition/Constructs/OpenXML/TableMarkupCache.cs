@@ -332,13 +332,11 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
                     OwnerCellInfo ownerInfo = null;
                     if (vm != null)
                     {
-                        // Note the branch: a vertical merge whose value is Continue is treated
+                        // Note the branch: a vertical merge whose value is Restart is treated
                         // here as the start of a row span with spanCount -1, and any other value
-                        // (including restart or no value) copies the OwnerCellInfo from the cell
-                        // directly above and marks this cell with keycode -1. On the first row
-                        // that lookup reads row -1 and throws, which Initialize reports and
-                        // swallows.
-                        if (vm.Val != null && vm.Val == MergedCellValues.Continue)
+                        // (including continue or no value) copies the OwnerCellInfo from the cell
+                        // directly above and marks this cell with keycode -1.
+                        if (vm.Val != null && vm.Val == MergedCellValues.Restart)
                         {
                             //owner cell info for rowspan points to itself
                             ownerInfo = new OwnerCellInfo
