@@ -43,6 +43,14 @@ namespace XA.Core.Util
                     compatibility.InsertAfterSelf(variables);
                 }
 
+                // update an existing variable with the same name
+                var existingVariable = variables.Elements<DocumentVariable>().FirstOrDefault(v => (string)v.Name == name);
+                if (existingVariable != null)
+                {
+                    existingVariable.Val = value;
+                    return true;
+                }
+
                 // create document variable and append it to variables
                 var documentVariable = new DocumentVariable() { Name = name, Val = value };
                 variables.Append(documentVariable);
