@@ -499,7 +499,14 @@ namespace XA.Core.Util
             ResourceSet oCustomSet = GetCustomRibbonResourceSet();
             ResourceSet oCoreSet = GetCoreRibbonResourceSet();
 
-            return MergeResourceSets(oCustomSet, oCoreSet, _RibbonResourceRequestor);
+            try
+            {
+                return MergeResourceSets(oCustomSet, oCoreSet, _RibbonResourceRequestor);
+            }
+            finally
+            {
+                oCoreSet.Close();
+            }
         }
 
         #endregion
