@@ -107,13 +107,16 @@ namespace XA.Core.Util.Snapshot
         /// <param name="newRange"></param>
         public void ExpandRange(Word.Range newRange)
         {
-            // For example, a cache of 100 to 200 asked to expand to 150 to 250 becomes exactly 150
-            // to 250; the old start is not kept. releaseResources also clears Instance.
+            // For example, a cache of 100 to 200 asked to expand to 150 to 250 becomes 100
+            // to 250; the old start is kept. releaseResources also clears Instance.
             if (newRange != null && (_start > newRange.Start || _end < newRange.End))
             {
-                _start = newRange.Start;
-                _end = newRange.End;
-                _rng = newRange;
+                int unionStart = Math.Min(_start, newRange.Start);
+                int unionEnd = Math.Max(_end, newRange.End);
+                _rng = newRange.Duplicate;
+                _rng.SetRange(unionStart, unionEnd);
+                _start = unionStart;
+                _end = unionEnd;
                 releaseResources();  // FORCE GETTING FRESH LIST BASED ON NEW RANGE
             }
         }
@@ -280,6 +283,9 @@ namespace XA.Core.Util.Snapshot
                     _list.Remove(rvs);
                 }
             }
+            lastAccessedIndex = 0;
+            lastRevisionStartOffset = -1;
+            lastStoryType = Word.WdStoryType.wdMainTextStory;
         }
 
         internal void CloseDocument(Guid docId)
