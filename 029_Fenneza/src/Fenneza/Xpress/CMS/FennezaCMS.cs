@@ -652,7 +652,7 @@ namespace Fenneza.Xpress.CMS
 
                 const string versionCheck = "<?xml version=\"1.0\" ";
 
-                string contentXml = xmlContent.Trim().StartsWith(versionCheck) ? reader.DataBetweenPrologAndRootElement + xmlContent :
+                string contentXml = xmlContent.Trim().StartsWith(versionCheck) ? xmlContent.Trim().Insert(xmlContent.Trim().IndexOf("?>") + 2, reader.DataBetweenPrologAndRootElement) :
                     reader.PrologString + reader.DataBetweenPrologAndRootElement + xmlContent;
                 
                 Util.Log(string.Format(Messages.ServerContentsNotEncoded, contentXml));
