@@ -446,15 +446,19 @@ namespace XA.EI.CrossReferences
         }
 
         /// <summary>
-        /// Removes the collected rows from the list box by their display text and from the mapping
-        /// by their key. Both lists shrink together, which keeps their indices aligned.
+        /// Removes the collected rows from the list box and from the mapping at the row index of
+        /// their key. Both lists shrink together, which keeps their indices aligned.
         /// </summary>
         private void normalizeList()
         {
             foreach (KeyValuePair<string, string> kvp in tempListOfKeysTobedeleted)
             {
-                crossRefForm.ReferenceslistBox.Items.Remove(kvp.Value);
-                tempListMappingForListBox.Remove(kvp.Key);
+                int rowIndex = tempListMappingForListBox.IndexOf(kvp.Key);
+                if (rowIndex >= 0)
+                {
+                    crossRefForm.ReferenceslistBox.Items.RemoveAt(rowIndex);
+                    tempListMappingForListBox.RemoveAt(rowIndex);
+                }
             }
             crossRefForm.ReferenceslistBox.Update();
         }
@@ -597,9 +601,9 @@ namespace XA.EI.CrossReferences
                     {
                         prefcString = prefcString.PadLeft(Indxtxt.Count(Char.IsWhiteSpace));
                     }
-                    // Unlike the full pass, this has no check that the old index is non-empty. An
-                    // edited node whose row had no number is still sent through Replace.
-                    if (NEwListIndex != string.Empty && Indxtxt.Trim() != NEwListIndex.Trim())
+                    // As in the full pass, a row is rewritten only when the old index is non-empty
+                    // and differs from the new one.
+                    if (NEwListIndex != string.Empty && Indxtxt != string.Empty && Indxtxt.Trim() != NEwListIndex.Trim())
                     {
                         text = crossRefForm.ReferenceslistBox.Items[tempListMappingForListBox.IndexOf(KeyOfDirtyNode)].ToString().Replace(Indxtxt, NEwListIndex);
                         string fillerSpace = prefcString + text;
