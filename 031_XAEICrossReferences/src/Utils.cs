@@ -684,10 +684,9 @@ namespace XA.EI.CrossReferences
                         ITarget target = delegateService.resolveReference(xref);
                         if (target == null)
                         {
-                            // One unresolved cross-reference ends the whole pass, so later
-                            // references are not re-shaded and their IDs stay in
-                            // ListOfDeletedtargetIds.
-                            return;
+                            // An unresolved cross-reference is skipped so that later
+                            // references are still handled.
+                            continue;
                         }
                         XmlNode resolvedTargetNode = pasteNode.OwnerDocument.SelectSingleNode(target.TargetElementXPath);
                         var resolvedNodeID = resolvedTargetNode != null ? resolvedTargetNode.Attributes[LoadedEIConfiguration.IDAttributeNameForXmlNode].Value : null;
@@ -724,9 +723,9 @@ namespace XA.EI.CrossReferences
                 string elemId = GetElementID(node);
                 if(!string.IsNullOrEmpty(elemId))
                 {
-                    // contains(@*, ...) tests only the first attribute of each xref, and as a
-                    // substring match, so an ID such as "fig1" also matches "fig10".
-                    String xpath = String.Copy("descendant::*[local-name()='xref' and contains(@*,'" + elemId + "')]");
+                    // The href must equal the ID or end with "#" or "/" followed by the ID, so an
+                    // ID such as "fig1" does not match "fig10".
+                    String xpath = String.Copy("descendant::*[local-name()='xref' and @*[local-name()='href' and (.='" + elemId + "' or substring(., string-length(.) - " + elemId.Length + ")='#" + elemId + "' or substring(., string-length(.) - " + elemId.Length + ")='/" + elemId + "')]]");
                     XmlNodeList XrefelemList = XomRoot.SelectNodes(xpath, nsmgr);
                     if (XrefelemList != null && XrefelemList.Count > 0)
                     {
