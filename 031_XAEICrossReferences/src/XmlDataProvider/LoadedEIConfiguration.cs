@@ -303,6 +303,10 @@ namespace XA.EI.CrossReferences.XmlDataProvider
         private void GetConfiguredTypesFromConref(XmlNode xomroot)
         {
             XmlNamespaceManager nameSpaceManager = Utils.GetNameSpaceManager(xomroot);
+            if (IDAttr == string.Empty)
+            {
+                return;
+            }
             // The XPath is built from IDAttr; it is usable only once SetIDNameAttribute has found
             // an ID attribute name.
             XmlNodeList allNodesIncludedInSearch = xomroot.SelectNodes("/descendant-or-self::*[@" + IDAttr + " != '']", nameSpaceManager);
@@ -419,9 +423,9 @@ namespace XA.EI.CrossReferences.XmlDataProvider
                 {
                     if (!Utils.IsvisibleNode(node, properties))
                     {
-                        // The first invisible conref node ends the whole loop, so the nodes after
-                        // it are not processed.
-                        return;
+                        // An invisible conref node is skipped; the nodes after it are still
+                        // processed.
+                        continue;
                     }
                     
                     if (configuredTypes.ContainsKey(properties["friendly"].ToString()))
