@@ -193,9 +193,8 @@ namespace XA.EI.CrossReferences
             XmlNodeList xNodeList = XomRoot.SelectNodes(sb.ToString(), nsm);
             foreach(XmlNode xnode in xNodeList)
             {
-                var item = list.FirstOrDefault(v => v.Value.Item1 == xnode);
-                // A default pair has a null key, so nodes not in the map are skipped.
-                if (item.Key != null)
+                // Every key that indexes this node is kept; nodes not in the map are skipped.
+                foreach (var item in list.Where(v => v.Value.Item1 == xnode))
                 {
                    sortedDictionary.Add(item.Key,item.Value);    
                 }
