@@ -43,7 +43,7 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager.UI.XpressAuthor.Data
 		void init(SLM slm, string name)
 		{
 			// With type None, an element definition is tried first; any name that is not an
-			// element is taken as emphasis.
+			// element is looked up as emphasis.
 			if (type == ComponentType.None)
 			{
 				elem = slm.getElementDef(name, false, false);
@@ -54,6 +54,8 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager.UI.XpressAuthor.Data
 				else
 				{
 					emph = slm.GetEmphasisDef(name);
+					if (emph == null)
+						return;
 					type = ComponentType.Emphasis;
 				}
 			}
