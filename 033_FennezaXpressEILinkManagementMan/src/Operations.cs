@@ -257,16 +257,16 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager.UI.XpressAuthor {
 
 		#region private functions
 		private void insertReference(IReference reference, Location location) {
+			bool currProcess = xDoc.SelectionChangedEvent.Process;
 			try {
 				// Document selection processing is switched off while the link is built and
-				// restored afterwards. If the Link constructor throws, the restore is skipped and
-				// the flag stays off.
-				bool currProcess = xDoc.SelectionChangedEvent.Process;
+				// restored afterwards, also when the Link constructor throws.
 				xDoc.SelectionChangedEvent.Process = false;
 				reference.Link = new Link(reference);
-				xDoc.SelectionChangedEvent.Process = currProcess;
 			} catch(Exception exc) {
 				Trace.WriteLine(exc);
+			} finally {
+				xDoc.SelectionChangedEvent.Process = currProcess;
 			}
 		}
 
