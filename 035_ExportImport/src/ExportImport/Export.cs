@@ -78,17 +78,17 @@ namespace ExportImport
         {
             try
             {
-                foreach (Word.Bookmark bookmark in wordDoc.Bookmarks)
+                foreach (string name in wordDoc.Bookmarks.Cast<Word.Bookmark>().Select(b => b.Name).ToList())
                 {
-                    string name = bookmark.Name;
-
-                    if (!string.IsNullOrWhiteSpace(name))
+                    // A paragraph cleared earlier in the loop takes its bookmarks with it.
+                    if (!string.IsNullOrWhiteSpace(name) && wordDoc.Bookmarks.Exists(name))
                     {
                         if (name.StartsWith("Xpress_Internal_Empty", StringComparison.Ordinal))
                         {
+                            object index = name;
                             // Clears the whole first paragraph that holds the bookmark, not just
                             // the bookmarked text.
-                            bookmark.Range.Paragraphs.First.Range.Text = string.Empty;
+                            wordDoc.Bookmarks.Item(ref index).Range.Paragraphs.First.Range.Text = string.Empty;
                         }
                     }
                 }
