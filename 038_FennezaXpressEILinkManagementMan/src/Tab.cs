@@ -136,9 +136,8 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager.UI.Controls
 				// Keeps the panel 12 pixels shorter than the tab, matching the construction-time
 				// layout; a 40 by 60 tab gets a 40 by 48 panel.
 				this.tabPanel.Size = Size.Subtract( value, new Size( 0, 12 ) );
-				// The bevel line spans the tab width less 4 pixels; the height is also taken from
-				// the new value.
-				this.bevelLine.Size = Size.Subtract( value, new Size( 4, 0 ) );
+				// The bevel line spans the tab width less 4 pixels; its current height is kept.
+				this.bevelLine.Size = new Size( value.Width - 4, this.bevelLine.Height );
 				// The child controls are resized before the base size is set.
 				base.Size = value;
 			}
