@@ -82,6 +82,7 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager.UI.Controls
             this.header.Select(page.Tab);
             this.body.Show(page.Page);
             this.footer.Show(page.Desc);
+            this.OnShow(page);
         }
 
         /// <param name="page"></param>
