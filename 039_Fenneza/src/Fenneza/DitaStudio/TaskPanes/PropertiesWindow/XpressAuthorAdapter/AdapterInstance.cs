@@ -305,6 +305,12 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.XpressAuthorAdapter
             this.SetTaskPaneAttributes(this.elementLevelTaskpane);	// Explorer bar Set-up colors, images and styles
             this.elementLevelTaskpane.Name = "ElementLevelTaskPane";
             this.elementLevelTaskpane.Dock = DockStyle.Fill;
+            // The tabbed pane has no page of its own for the element level; it gets one here.
+            TabPageEx elementPage = new TabPageEx();
+            elementPage.Text = XA.PropertiesAdapter.Resources.Resources.TabPageTextTopic;
+            elementPage.TabPageDockStyle = DockStyle.Fill;
+            elementPage.Controls.Add(this.elementLevelTaskpane);
+            this.tabbedPane.tabProperties.Controls.Add(elementPage);
         }
 
 		/// <summary>
