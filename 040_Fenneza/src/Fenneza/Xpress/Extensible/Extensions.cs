@@ -337,8 +337,7 @@ namespace Fenneza.Xpress.Extensible
 			int maxCol = table.GetLength(1);
 			int rows = table.GetLength(0);
 
-			// Builds a copy one column narrower; every other slot must be non-null or the
-			// startColumn read throws.
+			// Builds a copy one column narrower; null slots are left null in the copy.
 			CellDetails[,] newTable = new CellDetails[rows, maxCol - 1];
 
 			for (int row = 0; row < rows; row++)
@@ -350,6 +349,9 @@ namespace Fenneza.Xpress.Extensible
 						z--;
 						continue;
 					}
+
+					if (table[row, i] == null)
+						continue;
 
 					// Cells are copied per slot, so after this the slots of one spanning cell no
 					// longer share an object.
@@ -489,7 +491,7 @@ namespace Fenneza.Xpress.Extensible
 					{
 						columnWidths[col] = table[row, col].cellWidth;
 						decimal val;
-						decimal.TryParse(widthValue.Match(columnWidths[col]).Value, out val);
+						decimal.TryParse(widthValue.Match(columnWidths[col] ?? string.Empty).Value, out val);
 
 						// Missing or zero widths become "1pt"; units other than "in" are kept as
 						// they are.
@@ -849,7 +851,7 @@ namespace Fenneza.Xpress.Extensible
 
 			// The value starts one character after the attribute name, to skip the colon; a value
 			// with no following ';' gives an empty result.
-			input = input.Replace(":&#xD;&#xA;", string.Empty);
+			input = input.Replace(":&#xD;&#xA;", ":");
 			input = input.Replace("\r\n", string.Empty);
 
 			int searchIndex = input.IndexOf(attribute);
