@@ -65,6 +65,7 @@ namespace Fenneza.Xpress.Extensible
 				using(XmlTextWriter writer = new XmlTextWriter(stream, System.Text.Encoding.UTF8))
 				{				     
 					xslTransform.Transform(xml, xslArg, writer);
+					writer.Flush();
 					// Rewinds so the reader sees everything the transform wrote. The output can
 					// begin with a UTF-8 byte order mark, which StreamReader strips when it
 					// decodes.
