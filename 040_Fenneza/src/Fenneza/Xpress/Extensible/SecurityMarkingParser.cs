@@ -415,7 +415,7 @@ namespace Fenneza.Xpress.Extensible
                 if (!scis.Equals(string.Empty))
                 {
                     ret = String.Format(
-                           "<attribute name='SCIcontrols'>{0}</attribute>", scis);
+                           "<attribute name='SCIcontrols'>{0}</attribute>", System.Security.SecurityElement.Escape(scis));
                 }
             }
             catch (Exception e)
@@ -570,14 +570,14 @@ namespace Fenneza.Xpress.Extensible
                 if (!dissem.Equals(string.Empty))
                 {
                     ret = String.Format(
-                           "<attribute name='disseminationControls'>{0}</attribute>", dissem);
+                           "<attribute name='disseminationControls'>{0}</attribute>", System.Security.SecurityElement.Escape(dissem));
                 }
 
                 // releasableTo always follows disseminationControls in the output.
                 if (!reltodissem.Equals(string.Empty))
                 {
                     ret += String.Format(
-                           "<attribute name='releasableTo'>{0}</attribute>", reltodissem);
+                           "<attribute name='releasableTo'>{0}</attribute>", System.Security.SecurityElement.Escape(reltodissem));
                 }
 
             }
