@@ -40,6 +40,8 @@ namespace Fenneza.Xpress.Extensible
 				builder.Replace(XA.SmartPaste.Const.STR_SPACE, string.Empty);
 				builder.Replace(XA.SmartPaste.Const.STR_CURLY_OPEN, string.Empty);
 				builder.Replace(XA.SmartPaste.Const.STR_CURLY_CLOSE, string.Empty);
+				builder.Replace(XA.SmartPaste.Const.STR_CR, string.Empty);
+				builder.Replace(XA.SmartPaste.Const.STR_LF, string.Empty);
 				builder.Replace(XA.SmartPaste.Const.STR_TAB, string.Empty);
 				string [] props = builder.ToString().Split(XA.SmartPaste.Const.CHAR_SEMI_COLON);
 				foreach(string s in props)
