@@ -30,9 +30,9 @@ namespace Alrarix.Fenneza.WordAddIn2007
 			this.attributes = attributes;
 			this.GetNewAttribute = creator;
 
-			// Each static state attribute holding a value is swapped for its callback form, and an
-			// empty one is dropped; both names are always removed here and the callback value is
-			// assigned later through the properties.
+			// A static state attribute holding a value is kept and its callback form removed, and an
+			// empty one is dropped; setting the callback later through the properties removes the
+			// static form, so an element never carries both.
 			initializeCallback(ENABLED, GET_ENABLED);
 			initializeCallback(PRESSED, GET_PRESSED);
 			initializeCallback(VISIBLE, GET_VISIBLE);
@@ -63,6 +63,14 @@ namespace Alrarix.Fenneza.WordAddIn2007
 			XmlAttribute attr = this.attributes.GetNamedItem(attribute) as XmlAttribute;
 			// Passing null makes SetAttribute remove the named item rather than write a value.
 			this.SetAttribute((attr != null && String.IsNullOrEmpty(attr.Value) == false) ? callback : attribute, null);
+		}
+
+		private void setCallback(String attribute, String callback, String value)
+		{
+			// Ribbon XML refuses a control that carries both the static attribute and its callback.
+			if (String.IsNullOrEmpty(value) == false)
+				this.SetAttribute(attribute, null);
+			this.SetAttribute(callback, value);
 		}
 
 		internal void SetAttribute(String name, String value)
@@ -116,18 +124,18 @@ namespace Alrarix.Fenneza.WordAddIn2007
 		internal String GetVisible
 		{
 			get { return this.GetAttribute(GET_VISIBLE); }
-			set { this.SetAttribute(GET_VISIBLE, value); }
+			set { this.setCallback(VISIBLE, GET_VISIBLE, value); }
 		}
 		internal String GetEnabled
 		{
 			get { return this.GetAttribute(GET_ENABLED); }
-			set { this.SetAttribute(GET_ENABLED, value); }
+			set { this.setCallback(ENABLED, GET_ENABLED, value); }
 		}
 
 		internal String GetPressed
 		{
 			get { return this.GetAttribute(GET_PRESSED); }
-			set { this.SetAttribute(GET_PRESSED, value); }
+			set { this.setCallback(PRESSED, GET_PRESSED, value); }
 		}
 
 		internal String Identifier { get; private set; }
