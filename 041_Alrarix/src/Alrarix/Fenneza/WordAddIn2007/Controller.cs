@@ -489,7 +489,7 @@ namespace Alrarix.Fenneza.WordAddIn2007
         if (!this.isMultiDoc)
           return IsXAControl(Id);
         else
-          return DoesThisControlBelongToThisDocument(doc, Id);
+          return ActionMap.ContainsKey(Id) && DoesThisControlBelongToThisDocument(doc, Id);
       }
     }
 
@@ -672,6 +672,7 @@ namespace Alrarix.Fenneza.WordAddIn2007
       if (ActionMap.ContainsKey(toggleButtonId))
       {
         combinedkey = toggleButtonId;
+        isPressed = this.eventManager.getHandler(combinedkey).Pressed;
       }
       else
       {
@@ -697,8 +698,7 @@ namespace Alrarix.Fenneza.WordAddIn2007
 
       }
 
-      // KeyNotFoundException is thrown when no state was found, including when toggleButtonId is
-      // itself an ActionMap key, because that branch never reads a state.
+      // KeyNotFoundException is thrown when no state was found.
       if (isPressed.HasValue == false)
         throw new KeyNotFoundException("Invalid toggleButtonId");
 
