@@ -89,14 +89,14 @@ namespace Alrarix.Fenneza.WordAddIn2007
 
 			if (context != null)
 			{
-				// Reads in-scope namespace nodes through XPath; the default namespace surfaces
-				// with the prefix xmlns and is stored under the empty key, so a later duplicate
-				// prefix overwrites an earlier one.
+				// Reads in-scope namespace nodes through XPath; prefixed declarations surface
+				// with the prefix xmlns and are stored under their local name, while the default
+				// namespace is stored under the empty key.
 				foreach (XmlAttribute attr in context.SelectNodes("namespace::*"))
 				{
 					var prefix = attr.Prefix;
 					if (string.Compare(prefix, Const.ENTITY_NAME_XMLNS, StringComparison.InvariantCulture) == 0)
-						prefix = string.Empty;
+						prefix = attr.LocalName;
 					dict[prefix] = attr.InnerText;
 				}
 			}
