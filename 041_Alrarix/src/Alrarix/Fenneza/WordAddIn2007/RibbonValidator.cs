@@ -44,8 +44,7 @@ namespace Alrarix.Fenneza.WordAddIn2007
 				set.Compile();
 			
 			// Create validator
-			XmlNamespaceManager namespaces = new XmlNamespaceManager(doc.NameTable);
-            validator = new XmlSchemaValidator(doc.NameTable, set, namespaces, XmlSchemaValidationFlags.ProcessIdentityConstraints |
+            validator = new XmlSchemaValidator(doc.NameTable, set, nsResolver, XmlSchemaValidationFlags.ProcessIdentityConstraints |
 																				XmlSchemaValidationFlags.ProcessInlineSchema |
 																				XmlSchemaValidationFlags.AllowXmlAttributes);
             validator.ValidationEventHandler += OnSchemaValidationEvent;
