@@ -137,10 +137,10 @@ namespace XA.WordAddIn2007
 		public const string XPATH_CHILD_TAB_IDMSO = "./*[local-name()='tab'][@idMso]";
 		public const string XPATH_CHILD_TAB_ID = "./*[local-name()='tab'][@id]";
 		/// <summary>
-		/// Spelled tabset in lower case here while XPATH_TABSET uses tabSet; local-name()
+		/// Spelled tabSet here as in XPATH_TABSET; local-name()
 		/// comparisons are case sensitive.
 		/// </summary>
-		public const string XPATH_CHILD_TABSET = "./*[local-name()='tabset']";
+		public const string XPATH_CHILD_TABSET = "./*[local-name()='tabSet']";
 		public const string XPATH_CHILDREN_ALL = "./*";
 		public const string XPATH_CHILDREN_BACKSTAGE = "./*[@id]";
 		/// <summary>
