@@ -53,7 +53,7 @@ namespace XsltImagesBin
 
 			try
 			{
-				var fs = new FileStream(Path.Combine(path, image), FileMode.Open);
+				var fs = new FileStream(Path.Combine(path, image), FileMode.Open, FileAccess.Read, FileShare.Read);
 				var	b = new byte[fs.Length];
 				fs.Read(b, 0, b.Length);
 				fs.Close();
@@ -85,8 +85,8 @@ namespace XsltImagesBin
 				var ms = new MemoryStream(b);
 				var bitmap = new Bitmap((System.Drawing.Bitmap)System.Drawing.Image.FromStream(ms)); //Convert text to selected image 
 				string target = PathInFolder(p, name);
-				// Records the requested name even when the default branch saves under a .png name
-				// instead.
+				// Records the requested name; the default branch replaces it with the .png name it
+				// saves under.
 				image = p + name;
                 // With no dot, LastIndexOf gives -1, so the whole name is taken; "photo" then
                 // falls to the PNG branch.
@@ -130,7 +130,9 @@ namespace XsltImagesBin
                         int dot = name.LastIndexOf(Const.STR_DOT);
                         // Unknown extensions are saved as PNG; "scan.webp" becomes "scan.png" in
                         // the same folder.
-                        bitmap.Save(PathInFolder(p, (dot >= 0 ? name.Substring(0, dot) : name) + Const.EXTENSION_PNG), System.Drawing.Imaging.ImageFormat.Png);
+                        string pngName = (dot >= 0 ? name.Substring(0, dot) : name) + Const.EXTENSION_PNG;
+                        bitmap.Save(PathInFolder(p, pngName), System.Drawing.Imaging.ImageFormat.Png);
+                        image = p + pngName;
                         break;
                 }
 			}
