@@ -209,9 +209,11 @@ namespace Alrarix.XP.UIH.Exports
 			if (this.ThreadMgrEventSink != null)
 			{
 				this.ThreadMgrEventSink.ForceCommit();
-				// This runs after the commit, and ActiveTextEditSink is not null-checked here, so
-				// a thread sink with no focused context throws.
-				this.ActiveTextEditSink.ResetComposition();
+				// This runs after the commit, and only when a focused context has a text edit sink.
+				if (this.ActiveTextEditSink != null)
+				{
+					this.ActiveTextEditSink.ResetComposition();
+				}
 			}
 		}
 		#endregion external methods
@@ -405,9 +407,8 @@ namespace Alrarix.XP.UIH.Exports
 				this.LanguageChangedSink = null;
 			}
 
-			// This assumes registration created ThreadMgrEventSink; otherwise the line throws
-			// NullReferenceException.
-			if (this.ThreadMgrEventSink.ActiveTextEditSink != null)
+			// The property is null when registration did not create ThreadMgrEventSink.
+			if (this.ActiveTextEditSink != null)
 			{
 				this.ThreadMgrEventSink.ActiveTextEditSink.ResetComposition();
 				this.ThreadMgrEventSink.ActiveTextEditSink.CompositionEnded -= this.TextEditSinkCompositionEnded;
@@ -426,16 +427,47 @@ namespace Alrarix.XP.UIH.Exports
 
 			// Cleared before unadvising, so no thread manager notification can reach a
 			// half-torn-down sink.
-			this.ThreadMgrEventSink.Clear();
-			this.ThreadMgrEventSink.FocusSwitchEvent -= this.OnFocusSwitch;
-			this.threadMgrSource.UnadviseSink(this.ThreadMgrEventSink.UnadviseCookie);
-			this.threadMgrSource.UnadviseSink(this.TextServiceProfileSink.UnadviseCookie);
-			Marshal.ReleaseComObject(this.threadMgrSource);
-			this.threadMgrSource = null;
-			this.InputModeCompartmentSource.UnadviseSink(this.InputModeSink.UnadviseCookie);
-			Marshal.ReleaseComObject(this.InputModeCompartmentSource);
-			this.IMEKeyboardCompartmentSource.UnadviseSink(this.IMEKeyboardSink.UnadviseCookie);
-			Marshal.ReleaseComObject(this.IMEKeyboardCompartmentSource);
+			if (this.ThreadMgrEventSink != null)
+			{
+				this.ThreadMgrEventSink.Clear();
+				this.ThreadMgrEventSink.FocusSwitchEvent -= this.OnFocusSwitch;
+			}
+
+			if (this.threadMgrSource != null)
+			{
+				if (this.ThreadMgrEventSink != null)
+				{
+					this.threadMgrSource.UnadviseSink(this.ThreadMgrEventSink.UnadviseCookie);
+				}
+
+				if (this.TextServiceProfileSink != null)
+				{
+					this.threadMgrSource.UnadviseSink(this.TextServiceProfileSink.UnadviseCookie);
+				}
+
+				Marshal.ReleaseComObject(this.threadMgrSource);
+				this.threadMgrSource = null;
+			}
+
+			if (this.InputModeCompartmentSource != null)
+			{
+				if (this.InputModeSink != null)
+				{
+					this.InputModeCompartmentSource.UnadviseSink(this.InputModeSink.UnadviseCookie);
+				}
+
+				Marshal.ReleaseComObject(this.InputModeCompartmentSource);
+			}
+
+			if (this.IMEKeyboardCompartmentSource != null)
+			{
+				if (this.IMEKeyboardSink != null)
+				{
+					this.IMEKeyboardCompartmentSource.UnadviseSink(this.IMEKeyboardSink.UnadviseCookie);
+				}
+
+				Marshal.ReleaseComObject(this.IMEKeyboardCompartmentSource);
+			}
 		}
 
 		/// <summary>
@@ -535,12 +567,12 @@ namespace Alrarix.XP.UIH.Exports
 		{
 			// Context processing is switched on only for composition languages, and Init re-runs
 			// so contexts that already exist get picked up.
-			if (this.IsCompositionLanguage)
+			if (this.ThreadMgrEventSink != null && this.IsCompositionLanguage)
 			{
 				this.ThreadMgrEventSink.ProcessNewContexts = true;
 				this.ThreadMgrEventSink.Init();
 			}
-			else
+			else if (this.ThreadMgrEventSink != null)
 			{
 				this.ThreadMgrEventSink.ProcessNewContexts = false;
 			}
