@@ -172,6 +172,7 @@ namespace Alrarix.XP.UIH.TSF
                 // so the event fires only on an actual change.
                 if (this.conversionMode != (TF_CONVERSIONMODE)this.compartmentValue)
                 {
+                    this.conversionMode = (TF_CONVERSIONMODE)this.compartmentValue;
                     this.raiseInputModeChanged();
                 }
                 this.conversionMode = (TF_CONVERSIONMODE)this.compartmentValue;
@@ -245,10 +246,11 @@ namespace Alrarix.XP.UIH.TSF
 
             if (this.compartmentValue != null)
             {
-                // The event fires before keyboardStatus is updated, so handlers reading
-                // IsKeyboardOpen still see the old state.
+                // keyboardStatus is updated before the event fires, so handlers reading
+                // IsKeyboardOpen see the new state.
                 if (this.keyboardStatus != (int)this.compartmentValue)
                 {
+                    this.keyboardStatus = (int)this.compartmentValue;
                     this.raiseInputModeChanged();
                 }
                 this.keyboardStatus = (int)this.compartmentValue;
