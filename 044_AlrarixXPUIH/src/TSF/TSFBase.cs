@@ -92,6 +92,7 @@ namespace Alrarix.XP.UIH.TSF
 			{
 				uint cookie = 0;
 				source.AdviseSink(ref IID, sink, out cookie);
+				UnadviseCookie = cookie;
 				return true;
 			}
 			catch (Exception ex)
