@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
+using System.Security;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
@@ -299,7 +300,7 @@ namespace XA.EI.Core.DitaMap
             // topicRef mode an empty href still closes with OK.
             if (mReferenceType == ReferenceType.key)
             {
-                if (string.IsNullOrEmpty(this.keydefTextBox.Text))
+                if (this.keydefTextBox.Parent != null && string.IsNullOrEmpty(this.keydefTextBox.Text))
                 {
                     this.keydefTextBox.Focus();
                     return;
@@ -342,7 +343,7 @@ namespace XA.EI.Core.DitaMap
                 this.TopicMeta = ("<topicmeta")
                                     + ("><keywords")
                                     + ("><keyword")
-                                    + (">" + keyword + "</keyword")
+                                    + (">" + SecurityElement.Escape(keyword) + "</keyword")
                                     + (">")
                                     + ("</keywords")
                                     + (">")
