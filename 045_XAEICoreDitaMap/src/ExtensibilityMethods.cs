@@ -246,7 +246,7 @@ namespace XA.EI.Core.DitaMap
                 // map first and then level by level, keeping a key's defining map processed before
                 // maps that use it.
                 SortedList<int, List<XmlNode>> depthHrefNodesMap = new SortedList<int, List<XmlNode>>();
-                createMapTree(exportedNode, 0, ref depthHrefNodesMap);
+                createMapTree(exportedNode, 0, ref depthHrefNodesMap, new HashSet<string>());
                 var allmapsNodes = depthHrefNodesMap.SelectMany(element => element.Value).ToList();
 
                  foreach (var node in allmapsNodes)
@@ -411,23 +411,24 @@ namespace XA.EI.Core.DitaMap
         /// <param name="exportedNode"></param>
         /// <param name="depth"></param>
         /// <param name="depthHrefNodesMap"> This is a collection of sets representing a level and its map references.</param>
+        /// <param name="mapHrefsOnPath">Hrefs of the maps being loaded above this one.</param>
         /// <remarks>The SortedList is required because we need to extract and open maps in an order for which the data is
         /// actually needed. i.e When a key references comes with a map, we need to ensure that the map in which the key
         /// is actually being defined has been opened. The same goes for nested maps where the no of levels can vary.
         /// </remarks>
-        private void createMapTree(XmlNode exportedNode, int depth, ref SortedList<int, List<XmlNode>> depthHrefNodesMap)
+        private void createMapTree(XmlNode exportedNode, int depth, ref SortedList<int, List<XmlNode>> depthHrefNodesMap, HashSet<string> mapHrefsOnPath)
         {
             //Start of new level.
             depth = depth + 1;
             //Select all xref child map elements (XRefNode). These ref nodes may be later converted into
             //instances of map elements.
             XmlNodeList hrefNodes = exportedNode.SelectNodes("//topicref[@format='ditamap'] | //mapref");
-            // There is no check for maps already visited, so maps that reference each other keep
-            // recursing.
+            // A map already being loaded above this one is not loaded again, so maps that
+            // reference each other do not recurse again.
             foreach (XmlNode node in hrefNodes)
             {
                 var hrefValue = node.Attributes[DitaMapSettings.Instance.HRef] != null ? node.Attributes[DitaMapSettings.Instance.HRef].Value : null;
-                if (hrefValue != null)
+                if (hrefValue != null && mapHrefsOnPath.Add(hrefValue))
                 {
                     XmlElement nextLevelElem = null;
                     try
@@ -452,8 +453,9 @@ namespace XA.EI.Core.DitaMap
                         depthHrefNodesMap[depth].Add(nextLevelElem);
 
                         //Recurse with the next level.
-                        createMapTree(nextLevelElem, depth, ref depthHrefNodesMap);
+                        createMapTree(nextLevelElem, depth, ref depthHrefNodesMap, mapHrefsOnPath);
                     }
+                    mapHrefsOnPath.Remove(hrefValue);
                 }
             }
         }
@@ -594,8 +596,8 @@ namespace XA.EI.Core.DitaMap
                 int referenceCount = Utils.delegates.getAllRefVariables(null, fileName);
                 string[,] variables = new string[referenceCount, 2];
                 Utils.delegates.getAllRefVariables(variables, fileName);
-                // Matching uses Contains, so keyref "a" matches the first key containing "a", such
-                // as "data"; the first match wins.
+                // Matching compares whole space-separated keys, so keyref "a" matches only the key
+                // "a"; the first match wins.
                 string keyref = curNode.Attributes["keyref"] != null ? curNode.Attributes["keyref"].Value : null;
                 if (!string.IsNullOrWhiteSpace(keyref))
                 {
@@ -603,7 +605,7 @@ namespace XA.EI.Core.DitaMap
                     {
                         // Rows come from getAllRefVariables; a null key here throws and the catch
                         // returns null.
-                        if (variables[i, 0].Contains(keyref))
+                        if (variables[i, 0].Split((char[])null, StringSplitOptions.RemoveEmptyEntries).Contains(keyref))
                         {
                             resolvedHrefString = variables[i, 1];
                             break;
@@ -1126,9 +1128,8 @@ namespace XA.EI.Core.DitaMap
                 XmlDocument juwel = new XmlDocument();
                 // A null resolver stops the parsed value from loading any external resources.
                 juwel.XmlResolver = null;
-                // The value is parsed as XML content, so markup characters in it change the result
-                // or make parsing throw.
-                juwel.LoadXml("<val>" + hrefPath + "</val>");
+                // The value is stored as element text, so markup characters in it are escaped.
+                juwel.AppendChild(juwel.CreateElement("val")).InnerText = hrefPath;
                 return new MemoryStream(Encoding.UTF8.GetBytes(juwel.DocumentElement.OuterXml));
             }
             return null;
