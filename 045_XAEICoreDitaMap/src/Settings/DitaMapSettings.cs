@@ -146,6 +146,11 @@ namespace XA.EI.Core.DitaMap.Settings
         private static DitaMapSettings instance;
 
         /// <summary>
+        /// Guards the loading and publishing of instance.
+        /// </summary>
+        private static readonly object instanceLock = new object();
+
+        /// <summary>
         /// Loads the settings on first access and throws ConfigurationErrorsException when
         /// "MapSection" is absent. Any property whose key was not present in the section returns
         /// null.
@@ -154,6 +159,7 @@ namespace XA.EI.Core.DitaMap.Settings
         {
             get
             {
+                lock (instanceLock)
                 if (instance == null)
                 {
                     // The file opened is the one that sits beside the assembly holding this class,
@@ -178,6 +184,8 @@ namespace XA.EI.Core.DitaMap.Settings
                         instance = new DitaMapSettings();
                         // Every match is applied in document order. If a key appears twice, the
                         // later value replaces the earlier one.
+                        try
+                        {
                         foreach (XmlNode node in nodes)
                         {
                             // Add elements without a key attribute are skipped. Key matching is
@@ -694,6 +702,12 @@ namespace XA.EI.Core.DitaMap.Settings
                                     instance.nodesWithKeysAttributeXPath = node.Attributes["value"].Value;
                                 }
                             }
+                        }
+                        }
+                        catch
+                        {
+                            instance = null;
+                            throw;
                         }
                     }
 
