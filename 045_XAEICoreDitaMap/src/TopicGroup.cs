@@ -39,13 +39,12 @@ namespace XA.EI.Core.DitaMap
 			
 			foreach (XmlNode groupNode in groups)
 			{
-				// Every child of a group must carry the id attribute; a child without it makes the
-				// indexer return null and the lookup throws.
+				// Children of a group without the id attribute are skipped.
 				foreach (XmlNode childNode in groupNode.ChildNodes)
 				{
 					// Group children are matched by id, not by href, so the old href can be
 					// replaced.
-					if (childNode.Attributes[DitaMapSettings.Instance.IDStr].Value == e.Node.Attributes[DitaMapSettings.Instance.IDStr].Value)
+					if (childNode.Attributes != null && childNode.Attributes[DitaMapSettings.Instance.IDStr] != null && childNode.Attributes[DitaMapSettings.Instance.IDStr].Value == e.Node.Attributes[DitaMapSettings.Instance.IDStr].Value)
 					{
 						childNode.Attributes[DitaMapSettings.Instance.HRef].Value = e.Node.Attributes[DitaMapSettings.Instance.HRef].Value;
 					}
