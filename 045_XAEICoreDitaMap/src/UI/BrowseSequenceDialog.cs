@@ -80,7 +80,8 @@ namespace XA.EI.Core.DitaMap.UI
                                 // nested topicrefs.
                                 foreach (XmlNode topicRef in topicGroup)
                                 {
-                                    if (topicRef.Attributes[DitaMapSettings.Instance.Format] != null &&
+                                    if (topicRef.Attributes != null &&
+                                        topicRef.Attributes[DitaMapSettings.Instance.Format] != null &&
                                         topicRef.Attributes[DitaMapSettings.Instance.Format].Value == DitaMapSettings.Instance.TopicRefFormat &&
                                         topicRef.Attributes[DitaMapSettings.Instance.IDStr].Value == topicId)
                                     {
