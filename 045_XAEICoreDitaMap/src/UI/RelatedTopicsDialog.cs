@@ -26,8 +26,9 @@ namespace XA.EI.Core.DitaMap.UI
             // added; any other node leaves the add disabled with an empty status text.
             if (selectedNode.LocalName == DitaMapSettings.Instance.TopicRef && selectedNode.Attributes[DitaMapSettings.Instance.Format] != null &&  selectedNode.Attributes[DitaMapSettings.Instance.Format].Value == DitaMapSettings.Instance.TopicRefFormat)
             {
-                addFlag = true;
-                string selectedTopicID = selectedNode.Attributes[DitaMapSettings.Instance.IDStr].Value;
+                string selectedTopicID = selectedNode.Attributes[DitaMapSettings.Instance.IDStr] != null ? selectedNode.Attributes[DitaMapSettings.Instance.IDStr].Value : null;
+                // A topicref without an ID cannot be a group entry, so it cannot be added.
+                addFlag = selectedTopicID != null;
                 string id = string.Empty;
 
                 // Items are compared by their ID attribute, so two entries pointing at the same
