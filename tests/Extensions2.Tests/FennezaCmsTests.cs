@@ -205,5 +205,37 @@ namespace Extensions2.Tests
 		}
 
 		#endregion
+
+		#region issue 72: FennezaCMS.cs
+
+		[Fact]
+		public void Upload_through_a_transform_keeps_the_comment_before_the_root_after_the_declaration()
+		{
+			string xslt = Path.Combine(Path.GetTempPath(), "x-" + Guid.NewGuid().ToString("N") + ".xslt");
+			File.WriteAllText(xslt, "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\">"
+				+ "<xsl:template match=\"@*|node()\"><xsl:copy><xsl:apply-templates select=\"@*|node()\"/></xsl:copy></xsl:template></xsl:stylesheet>");
+			try
+			{
+				using (CmsServer server = new CmsServer())
+				{
+					server.Start();
+					string document = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><?Xpress docNumber=\"42\" revision=\"3\" documentType=\"task\" username=\"bob\"?><!--Pump-->" + Topic;
+
+					Assert.True(new FennezaCMS().upload(document, "pump.xml", new[] { "url=" + server.UploadUrl, "saveType=NEW", "Launch=taskpane", "transform=" + new Uri(xslt).AbsoluteUri }));
+
+					// The transform's output starts with its declaration; the comment goes after it.
+					var sent = new System.Xml.XmlDocument();
+					sent.LoadXml(Assert.Single(server.Uploads)["XML"]);
+					Assert.Equal("Pump", sent.DocumentElement.PreviousSibling.Value.Trim());
+					Assert.Equal("topic", sent.DocumentElement.Name);
+				}
+			}
+			finally
+			{
+				File.Delete(xslt);
+			}
+		}
+
+		#endregion
 	}
 }
