@@ -965,5 +965,20 @@ namespace AddIn.Tests
         }
 
         #endregion
+
+        #region issue 72: TableMarkupCache.cs
+
+        [Fact]
+        public void TableDistributeColumns_on_a_table_with_an_entry_spanning_two_rows_keeps_the_span()
+        {
+            // The distribution reads the table's markup again: the first row's cell restarts the merge, the one below continues it.
+            XmlNodeList rows = Select(Run("TableDistributeColumns", before: doc => { doc.Tables[1].Range.Select(); Listen(true); }, after: doc => Listen(false),
+                edit: sample => sample.Replace("<row><entry><p>Cell 1", "<row><entry morerows=\"1\"><p>Cell 1").Replace("<row><entry><p>Cell 3</p></entry>", "<row>")), "//s:tbody/s:row");
+            Assert.Empty(reported);
+            Assert.Equal("1", rows[0].ChildNodes[0].Attributes["morerows"]?.Value);
+            Assert.Equal(new[] { "Cell 4" }, Texts(rows[1].ChildNodes));
+        }
+
+        #endregion
     }
 }
