@@ -31,7 +31,7 @@ namespace XA.Core.Util
             // copying. Returns the copied path, or null on any failure.
             try
             {
-                ResX.GetTemplateManagerResourceSet();
+                ResX.GetTemplateManagerResourceSet().Close();
                 File.Copy(ResX.MergedResourcesFile, exportPath, bOverWrite);
                 return exportPath;
             }
