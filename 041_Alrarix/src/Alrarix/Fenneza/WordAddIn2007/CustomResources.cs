@@ -19,6 +19,7 @@ namespace Alrarix.Fenneza.WordAddIn2007
         {
             this.resources = ResX.GetRibbonResourceSet();
             initialize();
+            this.resources.Close();
         }
         private void initialize()
         {
