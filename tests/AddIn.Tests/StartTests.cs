@@ -112,6 +112,26 @@ namespace AddIn.Tests
         }
         #endregion
 
+        #region issue 72: ResX.cs
+
+        [Fact]
+        public void The_ribbons_resources_read_again_after_the_template_managers_export()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "x-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                Assert.NotNull(new XA.Core.Util.MenuResources(folder).Export());
+                Assert.NotNull(new Alrarix.Fenneza.WordAddIn2007.ApplicationConfiguration(XA.Core.GlobalData.AppConfig.LocalizedAppConfigFile).Node);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        #endregion
+
         /// <summary>The repository's folder (the one holding XA.sln), above the test's own bin/.</summary>
         private static string RepositoryRoot()
         {
