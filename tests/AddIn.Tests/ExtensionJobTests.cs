@@ -380,6 +380,44 @@ namespace AddIn.Tests
         }
         #endregion
 
+        #region issue 72: InsertCrossReferenceHandler.cs
+        [Fact]
+        public void InsertCrossReference_after_a_target_is_deleted_links_the_paragraph_chosen_in_the_list()
+        {
+            string path = Copy("</doc>", "<p id=\"p3\">Same text.</p><p id=\"p4\">Other text.</p><p id=\"p5\">Same text.</p></doc>");
+            Word.Document doc = Open(path);
+            Form form = null;
+            try
+            {
+                Word.Range first = doc.Paragraphs.Cast<Word.Paragraph>().First(p => p.Range.Text.Contains("A paragraph with")).Range;
+                int at = first.Start + first.Text.IndexOf(" text", StringComparison.Ordinal);
+                f.App.Selection.SetRange(at, at);
+                f.Host.AddIn.OnAction(f.Control("InsertCrossReference"));
+                form = Application.OpenForms["Alrarix_XA_CrossReferences"];
+                var list = (ListBox)form.Controls.Find("ReferenceslistBox", true)[0];
+                ((ComboBox)form.Controls.Find("ReferenceTypesCmBox", true)[0]).SelectedItem = "Paragraph";
+                ((ComboBox)form.Controls.Find("ReferenceToCmBox", true)[0]).SelectedItem = "Text";
+
+                // The user deletes the last paragraph, whose text another paragraph has too, and comes back to the
+                // dialog (its Activated event, which Mono raises for no window here).
+                XpressDocument xDoc = XpressDocument.Current;
+                xDoc.DeleteManager.DeleteFromDM(xDoc.XomRoot.SelectSingleNode("//*[@id='p5']"), false, false);
+                typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
+                list.SelectedItem = "Other text.";
+                ((Button)form.Controls.Find("Insert", true)[0]).PerformClick();
+
+                f.Host.AddIn.OnAction(f.Control("DocumentSave"));
+                XmlElement xref = (XmlElement)Saved(path).SelectSingleNode("//*[@id='p1']/*[local-name()='xref']");
+                Assert.Equal("p4", xref.GetAttribute("href"));
+            }
+            finally
+            {
+                if (form != null) form.Close();
+                Close(doc, path);
+            }
+        }
+        #endregion
+
         private string Copy(string find, string replacement)
         {
             f.OpenSampleBehindLicenceCheck();
