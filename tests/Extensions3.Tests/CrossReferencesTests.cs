@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Xml;
 using Fenneza.Xpress.ExtensibilityDelegates;
 using XA.EI.CrossReferences;
@@ -125,5 +126,19 @@ namespace Extensions3.Tests
             Assert.Null(xref.Attributes["qxa:read-only"]);
             Assert.Equal("true", xref.Attributes["synctargettext"].Value);
         }
+
+        #region issue 72: Utils.cs
+        [Fact]
+        public void CuttingTargetsMarksEachThatAReferenceNamesAndNoOther()
+        {
+            // One reference names f10 (not f1), the other has its href after another attribute.
+            XmlDocument doc = Doc("<doc><sec><fig id='f1'/><fig id='f10'/><fig id='f2'/></sec><p><xref href='#f10'/><xref referencetype='Text' href='#f2'/></p></doc>");
+            XmlNode sec = doc.DocumentElement.FirstChild;
+
+            Assert.True(Start().BeforeCopy(sec, doc.DocumentElement));
+
+            Assert.Equal(new[] { "", "f10", "f2" }, sec.ChildNodes.Cast<XmlElement>().Select(fig => fig.GetAttribute("referredAs")));
+        }
+        #endregion
     }
 }
