@@ -179,5 +179,21 @@ namespace DitaPane.Tests
 			Assert.Empty(PropertiesPaneTests.All(ElementPane(core.Root)).OfType<TextBox>());
 			adapter.DisposePane(core.Root);
 		}
+
+		#region issue 72: AdapterInstance.cs
+		[Fact]
+		public void SelectingATopicRefShowsItsPaneOnATabOfThePane()
+		{
+			var core = new Core();
+			var adapter = new Adapter();
+			adapter.Execute(core.Root, null, null, core.Delegates, new string[0]);
+			adapter.CurrentElementChanged(core.Root, core.TopicRef(0), new XmlNode[] { core.TopicRef(0) });
+
+			var tabs = PropertiesPaneTests.All(core.Pane.Control).OfType<TabControl>().Single();
+			TabPage page = tabs.TabPages.Cast<TabPage>().Single(p => p.Controls.Contains(ElementPane(core.Root)));
+			Assert.Equal("windows", Field(page, "Platform").Text);
+			adapter.DisposePane(core.Root);
+		}
+		#endregion
 	}
 }
