@@ -53,9 +53,9 @@ namespace Contracts.Tests
             var decoder = new DecodeImage(NewFolder());
             string path = decoder.decode(PngBase64(3, 3), "scan.webp");
 
-            Assert.False(File.Exists(path));
-            string png = path.Substring(0, path.Length - ".webp".Length) + ".png";
-            using (var img = Image.FromFile(png))
+            // The returned path names the file written.
+            Assert.EndsWith("scan.png", path);
+            using (var img = Image.FromFile(path))
             {
                 Assert.Equal(ImageFormat.Png.Guid, img.RawFormat.Guid);
             }
