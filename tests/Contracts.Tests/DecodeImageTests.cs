@@ -73,5 +73,20 @@ namespace Contracts.Tests
         {
             Assert.Equal(string.Empty, new DecodeImage(NewFolder()).encode("none.png", NewFolder()));
         }
+
+        #region issue 72: DecodeImage.cs
+        [Fact]
+        public void EncodeReadsAFileThatIsOpenForReading()
+        {
+            string folder = NewFolder();
+            string b64 = PngBase64(3, 3);
+            File.WriteAllBytes(Path.Combine(folder, "pic.png"), Convert.FromBase64String(b64));
+
+            using (new FileStream(Path.Combine(folder, "pic.png"), FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                Assert.Equal(b64, new DecodeImage(folder).encode("pic.png", folder));
+            }
+        }
+        #endregion
     }
 }
