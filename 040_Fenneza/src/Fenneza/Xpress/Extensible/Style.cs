@@ -25,10 +25,12 @@ namespace Fenneza.Xpress.Extensible
 			if(m != null && m.Success)
 			{
 				StringBuilder builder = new StringBuilder(m.Value);
-				// Spaces, tabs and the brace are removed before splitting. For example "p.a, h1 {"
-				// gives the names "p.a" and "h1". Newlines are not removed and stay in the names.
+				// Spaces, tabs, newlines and the brace are removed before splitting. For example
+				// "p.a, h1 {" gives the names "p.a" and "h1".
 				builder.Replace(XA.SmartPaste.Const.STR_SPACE, string.Empty);
 				builder.Replace(XA.SmartPaste.Const.STR_CURLY_OPEN, string.Empty);
+				builder.Replace(XA.SmartPaste.Const.STR_CR, string.Empty);
+				builder.Replace(XA.SmartPaste.Const.STR_LF, string.Empty);
 				builder.Replace(XA.SmartPaste.Const.STR_TAB, string.Empty);
 				names = builder.ToString().Split(XA.SmartPaste.Const.CHAR_COMMA);
 			}
