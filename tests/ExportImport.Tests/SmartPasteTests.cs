@@ -57,6 +57,54 @@ namespace ExportImport.Tests
             Assert.Null(Paste("just text"));
         }
 
+        #region issue 72: Extensions.cs
+
+        [Fact]
+        public void ATableStylesheetBuildsARaggedTableWhoseCellsLackWidths()
+        {
+            // As DocumentSmartPaste runs it with its own filter and clipboard stylesheets (here the identity), so Word's
+            // cells keep the width measured; the first cell has none, the last row is short and the last column only
+            // continues the span of "b", so it goes.
+            string identity = Path.Combine(WordFixture.Folder, "SP_Import.xslt");
+            string table = Stylesheet("<xsl:template match=\"table\"><xsl:if test=\"ext:BuildCellMatrix(.) = 'ok'\">"
+                + "<table cols=\"{ext:GetMaximumNumberOfCalsColumns()}\"><xsl:for-each select=\"ext:GetMaximumColumnNodeSet(.)\">"
+                + "<colspec colwidth=\"{@tableRowColumnSize}\"/></xsl:for-each></table></xsl:if></xsl:template>");
+            try
+            {
+                string xml = new SmartPaste(identity, identity).Start(new[]
+                {
+                    "HTML=<html xmlns:o=\"urn:schemas-microsoft-com:office:office\"><body><table>"
+                        + "<tr><td tempid=\"a\">a</td><td tempid=\"b\" colspan=\"2\" tableRowColumnSize=\"2in\">b</td></tr>"
+                        + "<tr><td tempid=\"c\" tableRowColumnSize=\"1in\">c</td><td tempid=\"d\" tableRowColumnSize=\"1in\">d</td></tr>"
+                        + "<tr><td tempid=\"e\" tableRowColumnSize=\"1in\">e</td></tr></table></body></html>",
+                    "ImportXslt=" + identity,
+                    "CustomTableXslt=" + table,
+                    "AddToClipboard=false",
+                });
+
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml(xml);
+                Assert.Equal("<table cols=\"2\"><colspec colwidth=\"1pt\" /><colspec colwidth=\"144pt\" /></table>",
+                    doc.SelectSingleNode("//table").OuterXml);
+            }
+            finally
+            {
+                File.Delete(table);
+            }
+        }
+
+        private static string Stylesheet(string templates)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "x-" + System.Guid.NewGuid() + ".xslt");
+            File.WriteAllText(path, "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\" "
+                + "xmlns:ext=\"urn:xpressauthor:smartpaste:extensions\" exclude-result-prefixes=\"ext\">"
+                + "<xsl:template match=\"@* | node()\"><xsl:copy><xsl:apply-templates select=\"@* | node()\"/></xsl:copy></xsl:template>"
+                + templates + "</xsl:stylesheet>");
+            return path;
+        }
+
+        #endregion
+
         private static string Normalize(string xml)
         {
             XmlDocument doc = new XmlDocument();
