@@ -105,6 +105,38 @@ namespace ExportImport.Tests
 
         #endregion
 
+        #region issue 72: Style.cs
+
+        [Fact]
+        public void AFilterStylesheetReadsStylePropertiesWrittenOnePerLine()
+        {
+            // A filter of DocumentSmartPaste's kind that marks a paragraph whose style's parent is a heading as a title.
+            string identity = Path.Combine(WordFixture.Folder, "SP_Import.xslt");
+            string filter = Stylesheet("<xsl:template match=\"/\"><root><xsl:if test=\"ext:ParseStyles(string(//style))\">"
+                + "<xsl:apply-templates select=\"//body/*\"/></xsl:if></root></xsl:template><xsl:template match=\"p\"><xsl:choose>"
+                + "<xsl:when test=\"ext:IsHeading('p', string(@class))\"><title><xsl:value-of select=\".\"/></title></xsl:when>"
+                + "<xsl:otherwise><p><xsl:value-of select=\".\"/></p></xsl:otherwise></xsl:choose></xsl:template>");
+            try
+            {
+                string xml = new SmartPaste(filter, identity).Start(new[]
+                {
+                    "HTML=<html xmlns:o=\"urn:schemas-microsoft-com:office:office\"><head><style>\n<!--\n /* Style Definitions */\n"
+                        + " p.MsoNormal\n\t{margin:0in;\n\tfont-size:12.0pt;}\np.Chapter\n\t{margin:0in;\n\tmso-style-parent:\"Heading 1\";}\n-->\n"
+                        + "</style></head><body><p class=Chapter>One</p><p class=MsoNormal>Text</p></body></html>",
+                    "ImportXslt=" + identity,
+                    "AddToClipboard=false",
+                });
+
+                Assert.Equal("<root><title>One</title><p>Text</p></root>", xml);
+            }
+            finally
+            {
+                File.Delete(filter);
+            }
+        }
+
+        #endregion
+
         private static string Normalize(string xml)
         {
             XmlDocument doc = new XmlDocument();
