@@ -40,7 +40,7 @@ namespace Alrarix.Fenneza.WordAddIn2007
             ApplyDefaultAttribute(Node.SelectSingleNode("//*[local-name()='tabs']"),
             "./*[local-name()='tab'][@id]", attrVisible);
             ApplyDefaultAttribute(Node.SelectSingleNode("//*[local-name()='contextualTabs']"),
-            "./*[local-name()='tabset']", attrVisible);
+            "./*[local-name()='tabSet']", attrVisible);
             ApplyDefaultAttribute(Node.SelectSingleNode("//*[local-name()='backstage']"),
                 "./*[@id]", attrVisible);
             ApplyDefaultAttribute(Node.SelectSingleNode("//*[local-name()='officeMenu']"),
