@@ -98,5 +98,20 @@ namespace AddIn.Tests
 
             Assert.Throws<FormatException>(() => ActionItemFactory.GenerateActionItems(ribbon));
         }
+
+        #region issue 72: Attributes.cs
+        [Fact]
+        public void A_static_state_gives_way_to_its_callback()
+        {
+            XmlElement ribbon = Ribbon("<tab id='T'><group id='G'>"
+                + "<toggleButton id='P' pressed='true'><InternalClass name='ToggleTrackChange' /></toggleButton>"
+                + "</group></tab>");
+
+            ActionItemFactory.GenerateActionItems(ribbon);
+
+            Assert.Equal("GetPressed", Element(ribbon, "P").GetAttribute("getPressed"));
+            Assert.False(Element(ribbon, "P").HasAttribute("pressed"));
+        }
+        #endregion
     }
 }
