@@ -111,5 +111,16 @@ namespace AddIn.Tests
             Assert.Null(f.Host.AddIn.LoadImage(string.Empty));
             Assert.Null(f.Host.AddIn.LoadImage("NoSuchImage"));
         }
+
+        #region issue 72: Controller.cs
+        [Fact]
+        public void An_extension_reads_the_state_of_a_mapped_toggle_button()
+        {
+            Word.Document doc = f.OpenSampleBehindLicenceCheck();
+            var state = (Fenneza.Xpress.ExtensibilityDelegates.GetToggleButtonState)Fenneza.Xpress.EI.ExtensibilityDelegates.GetInstance().GetDelegate("GetToggleButtonState");
+
+            Assert.Equal(doc.TrackRevisions, state("ToggleTrackChange"));
+        }
+        #endregion
     }
 }
