@@ -43,12 +43,14 @@ namespace XA.EI.Core.DitaMap.UI
                     retVal = true;
 
                     // Now make sure that this node isn't already part of the current groups list
-                    String topicId = currentNode.Attributes[DitaMapSettings.Instance.IDStr].Value;
+                    String topicId = currentNode.Attributes[DitaMapSettings.Instance.IDStr] != null ? currentNode.Attributes[DitaMapSettings.Instance.IDStr].Value : null;
+                    // A topicref without an ID cannot be a sequence entry, so it cannot be added.
+                    retVal = topicId != null;
 
                     foreach (ListViewItem item in topicGroupItems.Items)
                     {
-                        // Every listed node and the candidate must carry an ID attribute, or this
-                        // indexer returns null and Value throws.
+                        // Every listed node must carry an ID attribute, or this indexer returns
+                        // null and Value throws.
                         if (((NodeData)item.Tag).Node.Attributes[DitaMapSettings.Instance.IDStr].Value
                              == topicId)
                         {
