@@ -314,5 +314,30 @@ namespace AddIn.Tests
                 Assert.Equal("<val>Widget 2</val>", reader.ReadToEnd());
             Assert.Equal("text/xml", contentType);
         }
+
+        #region issue 72: ChooseReferenceType.cs
+        [Fact]
+        public void InsertKey_on_the_ribbon_keeps_an_ampersand_of_the_keyword_and_the_key_resolves_to_it()
+        {
+            OnMap(path =>
+            {
+                Select(Current.XomRoot.SelectSingleNode("keydef"));
+                StructureCommandTests.Answering(box =>
+                {
+                    Enter(box, "keydefTextBox", "dept");
+                    Enter(box, "keywordTextBox", "R&D");
+                    Click(box, "InsertAndCloseButton");
+                }, () => f.Host.AddIn.OnAction(f.Control("DitaMapInsertKey")));
+
+                Assert.Equal("R&D", Saved(path).SelectSingleNode("/map/keydef[@keys='dept']/topicmeta/keywords/keyword").InnerText);
+                // The key's value resolves through the extension's download (ExtensibilityMethods).
+                new DataStore();
+                string contentType;
+                using (var reader = new StreamReader(DataStore.ResolveReferencesDelegate(ExtensibilityDelegates.GetInstance().GetRefVariable("dept"), out contentType)))
+                    Assert.Equal("<val>R&amp;D</val>", reader.ReadToEnd());
+            });
+        }
+        #endregion
+
     }
 }
