@@ -339,5 +339,22 @@ namespace AddIn.Tests
         }
         #endregion
 
+        #region issue 72: ExtensibilityMethods.cs
+        [Fact]
+        public void OpenMapElement_on_the_ribbon_opens_the_topic_of_the_key_a_topicref_names()
+        {
+            // The key "a" is a part of the key "data" defined before it.
+            OnMap(path =>
+            {
+                string dir = Path.GetDirectoryName(path);
+                foreach (string name in new[] { "data", "a" })
+                    File.WriteAllText(Path.Combine(dir, name + ".dita"), "<topic id=\"" + name + "\"><title>" + name + "</title></topic>");
+                Select(Current.XomRoot.SelectSingleNode("topicref"));
+                f.Host.AddIn.OnAction(f.Control("DitaMapOpenElement"));
+
+                Assert.Equal("a", Current.XomRoot.SelectSingleNode("/topic/@id").Value);
+            }, "<map><keydef keys=\"data\" href=\"{dir}/data.dita\" /><keydef keys=\"a\" href=\"{dir}/a.dita\" /><topicref keyref=\"a\" href=\"{dir}/a.dita\" /></map>");
+        }
+        #endregion
     }
 }
