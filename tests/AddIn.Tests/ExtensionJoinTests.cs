@@ -161,6 +161,23 @@ namespace AddIn.Tests
             Assert.False(((Alrarix.XP.UIH.Exports.InputManager)inputManager).IsJapaneseLanguage);
         }
 
+        #region issue 72: InputManager.cs
+        [Fact]
+        public void Committing_the_composition_with_no_text_context_in_focus_starts_the_next_one_at_the_selection()
+        {
+            Word.Document doc = f.OpenSampleBehindLicenceCheck();
+            int at = doc.Content.Text.IndexOf("The last paragraph.", StringComparison.Ordinal);
+            doc.Range(at, at).Select();
+
+            // The key and mouse hooks commit through the document's composition tracker; the desktop here has no
+            // document manager with the focus, so the input manager holds no text edit sink.
+            object tracker = Member(XpressDocument.Current, "CompositionTracker");
+            tracker.GetType().GetMethod("ForceCommit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tracker, null);
+
+            Assert.Equal(at, (int)Member(tracker, "CompositionStart"));
+        }
+        #endregion
+
         private static object Member(object target, string property)
         {
             return target.GetType().GetProperty(property, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(target, null);
