@@ -175,7 +175,6 @@ namespace Alrarix.XP.UIH.TSF
                     this.conversionMode = (TF_CONVERSIONMODE)this.compartmentValue;
                     this.raiseInputModeChanged();
                 }
-                this.conversionMode = (TF_CONVERSIONMODE)this.compartmentValue;
             }
         }
     }
@@ -253,7 +252,6 @@ namespace Alrarix.XP.UIH.TSF
                     this.keyboardStatus = (int)this.compartmentValue;
                     this.raiseInputModeChanged();
                 }
-                this.keyboardStatus = (int)this.compartmentValue;
             }
         }
     }
