@@ -40,8 +40,7 @@ namespace XA.Core.EmbeddedMetadataSupport
         // command element anywhere in the ribbon counts as already defined.
         commonCommands = commandsNode.SelectNodes("//*[local-name()='command']");
       }
-
-      if (commandsNode == null)
+      else
       {
         return;
       }
