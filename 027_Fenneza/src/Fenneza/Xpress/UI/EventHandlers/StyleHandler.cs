@@ -345,12 +345,11 @@ namespace Fenneza.Xpress.UI.EventHandlers
 			bool found = false;
             // A new metadata object is made for every key, so each map entry keeps its own
             // values.
-            InsertableMetadata pseudoIMenu = new InsertableMetadata();
             int howMany = paraRefInsertableList.Count;
 			for (int index = 0; index < howMany; ++index)
 			{
 				string key = (string)paraRefInsertableList[index];
-				pseudoIMenu = new InsertableMetadata();
+				InsertableMetadata pseudoIMenu = new InsertableMetadata();
 
 				ComboBox.AddItem(key, missingValue);
 				pseudoIMenu.UniqueCaption = pseudoIMenu.SingleCaption = key;
