@@ -38,13 +38,10 @@ namespace XA.EI.Core.DitaMap.UI
                     && currentNode.Attributes[DitaMapSettings.Instance.Format].Value ==
                         DitaMapSettings.Instance.TopicRefFormat)
                 {
-                    // Assume addable until a duplicate is found; the later checks only ever clear
-                    // this flag.
-                    retVal = true;
-
                     // Now make sure that this node isn't already part of the current groups list
                     String topicId = currentNode.Attributes[DitaMapSettings.Instance.IDStr] != null ? currentNode.Attributes[DitaMapSettings.Instance.IDStr].Value : null;
-                    // A topicref without an ID cannot be a sequence entry, so it cannot be added.
+                    // Assume addable until a duplicate is found, unless the topicref has no ID: then
+                    // it cannot be a sequence entry. The later checks only ever clear this flag.
                     retVal = topicId != null;
 
                     foreach (ListViewItem item in topicGroupItems.Items)
