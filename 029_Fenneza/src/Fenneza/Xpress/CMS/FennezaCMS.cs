@@ -652,7 +652,8 @@ namespace Fenneza.Xpress.CMS
 
                 const string versionCheck = "<?xml version=\"1.0\" ";
 
-                string contentXml = xmlContent.Trim().StartsWith(versionCheck) ? xmlContent.Trim().Insert(xmlContent.Trim().IndexOf("?>") + 2, reader.DataBetweenPrologAndRootElement) :
+                string trimmedContent = xmlContent.Trim();
+                string contentXml = trimmedContent.StartsWith(versionCheck) ? trimmedContent.Insert(trimmedContent.IndexOf("?>") + 2, reader.DataBetweenPrologAndRootElement) :
                     reader.PrologString + reader.DataBetweenPrologAndRootElement + xmlContent;
                 
                 Util.Log(string.Format(Messages.ServerContentsNotEncoded, contentXml));
