@@ -43,7 +43,7 @@ namespace Fenneza.Xpress.UI.Hook
         {
             
             //artf944757 : Notifying the user that message box is displayed only for IME process key.
-            if (CompositionTracker.InputManager.IsJapaneseLanguage && (int)msg.WParam == 0xe5 && _application.WrappedSelection.Type != Word.WdSelectionType.wdSelectionInlineShape)
+            if (CompositionTracker.InputManager.IsJapaneseLanguage && (int)msg.WParam == VKeys.VK_PROCESSKEY && _application.WrappedSelection.Type != Word.WdSelectionType.wdSelectionInlineShape)
             {
                 // The box is shown before the message reaches the base handler.
                 MessageBox.Show(XA.Core.Properties.Resources.msg_IMEProcessKey,
