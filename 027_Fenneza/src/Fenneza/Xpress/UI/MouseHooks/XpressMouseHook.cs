@@ -85,7 +85,7 @@ namespace Fenneza.Xpress.UI.MouseHooks
             get
             {
                 GlobalData.WordVersion wattype = GlobalData.GData.appObj.WordVersion;
-                return (Word.WdCursorType)61;
+                return TableConstants.DIRECTIONAL_DOWN;
             }
         }
 
@@ -94,7 +94,7 @@ namespace Fenneza.Xpress.UI.MouseHooks
             get
             {
                 GlobalData.WordVersion wattype = GlobalData.GData.appObj.WordVersion;
-                return (Word.WdCursorType)62;
+                return TableConstants.DIRECTIONAL_UP;
             }
         }
 
