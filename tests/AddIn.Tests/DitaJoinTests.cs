@@ -158,7 +158,7 @@ namespace AddIn.Tests
             }
         }
 
-        #region issue 48
+        #region The caret on a map's last topicref
 
         [Fact]
         public void Moving_the_caret_to_the_last_topicref_of_a_map_reports_no_error()

@@ -315,7 +315,7 @@ namespace AddIn.Tests
             Assert.Equal("text/xml", contentType);
         }
 
-        #region issue 72: ChooseReferenceType.cs
+        #region ChooseReferenceType: a keyword holding an ampersand
         [Fact]
         public void InsertKey_on_the_ribbon_keeps_an_ampersand_of_the_keyword_and_the_key_resolves_to_it()
         {
@@ -339,7 +339,7 @@ namespace AddIn.Tests
         }
         #endregion
 
-        #region issue 72: ExtensibilityMethods.cs
+        #region ExtensibilityMethods: a topicref naming a key that is part of another key
         [Fact]
         public void OpenMapElement_on_the_ribbon_opens_the_topic_of_the_key_a_topicref_names()
         {

@@ -893,7 +893,7 @@ namespace AddIn.Tests
             }
         }
 
-        #region issue 48
+        #region Opening a file after a broken one failed to open
 
         [Fact]
         public void After_a_broken_file_fails_to_open_from_the_ribbon_the_next_file_Word_opens_is_the_add_ins()
@@ -918,7 +918,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 58: Replace of a word at a link's edge
+        #region Replace of a word at a link's edge
 
         [Fact]
         public void FindAndReplace_of_a_word_at_a_links_start_and_at_another_links_end_keeps_the_new_word_in_each_link()
@@ -964,7 +964,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 62: spelling dialog
+        #region The spelling dialog
 
         [Fact]
         public void SpellChecker_changes_a_word_in_bold_and_ignores_one_and_changes_another_in_a_footnote()
@@ -1015,7 +1015,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 68: Replace of a selection wider than the found text
+        #region Replace of a selection wider than the found text
 
         [Fact]
         public void FindAndReplace_Replace_leaves_a_selection_wider_than_the_found_text_and_then_replaces_the_found_text()
@@ -1050,7 +1050,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 70: the undo history's length
+        #region The undo history's length
 
         /// <summary>The texts in bold of the saved document, in document order.</summary>
         private static string Bold(string path)
@@ -1124,7 +1124,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 70: open of a file with no extension
+        #region Open of a file with no extension
 
         [Fact]
         public void DocumentOpen_of_a_file_with_no_extension_hands_it_to_Word()
@@ -1144,7 +1144,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 70: text holding markup characters
+        #region Text holding markup characters
 
         [Fact]
         public void FindAndReplace_with_text_holding_markup_characters_is_undone_and_redone()

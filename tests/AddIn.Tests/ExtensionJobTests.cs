@@ -314,7 +314,7 @@ namespace AddIn.Tests
             }
         }
 
-        #region Issue 47: a summary's portion mark reopened from the Word copy
+        #region A summary's portion mark reopened from the Word copy
 
         [Fact]
         public void A_marked_summary_reopened_from_the_Word_copy_is_saved_again_without_leading_spaces()
@@ -356,7 +356,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 70: the node definition properties an extension reads
+        #region The node definition properties an extension reads
         [Fact]
         public void GetNodeDefProperties_tells_an_extension_which_elements_are_read_only_and_OLE()
         {
@@ -380,7 +380,7 @@ namespace AddIn.Tests
         }
         #endregion
 
-        #region issue 72: InsertCrossReferenceHandler.cs
+        #region InsertCrossReferenceHandler: the list after a target is deleted
         [Fact]
         public void InsertCrossReference_after_a_target_is_deleted_links_the_paragraph_chosen_in_the_list()
         {

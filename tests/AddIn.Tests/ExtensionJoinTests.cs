@@ -161,7 +161,7 @@ namespace AddIn.Tests
             Assert.False(((Alrarix.XP.UIH.Exports.InputManager)inputManager).IsJapaneseLanguage);
         }
 
-        #region issue 72: InputManager.cs
+        #region InputManager: a commit with no text context in focus
         [Fact]
         public void Committing_the_composition_with_no_text_context_in_focus_starts_the_next_one_at_the_selection()
         {

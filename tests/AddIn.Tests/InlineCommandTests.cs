@@ -525,7 +525,7 @@ namespace AddIn.Tests
             Assert.Empty(reported);
         }
 
-        #region issue 48
+        #region Emphasis beside an entity reference and inside other markup
         [Fact]
         public void Bold_elsewhere_in_a_paragraph_keeps_the_italic_right_after_an_entity_reference()
         {
@@ -585,7 +585,7 @@ namespace AddIn.Tests
         }
         #endregion
 
-        #region issue 62: spelling on the right-click menu
+        #region Spelling on the right-click menu
         [Fact]
         public void A_suggestion_on_the_right_click_menu_replaces_the_misspelled_word()
         {
@@ -619,7 +619,7 @@ namespace AddIn.Tests
         }
         #endregion
 
-        #region issue 61: the right-click menu's Accept Revision with changes made out of document order
+        #region The right-click menu's Accept Revision with changes made out of document order
         [Fact]
         public void Accept_Revision_on_the_right_click_menu_accepts_the_change_at_the_caret_made_before_one_ahead_of_it()
         {
@@ -657,7 +657,7 @@ namespace AddIn.Tests
         }
         #endregion
 
-        #region issue 70: character formatting after a line break
+        #region Character formatting after a line break
         [Fact]
         public void FormattingAction_makes_the_word_strong_that_follows_a_line_break()
         {

@@ -112,7 +112,7 @@ namespace AddIn.Tests
             Assert.Null(f.Host.AddIn.LoadImage("NoSuchImage"));
         }
 
-        #region issue 72: Controller.cs
+        #region Controller: a toggle button's state read by an extension
         [Fact]
         public void An_extension_reads_the_state_of_a_mapped_toggle_button()
         {

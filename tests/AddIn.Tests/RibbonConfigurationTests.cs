@@ -99,7 +99,7 @@ namespace AddIn.Tests
             Assert.Throws<FormatException>(() => ActionItemFactory.GenerateActionItems(ribbon));
         }
 
-        #region issue 72: Attributes.cs
+        #region Attributes: a static state and its callback
         [Fact]
         public void A_static_state_gives_way_to_its_callback()
         {

@@ -224,7 +224,7 @@ namespace AddIn.Tests
         }
 
 
-        #region Shift with the caret keys where empties are out of reach (issue 46)
+        #region Shift with the caret keys where empties are out of reach
         [Fact]
         public void Shift_with_the_arrows_Home_and_End_selects_where_empties_are_out_of_reach()
         {
@@ -253,7 +253,7 @@ namespace AddIn.Tests
         }
         #endregion
 
-        #region The caret on an element carrying a page break where empties are out of reach (issue 46)
+        #region The caret on an element carrying a page break where empties are out of reach
 
         [Fact]
         public void Down_onto_and_Home_in_elements_with_a_page_break_where_empties_are_out_of_reach_keep_what_is_typed()
@@ -278,7 +278,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region Caret moves where empties are out of reach (issue 46)
+        #region Caret moves where empties are out of reach
 
         [Fact]
         public void A_letter_typed_after_Right_from_an_element_end_before_a_note_where_empties_are_out_of_reach_is_saved_in_the_note()
@@ -314,7 +314,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region Issue 46: arrow keys at tables
+        #region Arrow keys at tables
 
         [Fact]
         public void Right_from_the_end_of_a_cells_text_where_empties_are_out_of_reach_goes_into_the_next_cell()
@@ -355,7 +355,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region A word and the caret in an element given a page break by InsertPageBreak (issue 51)
+        #region A word and the caret in an element given a page break by InsertPageBreak
 
         /// <summary>The sample with a paragraph after its last.</summary>
         private static string WithTurnOver(string sample)
@@ -415,7 +415,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 55: Right before a page break
+        #region Right before a page break
 
         [Fact]
         public void A_letter_typed_after_Right_from_the_empty_place_before_a_middle_element_with_a_page_break_is_saved_in_it()
@@ -439,7 +439,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 70: typing
+        #region Typing at a bold word's end and over a selected word
 
         [Fact]
         public void Letters_typed_at_the_end_of_a_bold_word_or_over_a_selected_word_are_saved_once()

@@ -80,7 +80,7 @@ namespace AddIn.Tests
             Assert.All(f.StartState.Values.Where(s => s.ContainsKey("getEnabled")), s => Assert.False((bool)s["getEnabled"]));
         }
 
-        #region issue 65: spelling with the assemblies in bin/
+        #region Spelling with the assemblies in bin/
         /// <summary>
         /// The calls the right-click menu's spelling part makes, in a domain that takes its assemblies from bin/, where
         /// WordAddInHost loads the add-in (the tests take their own copies): every project building into bin/ must put
@@ -112,7 +112,7 @@ namespace AddIn.Tests
         }
         #endregion
 
-        #region issue 72: ResX.cs
+        #region ResX: the ribbon's resources after the template manager's export
 
         [Fact]
         public void The_ribbons_resources_read_again_after_the_template_managers_export()

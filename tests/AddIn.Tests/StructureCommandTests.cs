@@ -709,7 +709,7 @@ namespace AddIn.Tests
             ((System.Windows.Forms.Button)login.Controls["ok"]).PerformClick();
         }
 
-        #region issue 48
+        #region Find Next of a word not in the document
 
         [Fact]
         public void FindNext_of_a_word_not_in_the_document_reports_no_error_and_keeps_the_caret()
@@ -736,7 +736,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region Issue 47: the Columns command a second time in a session
+        #region The Columns command a second time in a session
 
         [Fact]
         public void SetColumns_a_second_time_from_a_later_element_on_keeps_the_columns_the_first_gave_before_it()
@@ -775,7 +775,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region Issue 47: the Columns command a second time in a session, skip-empties type
+        #region The Columns command a second time in a session, skip-empties type
 
         [Fact]
         public void SetColumns_a_second_time_after_Down_in_the_skip_empties_type_starts_a_section_after_each_element()
@@ -808,7 +808,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region Issue 51: the Columns command on this section, another section after it
+        #region The Columns command on this section, another section after it
 
         [Fact]
         public void SetColumns_on_this_section_before_another_gives_it_the_columns_of_its_dialog()

@@ -776,7 +776,7 @@ namespace AddIn.Tests
             return texts;
         }
 
-        #region A break before bold text (issue 47)
+        #region A break before bold text
 
         [Fact]
         public void A_column_break_put_before_a_paragraph_with_bold_text_leaves_the_bold_whole()
@@ -789,7 +789,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region Issue 46: the current element on a cell's own line where empties are out of reach
+        #region The current element on a cell's own line where empties are out of reach
 
         [Fact]
         public void TableHeading_is_enabled_with_the_caret_on_a_cells_own_line_where_empties_are_out_of_reach()
@@ -807,7 +807,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region TableHeading leaves the caret in the moved rows (issue 52)
+        #region TableHeading leaves the caret in the moved rows
 
         [Fact]
         public void TableHeading_on_and_off_leaves_the_caret_in_the_moved_row_where_empties_are_out_of_reach()
@@ -839,7 +839,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 55: column insert after a row change
+        #region Column insert after a row change
 
         [Fact]
         public void InsertTableColumnRight_after_the_last_row_is_moved_to_a_foot_adds_a_last_column()
@@ -860,7 +860,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 55: TableHeading one row / lower row
+        #region TableHeading one row / lower row
 
         [Fact]
         public void TableHeading_moves_no_row_from_below_the_next_nor_the_bodys_only_row_and_the_saved_file_opens()
@@ -907,7 +907,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 70: column widths and row heights
+        #region Column widths and row heights
 
         [Fact]
         public void TableAutoFitBehavior_fixed_gives_a_proportional_column_what_a_half_inch_column_leaves_of_the_page()
@@ -929,7 +929,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 70: an entry spanning rows in Word
+        #region An entry spanning rows in Word
 
         [Fact]
         public void TableRefresh_shows_an_entry_spanning_two_rows_merged_downward_in_Word()
@@ -945,7 +945,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 70: breaks
+        #region A section break put twice on one element, undone and redone
 
         [Fact]
         public void Redo_after_Undo_of_a_section_break_put_again_on_the_same_element_reports_no_error()
@@ -966,7 +966,7 @@ namespace AddIn.Tests
 
         #endregion
 
-        #region issue 72: TableMarkupCache.cs
+        #region TableMarkupCache: an entry spanning two rows
 
         [Fact]
         public void TableDistributeColumns_on_a_table_with_an_entry_spanning_two_rows_keeps_the_span()
