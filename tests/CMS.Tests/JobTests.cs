@@ -230,7 +230,7 @@ namespace CMS.Tests
             Assert.Equal(result.OuterXml, new Alrarix.PS.XA.XSLTProcessor.XSLTProcessor().ApplyTransform(document.DocumentElement).OuterXml);
         }
 
-        #region issue 68: a low-res download of a document without a Word rendition
+        #region A low-res download of a document without a Word rendition
         [Fact]
         public void LowResDownloadWithoutRenditionGivesNoPath()
         {

@@ -229,7 +229,7 @@ namespace CMSXA.Tests
             return document;
         }
 
-        #region issue 68: a publication written over a longer old output
+        #region A publication written over a longer old output
         [Fact]
         public void PublishReplacesALongerOldOutput()
         {

@@ -105,7 +105,7 @@ namespace CMSXA.Tests
             Assert.Equal(0, "fileNet://other/42?x=1".GetAssetId());
         }
 
-        #region issue 68: a login with '&' or '=' stays one query parameter
+        #region A login with '&' or '=' stays one query parameter
         [Fact]
         public void RestSuffixEscapesTheLogin()
         {

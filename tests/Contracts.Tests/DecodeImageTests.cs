@@ -74,7 +74,7 @@ namespace Contracts.Tests
             Assert.Equal(string.Empty, new DecodeImage(NewFolder()).encode("none.png", NewFolder()));
         }
 
-        #region issue 72: DecodeImage.cs
+        #region DecodeImage: a file open for reading
         [Fact]
         public void EncodeReadsAFileThatIsOpenForReading()
         {

@@ -58,7 +58,7 @@ namespace Core.Tests
             Assert.Equal(1, e.Line);
         }
 
-        #region issue 68: filtering out a parent's children
+        #region Filtering out a parent's children
         [Fact]
         public void GetFilteredElementList_KeepsTheSameNamedChildOfAnotherParent()
         {

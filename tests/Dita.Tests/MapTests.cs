@@ -113,7 +113,7 @@ namespace Dita.Tests
 			return names.ToArray();
 		}
 
-		#region issue 68: a map's topicgroup in schema order
+		#region A map's topicgroup in schema order
 		[Fact]
 		public void ATopicgroupAddedToAMapGoesBeforeItsReltable()
 		{

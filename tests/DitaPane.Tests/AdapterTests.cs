@@ -180,7 +180,7 @@ namespace DitaPane.Tests
 			adapter.DisposePane(core.Root);
 		}
 
-		#region issue 72: AdapterInstance.cs
+		#region AdapterInstance: a topicref's pane on a tab
 		[Fact]
 		public void SelectingATopicRefShowsItsPaneOnATabOfThePane()
 		{

@@ -142,7 +142,7 @@ namespace DitaPane.Tests
 			Assert.Equal(TriState.False, wrapper.TOC);
 		}
 
-		#region issue 68: the pane's edits reach the host, and metadata items are written in place
+		#region The pane's edits reach the host, and metadata items are written in place
 
 		[Fact]
 		public void PaneEditsReachTheHost()

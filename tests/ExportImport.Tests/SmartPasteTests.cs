@@ -57,7 +57,7 @@ namespace ExportImport.Tests
             Assert.Null(Paste("just text"));
         }
 
-        #region issue 72: Extensions.cs
+        #region Extensions: a ragged table's cells and widths
 
         [Fact]
         public void ATableStylesheetBuildsARaggedTableWhoseCellsLackWidths()
@@ -105,7 +105,7 @@ namespace ExportImport.Tests
 
         #endregion
 
-        #region issue 72: Style.cs
+        #region Style: style properties written one per line
 
         [Fact]
         public void AFilterStylesheetReadsStylePropertiesWrittenOnePerLine()

@@ -122,7 +122,7 @@ namespace Extensions.Tests
             Assert.Equal("Tables", tables.Title);
         }
 
-        #region issue 68: a closed manager leaves the document's events
+        #region A closed manager leaves the document's events
         [Fact]
         public void ADeletionAfterCloseReachesNoManager()
         {

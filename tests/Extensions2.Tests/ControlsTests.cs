@@ -60,7 +60,7 @@ namespace Extensions2.Tests
 			}
 		}
 
-		#region issue 68: AfterCollapse reaches its handlers
+		#region AfterCollapse reaches its handlers
 		[Fact]
 		public void Collapsing_a_node_raises_AfterCollapse()
 		{

@@ -171,7 +171,7 @@ namespace Extensions2.Tests
 			}
 		}
 
-		#region Issue 48: downloads that stop
+		#region Downloads that stop
 
 		[Fact]
 		public void References_of_three_documents_downloaded_at_once_all_arrive()
@@ -206,7 +206,7 @@ namespace Extensions2.Tests
 
 		#endregion
 
-		#region issue 72: FennezaCMS.cs
+		#region FennezaCMS: an upload through a transform
 
 		[Fact]
 		public void Upload_through_a_transform_keeps_the_comment_before_the_root_after_the_declaration()

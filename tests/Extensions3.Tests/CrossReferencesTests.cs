@@ -127,7 +127,7 @@ namespace Extensions3.Tests
             Assert.Equal("true", xref.Attributes["synctargettext"].Value);
         }
 
-        #region issue 72: Utils.cs
+        #region Utils: marking the targets a reference names
         [Fact]
         public void CuttingTargetsMarksEachThatAReferenceNamesAndNoOther()
         {

@@ -76,7 +76,7 @@ namespace PowerpointEngine.Tests
             Assert.NotNull(e.InnerException);
         }
 
-        #region issue 68: an empty bullet keeps the shape, a picture file stays
+        #region An empty bullet keeps the shape, a picture file stays
         [Fact]
         public void CreatePresentation_EmptyBulletKeepsTheOtherBullets()
         {

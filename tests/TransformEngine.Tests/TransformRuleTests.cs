@@ -139,7 +139,7 @@ namespace TransformEngine.Tests
             Assert.Equal("Schema stream cannot be null.", validator.ValidationErrors.Single().ErrorMessage);
         }
 
-        #region issue 68: content kept through lists and content controls
+        #region Content kept through lists and content controls
         [Fact]
         public void ListStartingBelowTheTopLevelKeepsTheShallowerItem()
         {
