@@ -95,7 +95,7 @@ namespace AddIn.Tests
         {
             string dir = Path.Combine(Path.GetTempPath(), "conref-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            object path = Path.Combine(dir, "h31Procedure.xml");
+            object path = Path.Combine(dir, "Procedure.xml");
             File.WriteAllText((string)path, "<topic id=\"procedure\"><title>Procedure</title><body><p conref=\"" + valveUrn + "#v2\"/></body></topic>");
             Word.Document doc = f.App.Documents.Open(ref path);
             try

@@ -898,8 +898,8 @@ namespace AddIn.Tests
         [Fact]
         public void After_a_broken_file_fails_to_open_from_the_ribbon_the_next_file_Word_opens_is_the_add_ins()
         {
-            string broken = Path.Combine(Path.GetTempPath(), "h7_broken.xml");
-            string next = Path.Combine(Path.GetTempPath(), "h7_next.xml");
+            string broken = Path.Combine(Path.GetTempPath(), "broken.xml");
+            string next = Path.Combine(Path.GetTempPath(), "after-broken.xml");
             OnCopy(copy =>
             {
                 File.WriteAllText(broken, "<?xml version=\"1.0\"?><doc xmlns=\"urn:xpressauthor:sample\"><title>Broken</title><p>no end</doc>");

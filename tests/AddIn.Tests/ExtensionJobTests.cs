@@ -319,7 +319,7 @@ namespace AddIn.Tests
         [Fact]
         public void A_marked_summary_reopened_from_the_Word_copy_is_saved_again_without_leading_spaces()
         {
-            string path = Path.Combine(Path.GetTempPath(), "h10_summary-" + Guid.NewGuid().ToString("N") + ".xml");
+            string path = Path.Combine(Path.GetTempPath(), "summary-" + Guid.NewGuid().ToString("N") + ".xml");
             File.Move(Copy("</title>", "</title><summary classification=\"U\">In brief.</summary>"), path);
             Word.Document doc = Open(path);
             string[] texts = new string[2], starts = new string[2];

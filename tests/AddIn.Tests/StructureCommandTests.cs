@@ -672,7 +672,7 @@ namespace AddIn.Tests
         public void A_CMS_reference_asks_for_a_login_and_refuses_a_wrong_password()
         {
             // The HTTP CMS stand-in asking for a user, on the address of AppConfig's ResolveReferences entry and its loginUrl.
-            using (var server = new FennezaCmsServer.CmsServer("h31-reviewer", "valve-room", 8090))
+            using (var server = new FennezaCmsServer.CmsServer("reviewer", "valve-room", 8090))
             {
                 server.Start();
                 server.Documents["u2"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c2\">Fetched after the login.</p>";
@@ -682,7 +682,7 @@ namespace AddIn.Tests
                 Answering(box =>
                 {
                     seen.Add(box is Fenneza.Xpress.CMS.Login ? "Login" : box.Text);
-                    LogIn(box, "h31-reviewer", password);
+                    LogIn(box, "reviewer", password);
                     if (box is Fenneza.Xpress.CMS.Login) password = "valve-room";
                 }, () => doc = Open("Sample", "<p id=\"r2\" conref=\"" + server.DownloadUrl("u2") + "\"/>"));
                 // The wrong password is refused (a login another test's CMS took is refused first) and asked again.
@@ -721,7 +721,7 @@ namespace AddIn.Tests
             List<Exception> reported;
             try
             {
-                Controls(form).OfType<System.Windows.Forms.ComboBox>().First(c => c.Name == "findWhatComboBox").Text = "h7nowhere";
+                Controls(form).OfType<System.Windows.Forms.ComboBox>().First(c => c.Name == "findWhatComboBox").Text = "nowhere";
                 var next = Controls(form).OfType<System.Windows.Forms.Button>().First(b => b.Name == "findNextButton");
                 reported = AddInFixture.Reported(() => Answering(box => box.Close(), () => next.PerformClick()));
             }

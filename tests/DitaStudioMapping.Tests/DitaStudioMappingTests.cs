@@ -18,7 +18,7 @@ namespace DitaStudioMapping.Tests
     [Collection("AddIn")]
     public class DitaStudioMappingTests : IDisposable
     {
-        private readonly string studioFolder = Path.Combine(Path.GetTempPath(), "h31-studio-" + Guid.NewGuid().ToString("N"));
+        private readonly string studioFolder = Path.Combine(Path.GetTempPath(), "studio-" + Guid.NewGuid().ToString("N"));
         private readonly DitaStudioRemotingServer studio;
 
         public DitaStudioMappingTests(AddInFixture fixture)
