@@ -47,12 +47,12 @@ namespace Alrarix.CMSAdapters.Core.Services
                 int tickCount = Environment.TickCount;
                 // Stays false when no configuration manager exists, so a missing manager means no
                 // update is attempted.
-                bool flag = false;
+                bool updateRequired = false;
                 if (SpecializationService.GetInstance().ConfigurationManager != null)
                 {
                     try
                     {
-                        flag = SpecializationService.GetInstance().ConfigurationManager.IsConfigurationUpdateRequired(serverConfigurationPath, localConfigurationPath);
+                        updateRequired = SpecializationService.GetInstance().ConfigurationManager.IsConfigurationUpdateRequired(serverConfigurationPath, localConfigurationPath);
                     }
                     catch (Exception ex)
                     {
@@ -67,7 +67,7 @@ namespace Alrarix.CMSAdapters.Core.Services
                     Trace.WriteLine("Time taken to check configuration updates at \"" + serverConfigurationPath + "\": " + (Environment.TickCount - tickCount) + "(ms)");
                     Trace.Flush();
                 }
-                if (flag)
+                if (updateRequired)
                 {
                     // The dialog belongs to the UI thread, so its title can only be changed
                     // through its Dispatcher from this worker delegate.
@@ -79,14 +79,14 @@ namespace Alrarix.CMSAdapters.Core.Services
                     // The new configuration is built in a "_Backup" sibling folder, and "_Backup2"
                     // holds the previous backup while the swap is in progress.
                     localConfigurationPath = localConfigurationPath.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
-                    string text = Directory.GetParent(localConfigurationPath).FullName;
-                    if (string.IsNullOrEmpty(text))
+                    string parentFolder = Directory.GetParent(localConfigurationPath).FullName;
+                    if (string.IsNullOrEmpty(parentFolder))
                     {
-                        text = Path.GetDirectoryName(localConfigurationPath);
+                        parentFolder = Path.GetDirectoryName(localConfigurationPath);
                     }
                     string fileName = Path.GetFileName(localConfigurationPath);
-                    string text2 = text + Path.DirectorySeparatorChar + fileName + "_Backup";
-                    string text3 = text + Path.DirectorySeparatorChar + fileName + "_Backup2";
+                    string backupPath = parentFolder + Path.DirectorySeparatorChar + fileName + "_Backup";
+                    string secondBackupPath = parentFolder + Path.DirectorySeparatorChar + fileName + "_Backup2";
                     // Creating and then deleting the folder leaves its parent chain in place, so
                     // the later moves into this path have a parent to land in.
                     if (!Directory.Exists(localConfigurationPath))
@@ -96,44 +96,43 @@ namespace Alrarix.CMSAdapters.Core.Services
                     }
                     // MoveTo fails when the destination exists, so the old second backup is
                     // removed before the current backup is moved onto that name.
-                    if (Directory.Exists(text3))
+                    if (Directory.Exists(secondBackupPath))
                     {
-                        Directory.Delete(text3, true);
+                        Directory.Delete(secondBackupPath, true);
                     }
-                    if (Directory.Exists(text2))
+                    if (Directory.Exists(backupPath))
                     {
-                        DirectoryInfo directoryInfo = new DirectoryInfo(text2);
-                        directoryInfo.MoveTo(text3);
+                        DirectoryInfo backupFolder = new DirectoryInfo(backupPath);
+                        backupFolder.MoveTo(secondBackupPath);
                     }
                     if (!string.IsNullOrEmpty(copyFilter))
                     {
                         string directoryName = Path.GetDirectoryName(Uri.UnescapeDataString(new UriBuilder(mLaunchAssemblyPath).Path));
                         tickCount = Environment.TickCount;
-                        string[] array = copyFilter.Split('|');
-                        List<string> list = new List<string>();
-                        List<string> list2 = new List<string>();
-                        string[] array2 = array;
+                        string[] patterns = copyFilter.Split('|');
+                        List<string> recursivePatterns = new List<string>();
+                        List<string> subfolderPatterns = new List<string>();
                         // Patterns that hold a separator name a file inside a subfolder and are
                         // copied one at a time without recursion. Plain patterns are copied
                         // together and recurse through every subfolder.
-                        foreach (string text4 in array2)
+                        foreach (string pattern in patterns)
                         {
-                            if (text4.Contains(Path.AltDirectorySeparatorChar) || text4.Contains(Path.DirectorySeparatorChar))
+                            if (pattern.Contains(Path.AltDirectorySeparatorChar) || pattern.Contains(Path.DirectorySeparatorChar))
                             {
-                                list2.Add(text4);
+                                subfolderPatterns.Add(pattern);
                             }
                             else
                             {
-                                list.Add(text4);
+                                recursivePatterns.Add(pattern);
                             }
                         }
-                        foreach (string item in list2)
+                        foreach (string subfolderPattern in subfolderPatterns)
                         {
-                            List<string> list3 = new List<string>();
-                            list3.Add(item);
-                            DeepCopy(directoryName, text2, list3.ToArray(), false, true);
+                            List<string> singlePattern = new List<string>();
+                            singlePattern.Add(subfolderPattern);
+                            DeepCopy(directoryName, backupPath, singlePattern.ToArray(), false, true);
                         }
-                        DeepCopy(directoryName, text2, list.ToArray(), true, true);
+                        DeepCopy(directoryName, backupPath, recursivePatterns.ToArray(), true, true);
                         Trace.WriteLine("Time taken to copy files from installation location: " + (Environment.TickCount - tickCount) + "(ms)");
                         Trace.Flush();
                     }
@@ -141,30 +140,30 @@ namespace Alrarix.CMSAdapters.Core.Services
                     // The server content is written into the "_Backup" folder, which already holds
                     // the installation files copied above, and the live folder is not touched
                     // until this succeeds.
-                    if (SpecializationService.GetInstance().ConfigurationManager.UpdateConfiguration(serverConfigurationPath, text2))
+                    if (SpecializationService.GetInstance().ConfigurationManager.UpdateConfiguration(serverConfigurationPath, backupPath))
                     {
                         Trace.WriteLine("Time taken to update configuration from server: " + (Environment.TickCount - tickCount) + "(ms)");
                         Trace.Flush();
-                        if (Directory.Exists(text3))
+                        if (Directory.Exists(secondBackupPath))
                         {
-                            Directory.Delete(text3, true);
+                            Directory.Delete(secondBackupPath, true);
                         }
                         // Swap order: live folder goes to "_Backup2", the new build becomes live,
                         // then the old live folder takes the "_Backup" name. Afterwards "_Backup"
                         // always holds the configuration that was just replaced.
-                        if (Directory.Exists(text2))
+                        if (Directory.Exists(backupPath))
                         {
                             if (Directory.Exists(localConfigurationPath))
                             {
-                                DirectoryInfo directoryInfo2 = new DirectoryInfo(localConfigurationPath);
-                                directoryInfo2.MoveTo(text3);
+                                DirectoryInfo liveFolder = new DirectoryInfo(localConfigurationPath);
+                                liveFolder.MoveTo(secondBackupPath);
                             }
-                            DirectoryInfo directoryInfo3 = new DirectoryInfo(text2);
-                            directoryInfo3.MoveTo(localConfigurationPath);
-                            if (Directory.Exists(text3))
+                            DirectoryInfo newFolder = new DirectoryInfo(backupPath);
+                            newFolder.MoveTo(localConfigurationPath);
+                            if (Directory.Exists(secondBackupPath))
                             {
-                                DirectoryInfo directoryInfo4 = new DirectoryInfo(text3);
-                                directoryInfo4.MoveTo(text2);
+                                DirectoryInfo replacedFolder = new DirectoryInfo(secondBackupPath);
+                                replacedFolder.MoveTo(backupPath);
                             }
                         }
                     }
@@ -200,87 +199,87 @@ namespace Alrarix.CMSAdapters.Core.Services
         /// </summary>
         private void DeepCopy(string sourcePath, string targetPath, string[] fileSearchPatterns, bool includeSubDirectories = true, bool overwrite = true)
         {
-            List<string> list = new List<string>();
-            string[] array = fileSearchPatterns;
-            foreach (string text in array)
+            List<string> matchingFiles = new List<string>();
+            string[] patterns = fileSearchPatterns;
+            foreach (string pattern in patterns)
             {
                 // Directory.GetFiles rejects a pattern that contains ".." with an
                 // ArgumentException, so patterns are expected to stay inside sourcePath.
-                list.AddRange(Directory.GetFiles(sourcePath, text));
-                string text2 = sourcePath;
-                string text3 = targetPath;
-                bool flag = false;
-                List<string> list2 = new List<string>();
-                if (text.Contains(Path.AltDirectorySeparatorChar) || text.Contains(Path.DirectorySeparatorChar))
+                matchingFiles.AddRange(Directory.GetFiles(sourcePath, pattern));
+                string patternSourcePath = sourcePath;
+                string patternTargetPath = targetPath;
+                bool descend = false;
+                List<string> filePatterns = new List<string>();
+                if (pattern.Contains(Path.AltDirectorySeparatorChar) || pattern.Contains(Path.DirectorySeparatorChar))
                 {
-                    if (text2 != null)
+                    if (patternSourcePath != null)
                     {
-                        text2 = text2 + Path.DirectorySeparatorChar + text;
-                        text2 = Path.GetDirectoryName(text2);
-                        text3 = text3 + Path.DirectorySeparatorChar + text;
-                        text3 = Path.GetDirectoryName(text3);
-                        flag = true;
+                        patternSourcePath = patternSourcePath + Path.DirectorySeparatorChar + pattern;
+                        patternSourcePath = Path.GetDirectoryName(patternSourcePath);
+                        patternTargetPath = patternTargetPath + Path.DirectorySeparatorChar + pattern;
+                        patternTargetPath = Path.GetDirectoryName(patternTargetPath);
+                        descend = true;
                         // The file part is found by splitting on '/' first and then on the
                         // platform separator. For example, "a/b.xml" gives "b.xml".
-                        string item = text.Split(Path.AltDirectorySeparatorChar).Last();
-                        if (item != text)
+                        string filePart = pattern.Split(Path.AltDirectorySeparatorChar).Last();
+                        if (filePart != pattern)
                         {
-                            list2.Add(item);
+                            filePatterns.Add(filePart);
                         }
-                        if (list2.Count == 0)
+                        if (filePatterns.Count == 0)
                         {
-                            list2.Add(text.Split(Path.DirectorySeparatorChar).Last());
+                            filePatterns.Add(pattern.Split(Path.DirectorySeparatorChar).Last());
                         }
                     }
                 }
-                if (list.Count > 0)
+                if (matchingFiles.Count > 0)
                 {
-                    if (!Directory.Exists(text3))
+                    if (!Directory.Exists(patternTargetPath))
                     {
-                        Directory.CreateDirectory(text3);
+                        Directory.CreateDirectory(patternTargetPath);
                     }
-                    foreach (string item2 in list)
+                    foreach (string file in matchingFiles)
                     {
-                        System.IO.File.Copy(item2, Path.Combine(text3, Path.GetFileName(item2)), overwrite);
+                        System.IO.File.Copy(file, Path.Combine(patternTargetPath, Path.GetFileName(file)), overwrite);
                     }
                 }
                 // The descent into the named subfolder is done by the recursion below, which
                 // replaces the arguments and forces subfolder recursion.
-                if (flag)
+                if (descend)
                 {
-                    sourcePath = text2;
-                    targetPath = text3;
-                    fileSearchPatterns = list2.ToArray();
+                    sourcePath = patternSourcePath;
+                    targetPath = patternTargetPath;
+                    fileSearchPatterns = filePatterns.ToArray();
                     includeSubDirectories = true;
                 }
-                list.Clear();
+                matchingFiles.Clear();
             }
             if (fileSearchPatterns.Length != 0)
             {
-                string text4 = targetPath;
-                List<string> list3 = new List<string>();
+                string subfolderTargetPath = targetPath;
+                List<string> subfolders = new List<string>();
                 if (includeSubDirectories)
                 {
-                    list3.AddRange(Directory.GetDirectories(sourcePath));
+                    subfolders.AddRange(Directory.GetDirectories(sourcePath));
                 }
-                foreach (string item3 in list3)
+                foreach (string subfolder in subfolders)
                 {
-                    string text5 = "";
-                    text4 = targetPath;
+                    string relativePath = "";
+                    subfolderTargetPath = targetPath;
                     if (sourcePath != null)
                     {
                         string directoryName = Path.GetDirectoryName(Uri.UnescapeDataString(new UriBuilder(mLaunchAssemblyPath).Path));
                         // The subfolder's path relative to sourcePath is appended to the target so
                         // the folder layout is kept. Only subfolders under the installation folder
                         // are mapped this way; other subfolders copy into targetPath itself.
-                        int num = item3.IndexOf(directoryName);
-                        if (num >= 0)
+                        int installFolderIndex = subfolder.IndexOf(directoryName);
+                        if (installFolderIndex >= 0)
                         {
-                            text5 = item3.Remove(num, sourcePath.Length);
-                            text4 += text5;
+                            relativePath = subfolder.Remove(installFolderIndex, sourcePath.Length);
+                            subfolderTargetPath += relativePath;
                         }
                     }
-                    DeepCopy(item3, text4, fileSearchPatterns, includeSubDirectories, true);
+                    DeepCopy(subfolder, subfolderTargetPath, fileSearchPatterns, includeSubDirectories, true);
                 }
             }
         }
