@@ -23,24 +23,24 @@ namespace Alrarix.CMSAdapters.Core.XA
                 // Only the component's root name and the caption transform are used; the component
                 // itself is not copied into the link.
                 xmlDocument.LoadXmlWithOutExternalResources(componentXML);
-                string text = null;
+                string caption = null;
                 if (ConfigurationService.GetInstance().CrossReference != null && !string.IsNullOrEmpty(ConfigurationService.GetInstance().CrossReference.CaptionBuilderXslt))
                 {
-                    text = xmlDocument.Transform(ConfigurationService.GetInstance().CrossReference.CaptionBuilderXslt, null);
+                    caption = xmlDocument.Transform(ConfigurationService.GetInstance().CrossReference.CaptionBuilderXslt, null);
                 }
-                if (text != null)
+                if (caption != null)
                 {
-                    text = text.Trim();
+                    caption = caption.Trim();
                 }
                 // The caption falls back first to the trimmed selected text, then to the href, so
                 // the xref never gets empty text unless href is empty.
-                if (string.IsNullOrEmpty(text))
+                if (string.IsNullOrEmpty(caption))
                 {
                     if (selectedText != null)
                     {
                         selectedText = selectedText.Trim();
                     }
-                    text = ((!string.IsNullOrEmpty(selectedText)) ? selectedText : href);
+                    caption = ((!string.IsNullOrEmpty(selectedText)) ? selectedText : href);
                 }
                 Dictionary<XmlAttributeInfo, string> dictionary = new Dictionary<XmlAttributeInfo, string>();
                 dictionary[new XmlAttributeInfo("format", null)] = "dita";
@@ -51,7 +51,7 @@ namespace Alrarix.CMSAdapters.Core.XA
                 xmlDocument = new XmlDocument();
                 XmlElement xmlElement = xmlDocument.CreateElement("xref");
                 xmlElement.SetAttributes(dictionary);
-                xmlElement.InnerText = text;
+                xmlElement.InnerText = caption;
                 xmlDocument.AppendChild(xmlElement);
                 return xmlDocument.DocumentElement;
             }
@@ -71,18 +71,18 @@ namespace Alrarix.CMSAdapters.Core.XA
         {
             try
             {
-                // An href with no document part (text is empty) refers to the current file.
-                string text = DocumentService.GetInstance().ParseUrn(href, out ComponentInfo componentInfo);
-                if (string.IsNullOrEmpty(text))
+                // An href with no document part (documentReference is empty) refers to the current file.
+                string documentReference = DocumentService.GetInstance().ParseUrn(href, out ComponentInfo componentInfo);
+                if (string.IsNullOrEmpty(documentReference))
                 {
-                    text = currentFileName;
+                    documentReference = currentFileName;
                 }
                 Target target = new Target();
                 target.TargetElementXPath = ((XmlComponentInfo)componentInfo)?.XPath;
                 // Content-management references are found first among open documents. A checkout
                 // is tried only when none matches and the session is valid. Other hrefs are
                 // resolved as local files.
-                if (!string.IsNullOrEmpty(SpecializationService.GetInstance().ContentManager.ReferenceManager.URNPrefix) && text.StartsWith(SpecializationService.GetInstance().ContentManager.ReferenceManager.URNPrefix, StringComparison.CurrentCultureIgnoreCase))
+                if (!string.IsNullOrEmpty(SpecializationService.GetInstance().ContentManager.ReferenceManager.URNPrefix) && documentReference.StartsWith(SpecializationService.GetInstance().ContentManager.ReferenceManager.URNPrefix, StringComparison.CurrentCultureIgnoreCase))
                 {
                     if (openDocuments != null)
                     {
@@ -96,7 +96,7 @@ namespace Alrarix.CMSAdapters.Core.XA
                         catch
                         {
                         }
-                        if (IsTargetDocument(openDocument, text))
+                        if (IsTargetDocument(openDocument, documentReference))
                         {
                             target.TargetLocation = openDocument.OpenDocumentFileLocation;
                         }
@@ -113,13 +113,13 @@ namespace Alrarix.CMSAdapters.Core.XA
                                     XmlElement xmlElement = DocumentService.GetInstance().GetParentReferenceNode(xmlNode, true, false) as XmlElement;
                                     while (xmlElement != null)
                                     {
-                                        string text2 = xmlElement.GetUrn();
-                                        if (string.IsNullOrEmpty(text2))
+                                        string referenceUrn = xmlElement.GetUrn();
+                                        if (string.IsNullOrEmpty(referenceUrn))
                                         {
-                                            text2 = xmlElement.GetCMSId();
+                                            referenceUrn = xmlElement.GetCMSId();
                                         }
-                                        string text3 = DocumentService.GetInstance().ParseUrn(text2, out ComponentInfo _);
-                                        if (text3 == text)
+                                        string referenceDocument = DocumentService.GetInstance().ParseUrn(referenceUrn, out ComponentInfo _);
+                                        if (referenceDocument == documentReference)
                                         {
                                             target.TargetLocation = openDocument.OpenDocumentFileLocation;
                                             break;
@@ -130,11 +130,11 @@ namespace Alrarix.CMSAdapters.Core.XA
                             }
                             if (string.IsNullOrEmpty(target.TargetLocation))
                             {
-                                foreach (IOpenDocument openDocument2 in openDocuments)
+                                foreach (IOpenDocument otherDocument in openDocuments)
                                 {
-                                    if (IsTargetDocument(openDocument2, text))
+                                    if (IsTargetDocument(otherDocument, documentReference))
                                     {
-                                        target.TargetLocation = openDocument2.OpenDocumentFileLocation;
+                                        target.TargetLocation = otherDocument.OpenDocumentFileLocation;
                                         break;
                                     }
                                 }
@@ -143,19 +143,19 @@ namespace Alrarix.CMSAdapters.Core.XA
                     }
                     if (string.IsNullOrEmpty(target.TargetLocation) && SpecializationService.GetInstance().ContentManager.ValidateSession(false))
                     {
-                        bool? flag = null;
+                        bool? openReadOnly = null;
                         if (ConfigurationService.GetInstance().CrossReference != null)
                         {
-                            flag = ConfigurationService.GetInstance().CrossReference.OpenReadOnly.ParseAttributeValueAsBool();
+                            openReadOnly = ConfigurationService.GetInstance().CrossReference.OpenReadOnly.ParseAttributeValueAsBool();
                         }
                         // When no OpenReadOnly setting is configured, or the setting does not
                         // parse, the checkout is read-only.
-                        target.TargetLocation = DocumentService.GetInstance().CheckOut(text, (!flag.HasValue) ? true : flag.Value, false, false, false);
+                        target.TargetLocation = DocumentService.GetInstance().CheckOut(documentReference, (!openReadOnly.HasValue) ? true : openReadOnly.Value, false, false, false);
                     }
                 }
-                else if (DocumentService.GetInstance().IsLocalReference(text, out text, currentFileName, true))
+                else if (DocumentService.GetInstance().IsLocalReference(documentReference, out documentReference, currentFileName, true))
                 {
-                    target.TargetLocation = text;
+                    target.TargetLocation = documentReference;
                 }
                 // An unresolved link returns null rather than an empty target.
                 return (!string.IsNullOrEmpty(target.TargetLocation)) ? target : null;
