@@ -259,55 +259,55 @@ namespace Fenneza.Xpress
                     StringBuilder builder;
                     using (MemoryStream stream = data as MemoryStream)
                     {
-                        int num;
+                        int index;
                         using (StreamReader reader = new StreamReader(stream, Encoding.Unicode, true))
                         {
                             builder = new StringBuilder(reader.ReadToEnd());
                             // Embedded NUL characters are stripped so the plain string searches
                             // below match. The loop stops at index 1, so a NUL at index 0 is kept.
-                            for (num = builder.Length - 1; num > 0; num--)
+                            for (index = builder.Length - 1; index > 0; index--)
                             {
-                                if (builder[num] == '\0')
+                                if (builder[index] == '\0')
                                 {
-                                    builder.Remove(num, 1);
+                                    builder.Remove(index, 1);
                                 }
                             }
                         }
                     }
                     if ((builder != null) && (builder.Length != 0))
                     {
-                        string str = (GlobalData.GData.appObj.WordVersion == GlobalData.WordVersion.Word2010) ? XA.Core.Properties.Resources.MSWord : XA.Core.Properties.Resources.MSOfficeWord;
+                        string appName = (GlobalData.GData.appObj.WordVersion == GlobalData.WordVersion.Word2010) ? XA.Core.Properties.Resources.MSWord : XA.Core.Properties.Resources.MSOfficeWord;
                         if (GlobalData.GData.appObj.WordVersion >= GlobalData.WordVersion.Word2013)
                         {
-                            str = "Word";
+                            appName = "Word";
                         }
                         XpressDocument current = XpressDocument.Current;
-                        string str3 = builder.ToString();
-                        // num2 is the index just past the application name; if the name is absent
-                        // IndexOf gives -1, so num2 equals name length minus one. For example
-                        // "Word" missing gives num2 = 3.
-                        int num2 = str3.IndexOf(str, StringComparison.Ordinal) + str.Length;
-                        int num3 = str3.LastIndexOf('.');
+                        string descriptor = builder.ToString();
+                        // nameEnd is the index just past the application name; if the name is absent
+                        // IndexOf gives -1, so nameEnd equals name length minus one. For example
+                        // "Word" missing gives nameEnd = 3.
+                        int nameEnd = descriptor.IndexOf(appName, StringComparison.Ordinal) + appName.Length;
+                        int lastDot = descriptor.LastIndexOf('.');
                         // The text between the application name and the first '!' at or after the
                         // last '.' is taken as the source. If no '!' follows, it runs to the end
                         // of the string.
-                        int num4 = str3.IndexOf("!", Math.Max(num2, num3), StringComparison.Ordinal);
-                        if (num4 == -1)
+                        int sourceEnd = descriptor.IndexOf("!", Math.Max(nameEnd, lastDot), StringComparison.Ordinal);
+                        if (sourceEnd == -1)
                         {
-                            num4 = str3.Length;
+                            sourceEnd = descriptor.Length;
                         }
-                        string workstationName = str3.Substring(num2, num4 - num2);
+                        string workstationName = descriptor.Substring(nameEnd, sourceEnd - nameEnd);
                         // A source that still contains the application name is rejected before the
                         // document path check.
-                        if (workstationName.Contains(str))
+                        if (workstationName.Contains(appName))
                         {
                             return false;
                         }
                         // Content is kept only when the descriptor mentions either the temporary
                         // copy or the saved path of the current document.
-                        if (!str3.Contains(current.TempDocFile) && !str3.Contains(current.DocFilePath))
+                        if (!descriptor.Contains(current.TempDocFile) && !descriptor.Contains(current.DocFilePath))
                         {
-                            if (str3.Contains("MathType"))
+                            if (descriptor.Contains("MathType"))
                             {
                                 return false;
                             }
@@ -336,16 +336,16 @@ namespace Fenneza.Xpress
 
         private IDataObject getDataObject()
         {
-            IDataObject objA = System.Windows.Forms.Clipboard.GetDataObject();
+            IDataObject clipboardData = System.Windows.Forms.Clipboard.GetDataObject();
             DataObject data = new DataObject();
-            foreach (string str in objA.GetFormats())
+            foreach (string format in clipboardData.GetFormats())
             {
                 // EnhancedMetafile is skipped on runtimes newer than 1.x; the same format is
                 // excluded in the viewer and ring below.
-                if ((Environment.Version.Major <= 1) || (str != "EnhancedMetafile"))
+                if ((Environment.Version.Major <= 1) || (format != "EnhancedMetafile"))
                 {
-                    object obj2 = objA.GetData(str);
-                    data.SetData(str, obj2);
+                    object formatData = clipboardData.GetData(format);
+                    data.SetData(format, formatData);
                 }
             }
             return data;
@@ -587,21 +587,21 @@ namespace Fenneza.Xpress
             lock (this)
             {
                 TreeNode parentNode;
-                TreeNode node2;
+                TreeNode formatNode;
                 object data;
                 this.lastSelected = DateTime.Now.ToString();
                 TreeNode node = new TreeNode(this.lastSelected);
-                foreach (string str2 in oData.GetFormats())
+                foreach (string format in oData.GetFormats())
                 {
-                    node2 = new TreeNode(str2);
+                    formatNode = new TreeNode(format);
                     try
                     {
-                        if (str2 != "EnhancedMetafile")
+                        if (format != "EnhancedMetafile")
                         {
-                            data = oData.GetDataPresent(str2) ? oData.GetData(str2, true) : null;
+                            data = oData.GetDataPresent(format) ? oData.GetData(format, true) : null;
                             if (data != null)
                             {
-                                node2.Tag = data;
+                                formatNode.Tag = data;
                             }
                             else
                             {
@@ -611,9 +611,9 @@ namespace Fenneza.Xpress
                     }
                     catch
                     {
-                        node2.Text = node2.Text + XA.Core.Util.ResX.GetFormResourceString(typeof(Clipboard), "FAIL");
+                        formatNode.Text = formatNode.Text + XA.Core.Util.ResX.GetFormResourceString(typeof(Clipboard), "FAIL");
                     }
-                    node.Nodes.Add(node2);
+                    node.Nodes.Add(formatNode);
                 }
                 foreach (KeyValuePair<string, object> pair in this.InternalClipboard)
                 {
@@ -625,7 +625,7 @@ namespace Fenneza.Xpress
                 if (node.Nodes.Count > 0)
                 {
                     this.treeMain.Nodes.Insert(0, node);
-                    while (this.treeMain.Nodes.Count > 10)
+                    while (this.treeMain.Nodes.Count > MAXCLIPS)
                     {
                         this.treeMain.Nodes.RemoveAt(this.treeMain.Nodes.Count - 1);
                     }
