@@ -165,12 +165,12 @@ namespace Fenneza.Xpress.UI.EventHandlers
 									string nameToInsert = element.Name;
 									if (!nameToInsert.ToUpper(CultureInfo.InvariantCulture).Equals(EmphasisManager.Normal.ToUpper(CultureInfo.InvariantCulture)))
 									{
-										string str2;
-										string str3;
-										InsertEmphasis.getSubStyleEmphasis(nameToInsert, out str2, out str3);
-										if (str2 != null)
+										string mainEmphasisName;
+										string subStyleName;
+										InsertEmphasis.getSubStyleEmphasis(nameToInsert, out mainEmphasisName, out subStyleName);
+										if (mainEmphasisName != null)
 										{
-											emphasisBeingInsertedFriendlyNames.Add(str2);
+											emphasisBeingInsertedFriendlyNames.Add(mainEmphasisName);
 										}
 										else
 										{
@@ -203,18 +203,18 @@ namespace Fenneza.Xpress.UI.EventHandlers
 									if (string.IsNullOrEmpty(element.Parent))
 									{
 										nonBlockItemcount++;
-										string str = element.Name;
-										string str2 = "";
-										string str3;
-										InsertEmphasis.getSubStyleEmphasis(str, out str2, out str3);
-										if (str2 != null)
+										string emphasisName = element.Name;
+										string mainEmphasisName = "";
+										string subStyleName;
+										InsertEmphasis.getSubStyleEmphasis(emphasisName, out mainEmphasisName, out subStyleName);
+										if (mainEmphasisName != null)
 										{
-											str = str2;
+											emphasisName = mainEmphasisName;
 										}
 
 										// A top-level element the schema does not allow at the
 										// cursor rejects the whole list.
-										EmphasisDef def = allowableEmphasisOnCollapsedSelection.getItemByDisplayName(str) as EmphasisDef;
+										EmphasisDef def = allowableEmphasisOnCollapsedSelection.getItemByDisplayName(emphasisName) as EmphasisDef;
 										if (def != null)
 										{
 
@@ -225,7 +225,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 												// Under a parent that restricts its children, every
 												// top-level name must be in that parent's list; the
 												// first miss rejects the list.
-												if (currEmphasis.EmphasisDef.Emphasis.ContainsFriendly(str))
+												if (currEmphasis.EmphasisDef.Emphasis.ContainsFriendly(emphasisName))
 												{
                                                     continue;
 												}
@@ -288,23 +288,23 @@ namespace Fenneza.Xpress.UI.EventHandlers
 					// Check all the items in the list to be inserted. They have to be available in the schema.
 					foreach (AddMultipleParser.InsertElement element in this.emphasisBeingInserted)
 					{
-						string str = element.Name;
+						string emphasisName = element.Name;
 						// Normal is skipped because it is the default style rather than a schema
 						// element.
-						if(str == EmphasisManager.Normal)
+						if(emphasisName == EmphasisManager.Normal)
 							continue;
 
-						string str2 = "";
-						string str3;
-						InsertEmphasis.getSubStyleEmphasis(str,out str2, out str3);
-						if(str2 != null)
+						string mainEmphasisName = "";
+						string subStyleName;
+						InsertEmphasis.getSubStyleEmphasis(emphasisName,out mainEmphasisName, out subStyleName);
+						if(mainEmphasisName != null)
 						{
-							str = str2;
+							emphasisName = mainEmphasisName;
 						}
 
 						// With no current emphasis, every top-level entry must be allowed at the
 						// cursor; one miss rejects the list.
-						if (string.IsNullOrEmpty(element.Parent) && !allowableEmphasisOnCollapsedSelection.ContainsFriendly(str))
+						if (string.IsNullOrEmpty(element.Parent) && !allowableEmphasisOnCollapsedSelection.ContainsFriendly(emphasisName))
 						{
 							retVal = false;
 							flg = true;
