@@ -22,142 +22,141 @@ namespace XA.Core.DataManager.XOMStructureModifications
 		public override void Execute(global::Fenneza.Xpress.XpressDocument xDoc, List<XmlNode> xomNodes, bool addUndo)
 		{
 			UpdateCorrespondingIsListItems(xDoc, xomNodes);
-			bool flag = false;
+			bool exportMapCreated = false;
 			ExtensibilityInterface extensibilityInterface = ActiveDocControl.ei;
-			XmlNode xmlNode = null;
+			XmlNode targetNode = null;
 			try
 			{
-				bool flag2 = false;
-				if (this.areNodesValid(xomNodes) && this.selectionIncludesLastChild(xomNodes, out flag2))
+				bool allChildrenSelected = false;
+				if (this.areNodesValid(xomNodes) && this.selectionIncludesLastChild(xomNodes, out allChildrenSelected))
 				{
 					ElementDef elementDef = xDoc.DataManager.getElementDef(xomNodes[0]);
 					string deleteParentElement = null;
-					string text = elementDef.decreaseIndent;
+					string targetElement = elementDef.decreaseIndent;
 					if (elementDef.decreaseIndent.Length > 0)
 					{
 						// The setting has the form "target;deleteParent". With no ';' the whole
 						// value is the target and no parent is removed. A value such as "a;b" sets
 						// target "a" and delete parent "b".
-						string[] array = elementDef.decreaseIndent.Split(new char[]
+						string[] settingParts = elementDef.decreaseIndent.Split(new char[]
 						{
 							';'
 						});
-						if (array.Length > 1)
+						if (settingParts.Length > 1)
 						{
-							deleteParentElement = array[1];
-							text = array[0];
+							deleteParentElement = settingParts[1];
+							targetElement = settingParts[0];
 						}
 					}
 					// A target part may list alternatives separated by '/', and each one that
 					// resolves adds one definition.
-					List<ElementDef> list = (text.Length > 0) ? this.getAncestorElementDef(xomNodes[0], text) : null;
-					if (list != null && list.Count > 0)
+					List<ElementDef> targetDefs = (targetElement.Length > 0) ? this.getAncestorElementDef(xomNodes[0], targetElement) : null;
+					if (targetDefs != null && targetDefs.Count > 0)
 					{
-						ElementDef elementDef2 = null;
-						xmlNode = this.getDecreaseIndentElementDefAncestor2(this.getValidAncestorXomNode(xomNodes[0]), list, out elementDef2);
-						// This check runs before the null test on xmlNode, so a missing target is
+						ElementDef targetDef = null;
+						targetNode = this.getDecreaseIndentElementDefAncestor2(this.getValidAncestorXomNode(xomNodes[0]), targetDefs, out targetDef);
+						// This check runs before the null test on targetNode, so a missing target is
 						// decided by WordUtils.IsEditableElement.
-						if (!WordUtils.IsEditableElement(xmlNode))
+						if (!WordUtils.IsEditableElement(targetNode))
 						{
 							throw new InvalidOperationException("Target List Item is read only.");
 						}
-						if (xmlNode != null)
+						if (targetNode != null)
 						{
-							XmlNode exportedCurrentNode3 = new Serializer(xDoc).GetExportedCurrentNode(xmlNode.ParentNode, true, true, true, true);
+							XmlNode exportedParent = new Serializer(xDoc).GetExportedCurrentNode(targetNode.ParentNode, true, true, true, true);
 							// The clone keeps the untouched export so the replace can remap only
 							// what changed against the edited copy.
-							XmlNode xmlNode2 = exportedCurrentNode3.CloneNode(true);
-							this.createExportMap(exportedCurrentNode3, xmlNode2);
+							XmlNode originalExport = exportedParent.CloneNode(true);
+							this.createExportMap(exportedParent, originalExport);
 							// Records whether the extensibility export map was created, so the
 							// finally block removes it only in that case.
-							flag = extensibilityInterface.CreateExportMap(exportedCurrentNode3, xDoc);
+							exportMapCreated = extensibilityInterface.CreateExportMap(exportedParent, xDoc);
 							DM dataManager = xDoc.DataManager;
-							List<XmlNode> xomNodes2 = extensibilityInterface.GetXomNodes(xDoc);
-							foreach (XmlNode current in xomNodes2)
+							List<XmlNode> mappedXomNodes = extensibilityInterface.GetXomNodes(xDoc);
+							foreach (XmlNode mappedXomNode in mappedXomNodes)
 							{
-								this.exportNodeElementDefMap[extensibilityInterface.GetExportedNode(current, xDoc)] = dataManager.getElementDef(current);
+								this.exportNodeElementDefMap[extensibilityInterface.GetExportedNode(mappedXomNode, xDoc)] = dataManager.getElementDef(mappedXomNode);
 							}
-							List<XmlNode> list2 = new List<XmlNode>();
+							List<XmlNode> exportedSelection = new List<XmlNode>();
 							using (List<XmlNode>.Enumerator enumerator2 = xomNodes.GetEnumerator())
 							{
 								while (enumerator2.MoveNext())
 								{
-									XmlNode current2 = enumerator2.Current;
-									list2.Add(extensibilityInterface.GetExportedNode(current2, xDoc));
+									XmlNode selectedNode = enumerator2.Current;
+									exportedSelection.Add(extensibilityInterface.GetExportedNode(selectedNode, xDoc));
 								}
 							}
-							XmlNode xmlNode3 = list2[0].ParentNode;
-							XmlNode xmlNode4 = exportedCurrentNode3;
-							XmlNode exportedNode = extensibilityInterface.GetExportedNode(xmlNode, xDoc);
+							XmlNode exportedDeleteParent = exportedSelection[0].ParentNode;
+							XmlNode exportedNode = extensibilityInterface.GetExportedNode(targetNode, xDoc);
 							if (deleteParentElement != null)
 							{
-								bool flag3 = false;
-								List<ElementDef> list3 = this.getAncestorElementDef(xomNodes[0], deleteParentElement);
-								if (list3.Count > 0)
+								bool stoppingPointReached = false;
+								List<ElementDef> deleteParentDefs = this.getAncestorElementDef(xomNodes[0], deleteParentElement);
+								if (deleteParentDefs.Count > 0)
 								{
-									// Moves xmlNode3 from the selection's direct parent to the
+									// Moves exportedDeleteParent from the selection's direct parent to the
 									// nearest exported ancestor whose definition allows a
 									// deleteParentElement child; stays null when none is found.
-									this.getDeletePosition(exportedCurrentNode3, list2[0], xDoc.DataManager.getElementDef(xmlNode.ParentNode), list3[0], out xmlNode3, ref flag3);
+									this.getDeletePosition(exportedParent, exportedSelection[0], xDoc.DataManager.getElementDef(targetNode.ParentNode), deleteParentDefs[0], out exportedDeleteParent, ref stoppingPointReached);
 								}
-								if (xmlNode3 != null)
+								if (exportedDeleteParent != null)
 								{
-									XmlNode xomNode = extensibilityInterface.GetXomNode(xmlNode3, xDoc);
-									XmlNode lastVisibleDescendant = dataManager.GetLastVisibleDescendant(xomNode, false);
-									List<XmlNode> list4 = new List<XmlNode>();
-									dataManager.GetAllVisibleDescendants(xomNode, list4);
-									List<XmlNode> list5 = new List<XmlNode>();
+									XmlNode deleteParentXomNode = extensibilityInterface.GetXomNode(exportedDeleteParent, xDoc);
+									XmlNode lastVisibleDescendant = dataManager.GetLastVisibleDescendant(deleteParentXomNode, false);
+									List<XmlNode> parentDescendants = new List<XmlNode>();
+									dataManager.GetAllVisibleDescendants(deleteParentXomNode, parentDescendants);
+									List<XmlNode> selectedDescendants = new List<XmlNode>();
 									using (List<XmlNode>.Enumerator enumerator3 = xomNodes.GetEnumerator())
 									{
 										while (enumerator3.MoveNext())
 										{
-											XmlNode current3 = enumerator3.Current;
-											List<XmlNode> list6 = new List<XmlNode>();
-											dataManager.GetAllVisibleDescendants(current3, list6);
-											list5.AddRange(list6);
+											XmlNode selectedNode = enumerator3.Current;
+											List<XmlNode> descendants = new List<XmlNode>();
+											dataManager.GetAllVisibleDescendants(selectedNode, descendants);
+											selectedDescendants.AddRange(descendants);
 										}
 									}
 									// When the parent's last visible descendant is not inside the
 									// selection, the selection does not end the parent, so nothing
 									// is changed. The finally block still clears the export map.
-									if (!list5.Contains(lastVisibleDescendant))
+									if (!selectedDescendants.Contains(lastVisibleDescendant))
 									{
 										return;
 									}
 									// The parent is removed only when every one of its visible
 									// descendants is selected, e.g. 3 of 3 selected removes it, 2
 									// of 3 keeps it.
-									flag2 = (list5.Intersect(list4).Count<XmlNode>() == list4.Count<XmlNode>());
+									allChildrenSelected = (selectedDescendants.Intersect(parentDescendants).Count<XmlNode>() == parentDescendants.Count<XmlNode>());
 								}
 							}
-							if (xmlNode4 != null && list2 != null)
+							if (exportedParent != null && exportedSelection != null)
 							{
 								// Each node is inserted directly after the target, so inserting in
 								// reverse keeps the original order; for A,B,C, C goes in first,
 								// then B before it, then A.
-								list2.Reverse();
-								foreach (XmlNode current4 in list2)
+								exportedSelection.Reverse();
+								foreach (XmlNode exportedSelected in exportedSelection)
 								{
-									if (current4 != null)
+									if (exportedSelected != null)
 									{
-										XmlNode xmlNode5 = this.updateSerializedNodeName(current4, elementDef2);
-										this.affectedTopLevelNodes.Add(new IndentNodeMapper(xmlNode5, elementDef2, this.exportMap[current4], extensibilityInterface.GetXomNode(current4, xDoc), Depth.Lower));
-										xmlNode4.InsertAfter(xmlNode5, exportedNode);
+										XmlNode renamedNode = this.updateSerializedNodeName(exportedSelected, targetDef);
+										this.affectedTopLevelNodes.Add(new IndentNodeMapper(renamedNode, targetDef, this.exportMap[exportedSelected], extensibilityInterface.GetXomNode(exportedSelected, xDoc), Depth.Lower));
+										exportedParent.InsertAfter(renamedNode, exportedNode);
 									}
 								}
-								XmlNode exportedNode2 = extensibilityInterface.GetExportedNode(xmlNode, xDoc);
-								this.affectedTopLevelNodes.Add(new IndentNodeMapper(exportedNode2, dataManager.getElementDef(xmlNode), this.exportMap[exportedNode2], xmlNode, Depth.Same));
+								XmlNode exportedNode2 = extensibilityInterface.GetExportedNode(targetNode, xDoc);
+								this.affectedTopLevelNodes.Add(new IndentNodeMapper(exportedNode2, dataManager.getElementDef(targetNode), this.exportMap[exportedNode2], targetNode, Depth.Same));
 							}
 							NodePosition position = null;
-							if (flag2 && xmlNode3 != null && xmlNode3.ParentNode != null)
+							if (allChildrenSelected && exportedDeleteParent != null && exportedDeleteParent.ParentNode != null)
 							{
 								// The exported parent is detached before its XOM counterpart is
 								// looked up, so the recorded position is its previous sibling
 								// within the unchanged XOM tree. This lets the replacement remove
 								// the emptied parent from the document.
-								xmlNode3.ParentNode.RemoveChild(xmlNode3);
-								XmlNode xomNode2 = extensibilityInterface.GetXomNode(xmlNode3, xDoc);
-								position = new NodePosition(xomNode2.ParentNode, xomNode2.PreviousSibling, xmlNode3);
+								exportedDeleteParent.ParentNode.RemoveChild(exportedDeleteParent);
+								XmlNode deleteParentXomNode = extensibilityInterface.GetXomNode(exportedDeleteParent, xDoc);
+								position = new NodePosition(deleteParentXomNode.ParentNode, deleteParentXomNode.PreviousSibling, exportedDeleteParent);
 							}
 							XmlNode validAncestorXomNode = this.getValidAncestorXomNode(xomNodes[0]);
 							// When the selected node is its own valid ancestor, only the affected
@@ -166,15 +165,15 @@ namespace XA.Core.DataManager.XOMStructureModifications
 							// export.
 							if (validAncestorXomNode == xomNodes[0])
 							{
-								this.getSiblingInsertables(xmlNode.ParentNode);
+								this.getSiblingInsertables(targetNode.ParentNode);
 								ReplaceContentManager replaceContentManager = new ReplaceContentManager(xDoc, addUndo, false);
 								replaceContentManager.ReplaceNode(this.affectedTopLevelNodes, position);
 							}
 							else
 							{
-								SchemaDefCollection schemaDefCollection = this.getSiblingInsertables(xmlNode.ParentNode.ParentNode);
-								ReplaceContentManager replaceContentManager2 = new ReplaceContentManager(xDoc, false);
-								replaceContentManager2.ReplaceNode(xmlNode.ParentNode, xmlNode2, exportedCurrentNode3, ReplaceStrategy.Dynamic, (schemaDefCollection.Count == 0) ? null : schemaDefCollection, true, true);
+								SchemaDefCollection schemaDefCollection = this.getSiblingInsertables(targetNode.ParentNode.ParentNode);
+								ReplaceContentManager replaceContentManager = new ReplaceContentManager(xDoc, false);
+								replaceContentManager.ReplaceNode(targetNode.ParentNode, originalExport, exportedParent, ReplaceStrategy.Dynamic, (schemaDefCollection.Count == 0) ? null : schemaDefCollection, true, true);
 							}
 						}
 					}
@@ -188,9 +187,9 @@ namespace XA.Core.DataManager.XOMStructureModifications
 			{
 				// Cleanup runs on success, early return and error. It removes the exported copy of
 				// the target's parent and clears the export map.
-				if (flag)
+				if (exportMapCreated)
 				{
-					ActiveDocControl.ei.Remove(xDoc, xmlNode.ParentNode, null, true, false);
+					ActiveDocControl.ei.Remove(xDoc, targetNode.ParentNode, null, true, false);
 					ActiveDocControl.ei.ClearExportMap(xDoc, true, true);
 				}
 			}
@@ -395,14 +394,13 @@ namespace XA.Core.DataManager.XOMStructureModifications
 			List<ElementDef> list = new List<ElementDef>();
 			if (node != null && decreaseIndentElement != null && decreaseIndentElement.Length > 0)
 			{
-				string[] array = decreaseIndentElement.Split(new char[]
+				string[] elementNames = decreaseIndentElement.Split(new char[]
 				{
 					'/'
 				});
-				string[] array2 = array;
-				for (int i = 0; i < array2.Length; i++)
+				for (int i = 0; i < elementNames.Length; i++)
 				{
-					string xomElementName = array2[i];
+					string xomElementName = elementNames[i];
 					XmlNode validAncestorXomNode = this.getValidAncestorXomNode(node);
 					// Looks first among the dependent children of the grandparent of the valid
 					// ancestor, and only falls back to an upward name search when that finds
