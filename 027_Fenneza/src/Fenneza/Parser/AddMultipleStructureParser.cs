@@ -864,11 +864,11 @@ namespace Fenneza.Parser {
         {
             // Two top-level trees written back to back. Names may contain spaces because
             // whitespace does not end an identifier.
-            string str1 = "Sample Extensions[Local Media[Media(*)/Media Caption(Cartoon here)]]Sample Extensions[Local Media[Media(*)/Media Caption(Cartoon here)]]";
+            string sample = "Sample Extensions[Local Media[Media(*)/Media Caption(Cartoon here)]]Sample Extensions[Local Media[Media(*)/Media Caption(Cartoon here)]]";
 
             try
             {
-                Tokenizer tokenizer = Tokenizer.FromString(str1);
+                Tokenizer tokenizer = Tokenizer.FromString(sample);
                 AddMultipleParser parser = new AddMultipleParser(tokenizer);
                 parser.Parse();
             } catch (Exception e)
