@@ -98,45 +98,45 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML.LeafConstru
 		private void generateWordprocessingCommentsPartContent(WordprocessingCommentsPart wordprocessingCommentsPart)
 		{
 			// Generate Comments
-			Comment comment130 = new Comment() { Initials = Initials, Author = Author, Date = Date, Id = AnnotationId };
+			Comment comment = new Comment() { Initials = Initials, Author = Author, Date = Date, Id = AnnotationId };
 
-			Paragraph paragraph120 = new Paragraph();
+			Paragraph paragraph = new Paragraph();
 
-			ParagraphProperties paragraphProperties120 = new ParagraphProperties();
-			ParagraphStyleId paragraphStyleId120 = new ParagraphStyleId() { Val = STR_CommentTextStyle };
+			ParagraphProperties paragraphProperties = new ParagraphProperties();
+			ParagraphStyleId paragraphStyleId = new ParagraphStyleId() { Val = STR_CommentTextStyle };
 
-			paragraphProperties120.Append(paragraphStyleId120);
-
-
-			Run run122 = new Run();
-			RunProperties runProperties40 = new RunProperties();
-			RunStyle runStyle40 = new RunStyle() { Val = STR_CommentReferenceStyle };
-
-			runProperties40.Append(runStyle40);
-			AnnotationReferenceMark annotationReferenceMark17 = new AnnotationReferenceMark();
-
-			run122.Append(runProperties40);
-			run122.Append(annotationReferenceMark17);
+			paragraphProperties.Append(paragraphStyleId);
 
 
-			Run run123 = new Run();
+			Run referenceMarkRun = new Run();
+			RunProperties referenceMarkRunProperties = new RunProperties();
+			RunStyle referenceMarkRunStyle = new RunStyle() { Val = STR_CommentReferenceStyle };
 
-			RunProperties runProperties41 = new RunProperties();
-			RunStyle runStyle41 = new RunStyle() { Val = STR_CommentReferenceStyle };
+			referenceMarkRunProperties.Append(referenceMarkRunStyle);
+			AnnotationReferenceMark annotationReferenceMark = new AnnotationReferenceMark();
 
-			runProperties41.Append(runStyle41);
-			Text text100 = new Text(){ Text = CommentText};
+			referenceMarkRun.Append(referenceMarkRunProperties);
+			referenceMarkRun.Append(annotationReferenceMark);
 
-			run123.Append(runProperties41);
-			run123.Append(text100);
 
-			paragraph120.Append(paragraphProperties120);
-			paragraph120.Append(run122);
-			paragraph120.Append(run123);
+			Run textRun = new Run();
 
-			comment130.Append(paragraph120);
+			RunProperties textRunProperties = new RunProperties();
+			RunStyle textRunStyle = new RunStyle() { Val = STR_CommentReferenceStyle };
 
-			wordprocessingCommentsPart.Comments.Append(comment130);
+			textRunProperties.Append(textRunStyle);
+			Text text = new Text(){ Text = CommentText};
+
+			textRun.Append(textRunProperties);
+			textRun.Append(text);
+
+			paragraph.Append(paragraphProperties);
+			paragraph.Append(referenceMarkRun);
+			paragraph.Append(textRun);
+
+			comment.Append(paragraph);
+
+			wordprocessingCommentsPart.Comments.Append(comment);
 			wordprocessingCommentsPart.Comments.Save();
 		}
 		#endregion
