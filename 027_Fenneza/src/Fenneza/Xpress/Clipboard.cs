@@ -489,13 +489,13 @@ namespace Fenneza.Xpress
                 }
                 foreach (KeyValuePair<string, object> pair in InternalClipboard)
                 {
-                    TabPage page2 = new TabPage(pair.Key);
+                    TabPage internalPage = new TabPage(pair.Key);
                     Control c = simpleText(pair.Value.ToString());
                     if (c != null)
                     {
-                        page2.Controls.Add(c);
+                        internalPage.Controls.Add(c);
                         c.Dock = DockStyle.Fill;
-                        tabMain.TabPages.Add(page2);
+                        tabMain.TabPages.Add(internalPage);
                     }
                 }
                 Invalidate();
