@@ -150,8 +150,7 @@ namespace XA.Core.EI
                 }
                 // Each variable's serialized form is concatenated inside a single Variable root.
                 // With no variables the result is an empty Variable element.
-                string output = "<Variable>" +  content.ToString() + "</Variable>";
-                return output;
+                return "<Variable>" +  content.ToString() + "</Variable>";
             }
             catch (Exception e)
             {
@@ -414,8 +413,7 @@ namespace XA.Core.EI
 
         public Fenneza.Xpress.Interfaces.IExtensibleUserInterface GetExtensibleUserInterface(XpressDocument xDoc, Fenneza.Xpress.Interfaces.ExtensibleUserInterfaceType type, UserControl control, string title, Guid guid, Fenneza.Xpress.Interfaces.DockPosition dockPosition, bool createIfNotFound)
         {
-            Fenneza.Xpress.Interfaces.IExtensibleUserInterface eui = Fenneza.Xpress.UI.ExtensibleUserInterface.ExtensibleUserInterfaceFactory.GetExtensibleUserInterface(xDoc, type, control, title, guid, dockPosition, createIfNotFound);
-            return eui;
+            return Fenneza.Xpress.UI.ExtensibleUserInterface.ExtensibleUserInterfaceFactory.GetExtensibleUserInterface(xDoc, type, control, title, guid, dockPosition, createIfNotFound);
         }
 
         public XmlNode GetNextNode(XpressDocument xDoc, XmlNode node)
@@ -732,9 +730,7 @@ namespace XA.Core.EI
         public bool GetToggleButtonState(XpressDocument xDoc, string toggleButtonId)
         {
 
-            bool retVal = ActiveDocControl.Instance.ExternalUserInterface.GetToggleButtonState(toggleButtonId);
-                                  
-            return retVal;
+            return ActiveDocControl.Instance.ExternalUserInterface.GetToggleButtonState(toggleButtonId);
         }
 
         public XmlNode getXomNode(XpressDocument xDoc, XmlNode exportedNode)
@@ -1355,8 +1351,7 @@ namespace XA.Core.EI
                     {
                         exIf = xDoc;
                     }
-                    object retVal = ActiveDocControl.ei.InvokeExternalMethod(methodName, exIf, null, null, purgeCache, true);
-                    return retVal;
+                    return ActiveDocControl.ei.InvokeExternalMethod(methodName, exIf, null, null, purgeCache, true);
                 }
                 catch (Exception ex)
                 {
@@ -1690,7 +1685,7 @@ namespace XA.Core.EI
             bool retValue = false;
             if (xDoc != null)
             {
-                bool retVal = false;
+                bool xomCurNodeChanged = false;
                 ElementDef element = xDoc.DataManager.getElementDef(xomNode);
                 ExportMapper exportMapper = ActiveDocControl.ei.GetExportMapper(xDoc);
 
@@ -1742,13 +1737,13 @@ namespace XA.Core.EI
                         List<XmlNode> impactedList = new List<XmlNode>();
                         List<XmlNode> mediaRefList = new List<XmlNode>();
                         recursiveRemoveExternal(xDoc, xomNode, null, ref impactedList, ref mediaRefList);
-                        retVal = SetEditableProperty(xDoc, impactedList.ToArray(), true, false, xDoc.XomCurrentNode);
-                        bool retVal1 = false;
-                        shadeOrMoveToSelection(mediaRefList.ToArray(), TriState.False, xDoc.XomCurrentNode, Word.WdColor.wdColorAutomatic, false, ref retVal1);
+                        xomCurNodeChanged = SetEditableProperty(xDoc, impactedList.ToArray(), true, false, xDoc.XomCurrentNode);
+                        bool mediaCurNodeChanged = false;
+                        shadeOrMoveToSelection(mediaRefList.ToArray(), TriState.False, xDoc.XomCurrentNode, Word.WdColor.wdColorAutomatic, false, ref mediaCurNodeChanged);
 
                         // The result is true if either the editable pass or the media shading pass
                         // changed the current node.
-                        retVal = retVal ? true : retVal1;
+                        xomCurNodeChanged = xomCurNodeChanged ? true : mediaCurNodeChanged;
 
                         // With an expanded export, its children are marked dirty, the mapping is
                         // removed and rebuilt from that node. Without one, the mapping is simply
@@ -1774,7 +1769,7 @@ namespace XA.Core.EI
             bool retValue = false;
             if (xDoc != null)
             {
-                bool retVal = false;
+                bool xomCurNodeChanged = false;
                 ElementDef element = xDoc.DataManager.getElementDef(xomNode);
                 ExportMapper exportMapper = ActiveDocControl.ei.GetExportMapper(xDoc);
 
@@ -1815,11 +1810,11 @@ namespace XA.Core.EI
                         List<XmlNode> impactedList = new List<XmlNode>();
                         List<XmlNode> mediaRefList = new List<XmlNode>();
                         recursiveRemoveExternal(xDoc, xomNode, null, ref impactedList, ref mediaRefList);
-                        retVal = SetEditableProperty(xDoc, impactedList.ToArray(), true, false, xDoc.XomCurrentNode);
-                        bool retVal1 = false;
-                        shadeOrMoveToSelection(mediaRefList.ToArray(), TriState.False, xDoc.XomCurrentNode, Word.WdColor.wdColorAutomatic, false, ref retVal1);
+                        xomCurNodeChanged = SetEditableProperty(xDoc, impactedList.ToArray(), true, false, xDoc.XomCurrentNode);
+                        bool mediaCurNodeChanged = false;
+                        shadeOrMoveToSelection(mediaRefList.ToArray(), TriState.False, xDoc.XomCurrentNode, Word.WdColor.wdColorAutomatic, false, ref mediaCurNodeChanged);
 
-                        retVal = retVal ? true : retVal1;
+                        xomCurNodeChanged = xomCurNodeChanged ? true : mediaCurNodeChanged;
 
                         if (exportedNode != null)
                         {
@@ -1834,7 +1829,7 @@ namespace XA.Core.EI
                     }
                 }
                 // The selection refresh is fired only when the current node's editability changed.
-                if (retVal)
+                if (xomCurNodeChanged)
                 {
                     xDoc.SelectionChanged();
                 }
