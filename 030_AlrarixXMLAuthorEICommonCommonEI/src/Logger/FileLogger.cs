@@ -47,19 +47,19 @@ namespace Alrarix.XMLAuthor.EI.Common.CommonEIUtils.Logger
             }
         }
 
-        public void Log(string format, object obj)
+        public void Log(string format, object arg0)
         {
-             Log(string.Format(format, obj));
+             Log(string.Format(format, arg0));
         }
 
-        public void Log(string format, object obj1, object obj2)
+        public void Log(string format, object arg0, object arg1)
         {
-             Log(string.Format(format, obj1, obj2));
+             Log(string.Format(format, arg0, arg1));
         }
 
-        public void Log(string format, object obj1, object obj2, object obj3)
+        public void Log(string format, object arg0, object arg1, object arg2)
         {
-             Log(string.Format(format, obj1, obj2, obj3));
+             Log(string.Format(format, arg0, arg1, arg2));
         }
 
         public void Log(Exception e)

@@ -8,9 +8,9 @@ namespace Alrarix.XMLAuthor.EI.Common.CommonEIUtils.Logger
     public interface ILogger
     {
         void Log(string message);
-        void Log(string format, object obj);
-        void Log(string format, object obj1, object obj2);
-        void Log(string format, object obj1, object obj2, object obj3);
+        void Log(string format, object arg0);
+        void Log(string format, object arg0, object arg1);
+        void Log(string format, object arg0, object arg1, object arg2);
         void Log(Exception e);
     }
 }
