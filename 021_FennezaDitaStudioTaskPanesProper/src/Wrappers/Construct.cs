@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Altova.Xml;
-using i = Fenneza.DitaStudio.Dita.Map;
+using ditamap = Fenneza.DitaStudio.Dita.Map;
 using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers.Data_Types;
 using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Interfaces;
 
@@ -302,12 +302,12 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
             {
                 // Passing false looks the metadata up without creating it, so reading never adds
                 // empty elements.
-                i.topicmeta_class topicmeta = node.GetElement(this.MetadataXpath, false) as i.topicmeta_class;
+                ditamap.topicmeta_class topicmeta = node.GetElement(this.MetadataXpath, false) as ditamap.topicmeta_class;
                 if (topicmeta == null) return null;
-                i.topicmeta_class.audienceCollection audiences = topicmeta.Myaudiences;
+                ditamap.topicmeta_class.audienceCollection audiences = topicmeta.Myaudiences;
                 if (audiences == null) return null;
                 List<Audience> list = new List<Audience>();
-                foreach (i.audience_class audience in audiences)
+                foreach (ditamap.audience_class audience in audiences)
                     list.Add(new Audience(audience, this.Node));
                 return list.ToArray();
             }
@@ -321,9 +321,9 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
             {
                 // Passing true creates the metadata element if it is missing, so adding an
                 // audience also creates its container.
-                i.topicmeta_class topicmeta = node.GetElement(this.MetadataXpath, true) as i.topicmeta_class;
+                ditamap.topicmeta_class topicmeta = node.GetElement(this.MetadataXpath, true) as ditamap.topicmeta_class;
                 if (topicmeta == null) return null;
-                i.audience_class newaud = topicmeta.Newaudience();
+                ditamap.audience_class newaud = topicmeta.Newaudience();
                 topicmeta.Addaudience(newaud);
                 Audience result = new Audience(newaud, this.Node);
                 // The new wrapper's change events are forwarded to this wrapper, so edits in the
@@ -350,12 +350,12 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         {
             try
             {
-                i.topicmeta_class tm = node.GetElement(this.MetadataXpath, false) as i.topicmeta_class;
+                ditamap.topicmeta_class tm = node.GetElement(this.MetadataXpath, false) as ditamap.topicmeta_class;
                 if (tm == null) return null;
-                i.topicmeta_class.categoryCollection categories = tm.Mycategorys;
+                ditamap.topicmeta_class.categoryCollection categories = tm.Mycategorys;
                 if (categories == null) return null;
                 List<Category> list = new List<Category>();
-                foreach (i.category_class cat in categories)
+                foreach (ditamap.category_class cat in categories)
                     list.Add(new Category(cat, tm));
                 return list.ToArray();
             }
@@ -366,9 +366,9 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         {
             try
             {
-                i.topicmeta_class tm = node.GetElement(this.MetadataXpath, true) as i.topicmeta_class;
+                ditamap.topicmeta_class tm = node.GetElement(this.MetadataXpath, true) as ditamap.topicmeta_class;
                 if (tm == null) return null;
-                i.category_class newcat = tm.Newcategory();
+                ditamap.category_class newcat = tm.Newcategory();
                 tm.Addcategory(newcat);
                 Category result = new Category(newcat, tm);
                 result.WrappedNode.XmlChanged += new XmlChangesEventHandler(XmlChangedSurrogate);
@@ -388,12 +388,12 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         {
             try
             {
-                i.keywords_class kw = node.GetElement(this.KeywordsXpath, false) as i.keywords_class;
+                ditamap.keywords_class kw = node.GetElement(this.KeywordsXpath, false) as ditamap.keywords_class;
                 // An existing keywords element with no keyword children still returns null, not an
                 // empty array.
                 if (kw == null || !kw.Haskeyword()) return null;
                 List<Keyword> list = new List<Keyword>();
-                foreach (i.keyword_class kword in kw.Mykeywords)
+                foreach (ditamap.keyword_class kword in kw.Mykeywords)
                     list.Add(new Keyword(kword, kw));
                 return list.ToArray();
             }
@@ -406,8 +406,8 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
             {
                 // The returned element is used without a null check, so a failed cast would throw
                 // here.
-                i.keywords_class kw = node.GetElement(this.KeywordsXpath, true) as i.keywords_class;
-                i.keyword_class newkeyword = kw.Newkeyword();
+                ditamap.keywords_class kw = node.GetElement(this.KeywordsXpath, true) as ditamap.keywords_class;
+                ditamap.keyword_class newkeyword = kw.Newkeyword();
                 kw.Addkeyword(newkeyword);
                 Keyword result = new Keyword(newkeyword, kw);
                 result.WrappedNode.XmlChanged += new XmlChangesEventHandler(XmlChangedSurrogate);
@@ -421,12 +421,12 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         {
             try
             {
-                i.keywords_class kw = node.GetElement(this.KeywordsXpath, false) as i.keywords_class;
+                ditamap.keywords_class kw = node.GetElement(this.KeywordsXpath, false) as ditamap.keywords_class;
                 // Index terms share the keywords container with keywords, so both lists are stored
                 // under the same element.
                 if (kw == null || !kw.Hasindexterm()) return null;
                 List<IndexTerms> list = new List<IndexTerms>();
-                foreach (i.indexterm_class indexterm in kw.Myindexterms)
+                foreach (ditamap.indexterm_class indexterm in kw.Myindexterms)
                     list.Add(new IndexTerms(indexterm, kw));
                 return list.ToArray();
             }
@@ -437,8 +437,8 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         {
             try
             {
-                i.keywords_class kw = node.GetElement(this.KeywordsXpath, true) as i.keywords_class;
-                i.indexterm_class newindexterm = kw.Newindexterm();
+                ditamap.keywords_class kw = node.GetElement(this.KeywordsXpath, true) as ditamap.keywords_class;
+                ditamap.indexterm_class newindexterm = kw.Newindexterm();
                 kw.Addindexterm(newindexterm);
                 IndexTerms result = new IndexTerms(newindexterm, kw);
                 result.WrappedNode.XmlChanged += new XmlChangesEventHandler(XmlChangedSurrogate);
@@ -454,10 +454,10 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         {
             try
             {
-                i.topicmeta_class meta = node.GetElement(this.MetadataXpath, false) as i.topicmeta_class;
+                ditamap.topicmeta_class meta = node.GetElement(this.MetadataXpath, false) as ditamap.topicmeta_class;
                 if (meta == null || !meta.Hasothermeta()) return null;
                 List<Other> list = new List<Other>();
-                foreach (i.othermeta_class o in meta.Myothermetas)
+                foreach (ditamap.othermeta_class o in meta.Myothermetas)
                     list.Add(new Other(o, meta));
                 return list.ToArray();
             }
@@ -468,8 +468,8 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         {
             try
             {
-                i.topicmeta_class tm = node.GetElement(this.MetadataXpath, true) as i.topicmeta_class;
-                i.othermeta_class newother = tm.Newothermeta();
+                ditamap.topicmeta_class tm = node.GetElement(this.MetadataXpath, true) as ditamap.topicmeta_class;
+                ditamap.othermeta_class newother = tm.Newothermeta();
                 tm.Addothermeta(newother);
                 Other result = new Other(newother, tm);
                 result.WrappedNode.XmlChanged += new XmlChangesEventHandler(XmlChangedSurrogate);
@@ -487,10 +487,10 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
             {
                 // RootXpath and MetadataXpath both resolve to topicmeta here, so reading and
                 // adding authors address the same element.
-                i.topicmeta_class meta = node.GetElement(this.RootXpath, false) as i.topicmeta_class;
+                ditamap.topicmeta_class meta = node.GetElement(this.RootXpath, false) as ditamap.topicmeta_class;
                 if (meta == null || !meta.Hasauthor()) return null;
                 List <Author> list = new List<Author>();
-                foreach(i.author_class a in meta.Myauthors)
+                foreach(ditamap.author_class a in meta.Myauthors)
                     list.Add(new Author(a, meta));
                 return list.ToArray();
             }
@@ -501,8 +501,8 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         {
             try
             {
-                i.topicmeta_class meta = node.GetElement(this.MetadataXpath, true) as i.topicmeta_class;
-                i.author_class newauthor = meta.Newauthor();
+                ditamap.topicmeta_class meta = node.GetElement(this.MetadataXpath, true) as ditamap.topicmeta_class;
+                ditamap.author_class newauthor = meta.Newauthor();
                 meta.Addauthor(newauthor);
                 Author result = new Author(newauthor, meta);
                 result.WrappedNode.XmlChanged += new XmlChangesEventHandler(XmlChangedSurrogate);
@@ -518,10 +518,10 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         {
             try
             {
-                i.topicmeta_class meta = node.GetElement(this.RootXpath, false) as i.topicmeta_class;
+                ditamap.topicmeta_class meta = node.GetElement(this.RootXpath, false) as ditamap.topicmeta_class;
                 if (meta == null || !meta.Hascopyright()) return null;
                 List <Copyright> list = new List<Copyright>();
-                foreach (i.copyright_class c in meta.Mycopyrights)
+                foreach (ditamap.copyright_class c in meta.Mycopyrights)
                     list.Add(new Copyright(c, meta));
                 return list.ToArray();
             }
@@ -532,8 +532,8 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         {
             try
             {
-                i.topicmeta_class meta = node.GetElement(this.MetadataXpath, true) as i.topicmeta_class;
-                i.copyright_class newcopyright = meta.Newcopyright();
+                ditamap.topicmeta_class meta = node.GetElement(this.MetadataXpath, true) as ditamap.topicmeta_class;
+                ditamap.copyright_class newcopyright = meta.Newcopyright();
                 meta.Addcopyright(newcopyright);
                 Copyright result = new Copyright(newcopyright, meta);
                 result.WrappedNode.XmlChanged += new XmlChangesEventHandler(XmlChangedSurrogate);
@@ -551,8 +551,8 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
             {
                 // Creates the metadata element on demand, so adding a resource id also works on a
                 // construct with no metadata yet.
-                i.topicmeta_class meta = node.GetElement(this.RootXpath, true) as i.topicmeta_class;
-                i.resourceid_class newresource = meta.Newresourceid();
+                ditamap.topicmeta_class meta = node.GetElement(this.RootXpath, true) as ditamap.topicmeta_class;
+                ditamap.resourceid_class newresource = meta.Newresourceid();
                 meta.Addresourceid(newresource);
                 Resource result = new Resource(newresource, meta);
                 result.WrappedNode.XmlChanged += new XmlChangesEventHandler(XmlChangedSurrogate);
@@ -566,10 +566,10 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         {
             try
             {
-                i.topicmeta_class meta = node.GetElement(this.RootXpath, false) as i.topicmeta_class;
+                ditamap.topicmeta_class meta = node.GetElement(this.RootXpath, false) as ditamap.topicmeta_class;
                 if (meta == null || !meta.Hasresourceid()) return null;
                 List<Resource> list = new List<Resource>();
-                foreach (i.resourceid_class a in meta.Myresourceids)
+                foreach (ditamap.resourceid_class a in meta.Myresourceids)
                     list.Add(new Resource(a, meta));
                 return list.ToArray();
             }
@@ -584,19 +584,19 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         {
             try
             {
-                i.topicmeta_class meta = node.GetElement(this.MetadataXpath, false) as i.topicmeta_class;
+                ditamap.topicmeta_class meta = node.GetElement(this.MetadataXpath, false) as ditamap.topicmeta_class;
                 if (meta == null || !meta.Hasprodinfo()) return null;
-                i.topicmeta_class.prodinfoCollection prodinfos = meta.Myprodinfos;
+                ditamap.topicmeta_class.prodinfoCollection prodinfos = meta.Myprodinfos;
                 if (prodinfos == null) return null;
                 List<VRM> list = new List<VRM>();
-                foreach (i.prodinfo_class pi in prodinfos)
+                foreach (ditamap.prodinfo_class pi in prodinfos)
                 {
                     // Only the first prodinfo that holds a vrm list is read; the break skips any
                     // later ones, so their versions are never shown.
                     if (pi.vrmlistCount == 0) continue;
                     else
                     {
-                        foreach (i.vrm_class vrm in pi.vrmlist.Myvrms)
+                        foreach (ditamap.vrm_class vrm in pi.vrmlist.Myvrms)
                             list.Add(new VRM(vrm, pi.vrmlist));
                         // Example: with three prodinfo entries where the second and third both
                         // have vrm lists, only the second's entries are returned.
@@ -618,9 +618,9 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
             {
                 // The path is written out here, so new entries are added at the first vrm list the
                 // path resolves to, which may not be the one GetVRM read.
-                i.vrmlist_class list = node.GetElement("topicmeta/prodinfo/vrmlist", true) as i.vrmlist_class;
+                ditamap.vrmlist_class list = node.GetElement("topicmeta/prodinfo/vrmlist", true) as ditamap.vrmlist_class;
                 if (list == null) return null;
-                i.vrm_class newVRM = list.Newvrm();
+                ditamap.vrm_class newVRM = list.Newvrm();
                 list.Addvrm(newVRM);
                 VRM result = new VRM(newVRM, list);
                 result.WrappedNode.XmlChanged += new XmlChangesEventHandler(XmlChangedSurrogate);

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Utility;
-using i=Fenneza.DitaStudio.Dita.Map;
+using ditamap = Fenneza.DitaStudio.Dita.Map;
 using Altova.Xml;
 using Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers.Data_Types;
 
@@ -17,7 +17,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         /// </summary>
         /// <param name="node">The node to wrap.</param>
         /// <param name="parent">The parent of the node.</param>
-        public Copyright(i.copyright_class node, Altova.Xml.Node parent)
+        public Copyright(ditamap.copyright_class node, Altova.Xml.Node parent)
             : base(node,parent,true)
         {
             
