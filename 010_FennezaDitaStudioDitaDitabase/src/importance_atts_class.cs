@@ -1,4 +1,4 @@
-// Ditabase copy of the Map part's importance_atts_class (007 Alrarix.DS.Map.cs): the ditabase schema declares the same type, and the
+// Ditabase copy of the Map part's importance_atts_class (007 featnum_class.cs): the ditabase schema declares the same type, and the
 // Ditabase namespace needs a type of its own (021 overloads on both).
 using System;
 using System.Xml;

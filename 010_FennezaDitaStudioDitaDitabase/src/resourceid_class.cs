@@ -1,4 +1,4 @@
-// Ditabase copy of the Map part's resourceid_class (007 Alrarix.DS.Map.2.cs): the ditabase schema declares the same type, and the
+// Ditabase copy of the Map part's resourceid_class (007 resourceid_class.cs): the ditabase schema declares the same type, and the
 // Ditabase namespace needs a type of its own (021 overloads on both).
 using Altova.Xml;
 using Altova.Types;
