@@ -1,4 +1,4 @@
-// Ditabase copy of the Map part's brand_class (007 DITA_Map_1.1_schema.cs): the ditabase schema declares the same type, and the
+// Ditabase copy of the Map part's brand_class (007 brand_class.cs): the ditabase schema declares the same type, and the
 // Ditabase namespace needs a type of its own (021 overloads on both).
 
 

@@ -1,4 +1,4 @@
-// Ditabase copy of the Map part's copyright_type_att_class (007 Fenneza.DitaStudio.Dita.Map.cs): the ditabase schema declares the same type, and the
+// Ditabase copy of the Map part's copyright_type_att_class (007 copyright_class.cs): the ditabase schema declares the same type, and the
 // Ditabase namespace needs a type of its own (021 overloads on both).
 using System;
 using System.Xml;

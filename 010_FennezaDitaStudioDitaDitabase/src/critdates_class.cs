@@ -1,4 +1,4 @@
-// Ditabase copy of the Map part's critdates_class (007 critdates.cs): the ditabase schema declares the same type, and the
+// Ditabase copy of the Map part's critdates_class (007 critdates_class.cs): the ditabase schema declares the same type, and the
 // Ditabase namespace needs a type of its own (021 overloads on both).
 namespace Fenneza.DitaStudio.Dita.Ditabase
 {

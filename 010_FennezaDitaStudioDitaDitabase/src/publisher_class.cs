@@ -1,4 +1,4 @@
-// Ditabase copy of the Map part's publisher_class (007 Publisher_class.cs): the ditabase schema declares the same type, and the
+// Ditabase copy of the Map part's publisher_class (007 publisher_class.cs): the ditabase schema declares the same type, and the
 // Ditabase namespace needs a type of its own (021 overloads on both).
 #pragma warning disable 1591
 namespace Fenneza.DitaStudio.Dita.Ditabase

@@ -1,4 +1,4 @@
-// Ditabase copy of the Map part's view_att_class (007 view-att.class.cs): the ditabase schema declares the same type, and the
+// Ditabase copy of the Map part's view_att_class (007 view_att_class.cs): the ditabase schema declares the same type, and the
 // Ditabase namespace needs a type of its own (021 overloads on both).
 namespace Fenneza.DitaStudio.Dita.Ditabase {
 	/// <summary>

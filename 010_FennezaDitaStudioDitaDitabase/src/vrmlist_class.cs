@@ -1,4 +1,4 @@
-// Ditabase copy of the Map part's vrmlist_class (007 vrmlist.class.cs): the ditabase schema declares the same type, and the
+// Ditabase copy of the Map part's vrmlist_class (007 vrmlist_class.cs): the ditabase schema declares the same type, and the
 // Ditabase namespace needs a type of its own (021 overloads on both).
 namespace Fenneza.DitaStudio.Dita.Ditabase {
 	using System.Xml;
