@@ -53,7 +53,7 @@ namespace Alrarix.ContentIdentityManager
                 return false;
 
             ContentItem item = obj as ContentItem;
-            if ((System.Object)item == null)
+            if (item == null)
                 return false;
 
             return ID == item.ID;
@@ -61,7 +61,7 @@ namespace Alrarix.ContentIdentityManager
 
         public bool Equals(ContentItem item)
         {
-            if ((object)item == null)
+            if (item == null)
                 return false;
 
             return ID == item.ID;
