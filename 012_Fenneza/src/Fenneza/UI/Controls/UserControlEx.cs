@@ -90,7 +90,7 @@ namespace Fenneza.UI.Controls
 			{
 				if (graphics != null)
 				{
-					((IDisposable)graphics).Dispose();
+					graphics.Dispose();
 				}
 			}
 			User32.EndPaint(message.HWnd, ref paintStruct);

@@ -245,11 +245,11 @@ namespace Fenneza.UI.Controls.ExplorerBar
 			{
 				if (this.collapsed)
 				{
-					return this.hot ? this.HeaderValue(h => h.ShowHot, i => i != null, (Image)ToggleArrows.GROUPEXPANDHOT)
-						: this.HeaderValue(h => h.Show, i => i != null, (Image)ToggleArrows.GROUPEXPAND);
+					return this.hot ? this.HeaderValue(h => h.ShowHot, i => i != null, ToggleArrows.GROUPEXPANDHOT)
+						: this.HeaderValue(h => h.Show, i => i != null, ToggleArrows.GROUPEXPAND);
 				}
-				return this.hot ? this.HeaderValue(h => h.HideHot, i => i != null, (Image)ToggleArrows.GROUPCOLLAPSEHOT)
-					: this.HeaderValue(h => h.Hide, i => i != null, (Image)ToggleArrows.GROUPCOLLAPSE);
+				return this.hot ? this.HeaderValue(h => h.HideHot, i => i != null, ToggleArrows.GROUPCOLLAPSEHOT)
+					: this.HeaderValue(h => h.Hide, i => i != null, ToggleArrows.GROUPCOLLAPSE);
 			}
 		}
 
