@@ -22,9 +22,9 @@ namespace Alrarix.CMSAdapters.Core.XA.UI.TaskPane
             mDataGrid = new HierarchicalDataGridView { ViewModel = mModel, ContextMenu = new ContextMenu() };
             mDataGrid.ContextMenuOpening += (sender, e) =>
             {
-                e.Handled = !TaskPaneManager.GetInstance().ValidateContextMenu(mDataGrid.ContextMenu, ((Selector)mDataGrid).SelectedItem as ReferenceViewItem, this);
+                e.Handled = !TaskPaneManager.GetInstance().ValidateContextMenu(mDataGrid.ContextMenu, mDataGrid.SelectedItem as ReferenceViewItem, this);
             };
-            TaskPaneManager.GetInstance().PopulateContextMenu(mDataGrid.ContextMenu, () => ((Selector)mDataGrid).SelectedItem as ReferenceViewItem, this);
+            TaskPaneManager.GetInstance().PopulateContextMenu(mDataGrid.ContextMenu, () => mDataGrid.SelectedItem as ReferenceViewItem, this);
             Content = mDataGrid;
         }
 

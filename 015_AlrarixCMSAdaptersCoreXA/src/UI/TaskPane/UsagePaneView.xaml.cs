@@ -27,7 +27,7 @@ namespace Alrarix.CMSAdapters.Core.XA.UI.TaskPane
       // opens.
       TaskPaneManager.GetInstance().PopulateContextMenu(Resources["ContextMenu"] as ContextMenu, new System.Func<ReferenceViewItem>(() =>
       {
-        return ((Selector)mDataGrid).SelectedItem as ReferenceViewItem;
+        return mDataGrid.SelectedItem as ReferenceViewItem;
       }), this);
     }
     
@@ -61,7 +61,7 @@ namespace Alrarix.CMSAdapters.Core.XA.UI.TaskPane
     private void mDataGrid_ContextMenuOpening(object sender, ContextMenuEventArgs e)
     {
       // Cancels the menu when ValidateContextMenu finds no visible command.
-      e.Handled = !TaskPaneManager.GetInstance().ValidateContextMenu(Resources["ContextMenu"] as ContextMenu, ((Selector)mDataGrid).SelectedItem as ReferenceViewItem, this);
+      e.Handled = !TaskPaneManager.GetInstance().ValidateContextMenu(Resources["ContextMenu"] as ContextMenu, mDataGrid.SelectedItem as ReferenceViewItem, this);
     }
   }
 }
