@@ -21,7 +21,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         /// <param name="node">Node which reference the "resource" element.</param>
         /// <param name="parent">Parent node of the wrapper.</param>
         public Resource(ditamap.resourceid_class node, Node parent)
-            : base((Node)node, parent, true)
+            : base(node, parent, true)
         {
         }
 
@@ -31,7 +31,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         /// <param name="node">Node which reference the "resource" element.</param>
         /// <param name="parent">Parent node of the wrapper.</param>
         public Resource(ditaBase.resourceid_class node, Node parent)
-            : base((Node)node, parent, false)
+            : base(node, parent, false)
         {
         }
 

@@ -120,7 +120,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
                 }
 
                 // A new wrapper is built from the referenced document on every read.
-                Wrapper doc = (Wrapper)WrapperFactory.Create(referenceDocument);
+                Wrapper doc = WrapperFactory.Create(referenceDocument);
                 string title = doc.NavigationTitle;
 
                 // The referenced document's navigation title takes priority; the plain title is

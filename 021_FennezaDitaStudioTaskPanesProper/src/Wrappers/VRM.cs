@@ -24,7 +24,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         /// <param name="node">Node which reference the "vrm" element.</param>
         /// <param name="parent">Parent node of the wrapper.</param>
         public VRM(ditamap.vrm_class node, Node parent)
-            : base((Node)node, parent, true)
+            : base(node, parent, true)
         {
         }
 
@@ -34,7 +34,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
         /// <param name="node">Node which reference the "vrm" element.</param>
         /// <param name="parent">Parent node of the wrapper.</param>
         public VRM(ditaBase.vrm_class node, Node parent)
-            : base((Node)node, parent, false)
+            : base(node, parent, false)
         {
         }
 
