@@ -183,7 +183,7 @@ namespace XA.EI.CrossReferences
                         {
                             // Every copied reference must carry the ID attribute, or Value throws.
                             // This check runs even when ElementID is empty.
-                            if ((string)customNode.Attributes[XA.EI.CrossReferences.XmlDataProvider.LoadedEIConfiguration.IDAttributeNameForXmlNode].Value == ElementID)
+                            if (customNode.Attributes[XA.EI.CrossReferences.XmlDataProvider.LoadedEIConfiguration.IDAttributeNameForXmlNode].Value == ElementID)
                             {
                                 // Duplicate keys are possible here; CleanupMasterLists tolerates
                                 // them through its ContainsKey check.
