@@ -34,7 +34,7 @@ namespace Fenneza.Xpress.CMS
             if (request != null && request.ConnectedToStudio && mi != null)
             {
                 object[] param = new object[1];
-                param[0] = (object)documentContents;
+                param[0] = documentContents;
                 result = (bool)mi.Invoke(request, param);
                 if(result)
                 {
