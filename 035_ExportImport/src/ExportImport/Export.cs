@@ -236,9 +236,9 @@ namespace ExportImport
                 {
                     // Mark positions come from the document before any link was inserted. The
                     // running offset carries the growth caused by earlier insertions.
-                    object ostart = (object)(hyperlinkMark.Start + offset);
-                    object oend = (object)(hyperlinkMark.End + offset);
-                    object addressObject = (object)hyperlinkMark.Address;
+                    object ostart = hyperlinkMark.Start + offset;
+                    object oend = hyperlinkMark.End + offset;
+                    object addressObject = hyperlinkMark.Address;
                     object hyperlinkAnchorObject = System.Reflection.Missing.Value;
                     Word.Range eRange = wordDocument.Range(ref ostart, ref oend) as Word.Range;
 
