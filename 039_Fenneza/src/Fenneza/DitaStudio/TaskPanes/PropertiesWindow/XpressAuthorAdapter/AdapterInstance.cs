@@ -135,7 +135,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.XpressAuthorAdapter
                 userControlList = new List<IUserControl>();
 
                 foreach (UserControlElement userControl in userControlConfigSection.UserElements)
-                    userControlList.Add(userControl as IUserControl);
+                    userControlList.Add(userControl);
             }
 
             if (config.AppSettings.Settings[funcName] != null)
