@@ -50,7 +50,7 @@ namespace Fenneza.Xpress.Extensible
 				// save as file to path so we can read it in to the html parser
 				string sTempFilename = GetTempFilename("html");
 
-				object oFile = (object)sTempFilename;
+				object oFile = sTempFilename;
 
 				object oFileFormat = Word.WdSaveFormat.wdFormatHTML;
 
