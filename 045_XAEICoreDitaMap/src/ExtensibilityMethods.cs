@@ -834,7 +834,7 @@ namespace XA.EI.Core.DitaMap
                         var newValue = e.NewValue.Trim();
 
                         string href = string.Empty;
-                        var curNode = newAttValue.OwnerElement as XmlElement;
+                        var curNode = newAttValue.OwnerElement;
                         if (curNode.Attributes[DitaMapSettings.Instance.HRef] != null)
                         {
                             href = curNode.Attributes[DitaMapSettings.Instance.HRef].Value;
