@@ -550,7 +550,7 @@ namespace AddIn.Tests
             OnCopy(copy =>
             {
                 f.Host.AddIn.OnAction(f.Control("FindAndReplaceReplace"));
-                var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
+                var form = System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
                 try
                 {
                     var findWhat = All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "findWhatComboBox");
@@ -933,7 +933,7 @@ namespace AddIn.Tests
                 var reported = AddInFixture.Reported(() =>
                 {
                     f.Host.AddIn.OnAction(f.Control("FindAndReplaceReplace"));
-                    var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
+                    var form = System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
                     try
                     {
                         All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "findWhatComboBox").Text = "seed";
@@ -1026,7 +1026,7 @@ namespace AddIn.Tests
                 Word.Document doc = f.App.ActiveDocument;
                 InlineCommandTests.Select(doc, "last paragraph");
                 f.Host.AddIn.OnAction(f.Control("FindAndReplaceReplace"));
-                var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
+                var form = System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
                 try
                 {
                     All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "findWhatComboBox").Text = "last";
@@ -1152,7 +1152,7 @@ namespace AddIn.Tests
             OnCopy(copy =>
             {
                 f.Host.AddIn.OnAction(f.Control("FindAndReplaceReplace"));
-                var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
+                var form = System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
                 try
                 {
                     All<System.Windows.Forms.ComboBox>(form).Find(c => c.Name == "findWhatComboBox").Text = "last";

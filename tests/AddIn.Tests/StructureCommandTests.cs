@@ -146,7 +146,7 @@ namespace AddIn.Tests
                 Assert.Equal(2, doc.Sections.Count);
                 Assert.StartsWith(" Middle text.", doc.Sections.Item(2).Range.Text);
                 Assert.Equal(new[] { 1, 2 }, doc.Sections.Cast<Word.Section>().Select(s => s.PageSetup.TextColumns.Count));
-                p = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.GetAttribute("id") == "h42b");
+                p = SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.GetAttribute("id") == "h42b");
             });
             Assert.Empty(reported);
             Assert.Equal("true", p.GetAttribute("sectionbreak"));
@@ -160,7 +160,7 @@ namespace AddIn.Tests
         {
             Word.Document doc = Open("Two", "<ul id=\"l1\"><li id=\"a\">One</li><li id=\"b\">Two</li><li id=\"c\">Three</li></ul>");
             f.Host.AddIn.OnAction(f.Control("IncreaseIndent"));
-            XmlElement list = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "ul");
+            XmlElement list = SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "ul");
             Assert.Equal("<li id=\"a\">One<ul id=\"#new\"><li id=\"b\">Two</li></ul></li><li id=\"c\">Three</li>",
                 System.Text.RegularExpressions.Regex.Replace(list.InnerXml.Replace(" xmlns=\"urn:xpressauthor:sample\"", ""), "id=\"[0-9a-f-]{36}\"", "id=\"#new\""));
         }
@@ -171,7 +171,7 @@ namespace AddIn.Tests
             // The list written one element a line, as people write XML.
             Word.Document doc = Open("Three", "\n  <ul id=\"l1\">\n    <li id=\"a\">One</li>\n    <li id=\"b\">Two</li>\n    <li id=\"c\">Three</li>\n  </ul>\n  ");
             f.Host.AddIn.OnAction(f.Control("IncreaseIndent"));
-            XmlElement list = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "ul");
+            XmlElement list = SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "ul");
             Assert.Equal("<li id=\"a\">One</li><li id=\"b\">Two<ul id=\"#new\"><li id=\"c\">Three</li></ul></li>",
                 System.Text.RegularExpressions.Regex.Replace(list.InnerXml.Replace(" xmlns=\"urn:xpressauthor:sample\"", ""), "id=\"[0-9a-f-]{36}\"", "id=\"#new\""));
         }
@@ -182,7 +182,7 @@ namespace AddIn.Tests
             Word.Document doc = Open("Two", "<ul id=\"l1\"><li id=\"a\">One</li><li id=\"b\">Two</li></ul>");
             f.Host.AddIn.OnAction(f.Control("IncreaseIndent"));
             f.Host.AddIn.OnAction(f.Control("DecreaseIndent"));
-            XmlElement list = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "ul");
+            XmlElement list = SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "ul");
             Assert.Equal("<li id=\"a\">One</li><li id=\"b\">Two</li>", list.InnerXml.Replace(" xmlns=\"urn:xpressauthor:sample\"", ""));
         }
 
@@ -224,7 +224,7 @@ namespace AddIn.Tests
         {
             Word.Document doc = Open("The last");
             f.Host.AddIn.OnAction(f.Control("HideTables"));
-            XmlElement table = (XmlElement)SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "table");
+            XmlElement table = SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "table");
             Assert.Equal("false", table.GetAttribute("visible", "urn:xpressauthor:xpressdocument"));
         }
     
@@ -717,7 +717,7 @@ namespace AddIn.Tests
             Word.Document doc = Open("The last");
             int caret = f.App.Selection.Start;
             f.Host.AddIn.OnAction(f.Control("FindAndReplaceFind"));
-            var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
+            var form = System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
             List<Exception> reported;
             try
             {
@@ -852,7 +852,7 @@ namespace AddIn.Tests
         {
             Word.Document doc = Open("Sample document", "<p id=\"tides\">Tide in, tide out, tide again.</p>");
             f.Host.AddIn.OnAction(f.Control("FindAndReplaceFind"));
-            var form = (System.Windows.Forms.Form)System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
+            var form = System.Windows.Forms.Application.OpenForms["FindAndReplaceForm"];
             var boxes = new List<string>();
             var found = new List<string>();
             var starts = new List<int>();
