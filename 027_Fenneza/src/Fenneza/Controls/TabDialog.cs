@@ -499,8 +499,8 @@ namespace Fenneza.Controls
      
             // Setting MinimumSize first keeps the user from shrinking the dialog below the fitted
             // size.
-            this.MinimumSize = new System.Drawing.Size((int)tabwidth, (int)tabheight);
-            this.Size = new System.Drawing.Size((int)tabwidth, (int)tabheight);
+            this.MinimumSize = new System.Drawing.Size(tabwidth, tabheight);
+            this.Size = new System.Drawing.Size(tabwidth, tabheight);
 
 
         }

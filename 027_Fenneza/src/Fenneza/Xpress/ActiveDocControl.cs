@@ -2596,7 +2596,7 @@ namespace Fenneza.Xpress
                                 // That is why only totalLength - 4 more bytes are skipped. A value
                                 // below 4 makes the count negative, and the catch turns that into
                                 // a null result.
-                                totalLength = (uint)(bytes[0] | (((uint)(bytes[1])) << 8) | (((uint)(bytes[2])) << 16) | (((uint)(bytes[3])) << 24));
+                                totalLength = bytes[0] | (((uint)(bytes[1])) << 8) | (((uint)(bytes[2])) << 16) | (((uint)(bytes[3])) << 24);
                                 reader.ReadBytes((int)totalLength - 4);
                             }
 

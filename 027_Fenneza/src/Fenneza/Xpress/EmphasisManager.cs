@@ -549,7 +549,7 @@ namespace Fenneza.Xpress
                     emphasisTable.Add(keyCode, new EmphArrayList(GetXpressDocument()));
                 }
 
-                EmphArrayList tempArray = emphasisTable[keyCode] as EmphArrayList;
+                EmphArrayList tempArray = emphasisTable[keyCode];
 
                 if (tempArray != null)
                 {
@@ -656,7 +656,7 @@ namespace Fenneza.Xpress
                     emphasisTable.Add(iKeyCode, new EmphArrayList(xDoc));
                 }
 
-                EmphArrayList array = (EmphArrayList)emphasisTable[iKeyCode];
+                EmphArrayList array = emphasisTable[iKeyCode];
                 EmphInfo parentEmph;
                 EmphInfo.OverlapType overlap = EmphInfo.CheckOverlap(range, array, out parentEmph);
                 bool doEmphasis = false;
@@ -899,7 +899,7 @@ namespace Fenneza.Xpress
                 {
                     List<EmphInfo> emphasisToRemove = new List<EmphInfo>();
 
-                    foreach (EmphInfo emphInfo in emphasisTable[elementKeyCode] as EmphArrayList)
+                    foreach (EmphInfo emphInfo in emphasisTable[elementKeyCode])
                     {
                         if (count == 1 || count == rangesBeingMoved.Count)
                         {
@@ -1471,7 +1471,7 @@ namespace Fenneza.Xpress
                 emphasisTable.Add(elementKeyCode, new EmphArrayList(xDoc));
             }
 
-            EmphArrayList array = (EmphArrayList)emphasisTable[elementKeyCode];
+            EmphArrayList array = emphasisTable[elementKeyCode];
 
             EmphInfo parentEinfo;
             // If the parent node already belongs to an emphasis, that emphasis is the parent and
@@ -1583,7 +1583,7 @@ namespace Fenneza.Xpress
                     emphasisTable.Add(elementKeyCode, new EmphArrayList(xDoc));
                 }
 
-                EmphArrayList array = (EmphArrayList)emphasisTable[elementKeyCode];
+                EmphArrayList array = emphasisTable[elementKeyCode];
                 EmphInfo parentEInfo;
                 EmphInfo.OverlapType overlap = EmphInfo.CheckOverlap(emphBK.Range, array, out parentEInfo);
 
@@ -1763,7 +1763,7 @@ namespace Fenneza.Xpress
                         {
                             // All nodes are detached first and then appended in their original
                             // order. This keeps their relative order under the new parent.
-                            nodesMoved.Add((XmlNode)node.ParentNode.RemoveChild(node));
+                            nodesMoved.Add(node.ParentNode.RemoveChild(node));
                         }
                     }
 
@@ -2022,7 +2022,7 @@ namespace Fenneza.Xpress
                         // newRange.Start already has an emphasis list.
                         lock (emphasisTable)
                         {
-                            EmphArrayList emphList = emphasisTable[elementKeyCode] as EmphArrayList;
+                            EmphArrayList emphList = emphasisTable[elementKeyCode];
                             foreach (EmphInfo elem in emphList)
                             {
                                 if (null != elem.Emph_BK)
@@ -2070,7 +2070,7 @@ namespace Fenneza.Xpress
             {
                 if (emphasisTable.ContainsKey(iKeyCode))
                 {
-                    EmphArrayList table = (EmphArrayList)emphasisTable[iKeyCode];
+                    EmphArrayList table = emphasisTable[iKeyCode];
                     if (table == null) return;
                     EmphInfo eInfo = null;
 
@@ -2099,7 +2099,7 @@ namespace Fenneza.Xpress
                 {
                     return;
                 }
-                EmphArrayList table = (EmphArrayList)emphasisTable[iKeyCode];
+                EmphArrayList table = emphasisTable[iKeyCode];
                 if (table == null)
                     return;
                 ArrayList itemsToBeRemoved = new ArrayList();
@@ -2130,7 +2130,7 @@ namespace Fenneza.Xpress
         {
             if (emphasisTable.ContainsKey(keyCode))
             {
-                EmphArrayList table = (EmphArrayList)emphasisTable[keyCode];
+                EmphArrayList table = emphasisTable[keyCode];
                 // Entries are removed from the end one at a time without touching bookmarks, and
                 // the element key is then dropped.
                 while (table.Count > 0)
@@ -2162,7 +2162,7 @@ namespace Fenneza.Xpress
 
             if (emphasisTable.ContainsKey(key))
             {
-                EmphArrayList list = (EmphArrayList)emphasisTable[key];
+                EmphArrayList list = emphasisTable[key];
 
                 //delete the unverified emphasis
                 foreach (EmphInfo info in a)
@@ -2180,7 +2180,7 @@ namespace Fenneza.Xpress
             EmphInfo eInfo = null;
             if (emphasisTable.ContainsKey(keyCode))
             {
-                EmphArrayList emphList = (EmphArrayList)emphasisTable[keyCode];
+                EmphArrayList emphList = emphasisTable[keyCode];
 
                 foreach (EmphInfo emphItem in emphList)
                 {
@@ -2215,7 +2215,7 @@ namespace Fenneza.Xpress
             // means no element was found, and nothing is removed.
             if (elementKeyCode > 0 && emphasisTable.ContainsKey(elementKeyCode))
             {
-                EmphArrayList emphArray = (EmphArrayList)emphasisTable[elementKeyCode];
+                EmphArrayList emphArray = emphasisTable[elementKeyCode];
                 // The element's cached export (fast save) is dropped, as its XML is about to change.
                 ActiveDocControl.ei.Remove(xDoc, xDoc.DataManager.getElementNode(elementKeyCode), null, true, false);
 
@@ -2376,7 +2376,7 @@ namespace Fenneza.Xpress
             // if not return null;
             if (emphasisTable.ContainsKey(iKeyCode))
             {
-                EmphArrayList eArray = (EmphArrayList)emphasisTable[iKeyCode];
+                EmphArrayList eArray = emphasisTable[iKeyCode];
 
                 try
                 {
@@ -2441,7 +2441,7 @@ namespace Fenneza.Xpress
             // if not return null;
             if (emphasisTable.ContainsKey(iKeyCode))
             {
-                EmphArrayList eArray = (EmphArrayList)emphasisTable[iKeyCode];
+                EmphArrayList eArray = emphasisTable[iKeyCode];
 
                 foreach (EmphInfo eInfo in eArray)
                 {
@@ -2531,7 +2531,7 @@ namespace Fenneza.Xpress
             if (emphasisTable.ContainsKey(iKeyCode))
             {
                 XpressDocument xDoc = GetXpressDocument();
-                EmphArrayList eArray = (EmphArrayList)emphasisTable[iKeyCode];
+                EmphArrayList eArray = emphasisTable[iKeyCode];
 
                 getNestedEmphInfo(xDoc, range, eArray, eInfoList,forHyperlinks);
             }
@@ -2591,7 +2591,7 @@ namespace Fenneza.Xpress
 
             if (emphasisTable.ContainsKey(keyCode))
             {
-                EmphArrayList emphArray = (EmphArrayList)emphasisTable[keyCode];
+                EmphArrayList emphArray = emphasisTable[keyCode];
 
                 foreach (EmphInfo thisEInfo in emphArray)
                 {
@@ -2712,7 +2712,7 @@ namespace Fenneza.Xpress
 
             if (emphasisTable.ContainsKey(iKeyCode))
             {
-                EmphArrayList tmpArray = (EmphArrayList)emphasisTable[iKeyCode];
+                EmphArrayList tmpArray = emphasisTable[iKeyCode];
                 // Hidden emphases are added to the element's list and sorted into place, so they
                 // take part in fragment building like visible ones.
                 visualEmphMap = xDoc.DataManager.HiddenElements.GetAllHiddenEmphasis(oRange, iKeyCode);
@@ -3302,7 +3302,7 @@ namespace Fenneza.Xpress
 
             if (emphasisTable.ContainsKey(keyCode))
             {
-                EmphArrayList emphList = (EmphArrayList)emphasisTable[keyCode];
+                EmphArrayList emphList = emphasisTable[keyCode];
 
                 if (emphList == null)
                 {
@@ -3372,7 +3372,7 @@ namespace Fenneza.Xpress
 
             if (emphasisTable.ContainsKey(key))
             {
-                EmphArrayList list = (EmphArrayList)emphasisTable[key];
+                EmphArrayList list = emphasisTable[key];
 
                 //delete the unverified emphasis
                 foreach (EmphInfo info in a)
@@ -3429,7 +3429,7 @@ namespace Fenneza.Xpress
         {
             if (null != emphasisTable &&
                 emphasisTable.ContainsKey(keyCode) &&
-                (emphasisTable[keyCode] as EmphArrayList).Count > 0)
+                emphasisTable[keyCode].Count > 0)
             {
                 if (emphasisTable.ContainsKey(keyCode))
                 {
@@ -3447,7 +3447,7 @@ namespace Fenneza.Xpress
         {
             if (null != emphasisTable &&
                 emphasisTable.ContainsKey(keyCode) &&
-                (emphasisTable[keyCode] as EmphArrayList).Count > 0)
+                emphasisTable[keyCode].Count > 0)
             {
                 DM dm = GetXpressDocument().DataManager;
 
@@ -3639,7 +3639,7 @@ namespace Fenneza.Xpress
 
             if (emphasisTable.ContainsKey(keyCode))
             {
-                EmphArrayList list = (EmphArrayList)emphasisTable[keyCode];
+                EmphArrayList list = emphasisTable[keyCode];
 
                 foreach (EmphInfo eInfo in list)
                 {
@@ -3706,7 +3706,7 @@ namespace Fenneza.Xpress
             {
                 if (emphasisTable.ContainsKey(keyCode))
                 {
-                    EmphArrayList emphList = (EmphArrayList)emphasisTable[keyCode];
+                    EmphArrayList emphList = emphasisTable[keyCode];
 
                     foreach (EmphInfo emphInfo in emphList)
                     {
@@ -3733,7 +3733,7 @@ namespace Fenneza.Xpress
             {
                 if (emphasisTable.ContainsKey(keyCode))
                 {
-                    EmphArrayList emphList = (EmphArrayList)emphasisTable[keyCode];
+                    EmphArrayList emphList = emphasisTable[keyCode];
 
                     foreach (EmphInfo emphInfo in emphList)
                     {
@@ -3759,7 +3759,7 @@ namespace Fenneza.Xpress
 
             if (emphasisTable.ContainsKey(keyCode))
             {
-                EmphArrayList emphArray = (EmphArrayList)emphasisTable[keyCode];
+                EmphArrayList emphArray = emphasisTable[keyCode];
 
                 foreach (EmphInfo eInfo in emphArray)
                 {
@@ -3848,7 +3848,7 @@ namespace Fenneza.Xpress
                 }
                 else
                 {
-                    emphList = (EmphArrayList)emphasisTable[parentKeyCode];
+                    emphList = emphasisTable[parentKeyCode];
                 }
 
                 foreach (EmphInfo eInfo in eInfos)
@@ -3871,7 +3871,7 @@ namespace Fenneza.Xpress
         {
             if (emphasisTable.ContainsKey(keyCode))
             {
-                EmphArrayList emphList = (EmphArrayList)emphasisTable[keyCode];
+                EmphArrayList emphList = emphasisTable[keyCode];
                 emphList.Sort();
             }
         }
@@ -3965,7 +3965,7 @@ namespace Fenneza.Xpress
         {
             if (emphasisTable.ContainsKey(keyCode))
             {
-                EmphArrayList emphList = (EmphArrayList)emphasisTable[keyCode];
+                EmphArrayList emphList = emphasisTable[keyCode];
 
                 foreach (EmphInfo eInfo in emphList)
                 {
@@ -3995,7 +3995,7 @@ namespace Fenneza.Xpress
 
             if (emphasisTable.ContainsKey(keyCode))
             {
-                arrayList.AddRange((EmphArrayList)emphasisTable[keyCode]);
+                arrayList.AddRange(emphasisTable[keyCode]);
             }
 
             return arrayList;
@@ -4085,7 +4085,7 @@ namespace Fenneza.Xpress
         {
             if (emphasisTable.ContainsKey(keyCode))
             {
-                EmphArrayList emphList = emphasisTable[keyCode] as EmphArrayList;
+                EmphArrayList emphList = emphasisTable[keyCode];
 
                 foreach (EmphInfo eInfo in emphList)
                 {
@@ -4215,7 +4215,7 @@ namespace Fenneza.Xpress
                 return eInfos;
             }
 
-            EmphArrayList emphArray = (EmphArrayList)emphasisTable[keyCode];
+            EmphArrayList emphArray = emphasisTable[keyCode];
 
             foreach (EmphInfo eInfo in emphArray)
             {

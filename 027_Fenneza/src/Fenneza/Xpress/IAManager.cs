@@ -1907,7 +1907,7 @@ namespace Fenneza.Xpress
                 CellRange xpCell = new CellRange(winWordCellAtStartOfSelection, tableData.Cell(winWordCellAtStartOfSelection));
 
                 //have to pass the expanded range out so the caller knows the range has been altered
-                wdRange = ((CellRange)xpCell).AdjustedRange;
+                wdRange = xpCell.AdjustedRange;
             }
             catch (Exception ex)
             {

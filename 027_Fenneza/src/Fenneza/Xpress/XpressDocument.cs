@@ -3828,7 +3828,7 @@ namespace Fenneza.Xpress
                     }
 
                     ICell cell = this.TableMgr.Tables[bInfo.KeyCode].Data.Cell(oSelection.Cells.Item(1));
-                    return !WordUtils.IsEditableElement((XmlNode)cell.Node);
+                    return !WordUtils.IsEditableElement(cell.Node);
                 }
             }
             catch (COMException)
@@ -3885,7 +3885,7 @@ namespace Fenneza.Xpress
             DeleteContentManager delContMgr = this.DeleteManager;
             while (checkStack.Count > 0)
             {
-                object[] data = (object[])checkStack.Pop();
+                object[] data = checkStack.Pop();
                 oElementDef = (ElementDef)data[0];
                 startingNode = (XmlNode)data[1];
                 List<int> keys = delContMgr.GetVisibleDescendents(startingNode, -2);

@@ -433,7 +433,7 @@ namespace Fenneza.Xpress
             }
             set
             {
-                this.AddHeaderAttribute(this.documentTypePropertyName, (string)value);
+                this.AddHeaderAttribute(this.documentTypePropertyName, value);
             }
         }
 
@@ -448,7 +448,7 @@ namespace Fenneza.Xpress
             }
             set
             {
-                this.AddHeaderAttribute(this.usernamePropertyName, (string)value);
+                this.AddHeaderAttribute(this.usernamePropertyName, value);
             }
         }
 
@@ -463,7 +463,7 @@ namespace Fenneza.Xpress
             }
             set
             {
-                this.AddHeaderAttribute(this.docNumberPropertyName, (string)value);
+                this.AddHeaderAttribute(this.docNumberPropertyName, value);
             }
         }
 
@@ -478,7 +478,7 @@ namespace Fenneza.Xpress
             }
             set
             {
-                this.AddHeaderAttribute(this.revisionPropertyName, (string)value);
+                this.AddHeaderAttribute(this.revisionPropertyName, value);
             }
         }
 
@@ -493,7 +493,7 @@ namespace Fenneza.Xpress
             }
             set
             {
-                this.AddHeaderAttribute(this.accessModePropertyName, (string)value);
+                this.AddHeaderAttribute(this.accessModePropertyName, value);
             }
         }
 
@@ -508,7 +508,7 @@ namespace Fenneza.Xpress
             }
             set
             {
-                this.AddHeaderAttribute(this.productLinePropertyName, (string)value);
+                this.AddHeaderAttribute(this.productLinePropertyName, value);
             }
         }
 
@@ -523,7 +523,7 @@ namespace Fenneza.Xpress
             }
             set
             {
-                this.AddHeaderAttribute(this.applicationParamPropertyName, (string)value);
+                this.AddHeaderAttribute(this.applicationParamPropertyName, value);
             }
         }
 

@@ -239,7 +239,7 @@ namespace Fenneza.Xpress.ClipboardOps
                 // silently ignore a null value
                 if (value == null)
                     return;
-                Attribute[] arr = (Attribute[])value;
+                Attribute[] arr = value;
                 mediaAttributes.Clear();
                 foreach (Attribute attr in arr)
                 {

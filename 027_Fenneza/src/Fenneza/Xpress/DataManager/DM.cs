@@ -523,7 +523,7 @@ namespace Fenneza.Xpress.DataManager
             ICell cell = ctrlTable[rowIndex, columnIndex];
             if (cell != null)
             {
-                XmlNode cellNode = cell.Node as XmlNode;
+                XmlNode cellNode = cell.Node;
                 if (cellNode != null)
                 {
 
@@ -654,7 +654,7 @@ namespace Fenneza.Xpress.DataManager
                     if (attrItem.AttrNode == null || attrItem.AttrNode.OwnerDocument != doc || (attrItem.AttrNode as XmlAttribute).OwnerElement != newNode)
                     {
                         XmlAttribute newAttr = WordUtils.createCustomerSchemaAttribute(attr.NamespacePrefix, attr.AttrName, doc, attr.Namespace);
-                        xmlAttr = (XmlAttribute)newNode.SetAttributeNode(newAttr);
+                        xmlAttr = newNode.SetAttributeNode(newAttr);
                         if (attrItem.AttrNode != null)
                         {
                             xmlAttr.Value = attrItem.AttrNode.Value;
@@ -726,7 +726,7 @@ namespace Fenneza.Xpress.DataManager
 
                 try
                 {
-                    exportedNode = (XmlNode)newNode.Clone();
+                    exportedNode = newNode.Clone();
                     exportedNodeTree = exportedNode;
                 }
                 catch (Exception e)
@@ -800,7 +800,7 @@ namespace Fenneza.Xpress.DataManager
 
             try
             {
-                exportedNode = (XmlNode)newNodeCreated.Clone();
+                exportedNode = newNodeCreated.Clone();
                 exportedNodeTree = exportedNode;
             }
             catch (Exception e)
@@ -2653,7 +2653,7 @@ namespace Fenneza.Xpress.DataManager
                 newNodeCreated = newElementNode;
                 try
                 {
-                    exportedNode = (XmlNode)newElementNode.Clone();
+                    exportedNode = newElementNode.Clone();
                 }
                 catch (Exception e)
                 {
@@ -2735,7 +2735,7 @@ namespace Fenneza.Xpress.DataManager
                     newNodeCreated = newElementNode;
                     try
                     {
-                        exportedNode = (XmlNode)newElementNode.Clone();
+                        exportedNode = newElementNode.Clone();
                     }
                     catch (Exception e)
                     {
@@ -2951,7 +2951,7 @@ namespace Fenneza.Xpress.DataManager
             newNodeCreated = xomNode;
             try
             {
-                exportedNode = (XmlNode)xomNode.Clone();
+                exportedNode = xomNode.Clone();
                 exportedNodeTree = exportedNode;
             }
             catch (Exception e)
@@ -3371,7 +3371,7 @@ namespace Fenneza.Xpress.DataManager
                     {
                         if (newNodeElementDef.Emphasis.Contains(child.LocalName))
                         {
-                            XmlNode newChild = (XmlNode)child.Clone();
+                            XmlNode newChild = child.Clone();
                             newNode.AppendChild(newChild);
                         }
                         else
@@ -3832,7 +3832,7 @@ namespace Fenneza.Xpress.DataManager
                                         float pw = 0f;
                                         while (i1 < columnWidths.Count()) {
                                             float currColumnWidth = columnWidths[i1];
-                                            int startIndex = (int)Array.LastIndexOf(columnWidths, currColumnWidth);
+                                            int startIndex = Array.LastIndexOf(columnWidths, currColumnWidth);
                                             int occurrenceCount = startIndex - i1 + 1;
                                             if (occurrenceCount > maxOccurrences)
                                             {
@@ -4526,7 +4526,7 @@ namespace Fenneza.Xpress.DataManager
                 Word.Range range = selection.Range;
                 XmlElement containerElem = (XmlElement)containerNode;
                 ElementDef containerElemDef = getElementDef(containerNode);
-                ElementDef containerParentElemDef = getElementDef((XmlNode)containerNode.ParentNode);
+                ElementDef containerParentElemDef = getElementDef(containerNode.ParentNode);
 
                 bool deleteWhileInserting = false;
                 BookmarkInfo startMedia_preBMI = null;

@@ -1541,7 +1541,7 @@ namespace Fenneza.Xpress.DataManager
                 else
                     keyCodeAboveAndBelow = deleteNodesAndBookmarks(refElement, ref trackRevisions);
 
-                WordUtils.RemoveHrefAttribute((XmlElement)paraElement, getElementDef(paraElement));
+                WordUtils.RemoveHrefAttribute(paraElement, getElementDef(paraElement));
 
                 var paraDef = getElementDef(paraElement);
                 // remove dimension attributes when deleting media references

@@ -243,15 +243,15 @@ namespace Fenneza.Xpress.DataManager
                 switch (type)
                 {
                     case EmphasisNameTypes.Friendly:
-                        eDef = (EmphasisDef)xDoc.DataManager.SLMInstance.GetEmphasisDefByFriendly(key);
+                        eDef = xDoc.DataManager.SLMInstance.GetEmphasisDefByFriendly(key);
                         break;
                     case EmphasisNameTypes.Name:
-                        eDef = (EmphasisDef)xDoc.DataManager.SLMInstance.GetEmphasisDef(key);
+                        eDef = xDoc.DataManager.SLMInstance.GetEmphasisDef(key);
                         break;
                     case EmphasisNameTypes.XmlName:
                         // The XmlName case passes the node itself to the normal lookup but passes
                         // the key string to the reference lookup.
-                        eDef = (EmphasisDef)xDoc.DataManager.SLMInstance.GetEmphasisDefByXmlName(emphasis);
+                        eDef = xDoc.DataManager.SLMInstance.GetEmphasisDefByXmlName(emphasis);
                         break;
                 }
             }
@@ -260,13 +260,13 @@ namespace Fenneza.Xpress.DataManager
                 switch (type)
                 {
                     case EmphasisNameTypes.Friendly:
-                        eDef = (EmphasisDef)xDoc.DataManager.SLMInstance.GetEmphasisReferenceDefByFriendly(key);
+                        eDef = xDoc.DataManager.SLMInstance.GetEmphasisReferenceDefByFriendly(key);
                         break;
                     case EmphasisNameTypes.Name:
-                        eDef = (EmphasisDef)xDoc.DataManager.SLMInstance.GetEmphasisReferenceDef(key);
+                        eDef = xDoc.DataManager.SLMInstance.GetEmphasisReferenceDef(key);
                         break;
                     case EmphasisNameTypes.XmlName:
-                        eDef = (EmphasisDef)xDoc.DataManager.SLMInstance.GetEmphasisReferenceDefByXmlName(key);
+                        eDef = xDoc.DataManager.SLMInstance.GetEmphasisReferenceDefByXmlName(key);
                         break;
                 }
             }

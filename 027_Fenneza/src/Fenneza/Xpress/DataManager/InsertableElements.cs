@@ -221,7 +221,7 @@ namespace Fenneza.Xpress.DataManager
             {
                 if (ie.OneChoice == false)
                 {
-                    imList.Add((InsertableItem)ie.InsertableMenuItem);
+                    imList.Add(ie.InsertableMenuItem);
                     if (parentList != null && ie.Parent != null)
                         parentList.Add(ie.Parent);
                 }

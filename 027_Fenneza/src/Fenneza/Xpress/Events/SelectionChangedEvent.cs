@@ -65,7 +65,7 @@ namespace Fenneza.Xpress.Events
                 do
                 {
                     y = x;
-                    x = (SelectionChanged_EventHandler)Interlocked.CompareExchange(ref selectionChangedHandler, (SelectionChanged_EventHandler)Delegate.Combine(y, value), y);
+                    x = Interlocked.CompareExchange(ref selectionChangedHandler, (SelectionChanged_EventHandler)Delegate.Combine(y, value), y);
                 } while (x != y);
             }
             remove
@@ -76,7 +76,7 @@ namespace Fenneza.Xpress.Events
                 do
                 {
                     y = x;
-                    x = (SelectionChanged_EventHandler)Interlocked.CompareExchange(ref selectionChangedHandler, (SelectionChanged_EventHandler)Delegate.Remove(y, value), y);
+                    x = Interlocked.CompareExchange(ref selectionChangedHandler, (SelectionChanged_EventHandler)Delegate.Remove(y, value), y);
                 } while (x != y);
             }
         }
@@ -92,7 +92,7 @@ namespace Fenneza.Xpress.Events
                 do
                 {
                     y = x;
-                    x = (SelectionChanged_EventHandler)Interlocked.CompareExchange(ref nonDocumentSelectionChangedHandler, (SelectionChanged_EventHandler)Delegate.Combine(y, value), y);
+                    x = Interlocked.CompareExchange(ref nonDocumentSelectionChangedHandler, (SelectionChanged_EventHandler)Delegate.Combine(y, value), y);
                 } while (x != y);
             }
             remove
@@ -103,7 +103,7 @@ namespace Fenneza.Xpress.Events
                 do
                 {
                     y = x;
-                    x = (SelectionChanged_EventHandler)Interlocked.CompareExchange(ref nonDocumentSelectionChangedHandler, (SelectionChanged_EventHandler)Delegate.Remove(y, value), y);
+                    x = Interlocked.CompareExchange(ref nonDocumentSelectionChangedHandler, (SelectionChanged_EventHandler)Delegate.Remove(y, value), y);
                 } while (x != y);
             }
         }

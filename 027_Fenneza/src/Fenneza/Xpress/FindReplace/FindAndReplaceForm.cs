@@ -992,10 +992,10 @@ namespace Fenneza.Xpress.FindReplace
                 // The lists are rebuilt from the mediator's history each time, so entries added
                 // while the form was hidden appear.
                 this.findWhatComboBox.Items.Clear();
-                findWhatComboBox.Items.AddRange((object[])mediator.FindList);
+                findWhatComboBox.Items.AddRange(mediator.FindList);
 
                 this.replaceWithComboBox.Items.Clear();
-                replaceWithComboBox.Items.AddRange((object[])mediator.ReplaceList);
+                replaceWithComboBox.Items.AddRange(mediator.ReplaceList);
             }
         }
 
@@ -1015,10 +1015,10 @@ namespace Fenneza.Xpress.FindReplace
 				MoreCaption = getResourceString(ResKeys.RES_KEY_MORE_CAPTION);
 
 				this.searchWherecomboBox.Items.Clear();
-                this.searchWherecomboBox.Items.AddRange((object[])getSearchWhereComboItems());
+                this.searchWherecomboBox.Items.AddRange(getSearchWhereComboItems());
 
 				this.gotoListBox.Items.Clear();
-                this.gotoListBox.Items.AddRange((object[])getGotoListboxItems());
+                this.gotoListBox.Items.AddRange(getGotoListboxItems());
                 
 				// The list was just filled with six items, so index 0 exists. Setting the index
 				// also fires the mediator's handler, which is already wired.

@@ -528,7 +528,7 @@ namespace Fenneza.Xpress.GlobalData
                             r.Collapse(Type.Missing);
                             r.Select();
 
-                            WrappedApplication.DisplayAutoCompleteTips = (bool)value;
+                            WrappedApplication.DisplayAutoCompleteTips = value;
                         }
                         catch (Exception ex)
                         {
@@ -541,7 +541,7 @@ namespace Fenneza.Xpress.GlobalData
                         }
                     }
                     else
-                        WrappedApplication.DisplayAutoCompleteTips = (bool)value;
+                        WrappedApplication.DisplayAutoCompleteTips = value;
                 }
             }
         }

@@ -127,7 +127,7 @@ namespace Fenneza.Xpress.Remoting
                 // The pipe name comes from the domain and user, so only processes that build the
                 // same name reach this instance.
                 string user = Environment.GetEnvironmentVariable("USERDOMAIN") + "\\" + Environment.UserName;
-                string pipeName = (string)System.Web.HttpUtility.UrlEncode(user);
+                string pipeName = System.Web.HttpUtility.UrlEncode(user);
 
                 System.Collections.Hashtable properties = new System.Collections.Hashtable();
                 properties.Add("name", "XpressPipe");

@@ -451,7 +451,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                         foreach (DictionaryEntry pair in attributeValueHash) {
                             string attributeName = (string)pair.Key;
                             string attributeValue = (string)pair.Value;
-                            string currentAttributeValue = (string)element.GetAttribute(NamespaceManager.AddPrefix(attributeName, false));
+                            string currentAttributeValue = element.GetAttribute(NamespaceManager.AddPrefix(attributeName, false));
 
                             if (node.LocalName.Equals("ElementDef") && (!element.HasAttribute(NamespaceManager.AddPrefix(attributeName, false)) || !currentAttributeValue.Equals(attributeValue))) {
                                 element.SetAttribute(attributeName, attributeValue);
@@ -2326,7 +2326,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                     // When cloneCollection is false, attributes are added in place to a collection
                     // that clones of this definition may share. When true, a copy is filled and
                     // then assigned back.
-                    SchemaDefCollection arlAttributes = cloneCollection ? (SchemaDefCollection)parentDef.Attributes.clone() : parentDef.Attributes;
+                    SchemaDefCollection arlAttributes = cloneCollection ? parentDef.Attributes.clone() : parentDef.Attributes;
                     foreach( AttributeDef def in addThisList ) {
                         if( arlAttributes.Contains( def.Name ) == false ) {
                             arlAttributes.Add( def );

@@ -186,7 +186,7 @@ namespace Fenneza.Xpress.SpellCheck
 			{
 				while (CurrentIndex  < Errors.Count)
 				{
-					SpellingError error = (SpellingError) Errors[CurrentIndex];
+					SpellingError error = Errors[CurrentIndex];
 					if (error.State == SpellingError.ErrorState.UNCORRECTED && error.Validate())
 						return true;
 					
@@ -256,7 +256,7 @@ namespace Fenneza.Xpress.SpellCheck
 			{
 			for (int i = 0; i < this.Errors.Count; ++i)
 			{
-				SpellingError error = (SpellingError)Errors[i];
+				SpellingError error = Errors[i];
 
 				if (error.Text == text)
 					error.Ignore();
@@ -271,7 +271,7 @@ namespace Fenneza.Xpress.SpellCheck
 			List<SpellingError> errorList = new List<SpellingError>();
 			for (int i = 0; i < this.Errors.Count; ++i)
 			{
-				SpellingError error = (SpellingError)Errors[i];
+				SpellingError error = Errors[i];
 				if (error.Text == text && error.Validate())
 				{
 					error.Index = i;
@@ -399,7 +399,7 @@ namespace Fenneza.Xpress.SpellCheck
 			{
 			for (i = Errors.Count - 1; i >= 0; --i)
 			{
-				SpellingError error = (SpellingError)Errors[i];
+				SpellingError error = Errors[i];
 				if (error.RangeStart < rangeStart)
 					break;
 

@@ -158,7 +158,7 @@ namespace Fenneza.Xpress.TableSubsystem
 		{
 			// Constraints come from the Start cell when there is one other than this cell, and from
 			// the root otherwise.
-			get { return Start == null || ReferenceEquals(Start, this) ? (FunctionalConstraints)Root.Constraints : Start.Constraints; }
+			get { return Start == null || ReferenceEquals(Start, this) ? Root.Constraints : Start.Constraints; }
 		}
 
 		#endregion

@@ -575,7 +575,7 @@ namespace Fenneza.Xpress.TableSubsystem
             if (node == table.Node)
                 return this.GetFirstCell(node);
             
-            ICell cell = table.Cell(node) as ICell;            
+            ICell cell = table.Cell(node);            
             while (cell != null)
             {
                 if (cell.Right == null)
@@ -615,7 +615,7 @@ namespace Fenneza.Xpress.TableSubsystem
             if (node == table.Node)
                 return GetLastCell(node);
 
-            ICell cell = table.Cell(node) as ICell;
+            ICell cell = table.Cell(node);
             
             while( cell != null )
             {
@@ -737,7 +737,7 @@ namespace Fenneza.Xpress.TableSubsystem
                         TablePosition p = new TablePosition(cell.RealPosition.Row - 1, cell.Root.TableContainer.Columns.Count);
                         // Cells(p) returns the row's cells; the last one is taken, which is the
                         // rightmost cell of the row above.
-                        cell =  cell.Root.TableContainer.Cells(p)[cell.Root.TableContainer.Columns.Count-1] as ICell;
+                        cell =  cell.Root.TableContainer.Cells(p)[cell.Root.TableContainer.Columns.Count-1];
                         continue;
                     }
                     else

@@ -437,7 +437,7 @@ namespace Fenneza.Xpress.TrackChanges
                 BookmarkInfo bkInfo = xDoc.Bookmarks.getBookmarkInfo(revision.Range);
                 if (bkInfo != null && bkInfo.DataItem != null)
                 {
-                    Fenneza.Xpress.ContentObjects.ContentObject co = (Fenneza.Xpress.ContentObjects.ContentObject)bkInfo.DataItem.ContentObject;
+                    Fenneza.Xpress.ContentObjects.ContentObject co = bkInfo.DataItem.ContentObject;
                     if (co != null)
                     {
                         if (co is Fenneza.Xpress.ContentObjects.TextRun)

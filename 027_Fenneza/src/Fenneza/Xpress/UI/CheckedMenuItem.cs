@@ -110,7 +110,7 @@ namespace Fenneza.Xpress.UI
         /// <param name="cancel"></param>
         protected override void OnClick(CommandBarButton button, ref bool cancel)
         {
-            if (((TimeSpan)(DateTime.Now - lastEvent)).TotalMilliseconds > 5)
+            if ((DateTime.Now - lastEvent).TotalMilliseconds > 5)
             {
                 try
                 {

@@ -183,7 +183,7 @@ namespace Fenneza.Xpress.UI
         {
             // Clicks less than 5 ms after the last handled one are ignored, so one click raised
             // twice fires the handlers once.
-            if (((TimeSpan)(DateTime.Now - lastEvent)).TotalMilliseconds > 5)
+            if ((DateTime.Now - lastEvent).TotalMilliseconds > 5)
             {
                 // lastEvent is updated only when EventManager accepts the event, so a refused
                 // click does not restart the 5 ms window.

@@ -545,7 +545,7 @@ namespace Fenneza.Xpress.UI
             {
                 try
                 {
-                    XmlElement cc = node as XmlElement;
+                    XmlElement cc = node;
                     if (cc != null)
                     {
                         XpressRibbonCtrl ctrl = null;

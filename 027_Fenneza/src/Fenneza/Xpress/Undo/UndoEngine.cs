@@ -686,7 +686,7 @@ namespace Fenneza.Xpress.Undo
             return false;
 
          if (etr == null)
-            ((IUndoTextInsert)this.textInsert).AddText(1, keyCode);
+            this.textInsert.AddText(1, keyCode);
 
          return true;
       }
@@ -695,7 +695,7 @@ namespace Fenneza.Xpress.Undo
       {
          if (this.textInsert == null)
             return false;
-         ((IUndoTextInsert)this.textInsert).AddText(-1, keyCode);
+         this.textInsert.AddText(-1, keyCode);
          return true;
       }
 

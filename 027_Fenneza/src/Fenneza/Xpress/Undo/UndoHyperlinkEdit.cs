@@ -40,7 +40,7 @@ namespace Fenneza.Xpress.Undo
 				this.text = text ;
 				this.address = address ;
 				this.onlyUpdateAddress = onlyUpdateAddress ;
-				offsetCalculator = (IUndoTextInsert)
+				offsetCalculator =
 					UndoFactory.CreateTextInsert ( position, keyCode, xDoc, null ) ;
 				basePosition = offsetCalculator.CalcOffset ( position ) ;
 

@@ -482,7 +482,7 @@ namespace Fenneza.Xpress.Util
             try
             {
                 // On failure this returns false, the same as track changes being off.
-                return (bool)wdDoc.TrackRevisions;
+                return wdDoc.TrackRevisions;
             }
             catch(Exception ex)
             {
@@ -927,7 +927,7 @@ namespace Fenneza.Xpress.Util
                                 xomImageNode = xDoc.OLEContentMgr.GetInlineOLENode(inline);
                             }
 
-                            strRange.Append(WordUtils.GetInlineExportedShapeContent(xDoc, co != null ? co.Definition as ElementDef : null, co, xomImageNode, elementKeyCode));
+                            strRange.Append(WordUtils.GetInlineExportedShapeContent(xDoc, co != null ? co.Definition : null, co, xomImageNode, elementKeyCode));
                         }
                     }
                     else
@@ -941,7 +941,7 @@ namespace Fenneza.Xpress.Util
                     postfix.Start = inline.Range.End;
                     // The text after each shape runs to the next shape's start, or to rangeEnd for
                     // the last shape. Shapes are assumed to be in ascending document order.
-                    postfix.End = i == (inlines.Count - 1) ? rangeEnd : (int)inlines[i + 1].Range.Start;
+                    postfix.End = i == (inlines.Count - 1) ? rangeEnd : inlines[i + 1].Range.Start;
 
                     //put in the revisions in the shape
                     strRange.Append(getTextWithRevisions(xDoc, postfix));

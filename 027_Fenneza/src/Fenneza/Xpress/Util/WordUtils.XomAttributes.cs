@@ -875,7 +875,7 @@ namespace Fenneza.Xpress.Util
             {
                 try
                 {
-                    FunctionalConstraints constraints = construct.Constraints as FunctionalConstraints;
+                    FunctionalConstraints constraints = construct.Constraints;
                     if (constraints.Node != null && constraints.Node.Metadata.HasMetadata(TableDatatype.TABLE_COLUMN_WIDTH))
                         widthPresent = true;
                     if (!((TableConstraints)construct.Constraints).Width)
@@ -909,7 +909,7 @@ namespace Fenneza.Xpress.Util
             {
                 try
                 {
-                    FunctionalConstraints constraints = construct.Constraints as FunctionalConstraints;
+                    FunctionalConstraints constraints = construct.Constraints;
                     if (constraints.Node != null && constraints.Node.Metadata.HasMetadata(TableDatatype.TABLE_ROW_HEIGHT))
                         heightPresent = true;
                     if (!((SectionConstraints)construct.Constraints).Height)

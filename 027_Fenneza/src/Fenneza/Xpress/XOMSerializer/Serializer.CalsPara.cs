@@ -655,7 +655,7 @@ namespace Fenneza.Xpress.XOMSerializer
         }
 
         // This cast assumes the data manager returns a key code that fits in an int.
-        int elementKeyCode = (int)xDoc.DataManager.getKeyCode(nXomNode);
+        int elementKeyCode = xDoc.DataManager.getKeyCode(nXomNode);
 
         this.ImportTextRun(elementKeyCode, textRun, childTextRuns, slm,
           keepAttributes, mapExportedRoot, expandReferences, nInputXmlCopy);

@@ -198,7 +198,7 @@ namespace XA.Core.EI
     {
       Word.Document currDoc = ActiveDocControl.Instance.WordApplication.ActiveDocument;
       string metaMapperID = EmbeddedDocumentUtils.GetDocVariableIDAPI(currDoc);
-      return xDoc.MetadataMappers.Get(metaMapperID) as MetadataMapper;
+      return xDoc.MetadataMappers.Get(metaMapperID);
     }
 
     /// <summary>

@@ -56,7 +56,7 @@ namespace XA.Core.TableSubsystem
 
 			//Rewind to the first container of the row
 			ICellContainer iterator = container;
-			TableRootCell row = (TableRootCell) container.TableContainer.Root;
+			TableRootCell row = container.TableContainer.Root;
 			// Walks back until the predecessor is the row's root, which is the first container.
 			while (iterator.PreviousContainer != row)
 				iterator = iterator.PreviousContainer;

@@ -401,7 +401,7 @@ namespace Fenneza.Xpress.DataManager.ReplaceContent
                 //if  we only got one candidate then just take it as the best match.
                 if (items.Length == 1)
                 {
-                    Fenneza.Xpress.UI.PasteElementMenuItem.ValidPasteElementItem item = (Fenneza.Xpress.UI.PasteElementMenuItem.ValidPasteElementItem)items[0];
+                    Fenneza.Xpress.UI.PasteElementMenuItem.ValidPasteElementItem item = items[0];
                     if (item.parameters != null && item.parameters.ContainsKey("rootElementDef"))
                         replaceNodeDef = item.parameters["rootElementDef"] as ElementDef;
                 }

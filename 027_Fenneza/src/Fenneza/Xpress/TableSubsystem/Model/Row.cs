@@ -29,7 +29,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         /// </summary>
         /// <param name="r">this row to be copied</param>
         private Row(Row r)
-            : base((XmlNode)r.CloneNode(true), r.Definition)
+            : base(r.CloneNode(true), r.Definition)
         {
             // The cloned XML still carries the source row's metadata, so it is cleared here and
             // rebuilt from the copy once position, column and height are set.
@@ -60,7 +60,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         internal Row(XmlNode node, IConstruct owner, TableRowElementDef def)
             : base( node, def)
         {
-            SetOwner(owner as IConstruct);
+            SetOwner(owner);
             // Constraints are cloned from the owner, so a row starts with its section's rules and
             // can diverge without changing the section.
             Constraints = owner.Constraints.Clone();

@@ -191,7 +191,7 @@ namespace Fenneza.Xpress.TrackChanges.Rtf
                     // counts as on.
                     rtfTextFormat.bold = (0 < xaStyle.Font.Bold);
                     rtfTextFormat.color = Fenneza.Xpress.TableSubsystem.TableStyle.Color.FromWordColor(xaStyle.Font.Color).ToSystemColor();
-                    rtfTextFormat.font = (string)xaStyle.Font.Name;
+                    rtfTextFormat.font = xaStyle.Font.Name;
                     rtfTextFormat.italic = (0 < xaStyle.Font.Italic);
                     rtfTextFormat.size = Convert.ToInt32(xaStyle.Font.Size);
                     rtfTextFormat.underline = (0 < (int)xaStyle.Font.Underline);

@@ -133,7 +133,7 @@ namespace Fenneza.Xpress.UI.ContextMenus
         /// </summary>
         protected void PopUpMenuHandler(CommandBarButton oCmd, ref bool Cancel)
         {
-            WordApplication oApp = (WordApplication)GData.appObj;
+            WordApplication oApp = GData.appObj;
             try
             {
                 ElementDef elementDef = ((ElementDefNodePair)dictionary[oCmd.Parameter]).NodeDefinition;

@@ -108,7 +108,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                         {
                             // The undo entry is recorded before the value changes so it can
                             // capture the old value.
-                            UndoAssignAttribute undoItem = new UndoAssignAttribute((XmlElement)attr.OwnerElement, attr);
+                            UndoAssignAttribute undoItem = new UndoAssignAttribute(attr.OwnerElement, attr);
                             doc.Undo.Add(undoItem);
                         }
 

@@ -135,7 +135,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 			}
 			else
 			{
-				elist = (List<EmphasisAction>)actions[action.Emphasis];
+				elist = actions[action.Emphasis];
 			}
 
 			// An action added twice is stored twice in both collections and is updated twice per
@@ -465,7 +465,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 			{
 				if (s != currentAction.Emphasis)
 				{
-					List<EmphasisAction> eActions = actions.ContainsKey(s) ? (List<EmphasisAction>)actions[s] : null;
+					List<EmphasisAction> eActions = actions.ContainsKey(s) ? actions[s] : null;
 					if (eActions != null)
 					{
 						foreach (EmphasisAction action in eActions)
@@ -484,7 +484,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 		{
 			foreach (EmphasisActionName ean in actionNames)
 			{
-				List<EmphasisAction> eActions = actions.ContainsKey(ean.Emphasis) ? (List<EmphasisAction>)actions[ean.Emphasis] : null;
+				List<EmphasisAction> eActions = actions.ContainsKey(ean.Emphasis) ? actions[ean.Emphasis] : null;
 				if (eActions != null)
 				{
 					EmphasisManager em = GetXpressDocument().EM;
@@ -522,7 +522,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 			// continues with the rest.
 			if (actions.ContainsKey(emphasis))
 			{
-				List<EmphasisAction> eactions = (List<EmphasisAction>)actions[emphasis];
+				List<EmphasisAction> eactions = actions[emphasis];
 				if (eactions != null)
 				{
 					foreach (EmphasisAction action in eactions)

@@ -725,7 +725,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 isReadOnly = ((EmphasisMapper)mapper).IsReadOnly;
                 if (!isReadOnly && mapper.Parent != null)
                 {
-                    isReadOnly = IsMapperRunReadOnly(((InlineObjectMapper)mapper.Parent));
+                    isReadOnly = IsMapperRunReadOnly(mapper.Parent);
                     if(isReadOnly)
                     {
                         return true;
@@ -734,7 +734,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             }
             else if (mapper.Parent != null)
             {
-                isReadOnly = IsMapperRunReadOnly((InlineObjectMapper)mapper.Parent);
+                isReadOnly = IsMapperRunReadOnly(mapper.Parent);
             }
             return isReadOnly;
         }
@@ -1559,7 +1559,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                     }
                     else
                     {
-                        systemColor = System.Drawing.ColorTranslator.FromWin32((int)actionValue);
+                        systemColor = System.Drawing.ColorTranslator.FromWin32(actionValue);
                     }
                 }
 

@@ -345,7 +345,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                                                                   ((XmlElement)newNode).SetAttributeNode(filename);
 
                                                                   //get the encoded image for the element
-                                                                  XmlText encodedImage = LocalMedia.GetEncodedImage(path, (XmlDocument)doc);
+                                                                  XmlText encodedImage = LocalMedia.GetEncodedImage(path, doc);
 
                                                                   //add the encoded picture to the element
                                                                   if (encodedImage != null)

@@ -104,7 +104,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             //We need the document here to register undo actions
             XpressDocument doc = XpressDocument;
             // Matching is exact; an unknown option leaves the selection and view unchanged.
-            for (int i = (int)ComboBox.Size, j = 0; j < i; j++)
+            for (int i = ComboBox.Size, j = 0; j < i; j++)
             {
                 if (ComboBox.get_List(j) == revMarkupOption)
                 {

@@ -160,11 +160,11 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 return;
 
             // do nothing if same behavior already applies
-            if (behavior == (AutoFitBehavior)range.Table.AutoFitBehavior)
+            if (behavior == range.Table.AutoFitBehavior)
                 return;
 
             // handle undo
-            TableData dataModel = range.Data as TableData;
+            TableData dataModel = range.Data;
             // The undo entry is recorded before anything changes, so it captures the behavior in
             // effect before this command.
             UndoTableAutoFitBehavior undo = new UndoTableAutoFitBehavior(range.Table.AutoFitBehavior, dataModel.Table);

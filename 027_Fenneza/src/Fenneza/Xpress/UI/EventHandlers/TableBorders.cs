@@ -600,7 +600,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 			Word.Table wdTable = table.Data.WordTable;
 			Word.Borders borders = wdTable.Borders;
 
-			XA.Core.TableSubsystem.Style.TableFrame frame = args.Frame as XA.Core.TableSubsystem.Style.TableFrame;
+			XA.Core.TableSubsystem.Style.TableFrame frame = args.Frame;
 			TableStyle.LineStyle style = null;
 			// Clearing the frame uses the None line on all four edges; every other frame uses the
 			// table's configured frame style.

@@ -51,7 +51,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
           break;
       }
 
-      DialogResult result = (DialogResult)dlg.ShowDialog(new WordHWND((string)GData.appObj.Caption));
+      DialogResult result = (DialogResult)dlg.ShowDialog(new WordHWND(GData.appObj.Caption));
       if(result != DialogResult.OK)
       {
           return;

@@ -129,7 +129,7 @@ namespace Fenneza.Xpress.UI.ExtensibleUserInterface
             if (sender is ExtensibleForm)
             {
                 ExtensibleForm form = sender as ExtensibleForm;
-                Fenneza.Xpress.UI.ExtensibleUserInterface.ExtensibleForm ef = form as Fenneza.Xpress.UI.ExtensibleUserInterface.ExtensibleForm;
+                Fenneza.Xpress.UI.ExtensibleUserInterface.ExtensibleForm ef = form;
                 var document = ef.Document;
                 Guid guid = ef.guid;
                 if (HasExtensibleUserInterface(document, guid))

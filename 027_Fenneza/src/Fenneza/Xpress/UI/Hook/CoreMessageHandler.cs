@@ -84,7 +84,7 @@ namespace Fenneza.Xpress.UI.Hook
                 ActiveDocControl ADC = ActiveDocControl.Instance;
                 if (ADC.IntermediateMessageEventQueue != null && ADC.IntermediateMessageEventQueue.Count > 0)
                 {
-                    KeyHook keyHook = this.Actions.KeyHook as KeyHook;
+                    KeyHook keyHook = this.Actions.KeyHook;
                     if (keyHook != null)
                     {
                         foreach (PostMessageEventBase currentEvent in ADC.IntermediateMessageEventQueue)

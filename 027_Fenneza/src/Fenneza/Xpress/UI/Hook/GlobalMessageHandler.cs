@@ -47,7 +47,7 @@ namespace Fenneza.Xpress.UI.Hook
                 // queued post events onto the key hook.
                 if (adc.IntermediateMessageEventQueue != null && adc.IntermediateMessageEventQueue.Count > 0)
                 {
-                    var keyHook = this.Actions.KeyHook as Alrarix.XP.UIH.Exports.KeyHook;
+                    var keyHook = this.Actions.KeyHook;
                     if (keyHook != null)
                     {
                         foreach (PostMessageEventBase postMessageEvent in adc.IntermediateMessageEventQueue)

@@ -1258,7 +1258,7 @@ namespace XA.Core.ContentObjects.Text
                         }
                         else if (elementDef.IsLocalMedia)
                         {
-                            string serializedMedia = (string)LocalMedia.Serialize(xpressDocument, inlineNode);
+                            string serializedMedia = LocalMedia.Serialize(xpressDocument, inlineNode);
                             if (serializedMedia != null && serializedMedia.Length > 0)
                             {
                                 inlineNode.InnerXml = serializedMedia;

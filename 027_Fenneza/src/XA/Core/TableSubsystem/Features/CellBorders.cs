@@ -349,7 +349,7 @@ namespace XA.Core.TableSubsystem.Features
 				ICell leftCell;
 				if (border == CellBorder.Left)
 				{
-					leftCell = (cell is CellPlaceholder) ? (ICell)table.Cell(cell.Row.Index, cell.Start.Column.Index) : cell;
+					leftCell = (cell is CellPlaceholder) ? table.Cell(cell.Row.Index, cell.Start.Column.Index) : cell;
 					// Steps to the left neighbour. If that neighbour is part of a merge, the
 					// merge's start cell is used, since it owns the setting.
 					leftCell = (leftCell.Left.Start != null) ? leftCell.Left.Start : leftCell.Left;
@@ -398,7 +398,7 @@ namespace XA.Core.TableSubsystem.Features
 		{
 			if (currentCell.Row.Index > 1 && wdCell.Borders[Word.WdBorderType.wdBorderTop].LineStyle == Word.WdLineStyle.wdLineStyleNone && currentCell.End != null && currentCell.Column.Index != currentCell.End.Column.Index)
 			{
-				for (int i = (int)currentCell.Column.Index; i <= currentCell.End.Column.Index; i++)
+				for (int i = currentCell.Column.Index; i <= currentCell.End.Column.Index; i++)
 				{
 					var aboveCell = table.Cell(currentCell.Row.Index - 1, i);
 					if (aboveCell is CellPlaceholder && aboveCell.Column.Index == aboveCell.Start.Column.Index)

@@ -133,7 +133,7 @@ namespace XA.Core.TableSubsystem.Features
                 {
                     SplitCells splitCellsFeature = new SplitCells(this.Table as Fenneza.Xpress.TableSubsystem.Model.Table, XpressDocument);
                     splitCellsFeature.SetTable(this.Table);
-                    bool disableKeyGeneration = (bool) XpressDocument.DataManager.DisableKeyGeneration;
+                    bool disableKeyGeneration = XpressDocument.DataManager.DisableKeyGeneration;
                     XpressDocument.DataManager.DisableKeyGeneration = true;
                     try
                     {
@@ -170,7 +170,7 @@ namespace XA.Core.TableSubsystem.Features
 
             foreach (ICell refCell in refCells)
             {
-                bool disableKeyGeneration = (bool)XpressDocument.DataManager.DisableKeyGeneration;
+                bool disableKeyGeneration = XpressDocument.DataManager.DisableKeyGeneration;
                 XpressDocument.DataManager.DisableKeyGeneration = true;
 
                 try
@@ -223,7 +223,7 @@ namespace XA.Core.TableSubsystem.Features
                 }
                 finally
                 {
-                    XpressDocument.DataManager.DisableKeyGeneration = (bool)disableKeyGeneration;
+                    XpressDocument.DataManager.DisableKeyGeneration = disableKeyGeneration;
                 }
             }
         }

@@ -190,7 +190,7 @@ namespace XA.Core.TableSubsystem.Features
         {
             SpecializedTableDefinitions def = null;
             Section old = null, current = null;
-            SectionContainer container = destination.Sections as SectionContainer;
+            SectionContainer container = destination.Sections;
             foreach (IRow row in source.Rows)
             {
                 // Consecutive rows of the same section are skipped so each section is handled

@@ -76,7 +76,7 @@ namespace XA.Core.Util.DocumentProtection
                 Word.InlineShape savedSelection = null;
                 try
                 {
-                    var sel = ((WordDocument)doc).WrappedApplication.WrappedSelection;
+                    var sel = doc.WrappedApplication.WrappedSelection;
                     // A selected inline shape is remembered because protecting can drop the shape
                     // selection; it is reselected afterwards unless it is an OLE object.
                     if (sel != null && sel.Type == Word.WdSelectionType.wdSelectionInlineShape)

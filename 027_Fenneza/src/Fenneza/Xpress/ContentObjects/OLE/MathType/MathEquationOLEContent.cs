@@ -159,7 +159,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE.MathType
         XmlDocument doc = new XmlDocument();
         doc.XmlResolver = null;
         doc.LoadXml(nds);
-        _NodesToExport = ((XmlElement)doc.DocumentElement).ChildNodes.OfType<XmlNode>().ToArray();
+        _NodesToExport = doc.DocumentElement.ChildNodes.OfType<XmlNode>().ToArray();
       }
       Data = (byte[])info.GetValue("Data", typeof(byte[]));
       MathTypeBaseVersion mathTypeVersion = MathTypeFactory.CreateMathTypeForVersion(GetXpressDocument(), versionInfo, this);
@@ -194,7 +194,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE.MathType
                 // The version6x path expects the text to be an XML document whose root's children
                 // are the nodes to export.
                 doc.LoadXml(cNode.Value);
-                _NodesToExport = ((XmlElement)doc.DocumentElement).ChildNodes.OfType<XmlNode>().ToArray();
+                _NodesToExport = doc.DocumentElement.ChildNodes.OfType<XmlNode>().ToArray();
               }
               else
               {
@@ -745,7 +745,7 @@ namespace Fenneza.Xpress.ContentObjects.OLE.MathType
       {
         XmlDocument doc = new XmlDocument();
         doc.LoadXml(XA.Core.Properties.Resources.MathTypeStub);
-        _NodesToExport = ((XmlElement)doc.DocumentElement).ChildNodes.OfType<XmlNode>().ToArray();
+        _NodesToExport = doc.DocumentElement.ChildNodes.OfType<XmlNode>().ToArray();
       }
       else
       {

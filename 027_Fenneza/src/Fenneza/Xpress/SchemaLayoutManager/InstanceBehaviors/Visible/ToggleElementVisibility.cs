@@ -538,7 +538,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible
             if (node != null && node is XmlElement)
             {
                 // Check to see if the node has the visible attribute.
-                XmlAttribute attr = node.Attributes["visible", "urn:xpressauthor:xpressdocument"] as XmlAttribute;
+                XmlAttribute attr = node.Attributes["visible", "urn:xpressauthor:xpressdocument"];
                 
                 // Check to see if we found a visible attribute and that it's value is false.
                 bool returnValue = (attr != null) ? attr.Value.Equals("false") : false;
@@ -654,7 +654,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible
                         if (GetXpressDocument().EM.NodeEmphInfoMap.ContainsKey(node))
                         {
                             // Get the emphasis information.
-                            EmphInfo info = GetXpressDocument().EM.NodeEmphInfoMap[node] as EmphInfo;
+                            EmphInfo info = GetXpressDocument().EM.NodeEmphInfoMap[node];
                             // Emphasis runs have no key code, so they are found through the
                             // emphasis map instead of the list manager.
                             if (info != null)
@@ -708,7 +708,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible
                 if (dataManager != null && dataManager.HiddenElements.IsHidden(node))
                 {
                     // Remove the hidden attribute from the node object.
-                    XmlAttribute hiddenAttr = node.Attributes["visible", "urn:xpressauthor:xpressdocument"] as XmlAttribute;
+                    XmlAttribute hiddenAttr = node.Attributes["visible", "urn:xpressauthor:xpressdocument"];
                     if (hiddenAttr != null)
                     {
                         // The removed attribute is kept in hiddenAttr because the emphasis branch

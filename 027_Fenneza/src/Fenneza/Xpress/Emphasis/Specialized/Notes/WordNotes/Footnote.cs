@@ -472,7 +472,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
                 removeAttribute("customMark", "urn:xpressauthor:xpressdocument", "inv", noteEmphNode);
 
                 //Now handle the note mark in the text
-                EmphInfo emphInfo = (noteEmphNode != null) ? (EmphInfo)GetXpressDocument().EM.NodeEmphInfoMap[noteEmphNode] : null;
+                EmphInfo emphInfo = (noteEmphNode != null) ? GetXpressDocument().EM.NodeEmphInfoMap[noteEmphNode] : null;
                 string bookmarkName = (emphInfo != null) ? emphInfo.BookmarkName : null;
                 XpressDocument xDoc = GetXpressDocument();
 

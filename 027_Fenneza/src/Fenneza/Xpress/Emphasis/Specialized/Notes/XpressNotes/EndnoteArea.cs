@@ -57,7 +57,7 @@
         if(emphasisEndnotesSubAreasDictionary.ContainsKey(emphasisName))
         {
           EmphasisEndnoteSubArea een = 
-            (EmphasisEndnoteSubArea)emphasisEndnotesSubAreasDictionary.GetValue(
+            emphasisEndnotesSubAreasDictionary.GetValue(
             emphasisEndnotesSubAreasDictionary.IndexOf(emphasisName));
           if(een == null)
             return null;
@@ -78,7 +78,7 @@
         if (emphasisEndnotesSubAreasDictionary.ContainsKey(emphasisName))
         {
           EmphasisEndnoteSubArea een =
-            (EmphasisEndnoteSubArea)emphasisEndnotesSubAreasDictionary.GetValue(
+            emphasisEndnotesSubAreasDictionary.GetValue(
             emphasisEndnotesSubAreasDictionary.IndexOf(emphasisName));
           if (een == null)
             return -1;
@@ -99,7 +99,7 @@
         if(emphasisEndnotesSubAreasDictionary.ContainsKey(emphasisName))
         {
           EmphasisEndnoteSubArea een = 
-            (EmphasisEndnoteSubArea)emphasisEndnotesSubAreasDictionary.GetValue(
+            emphasisEndnotesSubAreasDictionary.GetValue(
             emphasisEndnotesSubAreasDictionary.IndexOf(emphasisName));
           if(een == null )
             return null;
@@ -114,7 +114,7 @@
         if (emphasisEndnotesSubAreasDictionary.ContainsKey(emphasisName))
         {
           EmphasisEndnoteSubArea een =
-            (EmphasisEndnoteSubArea)emphasisEndnotesSubAreasDictionary.GetValue(
+            emphasisEndnotesSubAreasDictionary.GetValue(
             emphasisEndnotesSubAreasDictionary.IndexOf(emphasisName));
           if (een == null)
             return null;

@@ -178,7 +178,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
                     if (shapeJuju != null)
                     {
                         int cacheCount = cachedPartsContents.Count;
-                        ShapeRun shape = (ShapeRun)shapeJuju;
+                        ShapeRun shape = shapeJuju;
                         OOXMLShape shapeProcessor = null;
                         BuilderType builderType = BuilderType.None;
                         if (shape.Type == ShapeType.Image)
