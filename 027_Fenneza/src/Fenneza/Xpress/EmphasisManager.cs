@@ -4102,7 +4102,7 @@ namespace Fenneza.Xpress
             }
 
             ArrayList eInfoList = new ArrayList();
-            ArrayList emphasisList = (ArrayList)emphasisTable[keyCode];
+            ArrayList emphasisList = emphasisTable[keyCode];
 
             foreach (EmphInfo eInfo in emphasisList)
             {

@@ -3962,7 +3962,7 @@ namespace Fenneza.Xpress.DataManager
             }
             catch (Exceptions.DeserializationException e)
             {
-                ErrorReporter.Report(MethodBase.GetCurrentMethod(), (Exception)e);
+                ErrorReporter.Report(MethodBase.GetCurrentMethod(), e);
                 throw e;
             }
             catch (Exception e)
@@ -4125,7 +4125,7 @@ namespace Fenneza.Xpress.DataManager
             }
             catch (Exceptions.DeserializationException e)
             {
-                ErrorReporter.Report(MethodBase.GetCurrentMethod(), (Exception)e);
+                ErrorReporter.Report(MethodBase.GetCurrentMethod(), e);
                 throw e;
             }
             catch (Exception e)
@@ -4172,7 +4172,7 @@ namespace Fenneza.Xpress.DataManager
             }
             catch (Exceptions.DeserializationException e)
             {
-                ErrorReporter.Report(MethodBase.GetCurrentMethod(), (Exception)e);
+                ErrorReporter.Report(MethodBase.GetCurrentMethod(), e);
                 throw e;
             }
             catch (Exception e)
@@ -4358,7 +4358,7 @@ namespace Fenneza.Xpress.DataManager
             }
             catch (Exceptions.DeserializationException e)
             {
-                ErrorReporter.Report(MethodBase.GetCurrentMethod(), (Exception)e);
+                ErrorReporter.Report(MethodBase.GetCurrentMethod(), e);
                 throw e;
             }
             catch (Exception e)

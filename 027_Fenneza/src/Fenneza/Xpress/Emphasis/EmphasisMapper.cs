@@ -432,7 +432,7 @@ namespace Fenneza.Xpress.Emphasis
             if (recursive)
             {
                 List<InlineObjectMapper> childList = new List<InlineObjectMapper>();
-                childList.Add((InlineObjectMapper)this);
+                childList.Add(this);
                 foreach (InlineObjectMapper child in this.inlineDescendants)
                 {
                     childList.AddRange(child.GetAllChildren(recursive));
@@ -452,7 +452,7 @@ namespace Fenneza.Xpress.Emphasis
             if (recursive)
             {
                 List<InlineObjectMapper> allChildren = new List<InlineObjectMapper>();
-                allChildren.Add((InlineObjectMapper)this);
+                allChildren.Add(this);
                 foreach (InlineObjectMapper child in this.inlineDescendantsWithRevisions)
                 {
                     allChildren.AddRange(child.GetAllChildrenWithRevisions(recursive));

@@ -276,7 +276,7 @@ namespace Fenneza.Xpress.Events
             CommandBarControl control;
             try
             {
-                control = controls.Add(type, missing, missing, before > 0 ? (object)before : missing, true);
+                control = controls.Add(type, missing, missing, before > 0 ? before : missing, true);
                 control.Caption = caption;
                 control.Parameter = parameter;
                 control.Tag = MENU_ID + " " + Guid.NewGuid().ToString("N");

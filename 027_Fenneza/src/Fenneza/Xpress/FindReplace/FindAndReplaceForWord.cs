@@ -1712,26 +1712,26 @@ namespace Fenneza.Xpress.FindReplace
             object MatchAllWordForms = so.FindAllWordFormsChecked;
             // The direction for Find is passed as a string here.
             object MatchForward = "true";
-            object MatchWrap = (object)((int)Word.WdFindWrap.wdFindStop);
+            object MatchWrap = (int)Word.WdFindWrap.wdFindStop;
 
             if (so.SearchScope == SearchRange.All)
             {
                 MatchForward = "true";
-                MatchWrap = (object)((int)Word.WdFindWrap.wdFindContinue);
+                MatchWrap = (int)Word.WdFindWrap.wdFindContinue;
             }
             else if (so.SearchScope == SearchRange.Up)
             {
                 MatchForward = "false";
-                MatchWrap = (object)((int)Word.WdFindWrap.wdFindStop);
+                MatchWrap = (int)Word.WdFindWrap.wdFindStop;
             }
             else if (so.SearchScope == SearchRange.Down)
             {
                 MatchForward = "true";
-                MatchWrap = (object)((int)Word.WdFindWrap.wdFindStop);
+                MatchWrap = (int)Word.WdFindWrap.wdFindStop;
             }
 
             object ReplaceWith = Type.Missing;
-            object Replace = (object)((int)Word.WdReplace.wdReplaceNone);
+            object Replace = (int)Word.WdReplace.wdReplaceNone;
             bool nextSearchFound = false;
             object writeRO = false; //not active
 
@@ -1784,24 +1784,24 @@ namespace Fenneza.Xpress.FindReplace
             object MatchSoundsLike = so.SoundsLikeChecked;
             object MatchAllWordForms = so.FindAllWordFormsChecked;
             object MatchForward = "true";
-            object MatchWrap = (object)((int)Word.WdFindWrap.wdFindStop);
+            object MatchWrap = (int)Word.WdFindWrap.wdFindStop;
             bool screenUpdating = GData.appObj.ScreenUpdating;
 
             if (so.SearchScope == SearchRange.All)
             {
                 MatchForward = "true";
-                MatchWrap = (object)((int)Word.WdFindWrap.wdFindStop);
+                MatchWrap = (int)Word.WdFindWrap.wdFindStop;
             }
             else if (so.SearchScope == SearchRange.Up)
             {
                 MatchForward = "false";
-                MatchWrap = (object)((int)Word.WdFindWrap.wdFindStop);
+                MatchWrap = (int)Word.WdFindWrap.wdFindStop;
 
             }
             else if (so.SearchScope == SearchRange.Down)
             {
                 MatchForward = "true";
-                MatchWrap = (object)((int)Word.WdFindWrap.wdFindStop);
+                MatchWrap = (int)Word.WdFindWrap.wdFindStop;
             }
 
             // Forward searches collapse to the start and Up searches to the end, so that a phrase
@@ -1820,7 +1820,7 @@ namespace Fenneza.Xpress.FindReplace
                 startRange.Collapse(ref wdCollapseEnd);
 
             object ReplaceWith = Type.Missing;
-            object Replace = (object)((int)Word.WdReplace.wdReplaceNone);
+            object Replace = (int)Word.WdReplace.wdReplaceNone;
             object writeRO = false; //not active
             bool nextSearchFound = false;
             try

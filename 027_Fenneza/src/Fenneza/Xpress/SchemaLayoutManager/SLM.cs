@@ -1231,7 +1231,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                         }
                         else if (elementType.Equals("EmphasisType"))
                         {
-                            def = (SchemaComponentDef)this.GetEmphasisDef(emphasisName);
+                            def = this.GetEmphasisDef(emphasisName);
                         }
 
                         if (def == null) {

@@ -167,7 +167,7 @@ namespace Fenneza.Xpress.UI
 
                         if (selectedNode != null && !xmlDoc.XomCurrentNode.Equals ( selectedNode ))
                         {
-                            DefaultExtensibilityImpl extParams2 = new DefaultExtensibilityImpl ( (IExtensibilityParams)xmlDoc, xmlDoc );
+                            DefaultExtensibilityImpl extParams2 = new DefaultExtensibilityImpl ( xmlDoc, xmlDoc );
 
                             extParams2.XomCurrentNode = selectedNode;
                             extParams2.XomPreviousNode =

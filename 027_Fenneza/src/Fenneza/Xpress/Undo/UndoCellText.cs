@@ -44,7 +44,7 @@ namespace Fenneza.Xpress.Undo
             try
             {
                 // find selection range
-                Object pos = (Object)position;
+                Object pos = position;
                 Word.Range selRange = xDoc.WordDocument.Range (ref pos, ref pos);
 
                 // find cell range
@@ -226,8 +226,8 @@ namespace Fenneza.Xpress.Undo
 
             int start = cellRange.Start;
 
-            Object oStart = (Object)(start);
-            Object oEnd = (Object)(start + 1);
+            Object oStart = start;
+            Object oEnd = start + 1;
 
             Word.Range tempRange = xDoc.WordDocument.Range (ref oStart, ref oEnd);
 

@@ -81,7 +81,7 @@ namespace Fenneza.Xpress.Util
         {
             bool parentIsOrHasRequired = false;
 
-            string xPath = string.Format((IFormatProvider)CultureInfo.InvariantCulture, "descendant-or-self::*[@*[local-name()='{0}' and namespace-uri()='{1}'] = '{2}']",
+            string xPath = string.Format(CultureInfo.InvariantCulture, "descendant-or-self::*[@*[local-name()='{0}' and namespace-uri()='{1}'] = '{2}']",
                     REQUIRED_ATTRIBUTE, FENNEZA_NS, "true");
             XmlNodeList required = node.SelectNodes(xPath);
             if (required.Count > 0)

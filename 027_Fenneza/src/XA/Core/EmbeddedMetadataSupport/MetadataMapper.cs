@@ -128,7 +128,7 @@ namespace XA.Core.EmbeddedMetadataSupport
                 // Dispose failures are ignored so the reference is still cleared below.
                 try
                 {
-                    ((IDisposable)_identityManager).Dispose();
+                    _identityManager.Dispose();
                 }
                 catch (Exception)
                 {

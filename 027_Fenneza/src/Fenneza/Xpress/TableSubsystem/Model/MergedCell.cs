@@ -24,7 +24,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         }
 
         private MergedCell(MergedCell m,TableContainer tbl)
-            : this((CellPlaceholder)m)
+            : this(m)
         {
             SetPosition(m.Position);
             SetStart(m.Start ?? this);

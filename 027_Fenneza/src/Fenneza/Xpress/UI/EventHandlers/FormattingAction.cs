@@ -1093,7 +1093,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 Boolean addedToList = mapper.Name.Equals(formatDef.Name);
                 if (addedToList)
                 {
-                    ignoreEmphStyleList.Add((Fenneza.Xpress.SchemaLayoutManager.EmphStyle)((InlineCharFormattingMapper)mapper).FormatStyle);
+                    ignoreEmphStyleList.Add(((InlineCharFormattingMapper)mapper).FormatStyle);
                 }
                 List<InlineObjectMapper> children = mapper.GetAllChildren(false);
                 foreach (InlineObjectMapper childMapper in children)

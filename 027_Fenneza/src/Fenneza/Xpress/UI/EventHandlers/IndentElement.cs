@@ -239,7 +239,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             }
             catch (ArgumentException ae)
             {
-                ErrorReporter.Report(MethodInfo.GetCurrentMethod(), (Exception)ae, "");
+                ErrorReporter.Report(MethodInfo.GetCurrentMethod(), ae, "");
             }
         }
 

@@ -203,7 +203,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                                     }
 
                                     //SetHrefAttributeForPreConrefPush
-                                    string hrefValue = WordUtils.GetHrefAttribute(dlg.ReferenceXomNode, elementdef as XA.Core.SchemaLayoutManager.SchemaComponentDef);
+                                    string hrefValue = WordUtils.GetHrefAttribute(dlg.ReferenceXomNode, elementdef);
                                     if (!string.IsNullOrWhiteSpace(hrefValue))
                                     {
                                         // hardcoding the conaction to use conref content. references does not have action attribute defined in the schema.

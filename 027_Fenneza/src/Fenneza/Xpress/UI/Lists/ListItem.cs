@@ -196,7 +196,7 @@ namespace Fenneza.Xpress.UI.Lists
 				Word.Style linkedStyle = xpressDocument.WordDocument.Styles.Item(ref indexObj);
 
 				int linkedStyleInt = range.ListFormat.ListLevelNumber;
-				object linkedStyleInd = (object)linkedStyleInt;
+				object linkedStyleInd = linkedStyleInt;
 				template.ListLevels.Item(linkedStyleInt).StartAt = number;
 				linkedStyle.LinkToListTemplate(template, ref linkedStyleInd);
 			}

@@ -16,7 +16,7 @@ namespace Fenneza.Xpress.UI.MouseHooks
     internal class CommandBarMouseHook : MouseHook
     {
         internal CommandBarMouseHook(XpressDocument doc)
-            : base((IWindow)doc.WordDocument)
+            : base(doc.WordDocument)
         {
         }
 

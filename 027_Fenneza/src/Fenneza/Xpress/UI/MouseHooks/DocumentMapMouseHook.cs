@@ -10,7 +10,7 @@ namespace Fenneza.Xpress.UI.MouseHooks
     internal class DocumentMapMouseHook : MouseHook
     {
         internal DocumentMapMouseHook(XpressDocument doc)
-            : base((IWindow)doc.WordDocument)
+            : base(doc.WordDocument)
         {
         }
 

@@ -18,7 +18,7 @@ namespace Fenneza.Xpress.UI.MouseHooks
         public EmbeddedWordMouseHook(
             WordDocument wordDoc
             )
-            : base((IWindow)wordDoc)
+            : base(wordDoc)
         {
             WordDocument = wordDoc;
         }

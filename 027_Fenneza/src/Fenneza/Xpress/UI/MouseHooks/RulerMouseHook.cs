@@ -26,7 +26,7 @@ namespace Fenneza.Xpress.UI.MouseHooks
         internal WordApplication Application { get; private set; }
 
         internal RulerMouseHook(XpressDocument doc)
-            : base((IWindow)doc.WordDocument)
+            : base(doc.WordDocument)
         {
             this.XpressDocument = doc;
             this.Application = this.XpressDocument.WordDocument.WrappedApplication;

@@ -223,7 +223,7 @@ namespace XA.Core.TableSubsystem.Model
                 functor(node, row, column, cellDef);
             }
 
-            Fenneza.Xpress.TableSubsystem.Model.Cell cell = new Fenneza.Xpress.TableSubsystem.Model.Cell(node, row, column, (IConstruct)row, cellDef);
+            Fenneza.Xpress.TableSubsystem.Model.Cell cell = new Fenneza.Xpress.TableSubsystem.Model.Cell(node, row, column, row, cellDef);
             return cell;
         }
 

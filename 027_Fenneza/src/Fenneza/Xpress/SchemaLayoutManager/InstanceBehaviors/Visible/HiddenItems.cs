@@ -82,7 +82,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible
                             HiddenElement he = new HiddenElement(node, keyCode, data, GetXpressDocument(), firstPass);
                             // The node is registered before HideItem runs, so IsHidden is already
                             // true during the deletion.
-                            this.hiddenItemsList[node] = he as HiddenItem;
+                            this.hiddenItemsList[node] = he;
                             he.HideItem();
                         }
                     }
@@ -114,7 +114,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible
             if (eInfo != null && eInfo.Node != null && eInfo.Node is XmlElement && eInfo.Emph_BK != null && !GetXpressDocument().DataManager.HiddenElements.IsHidden(eInfo.Node))
             {
                 HiddenEmphasis he = new HiddenEmphasis(eInfo, GetXpressDocument(), HiddenEmphasisContent);
-                this.hiddenItemsList[eInfo.Node] = he as HiddenItem;
+                this.hiddenItemsList[eInfo.Node] = he;
             }
         }
 
@@ -129,7 +129,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible
             if (eInfo != null && eInfo.Node != null && eInfo.Node is XmlElement && eInfo.Emph_BK != null && !this.GetXpressDocument().DataManager.HiddenElements.IsHidden(eInfo.Node))
             {
                 HiddenEmphasis he = new HiddenEmphasis(eInfo, GetXpressDocument());
-                this.hiddenItemsList[eInfo.Node] = he as HiddenItem;
+                this.hiddenItemsList[eInfo.Node] = he;
                 if (hideItem)
                 {
                     he.HideItem();

@@ -93,8 +93,8 @@ namespace Fenneza.Xpress.UI.EventHandlers.Embedded
                 // the subaddress is "QXA:" followed by the target with backslashes turned into
                 // forward slashes.
                 Object DocName = ( hrefAttribute != null && !String.IsNullOrEmpty( hrefAttribute.Value ) ) ? ( Object ) hrefAttribute.Value : ( Object ) componentID;
-                Object DocDisplayName = ( Object ) xRefElement.InnerText;
-                Object SubAddress = ( Object ) ( "qxa".ToUpper() + ":" + ( ( string ) DocName ).Replace( "\\", "/" ) );
+                Object DocDisplayName = xRefElement.InnerText;
+                Object SubAddress = "qxa".ToUpper() + ":" + ( ( string ) DocName ).Replace( "\\", "/" );
                 Object obj = Type.Missing;
 
                 try

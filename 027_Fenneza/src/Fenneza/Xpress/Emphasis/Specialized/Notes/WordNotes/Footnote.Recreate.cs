@@ -16,7 +16,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
             try
             {
                 Word.Range formatted = getIntermediateRtfFormattedRange(wdFootnote.Range, rtfDocument);
-                object text = formatted == null ? (object)wdFootnote.Range.Text : Type.Missing;
+                object text = formatted == null ? wdFootnote.Range.Text : Type.Missing;
                 Word.Range position = wdFootnote.Reference.Duplicate;
                 wdFootnote.Delete();
                 wdFootnote = footnotes.Add(position, ref customMark, ref text);
@@ -41,7 +41,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
             try
             {
                 Word.Range formatted = getIntermediateRtfFormattedRange(wdEndnote.Range, rtfDocument);
-                object text = formatted == null ? (object)wdEndnote.Range.Text : Type.Missing;
+                object text = formatted == null ? wdEndnote.Range.Text : Type.Missing;
                 Word.Range position = wdEndnote.Reference.Duplicate;
                 wdEndnote.Delete();
                 wdEndnote = endnotes.Add(position, ref customMark, ref text);

@@ -164,7 +164,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
                         }
                     }
 
-                    IDisposable document = MyDocument as IDisposable;
+                    IDisposable document = MyDocument;
                     if (document != null)
                         document.Dispose();
                 }
