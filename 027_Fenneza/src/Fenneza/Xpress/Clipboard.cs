@@ -113,7 +113,7 @@ namespace Fenneza.Xpress
                     // While monitoring is suspended, a clipboard change that was not locked and
                     // not an expected echo is treated as foreign, so a pending self-initiated flag
                     // is dropped rather than carried into the next monitored change.
-                    if (m.Msg == 0x308 && !locked && !expectDuplicate)
+                    if (m.Msg == WM_DRAWCLIPBOARD && !locked && !expectDuplicate)
                     {
                         selfInitiated = false;
                     }
@@ -123,7 +123,7 @@ namespace Fenneza.Xpress
                 {
                     switch (m.Msg)
                     {
-                        case 0x308:
+                        case WM_DRAWCLIPBOARD:
                             if (!locked)
                             {
                                 // A change flagged as expected is the echo of a copy this add-in
@@ -149,7 +149,7 @@ namespace Fenneza.Xpress
                             SendMessage(nextMonitor, m.Msg, m.WParam, m.LParam);
                             return;
 
-                        case 0x30d:
+                        case WM_CHANGECBCHAIN:
                             // WM_CHANGECBCHAIN carries the removed window in WParam and its
                             // successor in LParam. If the removed window is our direct successor
                             // we splice it out by adopting LParam; otherwise the notice belongs
