@@ -816,7 +816,7 @@ namespace AddIn.Tests
             // off, the table commands are enabled and a letter typed lands in the row's first entry.
             var errors = new System.Collections.Generic.List<Exception>();
             XmlDocument saved = null;
-            // A message box the add-in shows is closed (without the mend, one asks at the save).
+            // A message box the add-in shows is closed.
             StructureCommandTests.Answering(box => box.Close(), () => saved = Run("TableRefresh", before: doc =>
             {
                 int at = doc.Content.Text.IndexOf("Cell 2", StringComparison.Ordinal) + 2;
