@@ -44,8 +44,7 @@ namespace Fenneza.XpressPPT
         
         System.String strSaveFileName = String.Empty;
         
-        byte[] data = repository.GetDocument(ref urn, ref strSaveFileName, false);
-        return data;
+        return repository.GetDocument(ref urn, ref strSaveFileName, false);
       }
       catch(Exception ee)
       {
