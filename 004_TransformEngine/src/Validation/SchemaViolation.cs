@@ -32,8 +32,7 @@ namespace TransformEngine.Validation
             if (ShowStackTrace && !string.IsNullOrEmpty(StackTrace))
                 stackTraceValue = "\n" + StackTrace;
 
-            string test = string.Format("{0} - {1}: {2}, Line {3} Col {4}\n{5}{6}", Severity.ToString().ToUpperInvariant(), NodeType, LocalName, LineNumber, LinePosition, ErrorMessage, stackTraceValue);
-            return test;
+            return string.Format("{0} - {1}: {2}, Line {3} Col {4}\n{5}{6}", Severity.ToString().ToUpperInvariant(), NodeType, LocalName, LineNumber, LinePosition, ErrorMessage, stackTraceValue);
         }
     }
 }

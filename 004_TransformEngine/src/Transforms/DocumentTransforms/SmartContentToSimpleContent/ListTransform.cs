@@ -182,8 +182,7 @@ namespace TransformEngine.Transforms.DocumentTransforms.SmartContentToSimpleCont
         private static int GetOutlineLevel(XElement element)
         {
             // A paragraph with no outline level counts as 9, the body level.
-            int lvl = element.Elements(Q.pPr).Elements(Q.outlineLvl).Attributes(Q.Attr.val).FirstOrDefault() == null ? 9 : (int)element.Elements(Q.pPr).Elements(Q.outlineLvl).Attributes(Q.Attr.val).FirstOrDefault();
-            return lvl;
+            return element.Elements(Q.pPr).Elements(Q.outlineLvl).Attributes(Q.Attr.val).FirstOrDefault() == null ? 9 : (int)element.Elements(Q.pPr).Elements(Q.outlineLvl).Attributes(Q.Attr.val).FirstOrDefault();
         }
 
         // - IsOutline Parent

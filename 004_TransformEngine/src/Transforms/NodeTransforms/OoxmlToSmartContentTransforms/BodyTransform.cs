@@ -16,12 +16,10 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
 
         public object Transform(XElement input, Func<XElement, object> filterResult)
         {
-            XElement result = null;
             // Every child of the body goes back through the pipeline, so the result holds whatever
             // the other filters produce for paragraphs, tables and the rest.
-            result = new XElement(Q.qNs + "smart-content",
+            return new XElement(Q.qNs + "smart-content",
                 input.Elements().Select(filterResult));
-            return result;
         }
     }
 }

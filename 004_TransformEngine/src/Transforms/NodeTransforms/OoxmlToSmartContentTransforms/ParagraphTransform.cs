@@ -114,12 +114,11 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
                 meta = null;
             }
 
-            XElement outputElement = new XElement(Q.p,
+            return new XElement(Q.p,
                     element.Attributes().Where(x => !x.IsNamespaceDeclaration).Select(a => new XAttribute(XNamespace.None + a.Name.LocalName, a.Value)),
                     element.Elements(W.pPr).Select(filterResult),
                     meta,
                     newP);
-            return outputElement;
         }
 
         /// <summary>

@@ -40,11 +40,10 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
             // Guards direct calls; CanExecute also rejects null input.
             if (!CanExecute(input))
                 return null;
-            XElement renderedElement = new XElement(Q.shd,
+            return new XElement(Q.shd,
                 input.Attributes()
                     .Where(x => attributeMapping.ContainsKey(x.Name))
                     .Select(a => new XAttribute(attributeMapping[a.Name], a.Value)));
-            return renderedElement;
         }
     }
 }

@@ -128,12 +128,10 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
                         // around its content instead of a block.
                         if (input.Ancestors(W.p).Any())
                         {
-                            var result = new XElement(Q.tag,
+                            return new XElement(Q.tag,
                                 NameAttribute(sdtPr),
                                 meta,
                                 results);
-
-                            return result;
                         }
                         // A block control holding a single paragraph whose first child is a text
                         // run is folded into that paragraph. The paragraph and run attributes are
@@ -147,8 +145,7 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
                                 var pr = o.Elements().FirstOrDefault();
                                 if (pr != null && pr.Name == Q.t)
                                 {
-                                    var result =
-                                        new XElement(Q.p,
+                                    return new XElement(Q.p,
                                             o.Attributes().Where(x => !x.IsNamespaceDeclaration).Select(a => new XAttribute(Q.Attr.attrNs + a.Name.LocalName, a.Value)),
                                             new XElement(Q.t,
                                                 pr.Attributes().Where(x => !x.IsNamespaceDeclaration).Select(a => new XAttribute(Q.Attr.attrNs + a.Name.LocalName, a.Value)),
@@ -157,7 +154,6 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
                                                     meta,
                                                     sdtPr.Element(W.showingPlcHdr) == null ? pr.Nodes() : null))
                                             );
-                                    return result;
                                 }
                             }
                         }

@@ -348,12 +348,11 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
             // Column index is the sum of gridSpan values of the cells before wTc in its row, with
             // sdt wrappers counted by the first tc they contain. Example: preceding cells with
             // spans 2 and 1 give index 3. A cell with no gridSpan counts as 1.
-            int colIndex = wTc.Ancestors(W.tr).First().Elements()
+            return wTc.Ancestors(W.tr).First().Elements()
                             .Where(x => x.Name == W.tc || x.Name == W.sdt) // allow for sdtWrapping intermediaries
                             .TakeWhile(c => !c.DescendantsAndSelf(W.tc).Contains(wTc)) // if the box isn't' in this test, we have our index number!
                             .Select(y => y.Name == W.tc ? y : y.Descendants(W.tc).First()) // Return the child 'Descendant-or-self' tc elem
                             .Sum(e => getCellGridSpan(e)); // add up all of the grid spans of those cells
-            return colIndex;
         }
 
         /// <summary>
@@ -366,12 +365,11 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
         {
             if (wTr == null) return null;
             int i = 0;
-            XElement wTc = wTr.Elements()
+            return wTr.Elements()
                 .Where(x => x.Name == W.tc || x.Name == W.sdt) // allow for sdtWrapping intermediaries
                 .Select(y => y.Name == W.tc ? y : y.Descendants(W.tc).First()) // Return the child 'Descendant-or-self' tc elem
                 .SkipWhile((e) => { return (i += getCellGridSpan(e)) <= colIndex; }) // keep going until we get to, or pass, the right grid column index
                 .FirstOrDefault();
-            return wTc;
         }
 
         /// <summary>

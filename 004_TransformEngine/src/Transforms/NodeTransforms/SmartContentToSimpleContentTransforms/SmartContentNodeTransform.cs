@@ -28,8 +28,7 @@ namespace TransformEngine.Transforms.NodeTransforms.SmartContentToSimpleContentT
 
             // Only child elements are passed on, so direct text is dropped. filterResult must not
             // be null.
-            var sEl = new XElement(name, input.Attributes().Where(a => !a.IsNamespaceDeclaration), input.Elements().Select(filterResult));
-            return sEl;
+            return new XElement(name, input.Attributes().Where(a => !a.IsNamespaceDeclaration), input.Elements().Select(filterResult));
         }
     }
 }
