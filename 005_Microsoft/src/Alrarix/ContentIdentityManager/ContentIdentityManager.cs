@@ -259,8 +259,7 @@ namespace Alrarix.ContentIdentityManager
             try
             {
                 var selection = wordDocument.ActiveWindow.Selection;
-                var selectedType = getSelectionType(selection.Range, selection.Type);
-                return selectedType;
+                return getSelectionType(selection.Range, selection.Type);
             }
             catch (Exception)
             {
@@ -704,8 +703,7 @@ namespace Alrarix.ContentIdentityManager
                             var ccTag = cc.Tag;
                             if (!string.IsNullOrEmpty(ccTag) && knownContentItems.ContainsKey(ccTag) && knownContentItems[ccTag].ContentType == contentType)
                             {
-                                var contentItem = knownContentItems[ccTag].ContentItem;
-                                return contentItem;
+                                return knownContentItems[ccTag].ContentItem;
                             }
                         }
                         break;
@@ -736,8 +734,7 @@ namespace Alrarix.ContentIdentityManager
 
                             if (item.ContentType == ContentType.Inline && selectionRange.Start == cc.Range.Start && selectionRange.End == cc.Range.End)
                             {
-                                var contentItem = item.ContentItem;
-                                return contentItem;
+                                return item.ContentItem;
                             }
                         }
                     }
@@ -1039,9 +1036,7 @@ namespace Alrarix.ContentIdentityManager
                 var item = getParaItemFromShape(shp);
                 if (item != null)
                 {
-                    var contentItem = item.ContentItem;
-
-                    return contentItem;
+                    return item.ContentItem;
                 }
             }
 
