@@ -212,7 +212,7 @@ namespace Alrarix.CMSAdapters.Core.XA.UI.TaskPane
                     CultureInfo cultureInfo = Thread.CurrentThread.CurrentCulture;
                     // The culture is captured on the calling thread, because pool threads would
                     // otherwise format resources with their own default culture.
-                    List<ParentNodeInfo> nodeList = await Task.Run(() =>
+                    return await Task.Run(() =>
                     {
                         // Create entities to be added to the tree and fill them up in parallel
                         var parentNodesInfo = new ConcurrentDictionary<ParentNode, ParentNodeInfo>();
@@ -297,8 +297,6 @@ namespace Alrarix.CMSAdapters.Core.XA.UI.TaskPane
 
                         return orderedNodeList;
                     }, token);
-
-                    return nodeList;
                 }
             }
 
