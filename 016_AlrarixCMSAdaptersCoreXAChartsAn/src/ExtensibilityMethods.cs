@@ -408,7 +408,6 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables
 
         private XmlNode ReferenceExcelComponent(string[] tokens, bool isChart)
         {
-            XmlNode outputNode;
             try
             {
                 string outputFormat = EiCommonUtils.TokenParser.GetRequiredToken(tokens, "OutputFormat");
@@ -433,8 +432,7 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables
                     }
 
                     // Only the root element of the transform result is returned to the editor.
-                    outputNode = new XmlDocument().ApplyTransform(sBuilderXsl, args).DocumentElement;
-                    return outputNode;
+                    return new XmlDocument().ApplyTransform(sBuilderXsl, args).DocumentElement;
                 }
             }
             catch (Exception ex)
