@@ -40,8 +40,7 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap
 
                 // Takes the first result of the configured title XPath, with an empty string as
                 // the fallback the helper is given.
-                String docTitle = doc.DocumentElement.EvaluateXPath(DitaMapSettings.Instance.TopicrefTitleXPath, "")[0];
-                return docTitle;
+                return doc.DocumentElement.EvaluateXPath(DitaMapSettings.Instance.TopicrefTitleXPath, "")[0];
                 
             }
 
