@@ -166,16 +166,14 @@ namespace Alrarix.CMSAdapters.FileNet
                             documentVersion.MinorVersion = urnInfo.MinorVersion;
                         }
 
-                        String localFilePath = CheckOutDocumentReadOnly(document, documentVersion, ref urn);
-                        return localFilePath;
+                        return CheckOutDocumentReadOnly(document, documentVersion, ref urn);
                     }
                     else
                     {
                         // An editable checkout always works on the current version, even when the
                         // urn names an older version.
                         IDocument document = ((IVersionable)Factory.Document.FetchInstance(mReferenceManager.GetObjectStore(urnInfo.ObjectStore), new Id(urnInfo.ID), null)).CurrentVersion as IDocument;
-                        String localPath = CheckOutDocument(document, ref urn);
-                        return localPath;
+                        return CheckOutDocument(document, ref urn);
                     }
 
                 }
@@ -692,9 +690,7 @@ namespace Alrarix.CMSAdapters.FileNet
 
                         // The returned urn carries the version numbers read after the final
                         // refresh, so it names the version that was just checked in.
-                        var urn = new DocumentInfo(doc.Id.ToString(), doc.MajorVersionNumber, doc.MinorVersionNumber, objstr.Name, SessionService.GetInstance().ServerName, doc.Name, doc.GetClassName()).ToUrn();
-
-                        return urn;
+                        return new DocumentInfo(doc.Id.ToString(), doc.MajorVersionNumber, doc.MinorVersionNumber, objstr.Name, SessionService.GetInstance().ServerName, doc.Name, doc.GetClassName()).ToUrn();
                     }
                 }
                 else
@@ -769,9 +765,7 @@ namespace Alrarix.CMSAdapters.FileNet
                     docToSave.Save(RefreshMode.REFRESH);
                     SessionService.GetInstance().RaisePostCheckin(docToSave);
 
-                    var urn = new DocumentInfo(docToSave.Id.ToString(), docToSave.MajorVersionNumber, docToSave.MinorVersionNumber, objstr.Name, SessionService.GetInstance().ServerName, docToSave.Name, docToSave.GetClassName()).ToUrn();
-
-                    return urn;
+                    return new DocumentInfo(docToSave.Id.ToString(), docToSave.MajorVersionNumber, docToSave.MinorVersionNumber, objstr.Name, SessionService.GetInstance().ServerName, docToSave.Name, docToSave.GetClassName()).ToUrn();
                 }
             }
             catch (EngineRuntimeException ex) //  Extract and throw the most relevant error message.
