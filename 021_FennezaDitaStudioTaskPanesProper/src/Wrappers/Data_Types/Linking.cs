@@ -119,8 +119,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers.Data_Types
                 {
                     return null;
                 }
-                Mapdoc.linkingtypes_class v = new Mapdoc.linkingtypes_class(sValue);
-                return v;
+                return new Mapdoc.linkingtypes_class(sValue);
             }
         }
 
