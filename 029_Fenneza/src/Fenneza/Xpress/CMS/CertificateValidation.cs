@@ -12,8 +12,6 @@ namespace Fenneza.Xpress.CMS
 
         public bool CheckValidationResult(ServicePoint sp, X509Certificate cert, WebRequest request, int problem)
         {
-            bool isValid = false;
-
             StringBuilder sb = new StringBuilder();
             sb.Append("\n" + Properties.Resources.messageCertificateProblemAccessing);
             sb.Append(request.RequestUri);
@@ -21,9 +19,7 @@ namespace Fenneza.Xpress.CMS
 			sb.Append("\n" + GetProblemMessage((CertificateProblem)problem));
 
             Util.Log(Properties.Resources.messageValidationResult + sb.ToString());
-            isValid = problem == 0 || DefaultValidate;
-
-            return isValid;
+            return problem == 0 || DefaultValidate;
         }
 
 		private string GetProblemMessage(CertificateProblem Problem)
