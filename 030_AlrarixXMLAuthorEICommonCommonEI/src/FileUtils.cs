@@ -95,8 +95,7 @@ namespace Alrarix.XMLAuthor.EI.Common.CommonEIUtils
         {
             // GetTempPath ends with a separator, so plain concatenation works. Pass the extension
             // without its dot, e.g. "html".
-            var result = string.Format("{0}{1}.{2}", Path.GetTempPath(), Guid.NewGuid(), extension);
-            return result;
+            return string.Format("{0}{1}.{2}", Path.GetTempPath(), Guid.NewGuid(), extension);
         }
 
         public static bool FileExtensionAssociated(string extension)
@@ -135,9 +134,7 @@ namespace Alrarix.XMLAuthor.EI.Common.CommonEIUtils
                 return new string[0];
             }
 
-            var result = fx.GetSubKeyNames();
-
-            return result;
+            return fx.GetSubKeyNames();
         }
 
         public static void ReadWriteStream(Stream readStream, Stream writeStream)
