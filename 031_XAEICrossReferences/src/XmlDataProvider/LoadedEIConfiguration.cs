@@ -390,8 +390,7 @@ namespace XA.EI.CrossReferences.XmlDataProvider
             char[] delimiter = { ',' };
             // Entries are not trimmed, so "a, b" produces a name with a leading space that matches
             // no element.
-            string[] list = SepetaredValues.Split(delimiter);
-            return list;        
+            return SepetaredValues.Split(delimiter);        
         }
 
         GetNodeProperties nodeProperties { get; set; }
