@@ -78,9 +78,7 @@ namespace Fenneza.UI.Controls.Word.Utilities
             string className = Const.OPUS_APP;
             // A null title matches any OpusApp window, so with several Word windows open the first
             // one found is returned. Returns Zero, with no exception, when there is none.
-            IntPtr hWord = NativeMethods.FindWindow(className, IntPtr.Zero);
-
-            return hWord;
+            return NativeMethods.FindWindow(className, IntPtr.Zero);
         }
 
         /// <summary>
@@ -154,9 +152,7 @@ namespace Fenneza.UI.Controls.Word.Utilities
         public static IntPtr GetWorkPane(IntPtr hTaskPane)
         {
             // Returns Zero when the task pane has no MsoWorkPane child.
-            IntPtr hWorkPane = NativeMethods.FindWindowEx(hTaskPane, IntPtr.Zero, Const.MSO_WORK_PANE, null);
-
-            return hWorkPane;
+            return NativeMethods.FindWindowEx(hTaskPane, IntPtr.Zero, Const.MSO_WORK_PANE, null);
         }
         
                 /// <summary>
