@@ -338,9 +338,7 @@ namespace Fenneza.Xpress.TableSubsystem
 					// The offset is never past the last position inside the cell; for example, a
 					// field code ending at 100 with text "S" gives margin 3 and 103, unless the
 					// cell ends at 102, which gives 101.
-					int iRetVal = Math.Min(this.field.Code.End + margin, wdCell.Range.End - 1);
-
-					return iRetVal;
+					return Math.Min(this.field.Code.End + margin, wdCell.Range.End - 1);
 				}
 				catch (Exception e)
 				{
@@ -568,8 +566,7 @@ namespace Fenneza.Xpress.TableSubsystem
 
 			// Both sizes are one larger than the row and column counts, so indexes can start at
 			// one like Word cell positions.
-			string[,] dta = new string[table.Rows.Count + 1, table.Columns.Count + 1];
-			return dta;
+			return new string[table.Rows.Count + 1, table.Columns.Count + 1];
 		}
 
 		internal CellPortionmark Clone()

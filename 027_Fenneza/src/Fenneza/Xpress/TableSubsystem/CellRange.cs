@@ -146,8 +146,7 @@ namespace Fenneza.Xpress.TableSubsystem
 			// Word's Range method takes its bounds as object references.
 			object iStart = start;
 			object iEnd = end;
-			Word.Range rng = doc.Range(ref iStart, ref iEnd);
-			return rng;
+			return doc.Range(ref iStart, ref iEnd);
 		}
 
 		internal Word.Range Range
@@ -163,8 +162,7 @@ namespace Fenneza.Xpress.TableSubsystem
 				}
 				object iStart = start;
 				object iEnd = end;
-				Word.Range rng = doc.Range(ref iStart, ref iEnd);
-				return rng;
+				return doc.Range(ref iStart, ref iEnd);
 			}
 		}
 

@@ -442,9 +442,7 @@ namespace Fenneza.Xpress.TableSubsystem
                     return null;
                 }
 
-                XmlNode prevNode = xdoc.DataManager.getElementNode(info.KeyCode);
-
-                return prevNode;
+                return xdoc.DataManager.getElementNode(info.KeyCode);
             }
         }
 

@@ -462,13 +462,12 @@ namespace Fenneza.Xpress.TableSubsystem
                 Range.WordSelection.End = end;
                 // When the last cell spans, its End is used, so the merged area includes the whole
                 // span.
-                IUndo undo = table.Features.Execute("MergeCells", this, new MergeCellsEventArgs
+                return table.Features.Execute("MergeCells", this, new MergeCellsEventArgs
                 {
                     Start = First.RealPosition,
                     End = Last.End != null ? Last.End.RealPosition : Last.RealPosition,
                     Cells = this
                 });
-                return undo;
             }
             finally
             {

@@ -227,8 +227,6 @@ namespace Fenneza.Xpress.TableSubsystem
 
             targetIndex = GetTargetIndexOfInsertedCol(dir, ref insertColCount, progress);
 
-            IUndo undo = null;
-
             InsertRowColumnEventArgs args = new InsertRowColumnEventArgs
                                                 {
                                                     Index = targetIndex,
@@ -236,18 +234,14 @@ namespace Fenneza.Xpress.TableSubsystem
                                                     Direction = dir
                                                 };
 
-            undo = table.Features.Execute("InsertColumn", this, args);
-
-            return undo;
+            return table.Features.Execute("InsertColumn", this, args);
         }
 
         internal IUndo Insert(Direction dir, int count, IProgress progress)
         {
             int dummy = 0;
 
-            IUndo undo = Insert(dir, ref count, ref dummy, progress);
-
-            return undo;
+            return Insert(dir, ref count, ref dummy, progress);
         }
 
         private int GetTargetIndexOfInsertedCol(Direction dir, ref int count, IProgress progress)
@@ -319,7 +313,6 @@ namespace Fenneza.Xpress.TableSubsystem
                 throw new InvalidOperationException();
             }
 
-            IUndo undo = null;
             int count = this.Count;
 
             DeleteRowColumnEventArgs args = new DeleteRowColumnEventArgs
@@ -328,9 +321,7 @@ namespace Fenneza.Xpress.TableSubsystem
                                                     Count = count
                                                 };
 
-            undo = table.Features.Execute("DeleteColumn", this, args);
-
-            return undo;
+            return table.Features.Execute("DeleteColumn", this, args);
         }
 
         internal Boolean CanDelete()
@@ -359,9 +350,7 @@ namespace Fenneza.Xpress.TableSubsystem
                                                                     Columns = this
                                                                 };
 
-            bool validated = conditions.Validate();
-
-            return validated;
+            return conditions.Validate();
         }
 
         internal Boolean CanInsert()
@@ -383,9 +372,7 @@ namespace Fenneza.Xpress.TableSubsystem
                                                                     Columns = this
                                                                 };
 
-            Boolean validated = conditions.Validate();
-
-            return validated;
+            return conditions.Validate();
         }
 
         /// <summary>

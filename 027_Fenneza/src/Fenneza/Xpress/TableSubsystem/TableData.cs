@@ -296,8 +296,7 @@ namespace Fenneza.Xpress.TableSubsystem
                 if (tAreaCollection != null)
                 {
                     Word.Cell wordCell = tAreaCollection.Item(1);
-                    Word.Table firstTable = wordCell.Range.Tables.Item(1);
-                    return firstTable;
+                    return wordCell.Range.Tables.Item(1);
                 }
                 else
                     return null;

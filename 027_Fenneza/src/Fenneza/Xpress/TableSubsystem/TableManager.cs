@@ -761,9 +761,7 @@ namespace Fenneza.Xpress.TableSubsystem
 
         internal ITable RecoverTable(System.Xml.XmlElement elem)
         {
-            ITable oTable = null;
-
-            return oTable;
+            return null;
         }
         
     }

@@ -41,14 +41,13 @@ namespace Fenneza.Xpress.TableSubsystem
 
         internal static TableRange Create(TableData data, XpressDocument xDoc, WordSelection wdSelection)
         {
-            var tableRange = new TableRange(xDoc)
+            return new TableRange(xDoc)
                 {
                     WordSelection = wdSelection,
                     region = new TableRegion(data.Table.Region),
                     Data = data,
                     TableLock = new DocumentLock(xDoc)
                 };
-            return tableRange;
         }
 
         internal static Cells GetWordCellCollection(WordSelection wdSelection, Boolean allCellsInTable = false)

@@ -206,19 +206,16 @@ namespace Fenneza.Xpress.TableSubsystem
 		internal IUndo Insert(Direction dir, Int32 count)
 		{
 			ITable tbl = Range.Table;
-			IUndo undoNode = null;
 			TablePosition pos = GetTargetTablePosition (dir, Range);
 			// A count of -1 means "as many rows as the range is tall".
 			Int32 vertCount = count == -1 ? Range.Region.VerticalCellCount : count;
-			undoNode = InsertRows (new XA.Core.TableSubsystem.DataTypes.InsertRowColumnEventArgs { Index = pos.Row, Count = vertCount, Direction = dir });
-			return undoNode;
+			return InsertRows (new XA.Core.TableSubsystem.DataTypes.InsertRowColumnEventArgs { Index = pos.Row, Count = vertCount, Direction = dir });
 		}
 		internal TablePosition GetTargetTablePosition (Direction dir, TableRange range)
 		{
 			// Above inserts relative to the range start and Below relative to its end. The range
 			// argument is not used; the instance Range is.
-			TablePosition pos = dir == Direction.Above ? Range.Start : Range.End;
-			return pos;
+			return dir == Direction.Above ? Range.Start : Range.End;
 		}
 
 		private IUndo InsertRows (XA.Core.TableSubsystem.DataTypes.InsertRowColumnEventArgs args) {
@@ -232,7 +229,6 @@ namespace Fenneza.Xpress.TableSubsystem
 			{
 				throw new InvalidOperationException(XA.Core.Properties.Resources.exc_InternalTableCannotBeNull);
 			}
-			IUndo undoNode = null;
 			Word.Cells cells = TableRange.GetWordCellCollection(Range, true);
 			if (cells == null)
 				throw new InvalidOperationException();
@@ -247,8 +243,7 @@ namespace Fenneza.Xpress.TableSubsystem
 			Int32 colIdx = lastCell.ColumnIndex > table.Columns.Count ? table.Columns.Count : lastCell.ColumnIndex;
 			TablePosition pos = new TablePosition(rowIdx, colIdx);
 			Int32 rowCount = lastCell.RowIndex > table.Rows.Count ? lastCell.RowIndex - table.Rows.Count + 1 : 1;
-			undoNode = InsertRows (new XA.Core.TableSubsystem.DataTypes.InsertRowColumnEventArgs { Index = pos.Row, Count = rowCount, Direction = Direction.Below });
-			return undoNode;
+			return InsertRows (new XA.Core.TableSubsystem.DataTypes.InsertRowColumnEventArgs { Index = pos.Row, Count = rowCount, Direction = Direction.Below });
 		}
 
 		#endregion Insert

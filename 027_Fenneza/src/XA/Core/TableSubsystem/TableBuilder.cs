@@ -186,8 +186,7 @@ namespace XA.Core.TableSubsystem
             TableGroupElementDef ged)
         {
             // we have a surrogate already, just create the group itself...
-            Model.Group g = new Model.Group(node, owner, ged);
-            return g;
+            return new Model.Group(node, owner, ged);
         }
 
         public static SectionSurrogate GetSectionSurrogate(

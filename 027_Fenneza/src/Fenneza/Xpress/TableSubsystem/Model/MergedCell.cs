@@ -70,8 +70,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
         public override ICell Clone()
         {
             // The clone reports the same start, end, row and column as this cell.
-            var r = new MergedCell(this, this.TableContainer);
-            return r;
+            return new MergedCell(this, this.TableContainer);
         }
 
         /// <summary>

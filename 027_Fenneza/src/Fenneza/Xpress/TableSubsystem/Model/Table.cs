@@ -255,8 +255,7 @@ namespace Fenneza.Xpress.TableSubsystem.Model
             XmlNode clonenode = ExportedCurrentNodeTree ?? this.Node.CloneNode(deep);
             // The clone is always built in portrait orientation, whatever the orientation of this
             // table.
-            var clonetable = XA.Core.TableSubsystem.TableBuilder.BuildTable(clonenode, Definition, XpressDocument, OrientationType.portrait, false);
-            return clonetable;
+            return XA.Core.TableSubsystem.TableBuilder.BuildTable(clonenode, Definition, XpressDocument, OrientationType.portrait, false);
         }
 
         /// <summary>
@@ -343,13 +342,11 @@ namespace Fenneza.Xpress.TableSubsystem.Model
             get
             {
                 // Positions are 1-based. A 3 x 4 table gives a region from (1,1) to (3,4).
-                var fullRegion =
-                    new TableRegion
+                return new TableRegion
                         {
                             TopLeft = new TablePosition(1, 1),
                             BottomRight = new TablePosition(Rows.Count, Columns.Count)
                         };
-                return fullRegion;
             }
         }
 

@@ -223,8 +223,7 @@ namespace XA.Core.TableSubsystem.Model
                 functor(node, row, column, cellDef);
             }
 
-            Fenneza.Xpress.TableSubsystem.Model.Cell cell = new Fenneza.Xpress.TableSubsystem.Model.Cell(node, row, column, row, cellDef);
-            return cell;
+            return new Fenneza.Xpress.TableSubsystem.Model.Cell(node, row, column, row, cellDef);
         }
 
         public override void UnSubscribeEvents()

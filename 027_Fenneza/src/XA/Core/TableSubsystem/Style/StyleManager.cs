@@ -79,8 +79,7 @@ namespace XA.Core.TableSubsystem.Style
 				return null;
 			}
 			
-			SectionStyle sectionStyle = this.TableStyle.SectionStyleMap[ elementDef.ElementName ];
-			return sectionStyle;
+			return this.TableStyle.SectionStyleMap[ elementDef.ElementName ];
 		}
 
 		public TableGrid GenerateTableGrid()
@@ -101,9 +100,7 @@ namespace XA.Core.TableSubsystem.Style
 
 		public TableCell GenerateTableCell(string content, ICell cell)
 		{
-			TableCell tableCell = new TableCell( content ) { TableCellProperties = this.GenerateTableCellProperties( cell ) };
-
-			return tableCell;
+			return new TableCell( content ) { TableCellProperties = this.GenerateTableCellProperties( cell ) };
 		}
 
 		public DocumentFormat.OpenXml.Wordprocessing.TableRow GenerateTableRow(IRow row)
@@ -261,14 +258,11 @@ namespace XA.Core.TableSubsystem.Style
 				width += this.ColumnWidths[ cell.RealPosition.Column + hIndex ];
 			}
 
-			TableCellWidth tableCellWidth =
-				new TableCellWidth()
+			return new TableCellWidth()
 					{
 						Width = width.ToString( System.Globalization.CultureInfo.InvariantCulture ),
 						Type = TableWidthUnitValues.Dxa
 					};
-
-			return tableCellWidth;
 		}
 
 		private TableCellBorders getCellBorders(ICell cell)
@@ -540,11 +534,9 @@ namespace XA.Core.TableSubsystem.Style
 
 		internal DocumentFormat.OpenXml.Wordprocessing.Table GenerateTableFragment()
 		{
-			DocumentFormat.OpenXml.Wordprocessing.Table table = new DocumentFormat.OpenXml.Wordprocessing.Table(
+			return new DocumentFormat.OpenXml.Wordprocessing.Table(
 				this.GenerateTableProperties(),
 				this.GenerateTableGrid());
-
-			return table;
 		}
 
 		public TableProperties GenerateTableProperties()

@@ -140,8 +140,7 @@ namespace Fenneza.Xpress.TableSubsystem.Configuration.TableStyles
       var nsEnd = p.IndexOf("\"", nsStart + " xmlns=\"".Length, StringComparison.Ordinal);
       if (nsEnd < 0) return p;
 
-      var result = p.Replace(p.Substring(nsStart, nsEnd - nsStart + 1), string.Empty);
-      return result;
+      return p.Replace(p.Substring(nsStart, nsEnd - nsStart + 1), string.Empty);
     }
 
 
@@ -163,8 +162,7 @@ namespace Fenneza.Xpress.TableSubsystem.Configuration.TableStyles
     private static byte[] StringToUTF8ByteArray(string pXmlString)
     {
       UTF8Encoding encoding = new UTF8Encoding();
-      Byte[] byteArray = encoding.GetBytes(pXmlString);
-      return byteArray;
+      return encoding.GetBytes(pXmlString);
     }
   }
 }
