@@ -538,8 +538,7 @@ namespace Fenneza.Xpress.UI
         protected CommandBar GetOfficeCommandBar(string barName)
         {
             CommandBars bars = (CommandBars)GlobalData.GData.appObj.CommandBars;
-            CommandBar result = bars[barName];
-            return result;
+            return bars[barName];
         }
 
         public void ShowOfficeBar(string barName, bool visible)

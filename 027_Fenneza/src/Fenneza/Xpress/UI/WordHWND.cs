@@ -63,16 +63,13 @@ namespace Fenneza.Xpress.UI
         private static IntPtr GetDocumentContainerHwnd(string windowName)
         {
             IntPtr hDocumentFrame = GetDocumentFrameHwnd(windowName);
-            IntPtr hDocumentContainer = Win32API.FindWindowEx(hDocumentFrame, IntPtr.Zero, "_WwB", null);
-
-            return hDocumentContainer;
+            return Win32API.FindWindowEx(hDocumentFrame, IntPtr.Zero, "_WwB", null);
         }
 
         private static IntPtr GetDocumentHwnd(string windowName)
         {
             IntPtr hContainerWindow = GetDocumentContainerHwnd(windowName);
-            IntPtr documentWindow = Win32API.FindWindowEx(hContainerWindow, IntPtr.Zero, "_WwG", null);
-            return documentWindow;
+            return Win32API.FindWindowEx(hContainerWindow, IntPtr.Zero, "_WwG", null);
         }
 
         IntPtr documentHwnd = IntPtr.Zero;

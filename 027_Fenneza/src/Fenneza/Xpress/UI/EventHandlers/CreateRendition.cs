@@ -968,9 +968,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 // The output is read back with the configured encoding; if the stylesheet writes
                 // in some other encoding, the text can come out wrong.
                 StreamReader sr = new StreamReader(stream, encodeinfInst);
-                string intermediateXml = sr.ReadToEnd();
-
-                return intermediateXml;
+                return sr.ReadToEnd();
             }
             catch (Exception ex)
             {
@@ -1202,8 +1200,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 case "html":
                 case "xml":
                     Encoding encodeinfInst = Encoding.GetEncoding(encodingString);
-                    MemoryStream stream = new MemoryStream(encodeinfInst.GetBytes(intermediateXml));
-                    return stream;
+                    return new MemoryStream(encodeinfInst.GetBytes(intermediateXml));
             }
             string message = string.Format(CultureInfo.CurrentCulture,
                     XA.Core.Properties.Resources.UnknownRenditionException);

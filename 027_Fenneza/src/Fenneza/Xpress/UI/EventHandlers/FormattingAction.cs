@@ -1195,9 +1195,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
         private static Boolean NeedToApplyCF(XA.Core.SchemaLayoutManager.FormattingDef formatDef, Word.Range runRange, int actionValue)
         {
-            Boolean applyCF = true;
-            applyCF = IsCFApplicable(runRange, formatDef, actionValue);
-            return applyCF;
+            return IsCFApplicable(runRange, formatDef, actionValue);
         }
 
         private static void ApplyCharacterFormattingWithoutEtr(XpressDocument xDoc, Word.Range runRange, XA.Core.SchemaLayoutManager.FormattingDef formatDef,
@@ -1987,11 +1985,9 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
         private static bool ApplyCFAtCursorPostionWithoutEInfo(XpressDocument xDoc, XA.Core.GlobalData.WordSelection sel, XA.Core.SchemaLayoutManager.FormattingDef formatDef, int colorValue)
         {
-            Boolean cfCommandExectue = false;
             int actionValue = (int)CFActionValue.Toggle;
             actionValue = GetCFValueToApplyAtCursor(xDoc, sel, formatDef, null, colorValue);
-            cfCommandExectue = ApplyCharacterFormattingAtInsertion(xDoc, sel, formatDef, actionValue);
-            return cfCommandExectue;
+            return ApplyCharacterFormattingAtInsertion(xDoc, sel, formatDef, actionValue);
         }
 
         /// <summary>

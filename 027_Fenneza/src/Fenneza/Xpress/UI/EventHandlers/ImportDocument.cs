@@ -119,8 +119,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             Hashtable methods = new Hashtable();
             methods.Add("Import", importConfig);
 
-            string importedXml = ActiveDocControl.ei.InvokeExternalMethod("Import", XpressDocument, methods, arguments, false, true) as string;
-            return importedXml;
+            return ActiveDocControl.ei.InvokeExternalMethod("Import", XpressDocument, methods, arguments, false, true) as string;
         }
 
         public override bool RequestDocumentAccess()

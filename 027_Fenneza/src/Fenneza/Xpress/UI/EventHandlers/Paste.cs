@@ -510,9 +510,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 {
                     string mediaData = (string)Clipboard.GetData("Media Metadata");
 
-                    MediaMetadata clipboardMedia = MediaMetadata.Deserialize(mediaData);
-
-                    return clipboardMedia;
+                    return MediaMetadata.Deserialize(mediaData);
                 }
 
             }

@@ -36,15 +36,13 @@ namespace Fenneza.Xpress.UI.KeyHooks {
         #region key handling override
 
         protected override bool handleBackspaceKey() {
-            bool returnVal = true;
             ActiveDocControl doc = ActiveDocControl.Instance;
             // In Classic mode an empty string is typed first, before the base performs the
             // backspace.
             if (doc.Classic) {
                 this.Selection.TypeText(string.Empty);
             }
-            returnVal = base.handleBackspaceKey();
-            return returnVal;
+            return base.handleBackspaceKey();
         }
 
         protected override Word.Range getAllowableRange() {

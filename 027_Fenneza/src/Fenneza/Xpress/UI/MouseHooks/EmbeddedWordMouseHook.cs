@@ -75,8 +75,7 @@ namespace Fenneza.Xpress.UI.MouseHooks
                 XpressDocument xDoc = ActiveDocControl.Instance.GetParentXDocForEmbeddedWordDocument(GData.appObj.ActiveDocument);
                 if (xDoc != null)
                 {
-                    bool performedAction = xDoc.CustomLinkMgr.ResolveLink(null, address);
-                    return performedAction;
+                    return xDoc.CustomLinkMgr.ResolveLink(null, address);
                 }
             }
             return false;

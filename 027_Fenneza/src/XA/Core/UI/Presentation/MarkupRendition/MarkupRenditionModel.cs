@@ -121,8 +121,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition
                 }
             }
 
-            var wrapper = new ContentWrapper (content, bookmarks);
-            return wrapper;
+            return new ContentWrapper (content, bookmarks);
         }
 
         #endregion // Ends Methods

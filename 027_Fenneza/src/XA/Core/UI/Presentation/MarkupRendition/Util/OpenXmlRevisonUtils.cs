@@ -112,9 +112,8 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Util
 
 		private static IEnumerable<XElement> GetRevisions(XElement _XElement)
 		{
-			var revisions = _XElement.Descendants()
+			return _XElement.Descendants()
 				.Where(e => allTrackedRevisionsElements.Contains(e.Name));
-			return revisions;
 		}
 
 		/// <summary>
@@ -324,9 +323,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Util
 		{
 			XmlNode node = _XpressDocument.DataManager.getElementNode(_KeyCode);
 
-			Boolean isExternal = WordUtils.IsExternalElement(node);
-
-			return isExternal;
+			return WordUtils.IsExternalElement(node);
 		}
 	}
 }

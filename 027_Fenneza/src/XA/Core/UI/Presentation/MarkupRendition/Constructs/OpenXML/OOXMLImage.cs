@@ -432,9 +432,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
         /// </summary>
         long ConvertPointsToEmu(float points)
         {
-            long emu = 0;
-            emu = (long)(points * 12700.0);
-            return emu;
+            return (long)(points * 12700.0);
         }
 
         /// <summary>
@@ -543,8 +541,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
 
             // The inline Extent and the Transform2D Extents are set from the same values and must
             // stay equal to each other.
-            Drawing drawing =
-                new Drawing
+            return new Drawing
                 {
                     Inline = new Inline(
                         new Extent()
@@ -617,8 +614,6 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
                         DistanceFromRight = 0U,
                     }
                 };
-
-            return drawing;
         }
         #region IOOXMLPartsMergeManager Members
 

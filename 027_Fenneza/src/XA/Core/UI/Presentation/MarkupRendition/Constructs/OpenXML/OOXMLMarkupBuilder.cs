@@ -136,8 +136,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
         {
             // Each deleted run takes the next id from the DeletedRun generator. The IdGenerators
             // dictionary must hold that key, or the indexer throws.
-            DeletedRun deleteTracker = new DeletedRun() { Author = author, Date = timestamp, Id = IdGenerators[IdGeneratorType.DeletedRun].Generate() };
-            return deleteTracker;
+            return new DeletedRun() { Author = author, Date = timestamp, Id = IdGenerators[IdGeneratorType.DeletedRun].Generate() };
         }
 
         /// <summary>
@@ -150,8 +149,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
         {
             // Each inserted run takes the next id from the InsertedRun generator. The key must be
             // present in IdGenerators, as for deletions.
-            InsertedRun insertTracker = new InsertedRun() { Author = author, Date = timestamp, Id = IdGenerators[IdGeneratorType.InsertedRun].Generate() };
-            return insertTracker;
+            return new InsertedRun() { Author = author, Date = timestamp, Id = IdGenerators[IdGeneratorType.InsertedRun].Generate() };
         }
 
         #endregion Marking

@@ -98,7 +98,7 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
             if (snapshot == null)
                 throw new ArgumentNullException("snapshot");
 
-            var markupCache = new TableMarkupCache(markup)
+            return new TableMarkupCache(markup)
             {
                 Table = table,
                 Markup = markup,
@@ -107,8 +107,6 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
                 mXDoc = xDoc,
                 UpdateStructure = updateStructure
             };
-
-            return markupCache;
         }
 
         /// <summary>
