@@ -116,9 +116,7 @@ namespace XA.Core.EI
           }
         }
 
-        XmlNode contentItem = metadataMapper.AddInlineItem(itemProps, emphasisName);
-        
-        return contentItem;
+        return metadataMapper.AddInlineItem(itemProps, emphasisName);
        
       }
       

@@ -104,7 +104,6 @@ namespace XA.Core.SchemaLayoutManager
         /// </summary>
         private String BuildNode(MetadataNodeType nodeType)
         {
-            String retVal = String.Empty;
             String nodeName = String.Empty;
             List<String> attributes = null;
             switch (nodeType)
@@ -165,8 +164,7 @@ namespace XA.Core.SchemaLayoutManager
                 }
             }
 
-            retVal = fragElem.OuterXml;
-            return retVal;
+            return fragElem.OuterXml;
         }
 
         /// <summary>

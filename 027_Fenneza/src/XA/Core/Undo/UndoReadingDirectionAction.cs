@@ -123,8 +123,7 @@ namespace XA.Core.Undo
                 // Reads the field paragraphNumber, not the paraNumber argument; every caller
                 // passes that field, so the two are equal.
                 Microsoft.Office.Interop.Word.Range paraRange = this.xDoc.Bookmarks.GetParaRangeFromBookmarkPosition(paragraphNumber);
-                int keycode = this.xDoc.Bookmarks.getParaKeyCode(paraRange.Start);
-                return keycode;
+                return this.xDoc.Bookmarks.getParaKeyCode(paraRange.Start);
             }
             return -1;
         }

@@ -163,8 +163,7 @@ namespace XA.Core.Util
                 if (metadataMapperPart == null) return null;
                 using (var stream = metadataMapperPart.GetStream())
                 {
-                    var result = XA.Core.EmbeddedMetadataSupport.MetadataMapper.Deserialize(stream, xDoc);
-                    return result;
+                    return XA.Core.EmbeddedMetadataSupport.MetadataMapper.Deserialize(stream, xDoc);
                 }
             }
         }
@@ -203,8 +202,7 @@ namespace XA.Core.Util
                 var length = (int)memStream.Length;
                 var bytes = new byte[memStream.Length];
                 memStream.Read(bytes, 0, length);
-                string base64EncodedWordDocStr = Convert.ToBase64String(bytes, 0, length, Base64FormattingOptions.None);
-                return base64EncodedWordDocStr;
+                return Convert.ToBase64String(bytes, 0, length, Base64FormattingOptions.None);
             }
         }
         /// <summary>

@@ -163,8 +163,7 @@ namespace XA.Core.ContentObjects.Cell
                 // node, appending markup each time.
                 contentData.LoadFragment(node, null, insertSectionHandler);
             }
-            string retString= builder.Build(keyCode, builderFactory, InsertedContent, idi, BuildType.NestedElement);
-            return retString;
+            return builder.Build(keyCode, builderFactory, InsertedContent, idi, BuildType.NestedElement);
         }
         /// <summary>
         /// Same flow as CreateMarkupContent, but it builds inserted content. A failure is reported

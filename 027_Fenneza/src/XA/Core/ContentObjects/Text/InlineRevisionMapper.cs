@@ -63,8 +63,7 @@ namespace XA.Core.ContentObjects.Text
         public override InlineObjectMapper Clone(bool deep)
         {
             // The clone shares the same RevisionContent instance, whatever deep is set to.
-            InlineRevisionMapper xContentObject = new InlineRevisionMapper(GetXpressDocument(), RevisionContent);
-            return xContentObject;
+            return new InlineRevisionMapper(GetXpressDocument(), RevisionContent);
         }
 
         public override List<InlineObjectMapper> GetAllChildren(bool recursive)

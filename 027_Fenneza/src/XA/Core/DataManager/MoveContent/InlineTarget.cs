@@ -180,9 +180,7 @@ namespace XA.Core.DataManager.MoveContent
                     insertGroupRange.End -= 1;
                 }
                 GetXpressDocument().SelectionChangedEvent.IgnoreNextEvent();
-                var retVal = collector.GetMarkup(tempLocation, insertGroupRange, new EmptyStyleMarkupModifier(InlineKeyCode,keepWithNext,widowControl, this.GetXpressDocument().FD.WordTemplate, false));
-
-                return retVal;
+                return collector.GetMarkup(tempLocation, insertGroupRange, new EmptyStyleMarkupModifier(InlineKeyCode,keepWithNext,widowControl, this.GetXpressDocument().FD.WordTemplate, false));
             }
             finally
             {

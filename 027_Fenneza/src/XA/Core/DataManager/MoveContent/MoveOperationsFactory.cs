@@ -17,9 +17,7 @@ namespace XA.Core.DataManager.MoveContent
     {
         internal static IMoveOperation GetMoveOperation(XpressDocument xDoc,  MoveMap moveMap ,MoveOptions moveOptions, ILoggingService logger)
         {
-            IMoveOperation mvOp =  new MoveOperation(xDoc, new List<MoveMap>(){moveMap}.ToArray(), moveOptions, logger);
-            
-            return mvOp; 
+            return new MoveOperation(xDoc, new List<MoveMap>(){moveMap}.ToArray(), moveOptions, logger); 
         }
 
         /// <summary>
