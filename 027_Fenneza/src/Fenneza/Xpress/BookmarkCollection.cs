@@ -106,8 +106,7 @@ namespace Fenneza.Xpress
             }
 
             object range2 = range;
-            Word.Bookmark bkMark = range.Bookmarks.Add(strBookmarkName, ref range2);
-            return bkMark;
+            return range.Bookmarks.Add(strBookmarkName, ref range2);
         }
 
         private void xDoc_ContentInserted(RangeWrapper rangeWrapper, IContentData updatedContent,
@@ -1121,8 +1120,7 @@ namespace Fenneza.Xpress
                 DateTime dt = DateTime.Now;
                 // The search spans the whole list. The result is the index of the last bookmark
                 // starting at or before the position, or 0.
-                int iPos = binSearch(iRangeStart, 0, bookmarkList.Count - 1);
-                return iPos;
+                return binSearch(iRangeStart, 0, bookmarkList.Count - 1);
             }
             catch (Exception ex)
             {
@@ -1413,9 +1411,7 @@ namespace Fenneza.Xpress
                 {
                     return null;
                 }
-                InlineDataItem idi = bInfo.DataItem;
-
-                return idi;
+                return bInfo.DataItem;
             }
             catch (Exception ex)
             {
@@ -1431,9 +1427,7 @@ namespace Fenneza.Xpress
                 int iKeyCode = getParaKeyCode(iRangeStart);
                 if (iKeyCode != 0)
                 {
-                    InlineDataItem idi = getBookmarkInfo(iKeyCode).DataItem;
-                   
-                    return idi;
+                    return getBookmarkInfo(iKeyCode).DataItem;
                 }
                 return null;
             }
@@ -2078,8 +2072,7 @@ namespace Fenneza.Xpress
             // included. If there is no next bookmark, nextbk is null.
             object end = nextbk.Start;
 
-            Word.Range range = GetXpressDocument().WordDocument.Range(ref start, ref end);
-            return range;
+            return GetXpressDocument().WordDocument.Range(ref start, ref end);
         }
 
         #region " for DeltaView "

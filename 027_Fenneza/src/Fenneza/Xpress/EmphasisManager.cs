@@ -857,22 +857,17 @@ namespace Fenneza.Xpress
             // An underscore prefix is used only for emphases added to the XML alone. Word hides
             // bookmarks whose names start with an underscore, and elsewhere in this file that
             // prefix marks an emphasis as hidden.
-            string bookmarkName = (addType == AddInlineObjectOptions.AddToXOM) ?
+            return (addType == AddInlineObjectOptions.AddToXOM) ?
                 string.Format(CultureInfo.InvariantCulture, "_Emphasis_{0}_{1}", eKey, emphasis.Replace(".", string.Empty)) :
                 string.Format(CultureInfo.InvariantCulture, "Emphasis_{0}_{1}", eKey, emphasis.Replace(".", string.Empty));
-
-            return bookmarkName;
         }
 
         public Word.Bookmark AddEmphBookmark(Word.Range range, string emphasis, EmphAttrCollection coll, AddInlineObjectOptions addType)
         {
-            Word.Bookmark oBookmark = null;
             object bThis = range;
             string bookmarkName = GetNewBookmarkName(emphasis, addType);
 
-            oBookmark = range.Bookmarks.Add(bookmarkName, ref bThis);
-
-            return oBookmark;
+            return range.Bookmarks.Add(bookmarkName, ref bThis);
         }
 
         #endregion
@@ -1847,7 +1842,6 @@ namespace Fenneza.Xpress
         protected int insertEmphasisNode(int iKeyCode, string sEmphName, XmlNode parentNode, AttrCollection attributes,
                                          Word.Range range)
         {
-            int inlineKeyCode = -1;
             XpressDocument xDoc = GetXpressDocument();
 
             SLM slm = xDoc.DataManager.SLMInstance;
@@ -1874,11 +1868,9 @@ namespace Fenneza.Xpress
                 tempRange = range.Paragraphs.Item(1).Range;
             }
 
-            inlineKeyCode = xDoc.DataManager.AddEmphasis(toInsertDef.ElementName, 
+            return xDoc.DataManager.AddEmphasis(toInsertDef.ElementName, 
                                      getInlineObjectPosition(tempRange, range.Start, xDoc,iKeyCode),
                                      parentNode, attributes);
-
-            return inlineKeyCode;
         }
 
         private int getInlineObjectPosition(Word.Range range, int rangePosition, 

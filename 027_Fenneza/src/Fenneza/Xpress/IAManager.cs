@@ -1590,8 +1590,7 @@ namespace Fenneza.Xpress
                     {
                         Microsoft.Office.Core.CommandBars bars = GData.appObj.CommandBars;
                         Microsoft.Office.Core.CommandBar cmdBar = bars[this.ParentName];
-                        Microsoft.Office.Core.CommandBarButton btn = (CommandBarButton)cmdBar.Controls[Caption];
-                        return btn;
+                        return (CommandBarButton)cmdBar.Controls[Caption];
                     }
                     return null;
                 }

@@ -951,11 +951,8 @@ namespace Fenneza.Xpress
             {
                 XpressDocument xDoc = ActiveDocControl.Instance.CurrentXpressDoc;
 
-                bool validETR = false;
                 ElementDef ed = xDoc.DataManager.getElementDef(xDoc.CurrentKeyCode);
-                validETR = (ed != null && (ed.IsMediaRef || ed.IsParaRef || ed.IsPara));
-
-                return validETR;
+                return (ed != null && (ed.IsMediaRef || ed.IsParaRef || ed.IsPara));
 
             }
             catch (System.Exception ex)

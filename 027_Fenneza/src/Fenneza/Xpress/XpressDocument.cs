@@ -1023,8 +1023,7 @@ namespace Fenneza.Xpress
             partXmlDoc.XmlResolver = null;
             partXmlDoc.PreserveWhitespace = true;
             partXmlDoc.LoadXml(xml);
-            XmlNode rootNode = partXmlDoc.OfType<XmlNode>().Where(n => n.Name == "Root_Node").SingleOrDefault();
-            return rootNode;
+            return partXmlDoc.OfType<XmlNode>().Where(n => n.Name == "Root_Node").SingleOrDefault();
         }
 
         /// <summary>
@@ -3692,16 +3691,13 @@ namespace Fenneza.Xpress
         public XmlNodeList GetNodesFromXpath(string xpath)
         {
             XmlDocument doc = this.DataManager.DocumentRoot.OwnerDocument;
-            XmlNodeList theNodes = doc.SelectNodes(xpath);
-            return theNodes;
+            return doc.SelectNodes(xpath);
         }
 
         public XmlNode GetNodeFromXpath(string xpath)
         {
             XmlDocument doc = this.DataManager.DocumentRoot.OwnerDocument;
-            XmlNode theNode = doc.SelectSingleNode(xpath);
-
-            return theNode;
+            return doc.SelectSingleNode(xpath);
         }
 
         #endregion

@@ -1097,9 +1097,7 @@ namespace Fenneza.Xpress.ContentDataStore
 			string appCodePath = currentAssembly.Location;
 		    // The result keeps the trailing backslash so a file name can be appended directly.
 		    int loci = appCodePath.LastIndexOf(@"\", StringComparison.Ordinal);
-		    string appPath = appCodePath.Substring(0, loci + 1);
-
-			return appPath;
+		    return appCodePath.Substring(0, loci + 1);
 		}
 
 		/// <summary>

@@ -491,15 +491,13 @@ namespace Fenneza.Xpress.DataManager
 
         public int AddEmphasis(string emphasis, int index, XmlNode parentNode, AttrCollection attributes)
         {
-            int inlineKey = addEmphasis(emphasis, index, parentNode as XmlElement, attributes);
-            return inlineKey;
+            return addEmphasis(emphasis, index, parentNode as XmlElement, attributes);
         }
 
         public int AddChildEmphasis(string emphasis, int index, int parentKeyCode, AttrCollection attributes)
         {
             XmlElement parent = (XmlElement)GetInlineNode(parentKeyCode);
-            int inlineKey = addEmphasis(emphasis, index, parent, attributes);
-            return inlineKey;
+            return addEmphasis(emphasis, index, parent, attributes);
         }
 
         /// <summary>
@@ -527,8 +525,7 @@ namespace Fenneza.Xpress.DataManager
                 if (cellNode != null)
                 {
 
-                    int newKeyCode = addEmphasis(emphasis, index, cellNode as XmlElement, attributes);
-                    return newKeyCode;
+                    return addEmphasis(emphasis, index, cellNode as XmlElement, attributes);
                 }
             }
             return -1;
@@ -536,16 +533,13 @@ namespace Fenneza.Xpress.DataManager
 
         public int AddInlineElement(ElementDef def, int index, XmlNode parentNode, AttrCollection attributes)
         {
-            int inlineKey = addInlineElement(def, index, parentNode as XmlElement, attributes);
-            return inlineKey;
+            return addInlineElement(def, index, parentNode as XmlElement, attributes);
         }
 
         private int addEmphasis(string emphasis, int index, XmlElement parentNode, AttrCollection attributes)
         {
             EmphasisDef eDef = SLMInstance.GetEmphasisDef(emphasis);
-            int inlineKey = addInlineElement(eDef, index, parentNode, attributes);
-
-            return inlineKey;
+            return addInlineElement(eDef, index, parentNode, attributes);
         }
 
         /// <summary>
@@ -3568,9 +3562,7 @@ namespace Fenneza.Xpress.DataManager
                 object es = Word.WdUnits.wdParagraph;
                 object en = 1;
 
-                Word.Range newRange = oldRange.Next(ref es, ref en);
-
-                return newRange;
+                return oldRange.Next(ref es, ref en);
             }
             catch (Exception e)
             {

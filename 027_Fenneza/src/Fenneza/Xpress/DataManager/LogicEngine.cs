@@ -248,8 +248,7 @@ namespace Fenneza.Xpress.DataManager
              // This overload clears the list but does not reset choiceCounter or displayIndex, so
              // numbering continues from the previous request.
              _insertableElementsList.Init();
-             var sdc = getInsertablesForResolvedNodes(startNode, stopNode);
-             return sdc;
+             return getInsertablesForResolvedNodes(startNode, stopNode);
          }
 
         /// <summary>

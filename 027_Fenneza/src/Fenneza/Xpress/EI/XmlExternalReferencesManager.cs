@@ -149,12 +149,11 @@ namespace Fenneza.Xpress.EI
         private static XmlReaderSettings GetSettings()
         {
             // A new settings object per call keeps callers from sharing mutable reader state.
-            XmlReaderSettings settings = new XmlReaderSettings()
+            return new XmlReaderSettings()
             {
                 ProhibitDtd = false,
                 XmlResolver = null,
             };
-            return settings;
         }
     }
 }

@@ -36,8 +36,7 @@ namespace Fenneza.Xpress.Emphasis
         {
             // Falls back to the active document when none was given, so the maps used depend on
             // which document is active at the time of the call.
-            XpressDocument xDoc = (this.xpressDocument != null) ? this.xpressDocument : ActiveDocControl.Instance.CurrentXpressDoc;
-            return xDoc;
+            return (this.xpressDocument != null) ? this.xpressDocument : ActiveDocControl.Instance.CurrentXpressDoc;
         }
 
         #endregion

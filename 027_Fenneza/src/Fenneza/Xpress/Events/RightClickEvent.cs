@@ -663,8 +663,7 @@ namespace Fenneza.Xpress.Events
                     string type = bits[0];
                     int number = int.Parse(bits[1], NumberStyles.Any, CultureInfo.InvariantCulture);
                     Word.WdStoryType wdType = (Word.WdStoryType)Enum.Parse(typeof(Word.WdStoryType), type);
-                    Word.Revision rev = doc.StoryRanges.Item(wdType).Revisions.Item(number);
-                    return rev;
+                    return doc.StoryRanges.Item(wdType).Revisions.Item(number);
                 }
             }
             return null;

@@ -1749,8 +1749,6 @@ namespace Fenneza.Xpress.Events
         /// </summary>
         private bool CanMergeListOnChange(XpressDocument oXpressDoc, string target)
         {
-            bool mergeList = false;
-
             ChangeManager changeMgr = oXpressDoc.DataManager.ChangeManager;
             PotentialChangeTypeItems changeTargets = changeMgr.AllChangeTargets;
             XmlNode previous = oXpressDoc.DataManager.GetPreviousVisibleNode(changeTargets.AllSelectedNodes[0]);
@@ -1765,9 +1763,7 @@ namespace Fenneza.Xpress.Events
 
             bool prevIsListItem = previous != null && target == previous.LocalName;
             bool nextIsListItem = next != null && target == next.LocalName;
-            mergeList = prevIsListItem == true ? true : nextIsListItem;
-
-            return mergeList;
+            return prevIsListItem == true ? true : nextIsListItem;
         }
 
         #region Table Rows related menu

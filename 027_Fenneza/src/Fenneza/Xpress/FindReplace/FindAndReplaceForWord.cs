@@ -809,8 +809,7 @@ namespace Fenneza.Xpress.FindReplace
                     ShowMessage(retMessage);
                     // The original selection comes back once the replacements are done.
                     startRange.Select();
-                    SearchResult res1 = new SearchResult(SelectedType.Finished, retMessage);
-                    return res1;
+                    return new SearchResult(SelectedType.Finished, retMessage);
                 }
             }
             catch (Exception e)

@@ -610,8 +610,7 @@ namespace Fenneza.Xpress.GlobalData
 			{
 				// Read through late binding on the wrapper object with InvokeMember, not through a
 				// typed property.
-				Microsoft.Office.Core.CommandBars commandBars = (Microsoft.Office.Core.CommandBars)appObj.GetType().InvokeMember("CommandBars", BindingFlags.GetProperty, null, appObj, null, CultureInfo.InvariantCulture);
-				return commandBars;
+				return (Microsoft.Office.Core.CommandBars)appObj.GetType().InvokeMember("CommandBars", BindingFlags.GetProperty, null, appObj, null, CultureInfo.InvariantCulture);
 			}
 		}
 		/// <summary>Gets the properties in the hash table.</summary>
@@ -894,8 +893,7 @@ namespace Fenneza.Xpress.GlobalData
         /// </returns>
 		public static NamespaceMapping GetNamespaceMappingForAddin(string productLine, string namespaceURI, string root, string mapperAssembly, string mapperClass)
 		{
-			NamespaceMapping config = namespaceConfigs.GetNamespaceMappingForAddin(productLine, namespaceURI, root, mapperAssembly, mapperClass);
-			return config;
+			return namespaceConfigs.GetNamespaceMappingForAddin(productLine, namespaceURI, root, mapperAssembly, mapperClass);
 		}
 
 		/// <summary>

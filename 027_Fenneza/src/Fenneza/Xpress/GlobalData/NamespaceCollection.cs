@@ -92,8 +92,7 @@ namespace Fenneza.Xpress.GlobalData
 
             // Empty mapper assembly and class restrict the rules to mappings that have no plug-in
             // matcher.
-            NamespaceMapping nsm = applyNamespaceRules(productLine, namespaceURI, root, string.Empty, string.Empty);
-            return nsm;
+            return applyNamespaceRules(productLine, namespaceURI, root, string.Empty, string.Empty);
         }
 
 

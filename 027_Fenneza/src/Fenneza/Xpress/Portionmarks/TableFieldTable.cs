@@ -31,8 +31,7 @@ namespace Fenneza.Xpress.Portionmarks
         {
             // Falls back to the active document when no document was given at construction, so the
             // result can change as the active document changes.
-            XpressDocument result = this.xpressDocument != null ? this.xpressDocument : ActiveDocControl.Instance.CurrentXpressDoc;
-            return result;
+            return this.xpressDocument != null ? this.xpressDocument : ActiveDocControl.Instance.CurrentXpressDoc;
         }
 
         #endregion

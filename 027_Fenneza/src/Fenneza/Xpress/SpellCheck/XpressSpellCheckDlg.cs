@@ -105,8 +105,7 @@ namespace Fenneza.Xpress.SpellCheck
 
 		public XpressDocument GetXpressDocument()
 		{
-			var xd = (xpressDocument != null) ? xpressDocument : ActiveDocControl.Instance.CurrentXpressDoc;
-			return xd;
+			return (xpressDocument != null) ? xpressDocument : ActiveDocControl.Instance.CurrentXpressDoc;
 		}
 
 		/// <summary>

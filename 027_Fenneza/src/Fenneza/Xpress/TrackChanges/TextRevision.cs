@@ -44,8 +44,7 @@ namespace Fenneza.Xpress.TrackChanges
         public XpressDocument GetXpressDocument()
         {
             // When no document was given, the active document is used at the time of the call.
-            var doc = xpressDocument ?? ActiveDocControl.Instance.CurrentXpressDoc;
-            return doc;
+            return xpressDocument ?? ActiveDocControl.Instance.CurrentXpressDoc;
         }
         
         /// <summary>

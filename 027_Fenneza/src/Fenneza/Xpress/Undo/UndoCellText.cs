@@ -182,7 +182,6 @@ namespace Fenneza.Xpress.Undo
             if (wdCell == null || position == wdCell.Range.Start)
                 return 0;
 
-            int result = 0;
             Word.Range range = wdCell.Range;
             CellRange cellRange = new CellRange (range);
             range = cellRange.AdjustedRange;
@@ -195,9 +194,7 @@ namespace Fenneza.Xpress.Undo
 
             // Comment marks inside the cell are not counted. With the cell starting at 100, an
             // edit at 110 and one comment, the offset is 9.
-            result = position - range.Start - range.Comments.Count;
-
-            return result;
+            return position - range.Start - range.Comments.Count;
         }
 
         public int CalcOffset (int position)

@@ -687,8 +687,7 @@ namespace Fenneza.Xpress.Util
                 {
                     endNoFields = wdRange.Fields.Item(wdRange.Fields.Count).Code.Start - 1;
                 }
-                Word.Range preRange = GlobalData.GData.appObj.ActiveDocument.Range(ref startNoFields, ref endNoFields);
-                return preRange;
+                return GlobalData.GData.appObj.ActiveDocument.Range(ref startNoFields, ref endNoFields);
             }
             catch (Exception ex)
             {

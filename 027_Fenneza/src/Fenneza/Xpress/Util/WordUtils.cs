@@ -70,8 +70,7 @@ namespace Fenneza.Xpress.Util
             object start = 0;
             object end = para.Range.Start;
             Word.Range doc_bookMarkRange = ((Word._Document)GlobalData.GData.appObj.ActiveDocument).Range(ref start, ref end);
-            int returnval = doc_bookMarkRange.Paragraphs.Count + 1;
-            return returnval;
+            return doc_bookMarkRange.Paragraphs.Count + 1;
         }
 
         [Obsolete("Deprecated. Use BookmarkCollection.GetParaRange")]

@@ -497,7 +497,7 @@ namespace Fenneza.Xpress.Util
             // Bug 51179 -- Since yuo cannot form parser context with root = null, nameTable = null and these two are the ctor
             // signature, I'n leaving context out of it
             // Bug 51180 -- Setting dtd proc to false otherwise auth-time valid base only doc pastes will fail
-            XmlReaderSettings settings = new XmlReaderSettings
+            return new XmlReaderSettings
             {
                 ConformanceLevel = level,
                 IgnoreWhitespace = false,
@@ -506,7 +506,6 @@ namespace Fenneza.Xpress.Util
                 ProhibitDtd = false,
                 ValidationType = ValidationType.None
             };
-            return settings;
         }
         public static bool WellFormed(string xml)
         {

@@ -2669,8 +2669,7 @@ namespace Fenneza.Xpress.XOMSerializer
 
             setFirstHeaderFooter(nodeToBeNormalized);
 
-            XmlNode rootParentNode = createDummyNormalizedNode();
-            return rootParentNode;
+            return createDummyNormalizedNode();
         }
 
         protected void setFirstHeaderFooter(XmlNode xomNode)
@@ -2699,8 +2698,7 @@ namespace Fenneza.Xpress.XOMSerializer
         }
         protected XmlNode createDummyNormalizedNode()
         {
-            XmlNode rootParentNode = XmlDocumentFactory.Instance.NewElement(GetXpressDocument().FD, XmlAuthorOperationType.Insert, "NormalNode", null, null);
-            return rootParentNode;
+            return XmlDocumentFactory.Instance.NewElement(GetXpressDocument().FD, XmlAuthorOperationType.Insert, "NormalNode", null, null);
         }
 
         /// <summary>

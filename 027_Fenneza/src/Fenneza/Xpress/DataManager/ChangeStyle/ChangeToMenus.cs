@@ -261,7 +261,6 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle
         /// </summary>
         private static bool canMergeListOnChange(XpressDocument oXpressDoc, string target, XmlNode parentNode)
         {
-            bool merge = false;
             ChangeManager changeManager = oXpressDoc.DataManager.ChangeManager;
             PotentialChangeTypeItems targets = changeManager.AllChangeTargets;
 
@@ -316,8 +315,7 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle
                 }
             }
 
-            merge = prevListMerge || nextListMerge;
-            return merge;
+            return prevListMerge || nextListMerge;
         }
 
         #endregion

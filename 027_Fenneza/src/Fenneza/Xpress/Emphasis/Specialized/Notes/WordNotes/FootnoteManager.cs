@@ -1067,8 +1067,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.WordNotes
         /// of the revisions.</returns>
         private Dictionary<revDetails, Word.Revision> CollectRevisionDetails(Word.Range range)
         {
-            Dictionary<revDetails, Word.Revision> revRanges = new Dictionary<revDetails, Word.Revision>();
-            return revRanges;
+            return new Dictionary<revDetails, Word.Revision>();
         }
 
     }

@@ -631,8 +631,7 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes
 
         protected XmlNode getPreviousVisible(XmlNode targetEndnoteAreaNode)
         {
-            var prevVisibleElement = targetEndnoteAreaNode != null ? GetXpressDocument().DataManager.GetPreviousVisibleNode(targetEndnoteAreaNode, false) : null;
-            return prevVisibleElement;
+            return targetEndnoteAreaNode != null ? GetXpressDocument().DataManager.GetPreviousVisibleNode(targetEndnoteAreaNode, false) : null;
         }
 
         /// <summary>

@@ -42,14 +42,12 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Notes.XpressNotes
 
         public string GetText(Word.Range range)
         {
-            string text = null;
-            return text;
+            return null;
         }
 
         public string GetTextWithoutShapes(Word.Range range)
         {
-            string text = null;
-            return text;
+            return null;
         }
 
         public bool Render(Word.Range range)
