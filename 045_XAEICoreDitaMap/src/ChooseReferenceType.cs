@@ -454,7 +454,7 @@ namespace XA.EI.Core.DitaMap
                     }
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
             return format;
@@ -494,7 +494,7 @@ namespace XA.EI.Core.DitaMap
                 }
 
             }
-            catch (Exception e)
+            catch (Exception)
             {
 
             }

@@ -249,7 +249,7 @@ namespace ExportImport
                     }
                 }
             }
-            catch(Exception ex)
+            catch(Exception)
             {
                 // Any failure in one element is traced and skipped, so the rest of the document
                 // keeps merging. The cast assumes srcNode is an element, which the guard above

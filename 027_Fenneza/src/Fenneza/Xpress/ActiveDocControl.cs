@@ -1076,7 +1076,7 @@ namespace Fenneza.Xpress
                         new SelectionData(xDoc, wSel, xDoc.Bookmarks.getBookmarkInfo(wSel.Range)));
                 }
             }
-            catch (BeforeOpenFailedException boe)
+            catch (BeforeOpenFailedException)
             {
                 setAppEvents(true);
                 return;
@@ -1328,7 +1328,7 @@ namespace Fenneza.Xpress
                     }
 
                 }
-                catch (BeforeOpenFailedException boe)
+                catch (BeforeOpenFailedException)
                 {
                     Word.Document doc = oDoc;
                     object s1 = System.Type.Missing;

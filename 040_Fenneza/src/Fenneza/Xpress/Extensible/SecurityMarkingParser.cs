@@ -187,7 +187,7 @@ namespace Fenneza.Xpress.Extensible
                 }
 
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
 
@@ -259,7 +259,7 @@ namespace Fenneza.Xpress.Extensible
                     }
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
 
@@ -292,7 +292,7 @@ namespace Fenneza.Xpress.Extensible
                     }
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
 
@@ -366,7 +366,7 @@ namespace Fenneza.Xpress.Extensible
                     }
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
 
@@ -418,7 +418,7 @@ namespace Fenneza.Xpress.Extensible
                            "<attribute name='SCIcontrols'>{0}</attribute>", System.Security.SecurityElement.Escape(scis));
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
 
@@ -581,7 +581,7 @@ namespace Fenneza.Xpress.Extensible
                 }
 
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
 
@@ -614,7 +614,7 @@ namespace Fenneza.Xpress.Extensible
                            "<attribute name=\"nonICmarkings\">{0}</attribute>", nonic);
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
 

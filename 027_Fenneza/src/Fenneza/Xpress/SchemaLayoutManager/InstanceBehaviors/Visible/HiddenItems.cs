@@ -86,7 +86,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager.InstanceBehaviors.Visible
                             he.HideItem();
                         }
                     }
-                    catch(Exception e)
+                    catch(Exception)
                     {
                     }                    
                 }
