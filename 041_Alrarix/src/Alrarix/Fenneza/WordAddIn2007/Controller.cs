@@ -648,7 +648,6 @@ namespace Alrarix.Fenneza.WordAddIn2007
     public IExtensibleUserInterface GetTaskpane(Object key, UserControl control, String title, Guid guid, DockPosition dockPosition)
     {
       XpressDocument doc = key as XpressDocument;
-      ExtensibleUserInterface taskPane = null;
 
       if (doc == null)
         return null;

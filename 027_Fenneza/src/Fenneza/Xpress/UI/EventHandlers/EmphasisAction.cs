@@ -200,8 +200,6 @@ namespace Fenneza.Xpress.UI.EventHandlers
         {
             XpressDocument doc = this.XpressDocument;
             XA.Core.GlobalData.WordSelection sel = Fenneza.Xpress.GlobalData.GData.appObj.WrappedSelection;
-            bool toggleOn, toggleOff;
-            Word.Cells  cells;
             EmphasisDef emphDef = doc.DataManager.SLMInstance.GetEmphasisDef(this.emph);
             EmphInfo    existingEmph = doc.EM.GetCurrentEmphasisInfo(sel.Range, doc.CurrentKeyCode);
             EmphInfo    emphInfo = null;

@@ -84,7 +84,6 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
                 else if (_ShapeDetails is InlineShapeDetails)
                     (_ShapeDetails as InlineShapeDetails).ImageMetrics = tmp;
 
-                bool customSize = false;
                 // Explicit pixel sizes are honoured without clamping. The maxima become
                 // effectively unlimited, so resizeImageWhileMaintainingAspectRatio returns them
                 // unchanged.
@@ -92,7 +91,6 @@ namespace XA.Core.UI.Presentation.MarkupRendition.Constructs.OpenXML
                 {
                     MaxXExtent = Int64.MaxValue;
                     MaxYExtent = Int64.MaxValue;
-                    customSize = true;
                 }
                 else
                 {
