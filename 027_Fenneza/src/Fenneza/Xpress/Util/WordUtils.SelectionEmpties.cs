@@ -63,55 +63,55 @@ namespace Fenneza.Xpress.Util
                             {
                                 length = current.Range.End - position;
                             }
-                            Range range3 = xDoc.WordDocument.StoryRanges.Item(storyType);
-                            range3.Start = range3.End = position;
-                            range3.Select();
+                            Range restoredRange = xDoc.WordDocument.StoryRanges.Item(storyType);
+                            restoredRange.Start = restoredRange.End = position;
+                            restoredRange.Select();
                             // A negative length grows the range back toward the start of the
                             // story. A positive length grows it forward from the position.
                             if (length < 0)
                             {
-                                range3.Start += length;
+                                restoredRange.Start += length;
                             }
                             else
                             {
-                                range3.End += length;
+                                restoredRange.End += length;
                             }
-                            xDoc.FireTrackChangeRangeBeingDeleted(range3);
-                            // range4 keeps the part of the deleted revision that comes before the
+                            xDoc.FireTrackChangeRangeBeingDeleted(restoredRange);
+                            // leadingRange keeps the part of the deleted revision that comes before the
                             // span being restored. After the revision is accepted, that part is
                             // put back and marked as a deletion again, so only the restored span
                             // stops being tracked.
-                            Range range4 = current.Range.Duplicate;
-                            range4.End = range3.Start;
-                            Revision revision2 = null;
+                            Range leadingRange = current.Range.Duplicate;
+                            leadingRange.End = restoredRange.Start;
+                            Revision recreatedRevision = null;
                             // Outside the main text story, the leading part is captured as plain
                             // text with its revisions. Inside the main story, it is captured as an
                             // emphasis text run so that formatting and markup survive being
                             // re-pasted.
-                            if (WordStoryType(range4, null) != WdStoryType.wdMainTextStory)
+                            if (WordStoryType(leadingRange, null) != WdStoryType.wdMainTextStory)
                             {
                                 string str = null;
-                                if ((range4 != null) && (range4.Start != range4.End))
+                                if ((leadingRange != null) && (leadingRange.Start != leadingRange.End))
                                 {
-                                    str = getTextWithRevisions(xDoc, range4);
+                                    str = getTextWithRevisions(xDoc, leadingRange);
                                 }
                                 // The text must be read before Accept. Accepting a deletion
                                 // removes that text from the document.
                                 current.Accept();
                                 if (!string.IsNullOrEmpty(str))
                                 {
-                                    range4.Text = str;
-                                    addDeleteRevision(xDoc, range4, ref revision2);
+                                    leadingRange.Text = str;
+                                    addDeleteRevision(xDoc, leadingRange, ref recreatedRevision);
                                 }
                             }
                             else
                             {
                                 int paraKeyCode = 0;
                                 TextRun emphasisTextRun = null;
-                                if ((range4 != null) && (range4.Start != range4.End))
+                                if ((leadingRange != null) && (leadingRange.Start != leadingRange.End))
                                 {
-                                    paraKeyCode = xDoc.Bookmarks.getParaKeyCode(range4.Start);
-                                    emphasisTextRun = xDoc.EM.GetEmphasisTextRun(range4, paraKeyCode);
+                                    paraKeyCode = xDoc.Bookmarks.getParaKeyCode(leadingRange.Start);
+                                    emphasisTextRun = xDoc.EM.GetEmphasisTextRun(leadingRange, paraKeyCode);
                                 }
                                 // The emphasis run is read before the change is accepted. The
                                 // accept removes the deleted text that the run is built from.
@@ -120,26 +120,26 @@ namespace Fenneza.Xpress.Util
                                 {
                                     // The start is saved before pasting and restored afterwards,
                                     // so the new delete revision covers all of the pasted content.
-                                    int start = range4.Start;
-                                    if (Fenneza.Xpress.ClipboardOps.PasteETR.PasteContent(xDoc, emphasisTextRun, null, range4, false, paraKeyCode))
+                                    int start = leadingRange.Start;
+                                    if (Fenneza.Xpress.ClipboardOps.PasteETR.PasteContent(xDoc, emphasisTextRun, null, leadingRange, false, paraKeyCode))
                                     {
-                                        range4.Start = start;
-                                        addDeleteRevision(xDoc, range4, ref revision2);
+                                        leadingRange.Start = start;
+                                        addDeleteRevision(xDoc, leadingRange, ref recreatedRevision);
                                     }
                                 }
                             }
                             // The caret is placed at the edge of the re-created deletion when
                             // there is one. Otherwise it goes to the edge of the original revision
                             // range.
-                            if (revision2 != null)
+                            if (recreatedRevision != null)
                             {
                                 if (moveSelectionToStart)
                                 {
-                                    wrappedSelection.Start = wrappedSelection.End = revision2.Range.Start;
+                                    wrappedSelection.Start = wrappedSelection.End = recreatedRevision.Range.Start;
                                 }
                                 else
                                 {
-                                    wrappedSelection.Start = wrappedSelection.End = revision2.Range.End;
+                                    wrappedSelection.Start = wrappedSelection.End = recreatedRevision.Range.End;
                                 }
                             }
                             else if (moveSelectionToStart)
