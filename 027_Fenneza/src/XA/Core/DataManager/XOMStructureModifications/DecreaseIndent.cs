@@ -78,11 +78,11 @@ namespace XA.Core.DataManager.XOMStructureModifications
 								this.exportNodeElementDefMap[extensibilityInterface.GetExportedNode(mappedXomNode, xDoc)] = dataManager.getElementDef(mappedXomNode);
 							}
 							List<XmlNode> exportedSelection = new List<XmlNode>();
-							using (List<XmlNode>.Enumerator enumerator2 = xomNodes.GetEnumerator())
+							using (List<XmlNode>.Enumerator selectionEnumerator = xomNodes.GetEnumerator())
 							{
-								while (enumerator2.MoveNext())
+								while (selectionEnumerator.MoveNext())
 								{
-									XmlNode selectedNode = enumerator2.Current;
+									XmlNode selectedNode = selectionEnumerator.Current;
 									exportedSelection.Add(extensibilityInterface.GetExportedNode(selectedNode, xDoc));
 								}
 							}
@@ -106,11 +106,11 @@ namespace XA.Core.DataManager.XOMStructureModifications
 									List<XmlNode> parentDescendants = new List<XmlNode>();
 									dataManager.GetAllVisibleDescendants(deleteParentXomNode, parentDescendants);
 									List<XmlNode> selectedDescendants = new List<XmlNode>();
-									using (List<XmlNode>.Enumerator enumerator3 = xomNodes.GetEnumerator())
+									using (List<XmlNode>.Enumerator selectionEnumerator = xomNodes.GetEnumerator())
 									{
-										while (enumerator3.MoveNext())
+										while (selectionEnumerator.MoveNext())
 										{
-											XmlNode selectedNode = enumerator3.Current;
+											XmlNode selectedNode = selectionEnumerator.Current;
 											List<XmlNode> descendants = new List<XmlNode>();
 											dataManager.GetAllVisibleDescendants(selectedNode, descendants);
 											selectedDescendants.AddRange(descendants);
@@ -283,43 +283,43 @@ namespace XA.Core.DataManager.XOMStructureModifications
 		/// </summary>
 		private bool selectionIncludesLastChild(List<XmlNode> xomNodes, out bool allChildrenSelected)
 		{
-			XmlNode xmlNode = this.GetXpressDocument().DataManager.GetIsInsertableParent(xomNodes[0]);
-			if (xmlNode != null)
+			XmlNode parent = this.GetXpressDocument().DataManager.GetIsInsertableParent(xomNodes[0]);
+			if (parent != null)
 			{
-				xmlNode = xmlNode.ParentNode;
+				parent = parent.ParentNode;
 			}
-			bool flag = false;
-			if (xmlNode != null)
+			bool lastChildSelected = false;
+			if (parent != null)
 			{
-				for (int i = xmlNode.ChildNodes.Count - 1; i >= 0; i--)
+				for (int i = parent.ChildNodes.Count - 1; i >= 0; i--)
 				{
-					XmlNode xmlNode2 = xmlNode.ChildNodes[i];
-					if (xmlNode2 is XmlElement)
+					XmlNode child = parent.ChildNodes[i];
+					if (child is XmlElement)
 					{
-						flag = xomNodes.Contains(xmlNode2);
+						lastChildSelected = xomNodes.Contains(child);
 						break;
 					}
 				}
 			}
-			if (!flag)
+			if (!lastChildSelected)
 			{
 				allChildrenSelected = false;
 				return false;
 			}
 			allChildrenSelected = false;
-			if (xmlNode != null)
+			if (parent != null)
 			{
-				int num = 0;
-				foreach (XmlNode current in xmlNode.ChildNodes)
+				int elementCount = 0;
+				foreach (XmlNode current in parent.ChildNodes)
 				{
 					if (current is XmlElement)
 					{
-						num++;
+						elementCount++;
 					}
 				}
-				allChildrenSelected = (num == xomNodes.Count);
+				allChildrenSelected = (elementCount == xomNodes.Count);
 			}
-			return flag;
+			return lastChildSelected;
 		}
 		/// <summary>
 		/// Returns the ancestor-or-self whose own parent's definition accepts one of the
@@ -328,12 +328,12 @@ namespace XA.Core.DataManager.XOMStructureModifications
 		/// </summary>
 		private XmlNode getDecreaseIndentElementDefAncestor2(XmlNode xomNode, List<ElementDef> potentialElementDefs, out ElementDef finalElementDef)
 		{
-			XmlNode xmlNode = xomNode;
-			XmlNode xmlNode2 = xomNode.ParentNode;
+			XmlNode ancestor = xomNode;
+			XmlNode parent = xomNode.ParentNode;
 			DM dataManager = base.GetXpressDocument().DataManager;
-			while (xmlNode2 != null && xmlNode2 is XmlElement)
+			while (parent != null && parent is XmlElement)
 			{
-				ElementDef elementDef = dataManager.getElementDef(xmlNode2);
+				ElementDef elementDef = dataManager.getElementDef(parent);
 				if (elementDef != null)
 				{
 					using (List<ElementDef>.Enumerator enumerator = potentialElementDefs.GetEnumerator())
@@ -344,13 +344,13 @@ namespace XA.Core.DataManager.XOMStructureModifications
 							if (elementDef.GetChildElementDef(current.ElementName) != null)
 							{
 								finalElementDef = current;
-								return xmlNode;
+								return ancestor;
 							}
 						}
 					}
 				}
-				xmlNode = xmlNode2;
-				xmlNode2 = xmlNode2.ParentNode;
+				ancestor = parent;
+				parent = parent.ParentNode;
 			}
 			finalElementDef = null;
 			return null;
@@ -450,24 +450,24 @@ namespace XA.Core.DataManager.XOMStructureModifications
 					// definitions, and both forms are searched by name.
 					foreach (object current in elementDef.DependentChildren)
 					{
-						ElementDef elementDef2 = current as ElementDef;
-						if (elementDef2 == null)
+						ElementDef childDef = current as ElementDef;
+						if (childDef == null)
 						{
 							SchemaDefCollection schemaDefCollection = current as SchemaDefCollection;
 							if (schemaDefCollection != null)
 							{
-								foreach (ElementDef elementDef3 in schemaDefCollection)
+								foreach (ElementDef memberDef in schemaDefCollection)
 								{
-									if (elementDef3.ElementName == xomElementName)
+									if (memberDef.ElementName == xomElementName)
 									{
-										return elementDef3;
+										return memberDef;
 									}
 								}
 							}
 						}
-						else if (elementDef2.ElementName == xomElementName)
+						else if (childDef.ElementName == xomElementName)
 						{
-							return elementDef2;
+							return childDef;
 						}
 					}
 				}
