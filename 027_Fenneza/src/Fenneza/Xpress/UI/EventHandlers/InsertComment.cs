@@ -94,42 +94,42 @@ namespace Fenneza.Xpress.UI.EventHandlers
 					if (paragraph.Text == null || paragraph.Text == string.Empty || paragraph.Text.Trim() == "\a")
 						return retValue;
 
-					foreach (Word.Range range2 in paragraph.Words)
+					foreach (Word.Range word in paragraph.Words)
 					{
 						// Inside a table, words that are only a space are skipped.
-						if (singleTable == true && range2.Text == " ")
+						if (singleTable == true && word.Text == " ")
 							continue;
 						// Matches the word that holds the cursor, or any later word that starts
 						// before the paragraph end.
-						if ((range2.Start <= range.Start) && (range2.End > range.Start) ||
-							(((range2.Start >= range.Start) && (range2.Start <= paragraph.End))))
+						if ((word.Start <= range.Start) && (word.End > range.Start) ||
+							(((word.Start >= range.Start) && (word.Start <= paragraph.End))))
 						{
 							// Trailing whitespace is trimmed one character at a time, so the
 							// comment covers only the word itself. For example, "word " with a
 							// span of 5 becomes a span of 4.
-							while (range2.Start != range2.End)
+							while (word.Start != word.End)
 							{
-								if (range2.Text != range2.Text.TrimEnd())
+								if (word.Text != word.Text.TrimEnd())
 								{
-									range2.End = range2.End - 1;
+									word.End = word.End - 1;
 									continue;
 								}
-								range = range2;
+								range = word;
 								adjustSelection = true;
 								break;
 							}
 						}
-						else if ((range2.Start <= range.Start) && (range2.End == range.End) &&
+						else if ((word.Start <= range.Start) && (word.End == range.End) &&
 							(range.End == paragraph.End))
 						{
-							while (range2.Start != range2.End)
+							while (word.Start != word.End)
 							{
-								if (range2.Text != range2.Text.TrimEnd())
+								if (word.Text != word.Text.TrimEnd())
 								{
-									range2.End = range2.End - 1;
+									word.End = word.End - 1;
 									continue;
 								}
-								range = range2;
+								range = word;
 								adjustSelection = true;
 								break;
 							}
@@ -141,9 +141,9 @@ namespace Fenneza.Xpress.UI.EventHandlers
 
 						// Takes the first candidate that is still non-empty after trimming; a word
 						// made only of whitespace shrinks to zero length and the loop moves on.
-						if ((range2.Start != range2.End))
+						if ((word.Start != word.End))
 						{
-							range = range2;
+							range = word;
 							adjustSelection = true;
 							break;
 						}
