@@ -491,27 +491,27 @@ namespace Fenneza.Xpress.DataManager.ReplaceContent
                 {
                     oldInlineDummyNodes.Add(keyCodes.GetKey(i), node);
 
-                    foreach (XmlNode node2 in key.ChildNodes)
+                    foreach (XmlNode child in key.ChildNodes)
                     {
-                        if (node2 is XmlElement)
+                        if (child is XmlElement)
                         {
-                            EmphasisDef itemByName = value.Emphasis.getItemByName(node2.LocalName) as EmphasisDef;
-                            if ((itemByName != null) || (value.GetInlineElementDef(node2.LocalName) != null))
+                            EmphasisDef itemByName = value.Emphasis.getItemByName(child.LocalName) as EmphasisDef;
+                            if ((itemByName != null) || (value.GetInlineElementDef(child.LocalName) != null))
                             {
                                 if (itemByName != null)
                                 {
-                                    foreach (XmlNode node3 in node2.ChildNodes)
+                                    foreach (XmlNode grandchild in child.ChildNodes)
                                     {
-                                        addNestedInlineElements(node3, itemByName, value, oldInlines);
+                                        addNestedInlineElements(grandchild, itemByName, value, oldInlines);
                                     }
                                 }
-                                if (!dm.HiddenElements.IsHidden(node2))
+                                if (!dm.HiddenElements.IsHidden(child))
                                 {
-                                    oldInlines.Add(dm.KeyMap.GetInlineKeyCode(node2), node2);
+                                    oldInlines.Add(dm.KeyMap.GetInlineKeyCode(child), child);
                                 }
                                 else
                                 {
-                                    oldInlines.Add(dm.HiddenElements.GetHiddenKeyCode(node2), node2);
+                                    oldInlines.Add(dm.HiddenElements.GetHiddenKeyCode(child), child);
                                 }
                             }
                         }
@@ -620,9 +620,9 @@ namespace Fenneza.Xpress.DataManager.ReplaceContent
 
                     if (itemByName != null)
                     {
-                        foreach (XmlNode node2 in nextNode.ChildNodes)
+                        foreach (XmlNode child in nextNode.ChildNodes)
                         {
-                            updateInlineObjects(node2, itemByName, def, inlineObjects, ref loopCounter);
+                            updateInlineObjects(child, itemByName, def, inlineObjects, ref loopCounter);
                         }
 
                         loopCounter++;
