@@ -56,21 +56,21 @@ namespace Alrarix.CMSAdapters.Core.XA.DitaMap.UI
                     expression = string.Format(expression, DitaMapSettings.Instance.Sequence);
                     XmlNodeList list = rootNode.SelectNodes(expression);
 
-                    foreach (XmlNode node1 in list)
+                    foreach (XmlNode sequenceNode in list)
                     {
                         // Skips the sequence being edited; its own members were already checked
                         // against the list view.
-                        if ((node1 != topicGroupNode) && ((node1.Attributes[DitaMapSettings.Instance.IDStr] == null) || (topicGroupNode.Attributes[DitaMapSettings.Instance.IDStr] == null) || (node1.Attributes[DitaMapSettings.Instance.IDStr].Value != topicGroupNode.Attributes[DitaMapSettings.Instance.IDStr].Value)))
+                        if ((sequenceNode != topicGroupNode) && ((sequenceNode.Attributes[DitaMapSettings.Instance.IDStr] == null) || (topicGroupNode.Attributes[DitaMapSettings.Instance.IDStr] == null) || (sequenceNode.Attributes[DitaMapSettings.Instance.IDStr].Value != topicGroupNode.Attributes[DitaMapSettings.Instance.IDStr].Value)))
                         {
                             // Only direct children are checked. The break leaves this inner loop
                             // only, and later sequences are still scanned, but isValid stays
                             // false.
-                            foreach (XmlNode node2 in node1)
+                            foreach (XmlNode memberNode in sequenceNode)
                             {
-                                if ((node2.Attributes != null) && (node2.Attributes[DitaMapSettings.Instance.Format] != null) &&
-                                    (node2.Attributes[DitaMapSettings.Instance.Format].Value == DitaMapSettings.Instance.TopicRefFormat) &&
-                                    (node2.Attributes[DitaMapSettings.Instance.IDStr] != null) &&
-                                    (node2.Attributes[DitaMapSettings.Instance.IDStr].Value == currentNodeID))
+                                if ((memberNode.Attributes != null) && (memberNode.Attributes[DitaMapSettings.Instance.Format] != null) &&
+                                    (memberNode.Attributes[DitaMapSettings.Instance.Format].Value == DitaMapSettings.Instance.TopicRefFormat) &&
+                                    (memberNode.Attributes[DitaMapSettings.Instance.IDStr] != null) &&
+                                    (memberNode.Attributes[DitaMapSettings.Instance.IDStr].Value == currentNodeID))
                                 {
 									errMsg = string.Format(Resources.DITAMAP_1005, Resources.DITAMAP_1001);
 									
