@@ -342,15 +342,15 @@ namespace Fenneza.Xpress.MergeComments
 				}
 				else
 				{
-					var range2		= parentRange.Range;
-					range2.Collapse(ref oCollapseStart);
-					range2.Start = range2.End = range2.End + block.Offset + modifier ;
-					range2.End  += block.Length;
+					var commentRange		= parentRange.Range;
+					commentRange.Collapse(ref oCollapseStart);
+					commentRange.Start = commentRange.End = commentRange.End + block.Offset + modifier ;
+					commentRange.End  += block.Length;
 					// If the commented text can't be found within one paragraph, the comment is
 					// skipped and the shift for its parent is left as it was.
-					if(this.finalAdjustments(range2,block.CommentedText))
+					if(this.finalAdjustments(commentRange,block.CommentedText))
 					{
-						range2.Select();
+						commentRange.Select();
 						// The user name and initials are switched to the block's author so the
 						// inserted comment carries that author. They are put back after the loop.
 						app.UserName        = block.Author;
