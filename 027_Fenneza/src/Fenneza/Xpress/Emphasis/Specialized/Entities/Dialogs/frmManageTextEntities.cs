@@ -275,23 +275,23 @@ namespace Fenneza.Xpress.Emphasis.Specialized.Entities.Dialogs
 					// an attribute stored without a namespace is updated in place rather than
 					// duplicated. Attributes present only on the other references are left as they
 					// are.
-					foreach (XmlAttribute item2 in nd.Attributes)
+					foreach (XmlAttribute sourceAttr in nd.Attributes)
 					{
 						XmlAttribute curAttr;
-						curAttr = node.Attributes[item2.Name, item2.NamespaceURI];
+						curAttr = node.Attributes[sourceAttr.Name, sourceAttr.NamespaceURI];
 						if (curAttr == null)
 						{
-							curAttr = node.Attributes[item2.Name];
+							curAttr = node.Attributes[sourceAttr.Name];
 						}
 						if (curAttr == null)
 						{
 							// A deep clone is added because the same attribute node cannot belong
 							// to two elements at once.
-							node.Attributes.SetNamedItem(item2.CloneNode(true));
+							node.Attributes.SetNamedItem(sourceAttr.CloneNode(true));
 						}
 						else
 						{
-							curAttr.Value = item2.Value;
+							curAttr.Value = sourceAttr.Value;
 						}
 					}
 				}
