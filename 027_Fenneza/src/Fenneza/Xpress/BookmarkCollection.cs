@@ -105,8 +105,8 @@ namespace Fenneza.Xpress
                 }
             }
 
-            object range2 = range;
-            return range.Bookmarks.Add(strBookmarkName, ref range2);
+            object bookmarkRange = range;
+            return range.Bookmarks.Add(strBookmarkName, ref bookmarkRange);
         }
 
         private void xDoc_ContentInserted(RangeWrapper rangeWrapper, IContentData updatedContent,
@@ -485,7 +485,7 @@ namespace Fenneza.Xpress
 
         public void AddFirstEmpty(Word.Range range)
         {
-            object range2 = range;
+            object bookmarkRange = range;
             // Two spaces are written. The bookmark covers only the first one, and the range is
             // then widened back and collapsed so the caret ends up after both spaces.
             range.Text = "  ";
@@ -496,7 +496,7 @@ namespace Fenneza.Xpress
             string bookmarkName = "Xpress_Internal_Empty0";
 
             bInfo.KeyCode = 0;
-            Word.Bookmark bookmark = range.Bookmarks.Add(bookmarkName, ref range2);
+            Word.Bookmark bookmark = range.Bookmarks.Add(bookmarkName, ref bookmarkRange);
             bInfo.Bookmark = bookmark;
             bInfo.DataItem = null;
             // -1 sends this entry to the append branch of AddToCollection, because the list is

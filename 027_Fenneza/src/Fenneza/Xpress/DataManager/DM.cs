@@ -3177,9 +3177,9 @@ namespace Fenneza.Xpress.DataManager
                             msgName = logicEngine.GetCaptionName(newSibling.DisplayName, newContainedNode.ParentNode);
                         }
 
-                        Word.Range range2 = GData.appObj.WrappedSelection.Range;
-                        xpressDocument.Bookmarks.AdjustRangeToEndOfEmpty(range2, false);
-                        bool success = insertElement(range2, msgName, false, ref nodeList, etrAdjustedWithEmphasisElements, ref prevVisibleKeyCode, true, ref newContainedNode2);
+                        Word.Range selectionRange = GData.appObj.WrappedSelection.Range;
+                        xpressDocument.Bookmarks.AdjustRangeToEndOfEmpty(selectionRange, false);
+                        bool success = insertElement(selectionRange, msgName, false, ref nodeList, etrAdjustedWithEmphasisElements, ref prevVisibleKeyCode, true, ref newContainedNode2);
 
                         if (success && newContainedNode2 != null)
                         {
