@@ -1658,20 +1658,20 @@ namespace Fenneza.Xpress.XOMSerializer
         {
             if (sData.IndexOf("&", StringComparison.Ordinal) > -1 || sData.IndexOf("<?", StringComparison.Ordinal) > -1)
             {
-                XmlDocument doc1 = null;
+                XmlDocument fragmentDoc = null;
 
                 try
                 {
                     XpressDocument xDoc = GetXpressDocument();
-                    doc1 = XmlDocumentFactory.Instance.LoadXml(xDoc.FD, sData);
-                    wrapEntityReferenceAndPIRecursive(getNonWrappedEntityEmphasisDef(eDef), getPIEmphasisDef(eDef), doc1.DocumentElement);
-                    sData = doc1.DocumentElement.OuterXml;
+                    fragmentDoc = XmlDocumentFactory.Instance.LoadXml(xDoc.FD, sData);
+                    wrapEntityReferenceAndPIRecursive(getNonWrappedEntityEmphasisDef(eDef), getPIEmphasisDef(eDef), fragmentDoc.DocumentElement);
+                    sData = fragmentDoc.DocumentElement.OuterXml;
                 }
                 finally
                 {
-                    if (doc1 != null)
+                    if (fragmentDoc != null)
                     {
-                        XmlDocumentFactory.Instance.ReleaseDocument(doc1, GetXpressDocument().FD, XmlAuthorOperationType.Insert);
+                        XmlDocumentFactory.Instance.ReleaseDocument(fragmentDoc, GetXpressDocument().FD, XmlAuthorOperationType.Insert);
                     }
                 }
             }
@@ -3935,14 +3935,14 @@ namespace Fenneza.Xpress.XOMSerializer
                     var keyCode = xDoc.DataManager.getKeyCode(shapeNode);
                     if (keyCode == -1)
                     {
-                        XmlNode current1 = shapeNode.ParentNode;
+                        XmlNode ancestor = shapeNode.ParentNode;
                         DM dm = xDoc.DataManager;
-                        while (current1 != null && dm.getKeyCode(current1) <= 0)
+                        while (ancestor != null && dm.getKeyCode(ancestor) <= 0)
                         {
-                            current1 = current1.ParentNode;
+                            ancestor = ancestor.ParentNode;
                         }
-                        if (current1 != null)
-                            keyCode = dm.getKeyCode(current1);
+                        if (ancestor != null)
+                            keyCode = dm.getKeyCode(ancestor);
                     }
                     if (keyCode > 0)
                     {
