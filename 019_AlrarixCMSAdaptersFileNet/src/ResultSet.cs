@@ -590,12 +590,12 @@ namespace Alrarix.CMSAdapters.FileNet
                                     if (bIsList)
                                     {
                                         var sepe = ConfigurationService.GetInstance().MultiValueSeparator;
-                                        foreach (var item1 in ((IEnumerable)objVal))
+                                        foreach (var listValue in ((IEnumerable)objVal))
                                         {
                                             // A multi-value property is joined with the configured
                                             // separator, so values [a,b] with separator ";" give
                                             // "a;b".
-                                            strRetVal += ((string.IsNullOrEmpty(strRetVal)) ? string.Empty : sepe) + item1.ToString();
+                                            strRetVal += ((string.IsNullOrEmpty(strRetVal)) ? string.Empty : sepe) + listValue.ToString();
                                         }
                                     }
                                     else

@@ -406,12 +406,12 @@ namespace Fenneza.Parser {
                 InsertElement element = elementList[ctr];
                 if(element!= null)
                     element.InnerText = node.InnerText;
-                foreach(XmlNode node1 in node.ChildNodes)
+                foreach(XmlNode child in node.ChildNodes)
                 {
-                    if(node1 is XmlElement)
+                    if(child is XmlElement)
                     {
                         ctr++;
-                        traverse(node1,ref ctr);
+                        traverse(child,ref ctr);
                     }
                 }
             }

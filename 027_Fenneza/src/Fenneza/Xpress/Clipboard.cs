@@ -676,17 +676,17 @@ namespace Fenneza.Xpress
             {
                 this.lastSelected = node.Text;
                 IDataObject data = null;
-                foreach (TreeNode node2 in node.Nodes)
+                foreach (TreeNode formatNode in node.Nodes)
                 {
                     try
                     {
                         if (data == null)
                         {
-                            data = new DataObject(node2.Text, node2.Tag);
+                            data = new DataObject(formatNode.Text, formatNode.Tag);
                         }
                         else
                         {
-                            data.SetData(node2.Text, node2.Tag);
+                            data.SetData(formatNode.Text, formatNode.Tag);
                         }
                     }
                     catch

@@ -751,8 +751,8 @@ namespace XA.Core.ContentObjects.Text
                             normalTextRange.End = index + run.txtLen;
                         }
 
-                        XmlElement node2 = XA.Core.Formatting.FormatUtils.BuildCharacterFormattingNode(xDoc, elementDef, run, isFootnote ? eInfo.EmphasisDef : einfo != null ? einfo.EmphasisDef : null);
-                        InlineObjectMapper child = InlineObjectMapperFactory.CreateSubInlineObjectMapper(xDoc, normalTextRange, node2,
+                        XmlElement formattingNode = XA.Core.Formatting.FormatUtils.BuildCharacterFormattingNode(xDoc, elementDef, run, isFootnote ? eInfo.EmphasisDef : einfo != null ? einfo.EmphasisDef : null);
+                        InlineObjectMapper child = InlineObjectMapperFactory.CreateSubInlineObjectMapper(xDoc, normalTextRange, formattingNode,
                             parentMapper, normalTextRange);
                         parentMapper.AddChild(child);
                         parentMapper.AddChildContentWrapper(child);

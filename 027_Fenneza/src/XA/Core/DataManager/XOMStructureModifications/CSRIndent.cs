@@ -54,10 +54,10 @@ namespace XA.Core.DataManager.XOMStructureModifications
                     IndentNodeMapper nodeMap = differentLevelNodes[i];
                     if (nodeMap.Depth == Depth.Lower)
                     {
-                        XmlNode node1 = nodeMap.XomNode.ParentNode;
-                        if (node1 != null && node1.ParentNode != null) // parent or grandparent
+                        XmlNode currentParent = nodeMap.XomNode.ParentNode;
+                        if (currentParent != null && currentParent.ParentNode != null) // parent or grandparent
                         {
-                            nodeMap.XomNode = insertNewNode(nodeMap.ChangedExportNode, nodeMap.ChangedExportedNodeDef, node1.ParentNode, node1);
+                            nodeMap.XomNode = insertNewNode(nodeMap.ChangedExportNode, nodeMap.ChangedExportedNodeDef, currentParent.ParentNode, currentParent);
                         }
                     }
                 }

@@ -424,11 +424,11 @@ namespace XA.Core.TableSubsystem.Features
                             XmlNode deletedNode = ser.SerializeFragmentFromDefinition(destCleanNode, destination.Definition, RevisionType.Delete, Fenneza.Xpress.DataManager.DM.SpecialAttributeType.useUniqueIDIfEmpty);
                             deletedNode = destParent.OwnerDocument.ImportNode(deletedNode.CloneNode(true), true);
                             lstDelNodes = deletedNode.ChildNodes.Cast<XmlNode>().ToList();
-                            foreach (XmlNode node1 in lstDelNodes)
+                            foreach (XmlNode deletedChild in lstDelNodes)
                             {
                                 // Under tracked changes the old content is appended as a deletion,
                                 // so both show as revisions.
-                                frag.AppendChild(node1);
+                                frag.AppendChild(deletedChild);
                             }
                         }
                         XpressDocument.DeleteManager.DeleteMultipleFromDM(searchInfos, true, false, false, Fenneza.Xpress.DataManager.DeleteContentManager.SpecialDeleteRoots.TableCell, true);
