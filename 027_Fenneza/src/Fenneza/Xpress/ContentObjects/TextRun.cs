@@ -818,11 +818,11 @@ namespace Fenneza.Xpress.ContentObjects
             if (mapper.Start != origStart)
             {
               int diff = mapper.Start - origStart;
-              int index3 = 0;
+              int childNumber = 0;
               foreach (InlineObjectMapper child in mapper.GetAllChildren(true))
               {
-                index3++;
-                if (index3 != 1)
+                childNumber++;
+                if (childNumber != 1)
                 {
                   if (diff < 0)
                   {
@@ -958,11 +958,11 @@ namespace Fenneza.Xpress.ContentObjects
             if (mapper.Start != origStart)
             {
               int diff = mapper.Start - origStart;
-              int index3 = 0;
+              int childNumber = 0;
               foreach (InlineObjectMapper child in mapper.GetAllChildren(true))
               {
-                index3++;
-                if (index3 != 1)
+                childNumber++;
+                if (childNumber != 1)
                 {
                   if (diff < 0)
                   {

@@ -1797,9 +1797,9 @@ namespace Fenneza.Xpress.Events
                     {
                         if (!string.IsNullOrEmpty(xfrag))
                         {                            
-                            XmlDocument doc2 = new XmlDocument();
-                            doc2.LoadXml(xfrag);
-                            MenuBar oTableSubMenuBar = new MenuBar((XmlElement)doc2.SelectSingleNode("/MenuBar"), new Dictionary<string, object>());
+                            XmlDocument menuDoc = new XmlDocument();
+                            menuDoc.LoadXml(xfrag);
+                            MenuBar oTableSubMenuBar = new MenuBar((XmlElement)menuDoc.SelectSingleNode("/MenuBar"), new Dictionary<string, object>());
                             oTableSubMenuBar.AddToMenuBar(controls, true, xDoc);
                             if (beginGroup)
                             {
@@ -1845,9 +1845,9 @@ namespace Fenneza.Xpress.Events
                     {
                         if (!string.IsNullOrEmpty(xfrag))
                         {
-                            XmlDocument doc2 = new XmlDocument();
-                            doc2.LoadXml(xfrag);
-                            MenuBar oTableSubMenuBar = new MenuBar((XmlElement)doc2.SelectSingleNode("/MenuBar"), new Dictionary<string, object>());
+                            XmlDocument menuDoc = new XmlDocument();
+                            menuDoc.LoadXml(xfrag);
+                            MenuBar oTableSubMenuBar = new MenuBar((XmlElement)menuDoc.SelectSingleNode("/MenuBar"), new Dictionary<string, object>());
                             oTableSubMenuBar.AddToMenuBar(controls, true, xDoc);
                             if (beginGroup)
                             {

@@ -760,9 +760,9 @@ namespace Fenneza.Xpress.SchemaLayoutManager
 			if (element == null)
 				return false;
 
-			var element1 = element as XmlDocument;
-			if (element1 != null)
-				element = element1.DocumentElement;
+			var document = element as XmlDocument;
+			if (document != null)
+				element = document.DocumentElement;
             // An empty SerializeName falls back to Name. A non-empty one is compared against the
             // local name with no namespace check.
             if (considerSerializeName && !def.SerializeName.Equals(string.Empty))

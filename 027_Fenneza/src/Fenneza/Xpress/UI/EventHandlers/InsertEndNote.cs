@@ -303,7 +303,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
             try
             {
                 XpressDocument xpressDocument1 = data.XpressDocument;
-                ElementDef elementDef1 = data.CurrentElementDefinition;
+                ElementDef currentDef = data.CurrentElementDefinition;
 
                 // Rules in order of precedence; only a known key code whose allowed set contains
                 // the configured emphasis enables the button.
@@ -315,7 +315,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 {
                     this.Enabled = enabled = false;
                 }
-                else if (elementDef1 != null && elementDef1.ElementName == "endNoteItem")
+                else if (currentDef != null && currentDef.ElementName == "endNoteItem")
                 {
                     this.Enabled = enabled = false;
                 }
@@ -323,7 +323,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 {
                     this.Enabled = enabled = false;
                 }
-                else if ((elementDef1 != null) && (elementDef1.IsMedia || elementDef1.IsLocalMedia || elementDef1.IsOle))
+                else if ((currentDef != null) && (currentDef.IsMedia || currentDef.IsLocalMedia || currentDef.IsOle))
                 {
                     this.Enabled = enabled = false;
                 }
