@@ -48,7 +48,16 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables.UI
         /// </summary>
         public static readonly DependencyProperty SourceProperty =
             DependencyProperty.Register("Source", typeof(IDataSource), typeof(BrowsableSource),
-                new FrameworkPropertyMetadata(OnSourcePropertyChanged));
+                new FrameworkPropertyMetadata((d, e) =>
+                {
+                    // A synchronous load has ended when this returns; its error goes to the code
+                    // that set Source.
+                    Task initialization = OnSourcePropertyChanged(d, e);
+                    if (initialization.IsFaulted)
+                    {
+                        initialization.GetAwaiter().GetResult();
+                    }
+                }));
 
         public static readonly DependencyProperty WorkSheetsProperty =
             DependencyProperty.Register("WorkSheets", typeof(ObservableCollection<ReadableItem>), typeof(BrowsableSource));
@@ -256,7 +265,7 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables.UI
             sourceView.DisplayLocation = string.Empty;
         }
 
-        private static async void OnSourcePropertyChanged(DependencyObject source, DependencyPropertyChangedEventArgs e)
+        private static async Task OnSourcePropertyChanged(DependencyObject source, DependencyPropertyChangedEventArgs e)
         {
             BrowsableSource sourceView = source as BrowsableSource;
             IDataSource dataSource = (IDataSource) e.NewValue;
