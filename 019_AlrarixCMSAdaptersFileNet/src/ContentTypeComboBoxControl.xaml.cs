@@ -21,6 +21,15 @@ namespace Alrarix.CMSAdapters.FileNet
 
         #endregion
 
+        #region Private fields
+
+        /// <summary>
+        /// The model's selection when the popup was opened; Escape goes back to it.
+        /// </summary>
+        private ContentTypeTreeViewItem mSelectedItemOnOpen;
+
+        #endregion
+
         #region Events
 
         /// <summary>
@@ -64,21 +73,21 @@ namespace Alrarix.CMSAdapters.FileNet
         /// <summary>
         /// Updates the tree view model and closes the poup
         /// </summary>
-        /// <param name="commitChanges">Boolean specifying whether to update the model, or reset the tree view to the model.</param>
+        /// <param name="commitChanges">Boolean specifying whether to update the model, or reset the tree view to the selection it had when the popup opened.</param>
         private void ClosePopUp(bool commitChanges)
         {
             var oNewlySelectedItem = this.mContentTypeTreeView.ViewModel.SelectedItem;
 
-            if (oNewlySelectedItem != null && oNewlySelectedItem != this.mContentTypeTreeView.ViewModel.SelectedItem)
+            if (oNewlySelectedItem != null && oNewlySelectedItem != this.mSelectedItemOnOpen)
             {
                 if (!commitChanges)
                 {
                     //If we don't want to accept the changes, toggle selection back and forth 
                     //(force a refresh, since the user control's internal model won't automagically sync otherwise]
                     oNewlySelectedItem.IsSelected = false;
-                    if (this.mContentTypeTreeView.ViewModel.SelectedItem != null)
+                    if (this.mSelectedItemOnOpen != null)
                     {
-                        this.mContentTypeTreeView.ViewModel.SelectedItem.IsSelected = true;
+                        this.mSelectedItemOnOpen.IsSelected = true;
                     }
                 }
                 else
@@ -132,6 +141,10 @@ namespace Alrarix.CMSAdapters.FileNet
         /// <param name="e"></param>
         private void mButton_Click(object sender, RoutedEventArgs e)
         {
+            // The tree puts each selection straight into the model, so the one to go back to is
+            // kept here.
+            this.mSelectedItemOnOpen = this.ViewModel.SelectedItem;
+
             // The popup is opened first because its content has no presentation source to receive
             // focus while it is closed.
             this.mPopup.IsOpen = true;
