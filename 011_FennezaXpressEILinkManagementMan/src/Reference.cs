@@ -31,8 +31,8 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager
 			this.config = config;
 			this.target = target;
 
-			// Registers itself with the target at construction; changing Target later does not
-			// move this registration.
+			// Registers itself with the target at construction; changing Target later moves this
+			// registration to the new target.
 			this.target.AddReference(this);
 
 			this.text = text;
@@ -49,7 +49,9 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager
 			}
 			set
 			{
+				target.RemoveReference(this);
 				target = value;
+				target.AddReference(this);
 			}
 		}
 

@@ -69,6 +69,16 @@ namespace Extensions.Tests
         public string Display { get; set; }
     }
 
+    class Link : ILink
+    {
+        public bool Deleted;
+        public IReference Reference { get { return null; } }
+        public ITarget Target { get { return null; } }
+        public void Update() { }
+        public void Delete() { Deleted = true; }
+        public string ID { get { return "x1"; } }
+    }
+
     class Cfg : IReferenceConfiguration, ITargetConfiguration, IManagerConfiguration
     {
         public IXmlName Name { get; set; }
@@ -105,6 +115,27 @@ namespace Extensions.Tests
 
             ops.Delete(doc.SelectSingleNode("//sec[@id='s2']"));
             Assert.Equal(new[] { "s1" }, main.GetTargets("Sections").Select(t => t.ID));
+        }
+
+        [Fact]
+        public void AReferenceMovedToAnotherTargetGoesWithThatTarget()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<doc><sec id='s1'>Intro</sec><sec id='s2'>Body</sec><p><xref ref='s2'>old</xref></p></doc>");
+            Ops ops = new Ops();
+            Cfg section = new Cfg { Name = new Name { Xml = "sec", Friendly = "Section", Display = "Sections" }, Type = ComponentType.Element, Link = "id", Xpath = XPathExpression.Compile("//sec") };
+            Cfg xref = new Cfg { Name = new Name { Xml = "xref", Friendly = "Cross reference" }, Type = ComponentType.Emphasis, Link = "ref" };
+            Main main = new Main(new Cfg { Xom = doc, Operations = ops, Reference = xref, Targets = new ReadOnlyCollection<ITargetConfiguration>(new ITargetConfiguration[] { section }) });
+            IReference reference = Assert.Single(ops.Linked);
+            Link link = new Link();
+            reference.Link = link;
+
+            main.UpdateReference(reference.Location, main.GetTargets("Sections")[0], "Intro", true);
+
+            ops.Delete(doc.SelectSingleNode("//sec[@id='s2']"));
+            Assert.False(link.Deleted);
+            ops.Delete(doc.SelectSingleNode("//sec[@id='s1']"));
+            Assert.True(link.Deleted);
         }
 
         [Fact]
