@@ -135,11 +135,10 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow
 
                 state = Panels[panel.Text];
 
-                // Insert comes before Remove, and Remove drops the first match; when the old
-                // position is before the new one the entry ends up one slot earlier. Example:
-                // [A,B,C], move A to 2: [A,B,A,C] then [B,A,C].
-                Order.Insert(index, state);
+                // Remove comes before Insert, so the entry ends up at index whichever side of it
+                // the old position was. Example: [A,B,C], move A to 2: [B,C] then [B,C,A].
                 Order.Remove(state);
+                Order.Insert(index, state);
             }
             catch
             {

@@ -185,5 +185,18 @@ namespace DitaPane.Tests
 		}
 
 		#endregion
+
+		[Fact]
+		public void ADraggedPanelKeepsThePlaceItWasDroppedAt()
+		{
+			ExpandablePanelEx[] panels = new[] { "A", "B", "C" }.Select(t => new ExpandablePanelEx { Text = t }).ToArray();
+			var layout = new PanelLayout();
+			layout.AddPanels(panels);
+
+			layout.Reorder(panels[0], 2);
+			Assert.Equal(new[] { "B", "C", "A" }, layout.Rearrange(panels).Select(p => p.Text));
+			layout.Reorder(panels[0], 0);
+			Assert.Equal(new[] { "A", "B", "C" }, layout.Rearrange(panels).Select(p => p.Text));
+		}
 	}
 }
