@@ -53,6 +53,16 @@ namespace DitaPane.Tests
 			public event ReadOnlyChangedEventHandler ReadOnlyChanged;
 		}
 
+		/// <summary>The host side of a topic reference, with no referenced document found.</summary>
+		internal class TopicRefHost : IPropertiesTopicReference
+		{
+			readonly XmlElement element;
+			public TopicRefHost(XmlElement element) { this.element = element; }
+			public Node Node { get { return new DitaMap.topicref_class(element); } }
+			public IPropertiesMap Map { get { return new MapHost(element.OwnerDocument.DocumentElement); } }
+			public IPropertiesDocument ReferenceDocument { get { return null; } }
+		}
+
 		internal static XmlDocument Load(string xml)
 		{
 			var doc = new XmlDocument();
@@ -185,6 +195,19 @@ namespace DitaPane.Tests
 		}
 
 		#endregion
+
+		[Fact]
+		public void LoadingATopicRefWithoutNavigationTitleReportsNoEdit()
+		{
+			XmlDocument xml = Load("<map><topicref href='install.dita' locktitle='yes'/></map>");
+			var widget = new TitleNavLockWidget();
+			var reported = new List<object>();
+			widget.DataChanged += (sender, e) => reported.Add(sender);
+
+			widget.SetData(new TopicRef(new TopicRefHost((XmlElement)xml.DocumentElement.FirstChild)));
+
+			Assert.Empty(reported);
+		}
 
 		[Fact]
 		public void ADraggedPanelKeepsThePlaceItWasDroppedAt()

@@ -308,12 +308,12 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Widgets
             if (this.tbxNavTitle.Text == string.Empty)
             {
                 this.suspend = true;
-                // Setting "1" with reporting off and then clearing it drives the TextChanged
+                // Setting "1" and then clearing it, with reporting off, drives the TextChanged
                 // handler through its emptied branch, so prevEmpty and the disabled lock boxes
                 // match an empty navigation title.
                 this.tbxNavTitle.Text = "1";
-                this.suspend = false;
                 this.tbxNavTitle.Text = string.Empty;
+                this.suspend = false;
             }
             this.tbxNavTitle.Tag = prop;
             this.SetLockTitleValue(wrapper.Properties[Resources.LockTitle]);
