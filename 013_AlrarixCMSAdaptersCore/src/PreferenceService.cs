@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
 using Alrarix.CMSAdapters.Core.Data;
@@ -159,6 +160,7 @@ namespace Alrarix.CMSAdapters.Core
                     using (var cryptoStream = new CryptoStream(preferenceFileStream, cryptoProvider.CreateDecryptor(this.key, this.iv), CryptoStreamMode.Read))
                     {
                         var formatter = new BinaryFormatter();
+                        formatter.Binder = new PreferenceBinder();
                         mPreferences = formatter.Deserialize(cryptoStream) as Dictionary<string, object>;
                         //update check out location
                         UpdateGeneralSettings();
@@ -226,5 +228,25 @@ namespace Alrarix.CMSAdapters.Core
         }
 
         #endregion Private methods
+
+        /// <summary>
+        /// Admits only what the preferences file holds: the settings classes of the CMS adapter
+        /// assemblies and the collections and values they are kept in. Any other type stops the load.
+        /// </summary>
+        private sealed class PreferenceBinder : SerializationBinder
+        {
+            private static readonly Type[] storedTypes = { typeof(Dictionary<string, object>), typeof(KeyValuePair<string, object>), EqualityComparer<string>.Default.GetType(), typeof(List<string>), typeof(System.Windows.Size) };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (assemblyName.StartsWith("Alrarix.CMSAdapters.", StringComparison.Ordinal)
+                    || Array.Exists(storedTypes, type => type.FullName == typeName && type.Assembly.FullName == assemblyName))
+                {
+                    return null;
+                }
+
+                throw new SerializationException(String.Format("The preferences file holds the type \"{0}, {1}\", which is not a preference.", typeName, assemblyName));
+            }
+        }
     }
 }
