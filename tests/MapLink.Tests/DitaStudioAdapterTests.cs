@@ -76,6 +76,21 @@ namespace MapLink.Tests
             Assert.Equal("topic", ActiveDocControl.Instance.CurrentXpressDoc.XomRoot.LocalName);
             Assert.Contains("The last paragraph.", FromStudio(() => Studio.EditorDocuments[0].GetXml()));
         }
+
+        [Fact]
+        public void A_studio_text_update_that_fails_keeps_revision_tracking_on()
+        {
+            FromStudio(() => { Studio.OpenDocument("guide"); return true; });
+            XpressDocument xDoc = ActiveDocControl.Instance.CurrentXpressDoc;
+            xDoc.SuppressErrorMessages = true;
+            xDoc.WordDocument.TrackRevisions = true;
+
+            // "&" alone is no XML text, so the editor refuses the update.
+            FromStudio(() => { Studio.EditorDocuments[0].UpdateTextNode("body/p", "Fish & chips"); return true; });
+            System.Windows.Forms.Application.DoEvents();
+
+            Assert.True(xDoc.WordDocument.TrackRevisions);
+        }
     }
 
     /// <summary>032: a DITA Studio reference in a topic the editor opens is fetched through DitaCMS (AppConfig's ResolveReferences).</summary>

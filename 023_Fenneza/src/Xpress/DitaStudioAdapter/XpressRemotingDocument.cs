@@ -177,13 +177,19 @@ namespace Fenneza.Xpress.DitaStudioAdapter
                     bool currentTrackStatus = xpressDocument.WordDocument.TrackRevisions;
 
                     // Revision tracking is turned off so the assigned text is not recorded as a
-                    // revision, then the user's setting is restored; an exception in
-                    // assignTextNode skips both restore steps.
+                    // revision, then the user's setting and the change handler are restored, also
+                    // when assignTextNode throws.
                     xpressDocument.WordDocument.TrackRevisions = false;
-                    assignTextNode(selectedNode, value, TriValue.NoValue);
-                    xpressDocument.WordDocument.TrackRevisions = currentTrackStatus;
+                    try
+                    {
+                        assignTextNode(selectedNode, value, TriValue.NoValue);
+                    }
+                    finally
+                    {
+                        xpressDocument.WordDocument.TrackRevisions = currentTrackStatus;
 
-                    xpressDocument.DocumentChanged += new EventHandler(xpressDocument_DocumentChanged);
+                        xpressDocument.DocumentChanged += new EventHandler(xpressDocument_DocumentChanged);
+                    }
                 }
             }
             catch (Exception e)
