@@ -63,6 +63,17 @@ namespace DitaPane.Tests
 			public IPropertiesDocument ReferenceDocument { get { return null; } }
 		}
 
+		/// <summary>The host side of a document that is no topic, such as a composite dita file.</summary>
+		internal class CompositeHost : IPropertiesDocument
+		{
+			readonly XmlElement element;
+			public CompositeHost(XmlElement element) { this.element = element; }
+			public Node Node { get { return new Ditabase.dita_class(new Ditabase.topic_class(element)); } }
+			public void OnXmlChanged(object sender, PropertyXmlChangedEventArgs e) { }
+			public bool ReadOnly { get; set; }
+			public event ReadOnlyChangedEventHandler ReadOnlyChanged;
+		}
+
 		internal static XmlDocument Load(string xml)
 		{
 			var doc = new XmlDocument();
@@ -150,6 +161,14 @@ namespace DitaPane.Tests
 			Assert.Equal(new[] { "Bob", "Carol" }, wrapper.GetAuthor().Select(a => a.Name).ToArray());
 			Assert.Equal("guide", xml.SelectSingleNode("/map/topicmeta/keywords/keyword").InnerText);
 			Assert.Equal(TriState.False, wrapper.TOC);
+		}
+
+		[Fact]
+		public void PaneOverADocumentThatIsNoTopicShowsNothing()
+		{
+			var pane = new TaskPane(new CompositeHost(Load("<dita>" + Topic + "</dita>").DocumentElement), new string[0]);
+
+			Assert.Empty(All(pane).OfType<TextBox>());
 		}
 
 		#region The pane's edits reach the host, and metadata items are written in place

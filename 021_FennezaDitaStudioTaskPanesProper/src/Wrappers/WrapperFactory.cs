@@ -17,22 +17,19 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers
             }
             else if (document is IPropertiesBinary)
             {
-                // A binary is also an IPropertiesDocument, so it must be tested before the
-                // document branch or it would become a plain Document.
+                // A binary is also an IPropertiesDocument, but not a topic, so it never becomes
+                // a Document.
                 return new Binary(document as IPropertiesBinary);
             }
-            // We need to set Map wrapper first before Document wrapper
-            // because we can't cast any object as Map object if we set
-            // the Document wrapper first, since Document is interface
-            // and Map is its implementation
+            // A map is also an IPropertiesDocument, but not a topic, so
+            // it never becomes a Document.
             else if (document is IPropertiesMap)
             {
                 return new Map(document as IPropertiesMap);
             }
-            else if (document is IPropertiesDocument)
+            else if (document is IPropertiesTopic)
             {
-                // The object is passed with an as-cast to IPropertiesTopic, so a document that is
-                // not a topic gives the constructor null.
+                // Only a topic gets a Document; any other document is an unknown type.
                 return new Document(document as IPropertiesTopic);
             }
             else if (document is IPropertiesTopicGroup)
