@@ -171,6 +171,22 @@ namespace DitaPane.Tests
 			Assert.Empty(All(pane).OfType<TextBox>());
 		}
 
+		[Fact]
+		public void LinkDialogShownAgainKeepsItsHeight()
+		{
+			var form = new frmLinkGroup(new Author(new Document(new TopicHost(Load(Topic).DocumentElement)))) { Adding = true };
+			var heights = new List<int>();
+			var timer = new System.Windows.Forms.Timer { Interval = 100 };
+			timer.Tick += (sender, e) => { if (form.Visible) { heights.Add(form.Height); form.Close(); } };
+			timer.Start();
+
+			form.ShowDialog();
+			form.ShowDialog();
+			timer.Stop();
+
+			Assert.Equal(heights[0], heights[1]);
+		}
+
 		#region The pane's edits reach the host, and metadata items are written in place
 
 		[Fact]

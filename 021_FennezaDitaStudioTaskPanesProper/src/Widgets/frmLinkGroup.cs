@@ -279,6 +279,14 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Widgets
             // Shrinks back to the height taken before init() grew it.
             this.Height = baseheight;
         }
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            // Shown again after closing: the fields are stacked anew, growing the form from the
+            // base height that OnClosing left.
+            if (this.Visible && this.Height == baseheight)
+                init();
+            base.OnVisibleChanged(e);
+        }
         /// <summary>
         /// Checks is any "Values" have changed inside all generated controls, 
         /// and applies them to the Wrapper
