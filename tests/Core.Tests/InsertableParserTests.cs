@@ -39,6 +39,12 @@ namespace Core.Tests
         }
 
         [Fact]
+        public void AppendInsertables_SecondLongerWithSameStart_AddsItsRest()
+        {
+            Assert.Equal("Figure[Graphic(*)/Caption(Text)]", AddMultipleParser.AppendInsertables("Figure[Graphic(*)]", "Figure[Graphic(*)/Caption(Text)]"));
+        }
+
+        [Fact]
         public void GetFilteredElementList_DropsChildrenOfParent()
         {
             List<InsertElement> all = Parse("Figure[Graphic(*)/Caption(Text)]").ElementList;

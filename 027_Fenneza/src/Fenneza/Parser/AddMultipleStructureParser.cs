@@ -184,11 +184,10 @@ namespace Fenneza.Parser {
             // Get the smaller one
             int lowestSize = parser2.ElementCount > parser1.ElementCount ? parser1.ElementCount : parser2.ElementCount;
 			
-			// This stays at the second list's full count when no mismatch is found within the
-			// shorter length, and in that case nothing from the second string is appended. For
-			// example, "A/B" merged with "A/C" differs at index 1, so C is appended and the result
-			// reads "A/B/C".
-			int validCount = parser2.ElementCount;
+			// This stays at the shorter length when no mismatch is found within it, so whatever the
+			// second string has beyond the first is appended. For example, "A/B" merged with "A/C"
+			// differs at index 1, so C is appended and the result reads "A/B/C".
+			int validCount = lowestSize;
 
 
             // Get valid Count
