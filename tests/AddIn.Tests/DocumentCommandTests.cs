@@ -873,6 +873,30 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void A_document_recovered_from_its_auto_save_data_reads_as_recovered_by_its_full_name()
+        {
+            OnCopy(copy =>
+            {
+                InsertSymbolBeforeLast("\u00a7");
+                AutoSaveDocument recovery = ActiveDocControl.Instance.AutoSave[Current];
+                try
+                {
+                    ((Word.ApplicationClass)f.App).AutoRecover();
+                    AddInFixture.WaitForAutoSave(f.App.ActiveDocument);
+                    // The next start's table finds the document's data when Word opens it again.
+                    var manager = new AutoSaveManager();
+                    Word.Document doc = f.App.ActiveDocument;
+                    Assert.NotNull(manager.GetAutoSaveContent(ref doc));
+                    Assert.True(manager.Recovered(((Word._Document)doc).FullName));
+                }
+                finally
+                {
+                    File.Delete(recovery.Path);
+                }
+            });
+        }
+
+        [Fact]
         public void SaveToRepository_uploads_the_document_to_the_CMS()
         {
             // The HTTP CMS stand-in, on the address of the button's url token.

@@ -144,8 +144,8 @@ namespace Fenneza.Xpress.AutoSave
                     // Kept so CleanupOpen can remove this file from the recent files list.
                     this.originalDocument = wDoc;
                     this.autoSaveTable.Remove(docID);
-                    // The GUID is recorded here, so Recovered matches only when given that GUID.
-                    this.recoveredDocuments.Add(docID);
+                    // The full name is recorded here, so Recovered matches when given it.
+                    this.recoveredDocuments.Add(((Word._Document)wDoc).FullName);
                 }
             }
             catch (Exception ex)
