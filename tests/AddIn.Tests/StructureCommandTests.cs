@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Xml;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
@@ -184,6 +185,29 @@ namespace AddIn.Tests
             f.Host.AddIn.OnAction(f.Control("DecreaseIndent"));
             XmlElement list = SaveAndClose(doc).DocumentElement.ChildNodes.OfType<XmlElement>().Single(e => e.LocalName == "ul");
             Assert.Equal("<li id=\"a\">One</li><li id=\"b\">Two</li>", list.InnerXml.Replace(" xmlns=\"urn:xpressauthor:sample\"", ""));
+        }
+
+        [Fact]
+        public void ChangeToPara_over_nodes_one_of_which_cannot_convert_changes_none_of_them()
+        {
+            Word.Document doc = Open("The last");
+            var xDoc = Fenneza.Xpress.ActiveDocControl.Instance.WordApplication.DocumentCollection.GetXpressDocument(doc.FullName);
+            const BindingFlags any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            object manager = xDoc.DataManager.GetType().GetProperty("ChangeManager", any).GetValue(xDoc.DataManager);
+            // The note the ribbon's ChangeToNote takes for the selected paragraph, then asked for the paragraph and the table.
+            object[] args = { Fenneza.Xpress.Util.WordUtils.GetSelectedVisibleNodeList(xDoc, false, false), null };
+            object allowable = manager.GetType().GetProperty("AllowableTargets").GetValue(manager);
+            var targets = (Fenneza.Xpress.DataManager.ChangeStyle.PotentialChangeTypeItems)allowable.GetType().GetMethod("CalculateTargets").Invoke(allowable, args);
+            object note = ((System.Collections.IList)((System.Collections.IDictionary)targets.GetType().GetProperty("Insertables", any).GetValue(targets))["note"])[0];
+            XmlNode p2 = targets.TopLevelNodes[0];
+            int keyCode = xDoc.DataManager.getKeyCode(p2);
+            Type changeToPara = manager.GetType().Assembly.GetType("Fenneza.Xpress.DataManager.ChangeStyle.Para.ChangeToPara");
+            object change = Activator.CreateInstance(changeToPara, any, null, new object[] { xDoc, new List<string>(), new List<string>(), null }, null);
+            object changed = changeToPara.GetMethod("ChangeTo").Invoke(change, new object[] { new List<XmlNode> { p2, p2.ParentNode.SelectSingleNode("*[local-name()='table']") },
+                targets.TopLevelNodeType, note, manager.GetType().GetField("copyAttributeHandler", any).GetValue(manager) });
+            Assert.False((bool)changed);
+            Assert.Equal(keyCode, xDoc.DataManager.getKeyCode(p2));
+            Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
         }
 
         [Fact]

@@ -36,9 +36,8 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.Para
         #endregion
 
         /// <summary>
-        /// Returns false, with nothing recorded for undo, as soon as a fragment cannot be
-        /// converted; nodes already converted in earlier passes of the loop keep their converted
-        /// state in the DM.
+        /// Returns false, with nothing changed or recorded for undo, when a fragment cannot be
+        /// converted; every node is checked before any is changed.
         /// </summary>
         protected override bool changeTo(List<XmlNode> topLevelNodes, ChangeNodeType topLevelNodeType, Insertable targetInsertable, ICopyAttributeHandler cah)
         {
@@ -87,6 +86,12 @@ namespace Fenneza.Xpress.DataManager.ChangeStyle.Para
                 undoFirstAndLast = new UndoItem(listParent, listParentDef, listParentAttrs, true);
             }
             List<UndoItem> undoOriginal = new List<UndoItem>();
+
+            foreach (XmlNode originalNode in topLevelNodes)
+            {
+                if (dm.ChangeManager.FragmentConverter.ConvertFragment(originalNode, targetParaDef, cah) == null)
+                    return false;
+            }
 
             ChangeWordStyle cws = new ChangeWordStyle(xDoc);
             foreach (XmlNode originalNode in topLevelNodes)
