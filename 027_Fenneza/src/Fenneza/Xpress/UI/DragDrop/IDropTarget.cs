@@ -26,13 +26,6 @@ namespace Fenneza.Xpress.UI.DragDrop
 			[In] Point pt,
 			[In, Out, MarshalAs(UnmanagedType.U4)] ref uint pdwEffect);
 
-        /// <summary>
-        /// No arguments: the drag left the target, so any feedback shown on entering can be
-        /// cleared.
-        /// </summary>
-        [PreserveSig]
-		IntPtr DragLeave();
-
 	    /// <summary>
 	    /// pdwEffect is in and out: the target writes the allowed drop effect back into it.
 	    /// </summary>
@@ -41,6 +34,13 @@ namespace Fenneza.Xpress.UI.DragDrop
 			[In, MarshalAs(UnmanagedType.U4)] uint grfKeyState,
 			[In] Point pt,
 			[In, Out, MarshalAs(UnmanagedType.U4)] ref uint pdwEffect);
+
+        /// <summary>
+        /// No arguments: the drag left the target, so any feedback shown on entering can be
+        /// cleared.
+        /// </summary>
+        [PreserveSig]
+		IntPtr DragLeave();
 
         /// <summary>
         /// grfKeyState carries the key and mouse-button state as a bit mask.
