@@ -53,9 +53,11 @@ namespace Fenneza.Xpress.TrackChanges.Rtf
         /// </summary>
         private Dictionary<int, Word.Revision> wordRevisionsInDocumentBeingOpened = new Dictionary<int, Word.Revision>();
         /// <summary>
-        /// Keyed by the style's local name; when names repeat, the first style seen is kept.
+        /// Keyed by the style's local name; when names repeat, the first style seen is kept. Holds
+        /// each style's font as read while the template was open, since the template is closed
+        /// right after.
         /// </summary>
-        private Dictionary<string, Word.Style> allXAStyles = new Dictionary<string, Word.Style>();
+        private Dictionary<string, XARtfTextFormat> allXAStyles = new Dictionary<string, XARtfTextFormat>();
 
         #endregion
 
@@ -138,12 +140,17 @@ namespace Fenneza.Xpress.TrackChanges.Rtf
                 XADotDoc = GData.appObj.Documents.Open(ref fileName, ref visible, ref missing, ref readOnly, ref missing, ref missing, ref missing, ref missing, ref missing, ref saveFormat, ref missing, ref readOnly);
 
                 // Replaced rather than merged, so styles from an earlier template never remain.
-                allXAStyles = new Dictionary<string, Word.Style>();
+                allXAStyles = new Dictionary<string, XARtfTextFormat>();
                 foreach (Word.Style style in XADotDoc.Styles)
                 {
                     if (!allXAStyles.ContainsKey(style.NameLocal))
                     {
-                        allXAStyles.Add(style.NameLocal, style);
+                        // Word reports Bold, Italic and Underline as numbers, so any positive value
+                        // counts as on.
+                        allXAStyles.Add(style.NameLocal, new XARtfTextFormat(0 < style.Font.Bold,
+                            Fenneza.Xpress.TableSubsystem.TableStyle.Color.FromWordColor(style.Font.Color).ToSystemColor(),
+                            style.Font.Name, 0 < style.Font.Italic, Convert.ToInt32(style.Font.Size), style.NameLocal,
+                            0 < (int)style.Font.Underline));
                     }
                 }
             }
@@ -186,15 +193,13 @@ namespace Fenneza.Xpress.TrackChanges.Rtf
 
                 if ((allXAStyles != null) && allXAStyles.ContainsKey(xaRtfTextFormat.styleName))
                 {
-                    Word.Style xaStyle = (Word.Style)allXAStyles[xaRtfTextFormat.styleName];
-                    // Word reports Bold, Italic and Underline as numbers, so any positive value
-                    // counts as on.
-                    rtfTextFormat.bold = (0 < xaStyle.Font.Bold);
-                    rtfTextFormat.color = Fenneza.Xpress.TableSubsystem.TableStyle.Color.FromWordColor(xaStyle.Font.Color).ToSystemColor();
-                    rtfTextFormat.font = xaStyle.Font.Name;
-                    rtfTextFormat.italic = (0 < xaStyle.Font.Italic);
-                    rtfTextFormat.size = Convert.ToInt32(xaStyle.Font.Size);
-                    rtfTextFormat.underline = (0 < (int)xaStyle.Font.Underline);
+                    XARtfTextFormat xaStyle = allXAStyles[xaRtfTextFormat.styleName];
+                    rtfTextFormat.bold = xaStyle.bold;
+                    rtfTextFormat.color = xaStyle.color;
+                    rtfTextFormat.font = xaStyle.font;
+                    rtfTextFormat.italic = xaStyle.italic;
+                    rtfTextFormat.size = xaStyle.size;
+                    rtfTextFormat.underline = xaStyle.underline;
                 }
             }
 
