@@ -660,6 +660,29 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void A_reference_pasted_under_a_caption_that_names_no_element_is_reported_as_not_pasted()
+        {
+            using (var server = new FennezaCmsServer.CmsServer("author", "pump-room", 8090))
+            {
+                server.Start();
+                server.Documents["u5"] = "<p xmlns=\"urn:xpressauthor:sample\" id=\"c5\">Fetched text.</p>";
+                Word.Document doc = Open("The last");
+                // The paste menu's reference entry (built as GroupingMenu builds it, without a node) under a caption
+                // that no insertable item nor element of the schema has.
+                XmlElement entry = Fenneza.Xpress.UI.ReplaceElementMenuItem.CreateReplaceMenuItemFromXPath(false, null, server.DownloadUrl("u5"), null,
+                    "Nothing", Fenneza.Xpress.UI.ReplaceElementMenuItem.ReferenceCaptionType.Reference);
+                var paste = new Fenneza.Xpress.UI.EventHandlers.ReplaceElement { ConfigNode = entry["InternalClass"] };
+                Microsoft.Office.Core.CommandBar bar = f.App.CommandBars.Add("Paste", Type.Missing, Type.Missing, true);
+                var button = (Microsoft.Office.Core.CommandBarButton)bar.Controls.Add(Microsoft.Office.Core.MsoControlType.msoControlButton, Type.Missing, Type.Missing, Type.Missing, true);
+                List<Exception> reported = null;
+                Answering(box => LogIn(box, "author", "pump-room"), () => reported = AddInFixture.Reported(() => paste.Execute(button)));
+                bar.Delete();
+                Assert.Equal(new[] { "PasteReferenceError: Nothing" }, reported.Select(e => e.Message));
+                Assert.Equal("title:Sample document p#p1:b/term table#t1 p#p2:The last paragraph.", Outline(SaveAndClose(doc)));
+            }
+        }
+
+        [Fact]
         public void RefreshReferences_in_a_document_reopened_from_its_Word_copy_downloads_each_reference_again()
         {
             using (var server = new FennezaCmsServer.CmsServer("author", "pump-room", 8090))

@@ -514,13 +514,12 @@ namespace Fenneza.Xpress.UI.EventHandlers {
                 }
                 if (elemDef != null) {
                     WordUtils.SetReferenceAttrValue(xDoc, replaceNode, elemDef, false, url, null, true);
+                    // This attribute marks the node as already fetched so pasting does not download it
+                    // again.
+                    replaceNode.SetAttribute("_already_down_loaded_", "true");
+                    ElementPaste.ValidateAndPasteElement(elemDef.DisplayName, originalCaption, true , replaceNode.OuterXml, true, false, xDoc, ClipboardOps.PasteType.kSingle);
+                    status = true;
                 }
-                // This attribute marks the node as already fetched so pasting does not download it
-                // again.
-                replaceNode.SetAttribute("_already_down_loaded_", "true");
-                // elemDef.DisplayName is read even when no definition was found.
-                ElementPaste.ValidateAndPasteElement(elemDef.DisplayName, originalCaption, true , replaceNode.OuterXml, true, false, xDoc, ClipboardOps.PasteType.kSingle);
-                status = true;
             }
             if (!status) {
                 Exception ex = new Exception(string.Format(CultureInfo.CurrentCulture, XA.Core.Properties.Resources.PasteReferenceError, originalCaption));
