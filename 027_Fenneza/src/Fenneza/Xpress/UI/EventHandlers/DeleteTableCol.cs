@@ -79,7 +79,6 @@ namespace Fenneza.Xpress.UI.EventHandlers
             // Selection-change processing is suspended during the delete and restored in the
             // finally block.
             bool selectionChangeStatus = this.XpressDocument.SelectionChangedEvent.Process;
-            this.XpressDocument.SelectionChangedEvent.Process = false;
             TablePosition position = range.Start;
 
             if (range.Columns.CanDelete())
@@ -92,6 +91,7 @@ namespace Fenneza.Xpress.UI.EventHandlers
                 //start table lock
                 try
                 {
+                    this.XpressDocument.SelectionChangedEvent.Process = false;
                     topRightCell = range.Rows[0].Row.Cells[0]; // important: when the range is disposed (actually at the end of this method), the start position must still be accessible as the table is refreshed at the end. therefore, a ref to the top right corner cell is used like in Paste table (InlineActions.cs).
                     range.TableLock.Lock(true);
                     // When every column is selected, the whole table is deleted instead.
