@@ -96,15 +96,20 @@ namespace Extensions.Tests
 
     public class LinkManagerTests
     {
+        static Main SectionsAndCrossReferences(XmlDocument doc, Ops ops)
+        {
+            Cfg section = new Cfg { Name = new Name { Xml = "sec", Friendly = "Section", Display = "Sections" }, Type = ComponentType.Element, Link = "id", Xpath = XPathExpression.Compile("//sec") };
+            Cfg xref = new Cfg { Name = new Name { Xml = "xref", Friendly = "Cross reference" }, Type = ComponentType.Emphasis, Link = "ref" };
+            return new Main(new Cfg { Xom = doc, Operations = ops, Reference = xref, Targets = new ReadOnlyCollection<ITargetConfiguration>(new ITargetConfiguration[] { section }) });
+        }
+
         [Fact]
         public void MainIndexesTargetsAndLinksExistingReferences()
         {
             XmlDocument doc = new XmlDocument();
             doc.LoadXml("<doc><sec id='s1'>Intro</sec><sec id='s2'>Body</sec><p><xref ref='s2' synchronize='true'>old</xref></p></doc>");
             Ops ops = new Ops();
-            Cfg section = new Cfg { Name = new Name { Xml = "sec", Friendly = "Section", Display = "Sections" }, Type = ComponentType.Element, Link = "id", Xpath = XPathExpression.Compile("//sec") };
-            Cfg xref = new Cfg { Name = new Name { Xml = "xref", Friendly = "Cross reference" }, Type = ComponentType.Emphasis, Link = "ref" };
-            Main main = new Main(new Cfg { Xom = doc, Operations = ops, Reference = xref, Targets = new ReadOnlyCollection<ITargetConfiguration>(new ITargetConfiguration[] { section }) });
+            Main main = SectionsAndCrossReferences(doc, ops);
 
             ReadOnlyCollection<ITarget> targets = main.GetTargets("Sections");
             Assert.Equal(new[] { "s1", "s2" }, targets.Select(t => t.ID));
@@ -123,9 +128,7 @@ namespace Extensions.Tests
             XmlDocument doc = new XmlDocument();
             doc.LoadXml("<doc><sec id='s1'>Intro</sec><sec id='s2'>Body</sec><p><xref ref='s2'>old</xref></p></doc>");
             Ops ops = new Ops();
-            Cfg section = new Cfg { Name = new Name { Xml = "sec", Friendly = "Section", Display = "Sections" }, Type = ComponentType.Element, Link = "id", Xpath = XPathExpression.Compile("//sec") };
-            Cfg xref = new Cfg { Name = new Name { Xml = "xref", Friendly = "Cross reference" }, Type = ComponentType.Emphasis, Link = "ref" };
-            Main main = new Main(new Cfg { Xom = doc, Operations = ops, Reference = xref, Targets = new ReadOnlyCollection<ITargetConfiguration>(new ITargetConfiguration[] { section }) });
+            Main main = SectionsAndCrossReferences(doc, ops);
             IReference reference = Assert.Single(ops.Linked);
             Link link = new Link();
             reference.Link = link;
