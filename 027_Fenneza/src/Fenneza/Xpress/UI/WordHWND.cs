@@ -131,15 +131,14 @@ namespace Fenneza.Xpress.UI
             {
                 try
                 {
-                    // A failing child is reported; window2 is then not advanced, so the same child
-                    // is tried again.
+                    // A failing child is reported, and the search goes on with its next sibling.
                     this.EnumWindows(window2, list);
-                    window2 = Win32API.GetWindow(window2, Win32API.GetWindowCmd.GW_HWNDNEXT);
                 }
                 catch (Exception ex)
                 {
                     ErrorReporter.Report(MethodInfo.GetCurrentMethod(), ex);
                 }
+                window2 = Win32API.GetWindow(window2, Win32API.GetWindowCmd.GW_HWNDNEXT);
             }
         }
 
