@@ -30,6 +30,7 @@ namespace Fenneza.Xpress.UI.MouseHooks
         {
             this.XpressDocument = doc;
             this.Application = this.XpressDocument.WordDocument.WrappedApplication;
+            this.XpressMouseHook = this.XpressDocument.HookActions.MouseHook;
         }
 
         internal XpressMouseHook XpressMouseHook { get; private set; }
@@ -112,8 +113,8 @@ namespace Fenneza.Xpress.UI.MouseHooks
         {
             try
             {
-                // XpressMouseHook is read without being set in the shown code; any exception
-                // suppresses the move.
+                // The document's mouse hook gives where and whether the left button went down; any
+                // exception suppresses the move.
                 Word.Range range = WordUtils.RangeFromPoint(this.Application, this.XpressMouseHook.LeftButtonLocation);
                 // Moves pass through only while the left button is down over a single table.
                 e.Suppress = (range.Tables.Count != 1) || !(this.XpressMouseHook.LeftButtonDown);
