@@ -37,10 +37,9 @@ namespace Fenneza.Xpress.UI.ToolTips
         {
             // XDoc has to be set before GenerateMessage, which reads its DataManager and FD.
             this.XDoc = xDoc;
-            this.Message = GenerateMessage(elNode);
-            // Range is assigned after GenerateMessage runs, so the GetPoint call inside
-            // GenerateMessage still sees the Range from before this assignment.
+            // Range has to be set before GenerateMessage too, which takes the child area from it.
             this.Range = XDoc.Bookmarks.getBookmarkForKeyCode(XDoc.DataManager.getKeyCode(elNode)).Range;
+            this.Message = GenerateMessage(elNode);
 
         }
         #endregion
