@@ -97,7 +97,7 @@ namespace Fenneza.Xpress.UI.ToolTips
         public override bool ContainsPoint(System.Drawing.Point pt)
         {
             //build a range from the mouse pont
-            Word.Range point = (Word.Range)GData.appObj.ActiveWindow.RangeFromPoint(pt.X, pt.Y);
+            Word.Range point = GData.appObj.ActiveWindow.RangeFromPoint(pt.X, pt.Y) as Word.Range;
             int elLeft, elTop, elWidth, elHeight;
 
             // RangeFromPoint can give back a null or non-range hit, so each operand is checked
