@@ -101,12 +101,12 @@ namespace XA.Core.TableSubsystem.Model
 
 		public XmlElement ReplaceElement(XmlElement newNode)
 		{
-			// Element is switched before ClearMetadata, so the attributes stripped come from the
-			// new node. The key map is repointed before PopulateMetadata so that Attributes
-			// resolves against the new node.
+			// ClearMetadata runs before Element is switched, so the attributes stripped come from
+			// the old node and the new node keeps its values. The key map is repointed before
+			// PopulateMetadata so that Attributes resolves against the new node.
 			XmlElement curNode = Element;
-			Element = newNode;
 			ClearMetadata();
+			Element = newNode;
 			XpressDocument.DataManager.KeyMap.ReplaceNode(curNode, newNode);
 
 			PopulateMetadata();
