@@ -99,6 +99,16 @@ namespace TransformEngine.Tests
         }
 
         [Fact]
+        public void FieldResultKeepsItsTextBesideItsFormattedRuns()
+        {
+            XElement sc = Sc20("<w:p><w:r><w:fldChar w:fldCharType='begin'/></w:r><w:r><w:instrText xml:space='preserve'> HYPERLINK \"topic.xml\" </w:instrText></w:r>" +
+                "<w:r><w:fldChar w:fldCharType='separate'/></w:r><w:r><w:t xml:space='preserve'>see </w:t></w:r><w:r><w:rPr><w:b/></w:rPr><w:t>this</w:t></w:r>" +
+                "<w:r><w:fldChar w:fldCharType='end'/></w:r></w:p>");
+
+            Assert.Equal("see this", sc.Descendants(Q.xref).Single().Value);
+        }
+
+        [Fact]
         public void SectionIdsBecomeBlocksWithTheirMeta()
         {
             XElement sc = Sc20("<w:sdt><w:sdtPr><w:alias w:val='Section'/><w:tag w:val='s1'/></w:sdtPr><w:sdtContent>" + P("x") + P("y") + "</w:sdtContent></w:sdt>",

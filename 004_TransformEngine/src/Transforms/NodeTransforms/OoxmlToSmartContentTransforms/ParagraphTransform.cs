@@ -146,13 +146,16 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
                     isResult = true;
                 }
             }
-            // Result content without any run is wrapped in one run so filterResult receives run
-            // elements.
-            if (!list.Any(x => x.Name == W.r))
+            // Result content outside any run is wrapped in runs, each stretch of it in one, so
+            // filterResult receives run elements.
+            for (int i = 0; i < list.Count; i++)
             {
-                XElement r = new XElement(W.r, list);
-                list.Clear();
-                list.Add(r);
+                if (list[i].Name != W.r)
+                {
+                    XElement r = new XElement(W.r, list.Skip(i).TakeWhile(x => x.Name != W.r));
+                    list.RemoveRange(i, r.Elements().Count());
+                    list.Insert(i, r);
+                }
             }
             XElement element = null;
             // Without instrText the result is null, and ReplaceWith then just drops the begin
