@@ -109,6 +109,20 @@ namespace TransformEngine.Tests
         }
 
         [Fact]
+        public void NestedFieldIsClosedByItsOwnEnd()
+        {
+            const string begin = "<w:r><w:fldChar w:fldCharType='begin'/></w:r>", separate = "<w:r><w:fldChar w:fldCharType='separate'/></w:r>", end = "<w:r><w:fldChar w:fldCharType='end'/></w:r>";
+            // A page reference inside a hyperlink's result, its runs hidden on the web as Word writes them; a reference follows.
+            XElement sc = Sc20("<w:p>" + begin + "<w:r><w:instrText xml:space='preserve'> HYPERLINK \"topic.xml\" </w:instrText></w:r>" + separate + "<w:r><w:t xml:space='preserve'>Intro </w:t></w:r>" +
+                (begin + "<w:r><w:instrText xml:space='preserve'> PAGEREF _Toc1 \\h </w:instrText></w:r>" + separate + "<w:r><w:t>3</w:t></w:r>" + end).Replace("<w:r>", "<w:r><w:rPr><w:webHidden/></w:rPr>") +
+                "<w:r><w:t xml:space='preserve'> on</w:t></w:r>" + end + "<w:r><w:t xml:space='preserve'>, </w:t></w:r>" +
+                begin + "<w:r><w:instrText xml:space='preserve'> REF _Ref2 \\h </w:instrText></w:r>" + separate + "<w:r><w:t>Fig</w:t></w:r>" + end + "</w:p>");
+
+            Assert.Equal(new[] { "topic.xml:Intro 3 on", "_Ref2:Fig" }, sc.Descendants(Q.xref).Select(x => (string)x.Attribute(Q.Attr.href) + ":" + x.Value));
+            Assert.Equal("Intro 3 on, Fig", sc.Element(Q.p).Value);
+        }
+
+        [Fact]
         public void SectionIdsBecomeBlocksWithTheirMeta()
         {
             XElement sc = Sc20("<w:sdt><w:sdtPr><w:alias w:val='Section'/><w:tag w:val='s1'/></w:sdtPr><w:sdtContent>" + P("x") + P("y") + "</w:sdtContent></w:sdt>",

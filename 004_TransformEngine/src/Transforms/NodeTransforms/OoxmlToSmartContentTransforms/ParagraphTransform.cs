@@ -41,10 +41,11 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
             if (element.Descendants(W.fldChar).Any())
             {
                 List<XElement> firstComplexFieldPass = new List<XElement>();
-                // Fields are processed one at a time; both markers are looked up again after each
-                // replacement so nested or following fields are found in the changed tree.
-                var beginNode = element.Descendants(W.fldChar).Where(x => x.Attribute(W.fldCharType).Value == "begin").FirstOrDefault();
+                // Fields are processed one at a time, innermost first: the first end marker closes the
+                // last begin marker before it. Both markers are looked up again after each
+                // replacement so enclosing or following fields are found in the changed tree.
                 var endNode = element.Descendants(W.fldChar).Where(x => x.Attribute(W.fldCharType).Value == "end").FirstOrDefault();
+                var beginNode = element.Descendants(W.fldChar).Where(x => x.Attribute(W.fldCharType).Value == "begin" && (endNode == null || x.IsBefore(endNode))).LastOrDefault();
                 while (beginNode != null)
                 {
                     // An end marker outside this paragraph is searched for in the parent, after
@@ -92,8 +93,8 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
                         e.Remove();
                     endNode.Remove();
                     firstComplexFieldPass.Clear();
-                    beginNode = element.Descendants(W.fldChar).Where(x => x.Attribute(W.fldCharType).Value == "begin").FirstOrDefault();
                     endNode = element.Descendants(W.fldChar).Where(x => x.Attribute(W.fldCharType).Value == "end").FirstOrDefault();
+                    beginNode = element.Descendants(W.fldChar).Where(x => x.Attribute(W.fldCharType).Value == "begin" && (endNode == null || x.IsBefore(endNode))).LastOrDefault();
                 }
             }
 
