@@ -538,6 +538,11 @@ namespace Alrarix.CMSAdapters.Core.XA.ChartsAndTables.InterOp {
 
                     OutputStream.Position = 0;
                 }
+                else {
+                    // HTML output is the HTML that the copy put on the clipboard, read as XML.
+                    bool? isOfficeContent;
+                    OutputStream = new MemoryStream(Encoding.UTF8.GetBytes(SPClipboard.GetSgml(out isOfficeContent).OuterXml));
+                }
                 OutputMime = Utility.Utility.GetContentType(OutputMime);
             }
             System.Diagnostics.Trace.WriteLine("Time taken to get data from clipboard for item " + item.Name + " in format " + OutputMime + ": " + (Environment.TickCount - start) + "(ms)");
