@@ -323,6 +323,15 @@ namespace AddIn.Tests
         }
 
         [Fact]
+        public void A_comment_in_two_parts_of_one_level_gets_its_start_and_end_again()
+        {
+            Word.Document doc = f.OpenSampleBehindLicenceCheck();
+            Fenneza.Xpress.XpressDocument xDoc = Fenneza.Xpress.ActiveDocControl.Instance.WordApplication.DocumentCollection.GetXpressDocument(doc.FullName);
+            string dual = new Fenneza.Xpress.XOMSerializer.TrackChangeConversion.ToDualNode(xDoc).Convert("<p xmlns:xt=\"" + Xt + "\"><xt:comment xt:id=\"c1\" xt:iteration=\"1\">last</xt:comment> a <xt:comment xt:idref=\"c1\" xt:iteration=\"1\">word</xt:comment></p>", System.Text.Encoding.UTF8);
+            Assert.Equal("<p xmlns:xt=\"" + Xt + "\"><xt:startComment xt:id=\"c1\" />last a word<xt:endComment xt:id=\"c1\" /></p>", dual);
+        }
+
+        [Fact]
         public void AcceptRevision_and_RejectRevision_act_on_the_revision_at_the_selection()
         {
             Run(Tracked, doc =>

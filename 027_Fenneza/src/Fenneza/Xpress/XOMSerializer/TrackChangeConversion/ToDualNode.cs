@@ -69,15 +69,13 @@ namespace Fenneza.Xpress.XOMSerializer.TrackChangeConversion
                                                     matchNodes[SpecialNodeType.Comment] = new Dictionary<string, List<SpecialNode>>();
                                                 }
                                                 Dictionary<string, List<SpecialNode>> comments = matchNodes[SpecialNodeType.Comment];
+                                                // Every node in the document sharing this id is
+                                                // gathered, whatever its level, once for the first
+                                                // element at this level that carries the id.
                                                 if (!comments.ContainsKey(ida.Value))
                                                 {
-                                                    comments[ida.Value] = new List<SpecialNode>();
+                                                    comments[ida.Value] = getMatchingNodes(ida.Value, intermediateDoc, level);
                                                 }
-                                                // Every node in the document sharing this id is
-                                                // gathered, whatever its level. Two elements at this
-                                                // level with the same id therefore append the same
-                                                // set twice.
-                                                comments[ida.Value].AddRange(getMatchingNodes(ida.Value, intermediateDoc, level));
                                                 break;
                                             case ConversionUtil.INSERTTEXT:
                                                 if (!matchNodes.ContainsKey(SpecialNodeType.Insert))
@@ -87,9 +85,8 @@ namespace Fenneza.Xpress.XOMSerializer.TrackChangeConversion
                                                 Dictionary<string, List<SpecialNode>> inserts = matchNodes[SpecialNodeType.Insert];
                                                 if (!inserts.ContainsKey(ida.Value))
                                                 {
-                                                    inserts[ida.Value] = new List<SpecialNode>();
+                                                    inserts[ida.Value] = getMatchingNodes(ida.Value, intermediateDoc, level);
                                                 }
-                                                inserts[ida.Value].AddRange(getMatchingNodes(ida.Value, intermediateDoc, level));
                                                 break;
                                             case ConversionUtil.DELETETEXT:
                                                 if (!matchNodes.ContainsKey(SpecialNodeType.Delete))
@@ -99,9 +96,8 @@ namespace Fenneza.Xpress.XOMSerializer.TrackChangeConversion
                                                 Dictionary<string, List<SpecialNode>> deletes = matchNodes[SpecialNodeType.Delete];
                                                 if (!deletes.ContainsKey(ida.Value))
                                                 {
-                                                    deletes[ida.Value] = new List<SpecialNode>();
+                                                    deletes[ida.Value] = getMatchingNodes(ida.Value, intermediateDoc, level);
                                                 }
-                                                deletes[ida.Value].AddRange(getMatchingNodes(ida.Value, intermediateDoc, level));
                                                 break;
                                         }
                                     }
