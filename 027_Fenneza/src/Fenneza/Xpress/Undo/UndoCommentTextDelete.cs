@@ -152,13 +152,11 @@ namespace Fenneza.Xpress.Undo
                 }
                 else {   // Must be from comment menu or button
                     selection.SetRange (rangeStart, rangeStart);
-                    // In the pane the text is typed one fragment at a time, and only emphasis
-                    // fragments are typed.
+                    // In the pane the text is typed one fragment at a time, every fragment's text,
+                    // so the typed length matches the redo record.
                     foreach (var fragment in etr.GetAllFragments (true)) {
-                        if (fragment is EmphasisMapper) {
-                            string frag = fragment.ContentFragment;
-                            selection.TypeText (frag);
-                        }
+                        string frag = fragment.ContentFragment;
+                        selection.TypeText (frag);
                     }
                 }
 
