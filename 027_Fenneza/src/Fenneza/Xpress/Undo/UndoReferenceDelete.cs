@@ -70,7 +70,8 @@ namespace Fenneza.Xpress.Undo
                 wordSelection.Start = nextBookmarkPosition.Start;
                 wordSelection.End = nextBookmarkPosition.End;
 
-                xDoc.DataManager.insertReference(parentKeyCode, _href);
+                if (xDoc.DataManager.insertReference(parentKeyCode, _href))
+                    redo = new UndoReferenceDrop(parentKeyCode);
             }
             catch (Exception exc) //Change unexpected exception to undo exception
             {
@@ -84,7 +85,7 @@ namespace Fenneza.Xpress.Undo
 
         public void Redo()
         {
-            // Nothing in this class sets redo, so Redo does nothing here.
+            // Redo deletes the reference that the last Undo put back; before any Undo it does nothing.
             if (redo != null)
                 redo.Undo();
         }
