@@ -111,13 +111,13 @@ namespace Fenneza.Xpress.Undo
             }
         }
         /// <summary>
-        /// End reads and writes Start on both halves, so it carries the same value as Start.
+        /// End reads the end of the insert half; setting it writes Start on both halves.
         /// </summary>
         public int End
         {
             get
             {
-                return undoInsert.Start;
+                return undoInsert.End;
             }
             set
             {
