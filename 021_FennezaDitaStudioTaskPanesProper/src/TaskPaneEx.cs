@@ -86,8 +86,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow
 
         /// <summary>
         /// For the same wrapper with panels already shown, only the values are refreshed; otherwise
-        /// all panels are rebuilt. current_wrapper is set only on the first call, so later
-        /// documents are compared against the first one.
+        /// all panels are rebuilt for the new document, which becomes current_wrapper.
         /// </summary>
         public void DocumentChanged(Wrapper doc, string[] panel_names)
         {
@@ -101,6 +100,7 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow
                 {
                     return;
                 }                
+                current_wrapper = doc;
             }
             
             this.BeginUpdate();

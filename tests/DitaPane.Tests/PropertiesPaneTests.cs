@@ -245,6 +245,21 @@ namespace DitaPane.Tests
 		}
 
 		[Fact]
+		public void ReturningToTheFirstDocumentShowsItsPanelsAgain()
+		{
+			var pane = new TaskPaneEx();
+			var topic = new Document(new TopicHost(Load(Topic).DocumentElement));
+			var map = new Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Wrappers.Map(new MapHost(Load(Map).DocumentElement));
+			string[] names = { "title" };
+
+			pane.DocumentChanged(topic, names);
+			pane.DocumentChanged(map, names);
+			pane.DocumentChanged(topic, names);
+
+			Assert.Equal("Installing", Find<TextBox>(pane, "Title").Text);
+		}
+
+		[Fact]
 		public void ADraggedPanelKeepsThePlaceItWasDroppedAt()
 		{
 			ExpandablePanelEx[] panels = new[] { "A", "B", "C" }.Select(t => new ExpandablePanelEx { Text = t }).ToArray();
