@@ -254,7 +254,7 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager.UI.XpressAuthor.Pages {
 				return;
 			}
 			// Reference is set. Set states accordingly
-			this.SetLinkState(LinkState.Create);
+			this.SetLinkState(LinkState.Update);
 			this.SetSynchronize(reference.Synchronized);
 			this.Select(reference.Target, reference.Text);
 		}

@@ -5,7 +5,8 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager.UI.XpressAuthor.Pages {
 	/// State of the link shown on a page.
 	/// </summary>
 	internal enum LinkState {
-		Create
+		Create,
+		Update
 	}
 
 	/// <summary>
