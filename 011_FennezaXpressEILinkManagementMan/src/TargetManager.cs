@@ -80,7 +80,7 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager
 					ReadOnlyCollection<_Data.IReference> refs = this.waiting.References;
 					// References with no link are dropped from the target before their update
 					// runs.
-					foreach ( _Data.IReference rf in refs ) {
+					foreach ( _Data.IReference rf in new List<_Data.IReference>( refs ) ) {
 						if ( rf == null || rf.Link == null ) {
 							this.waiting.RemoveReference( rf );
 							continue;

@@ -33,6 +33,11 @@ namespace Extensions.Tests
             ComponentDeleted(new Data { Component = node });
         }
 
+        public void Select(string container, int start)
+        {
+            SelectionChanged(new Selection { CurrentContainer = container, ContainerLocation = new Loc { Start = start, End = start + 1 } });
+        }
+
         public ILocation CurrentLocation { get { return null; } }
         public void InsertComponent(IComponent component, ILocation location) { }
         public void CreateLink(IReference reference, ILocation location) { Linked.Add(reference); }
@@ -52,6 +57,17 @@ namespace Extensions.Tests
         public void Select() { }
         public bool IsSpecial { get { return false; } }
         public bool UseActual { get; set; }
+    }
+
+    class Selection : ISelectionChangedData
+    {
+        public ILocation Location { get; set; }
+        public bool ReadOnly { get { return false; } }
+        public string CurrentEmphasis { get { return string.Empty; } }
+        public string CurrentContainer { get; set; }
+        public bool CanInsert(string emphasis) { return true; }
+        public ILocation ContainerLocation { get; set; }
+        public ILocation EmphasisLocation { get; set; }
     }
 
     class Data : IComponentData
@@ -139,6 +155,20 @@ namespace Extensions.Tests
             Assert.False(link.Deleted);
             ops.Delete(doc.SelectSingleNode("//sec[@id='s1']"));
             Assert.True(link.Deleted);
+        }
+
+        [Fact]
+        public void LeavingATargetWithAnUnlinkedReferenceStillFindsTheNextTarget()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<doc><sec id='s1'>Intro</sec><sec id='s2'>Body</sec><p><xref ref='s2'>old</xref></p></doc>");
+            Ops ops = new Ops();
+            Main main = SectionsAndCrossReferences(doc, ops);
+
+            ops.Select("Section", 1);
+            ops.Select("Section", 0);
+
+            Assert.Equal("s1", main.GetCurrentTarget().ID);
         }
 
         [Fact]
