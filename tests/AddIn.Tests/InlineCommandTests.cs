@@ -681,6 +681,16 @@ namespace AddIn.Tests
         }
         #endregion
 
+        [Fact]
+        public void GetAncestorParaRef_passes_over_an_emphasis_and_finds_no_reference()
+        {
+            f.OpenSampleBehindLicenceCheck();
+            Fenneza.Xpress.XpressDocument xDoc = Fenneza.Xpress.ActiveDocControl.Instance.CurrentXpressDoc;
+            XmlNode ancestor;
+            Assert.Null(Fenneza.Xpress.Util.WordUtils.GetAncestorParaRef(xDoc.XomRoot.SelectSingleNode("//*[local-name()='b']"), out ancestor, xDoc));
+            Assert.Null(ancestor);
+        }
+
         /// <summary>Opens a copy of the sample (its text changed by edit), runs the command, saves, checks the XML, closes.</summary>
         private void Run(Func<string, string> edit, Action<Word.Document> command, Action<XmlDocument> check)
         {

@@ -342,9 +342,8 @@ namespace Fenneza.Xpress.Util
             while (xomNode != null && !(xomNode is XmlDocument))
             {
                 eleDef = xDoc.DataManager.getElementDef(xomNode);
-                // getElementDef is used without a null check, so every node in the ancestor chain
-                // must have a definition.
-                if (eleDef.IsParaRef)
+                // Nodes without a definition (an emphasis, for one) are passed over.
+                if (eleDef != null && eleDef.IsParaRef)
                 {
 
                     href = GetHrefAttribute(xomNode, eleDef);
