@@ -666,21 +666,25 @@ namespace XA.Core.DataManager.MoveContent.MoveContentImpl
 		{
             var xdoc = GetXpressDocument();
 			var toRetVal = new List<XmlNode>();
-			// Only direct child elements are looked at. Those with emphasis info are kept, as are
-			// inline images and OLE objects that have a positive inline key code.
+			// Only direct child elements that lie wholly within the range are looked at. Those with
+			// emphasis info are kept, as are inline images and OLE objects that have a positive
+			// inline key code.
 			foreach (var childNode in parentNode.ChildNodes.OfType<XmlElement>())
 			{
 				if (xdoc.EM.NodeEmphInfoMap.ContainsKey(childNode))
 				{
-					toRetVal.Add(childNode);
+					var emphBk = xdoc.EM.NodeEmphInfoMap[childNode].Emph_BK;
+					if (xdoc.WordDocument.WrappedApplication.get_IsObjectValid(emphBk)
+						&& emphBk.Start >= range.Start && emphBk.End <= range.End)
+						toRetVal.Add(childNode);
 				}
 				else
 				{
 					var childKeyCode = xdoc.DataManager.KeyMap.GetInlineKeyCode(childNode);
 					if (childKeyCode > 0)
 					{
-						if (xdoc.Images.IsValidInlineImage(childKeyCode)
-							|| xdoc.OLEContentMgr.IsValidInlineOLEObject(childKeyCode))
+						if (xdoc.Images.GetInlineContentIfInsideRange(range, childNode) != null
+							|| xdoc.OLEContentMgr.GetInlineContentIfInsideRange(range, childNode) != null)
 						{
 							toRetVal.Add(childNode);
 						}
