@@ -153,9 +153,9 @@ namespace TransformEngine.Transforms.NodeTransforms.OoxmlToSmartContentTransform
             {
                 if (list[i].Name != W.r)
                 {
-                    XElement r = new XElement(W.r, list.Skip(i).TakeWhile(x => x.Name != W.r));
-                    list.RemoveRange(i, r.Elements().Count());
-                    list.Insert(i, r);
+                    List<XElement> stretch = list.Skip(i).TakeWhile(x => x.Name != W.r).ToList();
+                    list.RemoveRange(i, stretch.Count);
+                    list.Insert(i, new XElement(W.r, stretch));
                 }
             }
             XElement element = null;
