@@ -146,8 +146,7 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager
 				}
 
 				if ( tgts == null ) {
-					// With no named list every target is searched, but type stays Invalid, so only
-					// Invalid targets can match.
+					// With no named list every target is searched, whatever its type.
 					tgts = this.getAllTargets();
 
 					if ( tgts == null ) {
@@ -163,7 +162,7 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager
 				// Takes the first target whose span covers the selection; for example a target
 				// spanning 10 to 50 encloses a selection from 20 to 30.
 				foreach ( Target tgt in tgts ) {
-					if ( tgt.Type != type ) {
+					if ( type != _Config.ComponentType.Invalid && tgt.Type != type ) {
 						continue;
 					}
 

@@ -35,7 +35,8 @@ namespace Extensions.Tests
 
         public void Select(string container, int start)
         {
-            SelectionChanged(new Selection { CurrentContainer = container, ContainerLocation = new Loc { Start = start, End = start + 1 } });
+            Loc loc = new Loc { Start = start, End = start + 1 };
+            SelectionChanged(new Selection { CurrentContainer = container, ContainerLocation = loc, Location = loc });
         }
 
         public ILocation CurrentLocation { get { return null; } }
@@ -169,6 +170,19 @@ namespace Extensions.Tests
             ops.Select("Section", 0);
 
             Assert.Equal("s1", main.GetCurrentTarget().ID);
+        }
+
+        [Fact]
+        public void ASelectionInAnElementThatIsNoTargetFindsTheEnclosingTarget()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<doc><sec id='s1'>Intro</sec><sec id='s2'>Body</sec></doc>");
+            Ops ops = new Ops();
+            Main main = SectionsAndCrossReferences(doc, ops);
+
+            ops.Select("Paragraph", 1);
+
+            Assert.Equal("s2", main.GetCurrentTarget().ID);
         }
 
         [Fact]
