@@ -249,12 +249,12 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager
 					foreach ( string f in uilist ) {
 						this.targetUI[f].RemoveComponent( tgt );
 					}
+				}
 
-					// The list of all targets is only updated when the configuration also has
-					// attached lists.
-					if ( this.allTargetsUI != null ) {
-						this.allTargetsUI.RemoveComponent( tgt );
-					}
+				// The list of all targets is updated whether or not the configuration has
+				// attached lists, as on insert.
+				if ( this.allTargetsUI != null ) {
+					this.allTargetsUI.RemoveComponent( tgt );
 				}
 			}
 			catch ( System.Exception ex ) {

@@ -33,6 +33,11 @@ namespace Extensions.Tests
             ComponentDeleted(new Data { Component = node });
         }
 
+        public void Insert(XmlNode node)
+        {
+            ComponentInserted(new Data { Component = node, Location = GetNodeLocation(node, ComponentType.Element) });
+        }
+
         public void Select(string container, int start)
         {
             Loc loc = new Loc { Start = start, End = start + 1 };
@@ -96,6 +101,23 @@ namespace Extensions.Tests
         public string ID { get { return "x1"; } }
     }
 
+    class Filter : IFilter
+    {
+        public bool IsValid(IComponentData component) { return true; }
+        public string Attribute { get { return null; } }
+        public string Namespace { get { return null; } }
+        public string Value { get { return null; } }
+    }
+
+    class TargetList : IComponentUI
+    {
+        public readonly List<IComponent> Components = new List<IComponent>();
+        public void AddComponent(IComponent component) { Components.Add(component); }
+        public void RemoveComponent(IComponent component) { Components.Remove(component); }
+        public void Update() { }
+        public void Select(IComponent component, string text) { }
+    }
+
     class Cfg : IReferenceConfiguration, ITargetConfiguration, IManagerConfiguration
     {
         public IXmlName Name { get; set; }
@@ -115,7 +137,7 @@ namespace Extensions.Tests
     {
         static Main SectionsAndCrossReferences(XmlDocument doc, Ops ops)
         {
-            Cfg section = new Cfg { Name = new Name { Xml = "sec", Friendly = "Section", Display = "Sections" }, Type = ComponentType.Element, Link = "id", Xpath = XPathExpression.Compile("//sec") };
+            Cfg section = new Cfg { Name = new Name { Xml = "sec", Friendly = "Section", Display = "Sections" }, Type = ComponentType.Element, Link = "id", Xpath = XPathExpression.Compile("//sec"), Filter = new Filter() };
             Cfg xref = new Cfg { Name = new Name { Xml = "xref", Friendly = "Cross reference" }, Type = ComponentType.Emphasis, Link = "ref" };
             return new Main(new Cfg { Xom = doc, Operations = ops, Reference = xref, Targets = new ReadOnlyCollection<ITargetConfiguration>(new ITargetConfiguration[] { section }) });
         }
@@ -183,6 +205,26 @@ namespace Extensions.Tests
             ops.Select("Paragraph", 1);
 
             Assert.Equal("s2", main.GetCurrentTarget().ID);
+        }
+
+        [Fact]
+        public void ADeletedTargetLeavesTheListOfAllTargets()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<doc><sec id='s1'>Intro</sec></doc>");
+            Ops ops = new Ops();
+            Main main = SectionsAndCrossReferences(doc, ops);
+            TargetList all = new TargetList();
+            main.SetTargetUI("All Targets", all);
+            XmlElement sec = doc.CreateElement("sec");
+            sec.SetAttribute("id", "s2");
+            doc.DocumentElement.AppendChild(sec);
+            ops.Insert(sec);
+            Assert.Single(all.Components);
+
+            ops.Delete(sec);
+
+            Assert.Empty(all.Components);
         }
 
         [Fact]
