@@ -88,7 +88,7 @@ namespace Fenneza.Xpress.EI.LinkManagement.Manager
 		// Target manager functionality
 		public void AddTarget(ITarget target)
 		{
-			targets.Add(target);
+			targetManager.GetTargets(target.Name.Display).Add(target);
 		}
 
 		public ReadOnlyCollection<ITarget> GetTargets(List<string> names)

@@ -228,6 +228,19 @@ namespace Extensions.Tests
         }
 
         [Fact]
+        public void AnAddedTargetIsAmongTheTargets()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<doc><sec id='s1'>Intro</sec></doc>");
+            Main main = SectionsAndCrossReferences(doc, new Ops());
+            ITarget target = main.PrepareTarget(main.GetTargetConfig("Sections"));
+
+            main.AddTarget(target);
+
+            Assert.Contains(target, main.GetTargets("Sections"));
+        }
+
+        [Fact]
         public void TabControlShowsOnePageAtATime()
         {
             TabControlEx tabs = new TabControlEx();
