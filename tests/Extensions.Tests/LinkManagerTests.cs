@@ -270,6 +270,19 @@ namespace Extensions.Tests
             main.Close();
             ops.Delete(doc.SelectSingleNode("//xref"));
         }
+
+        [Fact]
+        public void AnInsertionAfterCloseReachesNoManager()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<doc><sec id='s1'>Intro</sec></doc>");
+            Ops ops = new Ops();
+            ops.ComponentInserted += data => { };
+            Main main = SectionsAndCrossReferences(doc, ops);
+
+            main.Close();
+            ops.Insert(doc.SelectSingleNode("//sec"));
+        }
         #endregion
     }
 }
