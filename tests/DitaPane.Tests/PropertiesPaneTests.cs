@@ -245,6 +245,21 @@ namespace DitaPane.Tests
 		}
 
 		[Fact]
+		public void ATopicRefWithoutTitlesShowsNoNavigationTitleOfTheOneBefore()
+		{
+			XmlDocument xml = Load("<map><topicref href='install.dita' navtitle='Install'/><topicref href='setup.dita'/></map>");
+			var widget = new TitleNavLockWidget();
+			widget.SetData(new TopicRef(new TopicRefHost((XmlElement)xml.DocumentElement.FirstChild)));
+			var reported = new List<object>();
+			widget.DataChanged += (sender, e) => reported.Add(((Control)sender).Tag);
+
+			widget.SetData(new TopicRef(new TopicRefHost((XmlElement)xml.DocumentElement.LastChild)));
+
+			Assert.Equal(string.Empty, widget.NavTitleTextBox.Text);
+			Assert.Empty(reported.OfType<Property>());
+		}
+
+		[Fact]
 		public void ReturningToTheFirstDocumentShowsItsPanelsAgain()
 		{
 			var pane = new TaskPaneEx();

@@ -303,6 +303,11 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow.Widgets
             }
             this.Label += Resources.Title;
             Property prop = wrapper.Properties[Resources.NavigationTitle];
+            // The Tags of the topic shown before are cleared, so while this one loads the handlers
+            // neither restore its navigation title nor report against its properties.
+            this.tbxNavTitle.Tag = null;
+            this.chkLockTitleNo.Tag = null;
+            this.chkLockTitleYes.Tag = null;
             // This assignment is not suspended, so loading a non-empty value reports a change.
             this.tbxNavTitle.Text = prop.Value.ToString();
             if (this.tbxNavTitle.Text == string.Empty)
