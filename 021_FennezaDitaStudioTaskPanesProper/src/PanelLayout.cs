@@ -75,8 +75,8 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow
         }
 
         /// <summary>
-        /// Places each panel at its saved index, clamped to the last slot; panels landing on the
-        /// same index overwrite each other, leaving null slots.
+        /// Places each panel in its saved order among the given panels; panels sharing a title land
+        /// on the same slot and overwrite each other, leaving null slots.
         /// </summary>
         public ExpandablePanelEx[] Rearrange(ExpandablePanelEx[] panels_in)
         {
@@ -99,6 +99,18 @@ namespace Fenneza.DitaStudio.TaskPanes.PropertiesWindow
 
                     if (index != -1)
                     {
+                        // Order also holds titles not given now, so the slot is the number of
+                        // given panels saved before this one.
+                        int slot = 0;
+                        foreach (ExpandablePanelEx other in panels_in)
+                        {
+                            if (Order.IndexOf(Panels[other.Text]) < index)
+                            {
+                                slot++;
+                            }
+                        }
+                        index = slot;
+
                         if (index > (list.Count - 1))
                         {
                             index = list.Count - 1;

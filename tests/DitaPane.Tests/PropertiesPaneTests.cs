@@ -286,5 +286,16 @@ namespace DitaPane.Tests
 			layout.Reorder(panels[0], 0);
 			Assert.Equal(new[] { "A", "B", "C" }, layout.Rearrange(panels).Select(p => p.Text));
 		}
+
+		[Fact]
+		public void PanelsOfADocumentWithFewerPanelsAreAllKept()
+		{
+			var layout = new PanelLayout();
+			layout.AddPanels(new[] { "A", "B", "C", "D" }.Select(t => new ExpandablePanelEx { Text = t }).ToArray());
+			ExpandablePanelEx[] panels = new[] { "C", "D" }.Select(t => new ExpandablePanelEx { Text = t }).ToArray();
+			layout.AddPanels(panels);
+
+			Assert.Equal(new[] { "C", "D" }, layout.Rearrange(panels).Select(p => p == null ? null : p.Text));
+		}
 	}
 }
