@@ -542,7 +542,18 @@ namespace Fenneza.Xpress
                 /// Bounding rectangle, in MathPage coordinates. The MathPage origin is in the upper left corner
                 /// of the bounding box
                 /// </summary>
-                public System.Drawing.Rectangle bounds;
+                public MTAPI_RECT bounds;
+            }
+
+            /// <summary>
+            /// The native RECT the bounds are written as: its edges, not a position and a size.
+            /// </summary>
+            internal struct MTAPI_RECT
+            {
+                public Int32 left;
+                public Int32 top;
+                public Int32 right;
+                public Int32 bottom;
             }
             #endregion
         }
