@@ -314,7 +314,7 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.OtherContentAction {
                 }
 
                 // Plain Left first lets a portion-mark field move the cursor, then reads the
-                // element at the resulting spot.
+                // element one character to the left of the resulting spot.
                 if (dir == KeyDirection.Left && !doShift && !doControl) {
 
                     //bookmark needed here
@@ -322,7 +322,7 @@ namespace Fenneza.Xpress.UI.KeyHooks.XpressKeyHookHandlers.OtherContentAction {
 
                     var r = sel.Range.Duplicate;
                     r.Start = r.End = r.Start - 1;
-                    var info = xDoc.Bookmarks.getBookmarkInfo(sel.Range);
+                    var info = xDoc.Bookmarks.getBookmarkInfo(r);
 
                     k = info.KeyCode;
                     var keyNode = xDoc.DataManager.getElementNode(k);
