@@ -187,9 +187,8 @@ namespace Fenneza.Xpress.SchemaLayoutManager
         }
 
         /// <summary>
-        /// Matches on Name only. The search stops and returns null at the first entry that is not
-        /// an attribute, element or emphasis definition, so entries after a nested collection or
-        /// formatting definition are never reached.
+        /// Matches on Name only. Entries that are not attribute, element or emphasis definitions
+        /// (nested collections, formatting definitions) are passed over and the search goes on.
         /// </summary>
         public object getSingleItem(string itemName)
         {
@@ -225,7 +224,7 @@ namespace Fenneza.Xpress.SchemaLayoutManager
                 }
                 else
                 {
-                    return null;
+                    continue;
                 }
             }
             return null;
