@@ -570,8 +570,12 @@ namespace Fenneza.Xpress
                             }
                         }
 
-                        // bkPos is -1 when no anchor was found. In that case the list and links
-                        // are left unchanged.
+                        // bkPos is -1 when no anchor was found. The entry then goes in by its
+                        // own start position, as the list is ordered by position.
+                        if (bkPos == -1)
+                        {
+                            bkPos = getListPos(bInfo.Bookmark.Start) + 1;
+                        }
                         if (bkPos > -1)
                         {
                             // BDC-2132 the List did not have bookmarks. In that case the
