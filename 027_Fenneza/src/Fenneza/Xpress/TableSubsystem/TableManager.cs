@@ -86,21 +86,23 @@ namespace Fenneza.Xpress.TableSubsystem
             {
                 if (updatedContent != null && rangeWrapper != null && rangeWrapper.InsertedRange != null)
                 {
+                    int index = 0;
                     foreach (ElementDetails ed in updatedContent.ElementBookmarks.Where(ed => ed.DataItem != null && ed.DataItem.IsTable))
                     {
+                        // The table elements come in document order, so the n-th one is the
+                        // n-th Word table of the inserted range.
+                        index++;
                         if (Tables.ContainsKey(ed.KeyCode))
                         {
                             ITable table = Tables[ed.KeyCode];
-                            // Only the first Word table of the inserted range is used, so every
-                            // table element in the content is bound to that same table.
-                            table.Data.Reset(table, rangeWrapper.InsertedRange.Tables.Item(1));
+                            table.Data.Reset(table, rangeWrapper.InsertedRange.Tables.Item(index));
                         }
                         else if (rangeWrapper.InsType == InsertType.Recovery)
                         {
                             // Deserialize recreates the table from stored data for its key, so a
                             // recovered table can be reset like a known one.
                             TableData tableData = Tables.Deserialize(ed.KeyCode);
-                            tableData.Table.Data.Reset(tableData.Table, rangeWrapper.InsertedRange.Tables.Item(1));
+                            tableData.Table.Data.Reset(tableData.Table, rangeWrapper.InsertedRange.Tables.Item(index));
                         }   
                     }   
                     
