@@ -714,13 +714,12 @@ namespace XA.Core.EI
                         try
                         {
                             tempDocFragment = Fenneza.Xpress.GlobalData.XmlDocumentFactory.Instance.NewDocument(ActiveDocControl.Instance.CurrentXpressDoc.FD);
+                            return xDoc.PageMetadataMgr.GetCDataContent(bm.Range.Sections.Item(1), tempDocFragment, getWordML);
                         }
                         finally
                         {
                             Fenneza.Xpress.GlobalData.XmlDocumentFactory.Instance.ReleaseDocument(tempDocFragment, ActiveDocControl.Instance.CurrentXpressDoc.FD, Fenneza.Xpress.Interfaces.XmlResolvers.XmlAuthorOperationType.Read);
                         }
-
-                        return xDoc.PageMetadataMgr.GetCDataContent(bm.Range.Sections.Item(1), tempDocFragment, getWordML);
                     }
                 }
             }
