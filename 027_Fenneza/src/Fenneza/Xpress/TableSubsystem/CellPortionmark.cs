@@ -105,6 +105,7 @@ namespace Fenneza.Xpress.TableSubsystem
 			// Keeps only the start and end of the Word range, not the range object itself.
 			this.range = new CellRange(cellRange.Start, cellRange.End);
 			this.keyCode = tableKeyCode;
+			this.owner = this.Data.Cell(cellRange.Cells.Item(1));
 			this.type = type;
 			this.IA = xDoc.IAManager; //global reference
 			this.field = field;
