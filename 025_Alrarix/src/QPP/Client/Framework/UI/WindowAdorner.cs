@@ -10,6 +10,7 @@ namespace Alrarix.QPP.Client.Framework.UI
     public class WindowAdorner
     {
         private const int WM_ACTIVATE = 0x0006;
+        private const int WM_ENABLE = 0x000A;
         private const int WM_ACTIVATEAPP = 0x001C;
         private const int WM_MOUSEACTIVATE = 0x0021;
         private const int WM_WINDOWPOSCHANGING = 0x0046;
@@ -503,6 +504,12 @@ namespace Alrarix.QPP.Client.Framework.UI
                     // disabled to match.
                     if (wParam.ToInt32() == 0)
                         Win32API.enableWindow(mXpressHwnd, false);
+                    break;
+                case (uint)WM_ENABLE:
+                    // The dialog's end enables the palette again, its owner, so the host that
+                    // WM_ENTERIDLE disabled is enabled with it.
+                    if (wParam.ToInt32() != 0)
+                        Win32API.enableWindow(mXpressHwnd, true);
                     break;
                 case (uint)WM_SYSCOMMAND:
                     // Minimize and maximize are suppressed; collapsing is done only through the
