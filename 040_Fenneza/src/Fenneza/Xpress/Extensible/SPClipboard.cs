@@ -194,7 +194,14 @@ namespace Fenneza.Xpress.Extensible
                             Stream streamPart = pkgPart.GetStream();
 
                             byte[] imageBytes = new byte[streamPart.Length];
-                            streamPart.Read(imageBytes, 0, imageBytes.Length);
+                            // A read may return fewer bytes than asked, so reading goes on until the
+                            // array is full or the stream ends.
+                            int offset = 0;
+                            int read;
+                            while (offset < imageBytes.Length && (read = streamPart.Read(imageBytes, offset, imageBytes.Length - offset)) > 0)
+                            {
+                                offset += read;
+                            }
 
                             // Open a temp file; to copy the image data
                             FileStream fs = new FileStream(path, FileMode.Create);
